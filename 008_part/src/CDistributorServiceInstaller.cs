@@ -1,0 +1,1 @@
+using Framework.Service;using System;using System.Collections.Generic;using System.Linq;using System.Text;using System.Threading.Tasks;namespace Framework.Installer.Distributor.Library{public class CDistributorServiceInstaller:CServiceInstaller{static CDistributorServiceInstaller(){InstallerInfo.ServiceName="distributor.example";}public static void Create(){}}}

@@ -1,0 +1,1 @@
+using Framework.Installer.Distributor.Library;using System;using System.Collections.Generic;using System.Linq;using System.Threading.Tasks;using System.Windows.Forms;namespace Framework.Installer.Distributor{internal static class Program{[STAThread]private static void Main(){Library.Program.Main();}}}

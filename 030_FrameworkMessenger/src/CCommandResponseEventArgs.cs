@@ -1,0 +1,7 @@
+namespace Framework.Messenger
+{
+    /// <summary>
+    /// Handles the response to a command request.
+    /// </summary>
+    public delegate void CCommandResponseEventHandler(object sender, CCommandResponse e);
+}

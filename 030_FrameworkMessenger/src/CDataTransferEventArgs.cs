@@ -1,0 +1,11 @@
+namespace Framework.Messenger
+{
+    /// <summary>
+    /// Kind of payload a transfer carries.
+    /// </summary>
+    public enum CDataTransferDataType { File, Data, Image }
+
+    public enum CDataTransferType { Upload, Download }
+
+    public delegate void CDataTransferEventHandler(object sender, CDataTransfer e);
+}

@@ -1,0 +1,7 @@
+namespace Framework.Messenger
+{
+    /// <summary>
+    /// Handles a request to start a data transfer.
+    /// </summary>
+    public delegate void CDataTransferRequestEventHandler(object sender, CDataTransferRequest e);
+}

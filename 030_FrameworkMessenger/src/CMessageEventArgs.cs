@@ -1,0 +1,7 @@
+namespace Framework.Messenger
+{
+    /// <summary>
+    /// Handles a generic message.
+    /// </summary>
+    public delegate void CMessageEventHandler(object sender, CMessage e);
+}

@@ -1,0 +1,7 @@
+namespace Framework.Messenger
+{
+    /// <summary>
+    /// Handles a process status request.
+    /// </summary>
+    public delegate void CProcessStatusRequestEventHandler(object sender, CProcessStatusRequest e);
+}

@@ -1,0 +1,51 @@
+#region Using
+
+using System;
+using System.Windows.Forms;
+using System.Runtime.Remoting;
+using DevExpress.XtraRichEdit.Model;
+using DevExpress.Xpo.DB;
+using Framework.Utils.PasswordChecker;
+using Framework.Utils;
+using Framework.IO;
+using Framework.Compression;
+using Framework.Project.Info;
+
+#endregion
+
+namespace Framework.Project.Objects.Server
+{
+/// <summary>
+/// Typed container over the UnitedViewGroupedFields part; each table property throws if the named
+/// table is missing from the part.
+/// </summary>
+public class CProjectDesigner_UnitedViewGroupedFields_Part : CPartContainer<CServerPart>
+{
+    protected override string ContainerName
+    {
+        get
+        {
+          // This name must match the part name in project metadata, or the container will not
+          // bind.
+          return "UnitedViewGroupedFields";
+        }
+    }
+  
+    public CServerPartTable UnitedViews
+    {
+      get
+      {
+        return Object.Tables["UnitedViews", CProjectInfoHelper.ThrowExceptionIfNotFound];
+      }
+    }
+
+
+    public CServerPartTable UnitedViewGroupedFields
+    {
+      get
+      {
+        return Object.Tables["UnitedViewGroupedFields", CProjectInfoHelper.ThrowExceptionIfNotFound];
+      }
+    }  
+}
+}

@@ -1,0 +1,32 @@
+using System;
+using Framework.Utils;
+using Framework.Utils.PluginLoader;
+using Framework.Globalization;
+using System.Runtime.Serialization;
+using Framework.Serialization;
+namespace Framework.Project.Info
+{
+  [Serializable]
+  public class CScriptException:CProjectException
+  {
+    public CScriptException()
+    {
+    }
+
+    public CScriptException(string message):base(message)
+    {
+    }
+
+    /// <summary>
+    /// The serialization runtime calls this to rebuild the exception; without it, deserializing
+    /// this type fails.
+    /// </summary>
+    protected CScriptException(SerializationInfo info, StreamingContext context):base(info, context)
+    {
+    }
+
+    public CScriptException(string message, Exception innerException):base(message, innerException)
+    {
+    }
+  }
+}

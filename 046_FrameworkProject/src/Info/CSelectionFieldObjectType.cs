@@ -1,0 +1,11 @@
+namespace Framework.Project.Info
+{
+	/// <summary>
+	/// Relation is 0 and Selection is 1, by declaration order.
+	/// </summary>
+	public enum CSelectionFieldObjectType
+	{
+		Relation,
+		Selection
+	}
+}

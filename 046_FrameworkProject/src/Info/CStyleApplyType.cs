@@ -1,0 +1,15 @@
+namespace Framework.Project.Info
+{
+	/// <summary>
+	/// Values are numbered from zero in declaration order.
+	/// </summary>
+	public enum CStyleApplyType
+	{
+		All,
+		AllWithoutFontSize,
+		AllExceptEditorWithoutFontSize,
+		AllExceptColumnWithoutFontSize,
+		Editor,
+		Column
+	}
+}

@@ -1,0 +1,12 @@
+namespace Framework.Project.Info
+{
+	/// <summary>
+	/// Values are numbered from zero in declaration order.
+	/// </summary>
+	public enum CValueType
+	{
+		Field,
+		Value,
+		Expression
+	}
+}

@@ -1,0 +1,12 @@
+namespace Framework.Project.Info
+{
+	/// <summary>
+	/// Default is 0, so an unset value means Default.
+	/// </summary>
+	public enum CWordWrap
+	{
+		Default,
+		NoWrap,
+		Wrap
+	}
+}

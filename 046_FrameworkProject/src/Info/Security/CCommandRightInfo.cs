@@ -1,0 +1,9 @@
+namespace Framework.Project.Info.Security
+{
+    /// <summary>
+    /// Command erisim hakki
+    /// </summary>
+	public class CCommandRightInfo : CAccessibleCompanyPeriodRightInfo<CCommandInfo>
+	{
+	}
+}

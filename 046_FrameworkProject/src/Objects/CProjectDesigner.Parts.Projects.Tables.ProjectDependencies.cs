@@ -1,0 +1,21 @@
+#region Using Directives
+
+
+using Framework.Project.Objects;
+
+#endregion
+
+namespace Framework.Project.Objects
+{
+    #region CProjectDesigner_Parts_Projects_Tables_ProjectDependencies_Entity
+
+    /// <summary>
+    /// Adds no members. It is the Projects part's project-dependencies row, with inherited columns
+    /// only.
+    /// </summary>
+    public class CProjectDesigner_Parts_Projects_Tables_ProjectDependencies_Entity : CProjectDesigner_Tables_ProjectDependencies_Entity
+    {
+    }
+
+    #endregion
+}

@@ -1,0 +1,20 @@
+#region Using Directives
+
+
+using Framework.Project.Objects;
+
+#endregion
+
+namespace Framework.Project.Objects
+{
+    #region CProjectDesigner_Parts_Tables_Tables_IndexFields_Entity
+
+    /// <summary>
+    /// Adds no members. It gives the Tables part its own index-fields row type.
+    /// </summary>
+    public class CProjectDesigner_Parts_Tables_Tables_IndexFields_Entity : CProjectDesigner_Tables_IndexFields_Entity
+    {
+    }
+
+    #endregion
+}

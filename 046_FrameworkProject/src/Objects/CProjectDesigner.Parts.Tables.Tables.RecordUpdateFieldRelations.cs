@@ -1,0 +1,21 @@
+#region Using Directives
+
+
+using Framework.Project.Objects;
+
+#endregion
+
+namespace Framework.Project.Objects
+{
+    #region CProjectDesigner_Parts_Tables_Tables_RecordUpdateFieldRelations_Entity
+
+    /// <summary>
+    /// Adds no members. It is the Tables part's record-update field-relations row, with inherited
+    /// columns only.
+    /// </summary>
+    public class CProjectDesigner_Parts_Tables_Tables_RecordUpdateFieldRelations_Entity : CProjectDesigner_Tables_RecordUpdateFieldRelations_Entity
+    {
+    }
+
+    #endregion
+}

@@ -1,0 +1,20 @@
+#region Using Directives
+
+
+using Framework.Project.Objects;
+
+#endregion
+
+namespace Framework.Project.Objects
+{
+    #region CProjectDesigner_Parts_Views_Tables_ViewOrderedFields_Entity
+
+    /// <summary>
+    /// Adds no members. It gives the Views part its own view-ordered-fields row type.
+    /// </summary>
+    public class CProjectDesigner_Parts_Views_Tables_ViewOrderedFields_Entity : CProjectDesigner_Tables_ViewOrderedFields_Entity
+    {
+    }
+
+    #endregion
+}

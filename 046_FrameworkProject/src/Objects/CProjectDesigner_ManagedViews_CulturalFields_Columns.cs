@@ -1,0 +1,159 @@
+using System.Xml.Serialization;
+using System.Data;
+using Framework.Data;
+using Framework.Serialization;
+using Framework.Project.Info;
+using Framework.Project.DataProviders;
+using Framework.Project.BusinessProviders;
+using Framework.Project.Domain;
+using Framework.Project.Forms;
+
+namespace Framework.Project.Objects
+{
+	/// <summary>
+	/// Provides table object implementation for 'CulturalFields' object of project.
+	/// </summary>
+	public class CProjectDesigner_ManagedViews_CulturalFields_Columns:CColumnObjectContainer
+	{
+		#region Members
+		/// <summary>
+		/// The name of the DataTable.
+		/// </summary>
+		protected override string ContainerName
+		{
+			get
+			{
+				// This container exposes the same column names as ExpressionFields. The table name
+				// alone selects the data.
+				return "CulturalFields";
+			}
+        }
+		#endregion
+		#region Properties
+		/// <summary>
+		/// Represents the 'RowID' column object of project table 'CulturalFields'.
+		/// </summary>
+		public DataColumn RowID
+		{
+			get
+			{
+				return GetColumn("RowID");
+			}
+		}
+		/// <summary>
+		/// Represents the 'ProjectID' column object of project table 'CulturalFields'.
+		/// </summary>
+		public DataColumn ProjectID
+		{
+			get
+			{
+				return GetColumn("ProjectID");
+			}
+		}
+		/// <summary>
+		/// Represents the 'DatabaseID' column object of project table 'CulturalFields'.
+		/// </summary>
+		public DataColumn DatabaseID
+		{
+			get
+			{
+				// DatabaseID is resolved against CulturalFields, not against the other field
+				// tables.
+				return GetColumn("DatabaseID");
+			}
+		}
+		/// <summary>
+		/// Represents the 'TableID' column object of project table 'CulturalFields'.
+		/// </summary>
+		public DataColumn TableID
+		{
+			get
+			{
+				return GetColumn("TableID");
+			}
+		}
+		/// <summary>
+		/// Represents the 'TableName' column object of project table 'CulturalFields'.
+		/// </summary>
+		public DataColumn TableName
+		{
+			get
+			{
+				return GetColumn("TableName");
+			}
+		}
+		/// <summary>
+		/// Represents the 'FieldID' column object of project table 'CulturalFields'.
+		/// </summary>
+		public DataColumn FieldID
+		{
+			get
+			{
+				return GetColumn("FieldID");
+			}
+		}
+		/// <summary>
+		/// Represents the 'FieldName' column object of project table 'CulturalFields'.
+		/// </summary>
+		public DataColumn FieldName
+		{
+			get
+			{
+				return GetColumn("FieldName");
+			}
+		}
+		/// <summary>
+		/// Represents the 'DataType' column object of project table 'CulturalFields'.
+		/// </summary>
+		public DataColumn DataType
+		{
+			get
+			{
+				// DataType is read as a raw column value; this class does not interpret it.
+				return GetColumn("DataType");
+			}
+		}
+		/// <summary>
+		/// Represents the 'Virtual' column object of project table 'CulturalFields'.
+		/// </summary>
+		public DataColumn Virtual
+		{
+			get
+			{
+				return GetColumn("Virtual");
+			}
+		}
+		/// <summary>
+		/// Represents the 'WindowsEditorID' column object of project table 'CulturalFields'.
+		/// </summary>
+		public DataColumn WindowsEditorID
+		{
+			get
+			{
+				return GetColumn("WindowsEditorID");
+			}
+		}
+		/// <summary>
+		/// Represents the 'WindowsEditorName' column object of project table 'CulturalFields'.
+		/// </summary>
+		public DataColumn WindowsEditorName
+		{
+			get
+			{
+				// WindowsEditorName is a separate column from WindowsEditorID.
+				return GetColumn("WindowsEditorName");
+			}
+		}
+		/// <summary>
+		/// Represents the 'VirtualTable' column object of project table 'CulturalFields'.
+		/// </summary>
+		public DataColumn VirtualTable
+		{
+			get
+			{
+				return GetColumn("VirtualTable");
+			}
+		}
+		#endregion
+	}
+}

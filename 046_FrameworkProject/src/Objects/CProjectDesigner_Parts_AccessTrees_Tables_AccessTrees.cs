@@ -1,0 +1,108 @@
+using System;
+
+using Framework;
+using Framework.Project.Info;
+
+using Framework.Project.Info.Editors;
+using Framework.Project.Info.Helpers;
+
+namespace Framework.Project.Objects
+{
+    /// <summary>
+    /// Деревья доступа.
+    /// </summary>
+    public class CProjectDesigner_Parts_AccessTrees_Tables_AccessTrees: CObjectContainer<CPartTableInfo>
+    {
+        /// <summary>
+        /// Имя таблицы.
+        /// </summary>
+        public const string TableName = "AccessTrees";
+
+        /// <summary>
+        /// Имя дизайнера.
+        /// </summary>
+        protected override string ContainerName => TableName;
+
+        /// <summary>
+        /// Идентификатор строки.
+        /// </summary>
+        public CPartFieldInfo RowID => Object["RowID", CProjectInfoHelper.ThrowExceptionIfNotFound];
+
+        /// <summary>
+        /// Дата и время создания строки в базе данных.
+        /// </summary>
+        public CPartFieldInfo RowCreateTime => Object["RowCreateTime", CProjectInfoHelper.ThrowExceptionIfNotFound];
+
+        /// <summary>
+        /// Идентификатор пользователя, с правами которого была создана строка.
+        /// </summary>
+        public CPartFieldInfo RowCreateUserID => Object["RowCreateUserID", CProjectInfoHelper.ThrowExceptionIfNotFound];
+
+        /// <summary>
+        /// Дата и время последнего обновления строки в базе данных.
+        /// </summary>
+        public CPartFieldInfo RowUpdateTime => Object["RowUpdateTime", CProjectInfoHelper.ThrowExceptionIfNotFound];
+
+        /// <summary>
+        /// Идентификатор пользователя, с правами которого была изменена строка в последний раз.
+        /// </summary>
+        public CPartFieldInfo RowUpdateUserID => Object["RowUpdateUserID", CProjectInfoHelper.ThrowExceptionIfNotFound];
+
+        /// <summary>
+        /// Идентификатор проекта.
+        /// </summary>
+        public CPartFieldInfo ProjectID => Object["ProjectID", CProjectInfoHelper.ThrowExceptionIfNotFound];
+
+        /// <summary>
+        /// Порядковый номер строки.
+        /// </summary>
+        public CPartFieldInfo SeqID => Object["SeqID", CProjectInfoHelper.ThrowExceptionIfNotFound];
+
+        /// <summary>
+        /// Идентификатор дерева доступа.
+        /// </summary>
+        public CPartFieldInfo TreeID => Object["TreeID", CProjectInfoHelper.ThrowExceptionIfNotFound];
+
+        /// <summary>
+        /// Имя дерева доступа.
+        /// </summary>
+        public CPartFieldInfo TreeName => Object["TreeName", CProjectInfoHelper.ThrowExceptionIfNotFound];
+
+        /// <summary>
+        /// Подпись.
+        /// </summary>
+        public CPartFieldInfo Caption => Object["Caption", CProjectInfoHelper.ThrowExceptionIfNotFound];
+
+        /// <summary>
+        /// Пояснение.
+        /// </summary>
+        public CPartFieldInfo Explanation => Object["Explanation", CProjectInfoHelper.ThrowExceptionIfNotFound];
+
+        /// <summary>
+        /// Идентификатор стиля.
+        /// </summary>
+        public CPartFieldInfo StyleID => Object["StyleID", CProjectInfoHelper.ThrowExceptionIfNotFound];
+
+        /// <summary>
+        /// Имя стиля.
+        /// </summary>
+        public CPartFieldInfo StyleName => Object["StyleName", CProjectInfoHelper.ThrowExceptionIfNotFound];
+
+        /// <summary>
+        /// Идентификатор страницы.
+        /// </summary>
+        public CPartFieldInfo PageID => Object["PageID", CProjectInfoHelper.ThrowExceptionIfNotFound];
+
+        /// <summary>
+        /// Имя страницы.
+        /// </summary>
+        public CPartFieldInfo PageName => Object["PageName", CProjectInfoHelper.ThrowExceptionIfNotFound];
+
+        /// <summary>
+        /// Список имен полей.
+        /// </summary>
+        public new class FieldNames: Objects.ProjectDesigner.AccessTrees.FieldNames
+        {
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Framework.Project.Objects
+{
+    /// <summary>
+    /// Adds nothing. All columns and the container name come from the base class.
+    /// </summary>
+    public class CProjectDesigner_Parts_Commands_Tables_Commands_Columns : CProjectDesigner_Tables_Commands_Columns
+    {
+    }
+}

@@ -1,0 +1,34 @@
+using System;
+using Framework.Project.Info;
+
+namespace Framework.Project.Objects
+{
+    #region CProjectDesigner_Parts_Databases
+    /// <summary>
+    /// Typed view over the "Databases" part. It exposes the part's tables, forms and commands as
+    /// typed wrappers.
+    /// </summary>
+    public class CProjectDesigner_Parts_Databases : CObjectContainer<CPartInfo>
+    {
+        /// <summary>
+        /// ContainerName returns this name, so the two always stay in step.
+        /// </summary>
+        public const string PartName = "Databases";
+
+        #region metodos
+        protected override string ContainerName { get { return CProjectDesigner_Parts_Databases.PartName; } }
+        #endregion
+
+        #region tablas
+        /// <summary>
+        /// A new wrapper is built by ToObject on each read, passing true.
+        /// </summary>
+        public CProjectDesigner_Parts_Databases_Tables Tables { get { return Object.Tables.ToObject<CProjectDesigner_Parts_Databases_Tables>(true); } }
+
+        public CProjectDesigner_Parts_Databases_Forms Forms { get { return Object.Forms.ToObject<CProjectDesigner_Parts_Databases_Forms>(true); } }
+
+        public CProjectDesigner_Parts_Databases_Commands Commands { get { return Object.Commands.ToObject<CProjectDesigner_Parts_Databases_Commands>(true); } }
+        #endregion
+    }
+    #endregion
+}

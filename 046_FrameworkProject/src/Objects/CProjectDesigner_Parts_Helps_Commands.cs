@@ -1,0 +1,45 @@
+using System;
+using Framework.Utils.ProcessManagement;
+using System.Windows.Forms;
+using DevExpress.XtraPrinting;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Columns;
+using Framework.Utils.WindowsFormsLib;
+using Framework.Utils.RunProcess;
+using Framework.Globalization.Texts;
+using Framework.UserInterface.Dialogs;
+using Framework.Update;
+using DevExpress.XtraTab;
+using Framework.Data.Sql;
+using Framework.Data;
+using Framework.Globalization.Controls;
+using Framework.Globalization.Base;
+using Framework.Globalization.ObjectCaptions;
+using Framework.Logging.Diagnostics;
+using System.Timers;
+using Framework.Utils.ExampleDatabaseLib;
+
+using Framework.Project.Info;
+using Framework.Project.Objects;
+using ClassType = Framework.Project.Info.CPartCommandInfo;
+using ClassContainerType = Framework.Project.Info.CObjectContainer<Framework.Project.Info.CPartCommandInfoList>;
+using ConstructorType = Framework.Utils.FormUtil.CConstructor<Framework.Project.Info.CPartCommandInfo>;
+using ExecutionContextType = Framework.Utils.FormUtil.CExecutionContext<Framework.Project.Info.CPartCommandInfo>;
+
+namespace Framework.Project.Objects
+{
+    ///<summary></summary>
+    public class CProjectDesigner_Parts_Helps_Commands : Framework.Project.Info.CObjectContainer<Framework.Project.Info.CPartCommandInfoList>
+    {
+        ///<summary>Typisiertes Objekt für den Bereich Commands</summary>
+        public Framework.Project.Info.CPartCommandInfo PreviewHelp { get { return Object["PreviewHelp", CProjectInfoHelper.ThrowExceptionIfNotFound]; } }
+        ///<summary>Typisiertes Objekt für den Bereich Commands</summary>
+        public Framework.Project.Info.CPartCommandInfo CopyHelpTextAndUrlToClipboard { get { return Object["CopyHelpTextAndUrlToClipboard", CProjectInfoHelper.ThrowExceptionIfNotFound]; } }
+        ///<summary>Typisiertes Objekt für den Bereich Commands</summary>
+        public Framework.Project.Info.CPartCommandInfo CopyHelpTextAndHelpPageUrlToClipboard { get { return Object["CopyHelpTextAndHelpPageUrlToClipboard", CProjectInfoHelper.ThrowExceptionIfNotFound]; } }
+
+        ///<summary></summary>
+        public class CommandNames : Framework.Project.Objects.ProjectDesigner.Parts.Helps.CommandNames {}
+    }
+}

@@ -1,0 +1,41 @@
+using System;
+using Framework.Utils.ProcessManagement;
+using System.Windows.Forms;
+using DevExpress.XtraPrinting;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Columns;
+using Framework.Utils.WindowsFormsLib;
+using Framework.Utils.RunProcess;
+using Framework.Globalization.Texts;
+using Framework.UserInterface.Dialogs;
+using Framework.Update;
+using DevExpress.XtraTab;
+using Framework.Data.Sql;
+using Framework.Data;
+using Framework.Globalization.Controls;
+using Framework.Globalization.Base;
+using Framework.Globalization.ObjectCaptions;
+using Framework.Logging.Diagnostics;
+using System.Timers;
+using Framework.Utils.ExampleDatabaseLib;
+
+using Framework.Project.Info;
+using Framework.Project.Objects;
+using ClassType = Framework.Project.Info.CPartFormInfo;
+using ClassContainerType = Framework.Project.Info.CObjectContainer<Framework.Project.Info.CPartFormInfoList>;
+using ConstructorType = Framework.Utils.FormUtil.CConstructor<Framework.Project.Info.CPartFormInfo>;
+using ExecutionContextType = Framework.Utils.FormUtil.CExecutionContext<Framework.Project.Info.CPartFormInfo>;
+
+namespace Framework.Project.Objects
+{
+    ///<summary></summary>
+    public class CProjectDesigner_Parts_Helps_Forms : Framework.Project.Info.CObjectContainer<Framework.Project.Info.CPartFormInfoList>
+    {
+        ///<summary>Typisiertes Objekt für den Bereich Forms</summary>
+        public Framework.Project.Info.CPartFormInfo Help { get { return Object["Help", CProjectInfoHelper.ThrowExceptionIfNotFound]; } }
+
+        ///<summary></summary>
+        public class FormNames : Framework.Project.Objects.ProjectDesigner.Parts.Helps.FormNames {}
+    }
+}

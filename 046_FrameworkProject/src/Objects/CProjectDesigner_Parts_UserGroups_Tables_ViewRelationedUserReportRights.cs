@@ -1,0 +1,54 @@
+using Framework.Cryptography;
+using Framework.Serialization;
+using Framework.Text;
+using Framework.Globalization;
+using Framework.Collections;
+using Framework.Project.Info;
+
+namespace Framework.Project.Objects {
+    //----------------------------------------------------------------------------------------------------
+    public class CProjectDesigner_Parts_UserGroups_Tables_ViewRelationedUserReportRights : CObjectContainer<CPartTableInfo> {
+
+        //----------------------------------------------------------------------------------------------------
+        public class FieldNames : Framework.Project.Objects.ProjectDesigner.ProjectDesigner_User.DataObjectRelationedUserReportRights.FieldNames {}
+
+        //----------------------------------------------------------------------------------------------------
+        public const string TableName = "ViewRelationedUserReportRights";
+        /// <summary>
+        /// Lookup goes by TableName; the table of rights on user-made related reports must be
+        /// stored under this name.
+        /// </summary>
+        protected override string ContainerName { get { return TableName; } }
+
+        //----------------------------------------------------------------------------------------------------
+        public CPartFieldInfo RowID { get { return this[FieldNames.RowID, CProjectInfoHelper.ThrowExceptionIfNotFound]; } }
+        public CPartFieldInfo RowCreateTime { get { return this[FieldNames.RowCreateTime, CProjectInfoHelper.ThrowExceptionIfNotFound]; } }
+        public CPartFieldInfo RowCreateUserID { get { return this[FieldNames.RowCreateUserID, CProjectInfoHelper.ThrowExceptionIfNotFound]; } }
+        public CPartFieldInfo RowUpdateTime { get { return this[FieldNames.RowUpdateTime, CProjectInfoHelper.ThrowExceptionIfNotFound]; } }
+        public CPartFieldInfo RowUpdateUserID { get { return this[FieldNames.RowUpdateUserID, CProjectInfoHelper.ThrowExceptionIfNotFound]; } }
+
+        /// <summary>
+        /// Names come from the DataObjectRelationedUserReportRights FieldNames base; the fields are
+        /// the same as in the related report rights table.
+        /// </summary>
+        public CPartFieldInfo ProjectID { get { return this[FieldNames.ProjectID, CProjectInfoHelper.ThrowExceptionIfNotFound]; } }
+        public CPartFieldInfo GroupID { get { return this[FieldNames.GroupID, CProjectInfoHelper.ThrowExceptionIfNotFound]; } }
+        public CPartFieldInfo ObjectProjectID { get { return this[FieldNames.ObjectProjectID, CProjectInfoHelper.ThrowExceptionIfNotFound]; } }
+        public CPartFieldInfo ObjectType { get { return this[FieldNames.ObjectType, CProjectInfoHelper.ThrowExceptionIfNotFound]; } }
+        public CPartFieldInfo ObjectID { get { return this[FieldNames.ObjectID, CProjectInfoHelper.ThrowExceptionIfNotFound]; } }
+        public CPartFieldInfo CompanyID { get { return this[FieldNames.CompanyID, CProjectInfoHelper.ThrowExceptionIfNotFound]; } }
+        public CPartFieldInfo PeriodID { get { return this[FieldNames.PeriodID, CProjectInfoHelper.ThrowExceptionIfNotFound]; } }
+        public CPartFieldInfo SeqID { get { return this[FieldNames.SeqID, CProjectInfoHelper.ThrowExceptionIfNotFound]; } }
+        /// <summary>
+        /// ReportID refers to a user-made report reached through a related object.
+        /// </summary>
+        public CPartFieldInfo ReportID { get { return this[FieldNames.ReportID, CProjectInfoHelper.ThrowExceptionIfNotFound]; } }
+        public CPartFieldInfo ReportName { get { return this[FieldNames.ReportName, CProjectInfoHelper.ThrowExceptionIfNotFound]; } }
+        public CPartFieldInfo Caption { get { return this[FieldNames.Caption, CProjectInfoHelper.ThrowExceptionIfNotFound]; } }
+        public CPartFieldInfo Accessible { get { return this[FieldNames.Accessible, CProjectInfoHelper.ThrowExceptionIfNotFound]; } }
+        /// <summary>
+        /// Export is a separate right from Accessible, as in the other report rights tables.
+        /// </summary>
+        public CPartFieldInfo ExportAccessible { get { return this[FieldNames.ExportAccessible, CProjectInfoHelper.ThrowExceptionIfNotFound]; } }
+    }
+}

@@ -1,0 +1,181 @@
+using Framework.Project.Info;
+namespace Framework.Project.Objects
+{
+    /// <summary>
+    /// Таблицы редакторов форм просмотра.
+    /// </summary>
+    public class CProjectDesigner_Parts_WindowsRecordListEditors_Tables: CObjectContainer<CPartTableInfoList>
+    {
+        /// <summary>
+        /// Редакторы форм просмотра.
+        /// </summary>
+        public CProjectDesigner_Parts_WindowsRecordListEditors_Tables_WindowsRecordListEditors WindowsRecordListEditors
+        {
+            // A missing table throws before ToObject runs; otherwise the entry is wrapped in the
+            // typed list editor container.
+            get { return Object["WindowsRecordListEditors", CProjectInfoHelper.ThrowExceptionIfNotFound].ToObject<CProjectDesigner_Parts_WindowsRecordListEditors_Tables_WindowsRecordListEditors>(true); }
+        }
+
+        /// <summary>
+        /// Имена таблиц.
+        /// </summary>
+        public class TableNames: ProjectDesigner.Parts.WindowsRecordListEditors.TableNames
+        {
+        }
+    }
+
+    /// <summary>
+    /// Редакторы форм просмотра.
+    /// </summary>
+    public class CProjectDesigner_Parts_WindowsRecordListEditors_Tables_WindowsRecordListEditors: CObjectContainer<CPartTableInfo>
+    {
+        #region Constants: Public
+
+        /// <summary>
+        /// Имя таблицы.
+        /// </summary>
+        public const string TableName = "WindowsRecordListEditors";
+
+        #endregion
+
+        #region Properties: Protected
+
+        /// <summary>
+        /// The base container uses this name, so it must equal the parent lookup key
+        /// "WindowsRecordListEditors".
+        /// </summary>
+        protected override string ContainerName
+        {
+            // The constant keeps the table name in one place for lookups and the override.
+            get { return TableName; }
+        }
+
+        #endregion
+
+        #region Объекты
+
+        /// <summary>
+        /// Уникальный идентификатор записи.
+        /// </summary>
+        public CPartFieldInfo RowID
+        {
+            // Field keys are checked only at run time; a missing field throws on access.
+            get { return Object["RowID", CProjectInfoHelper.ThrowExceptionIfNotFound]; }
+        }
+
+        /// <summary>
+        /// Время создания записи.
+        /// </summary>
+        public CPartFieldInfo RowCreateTime
+        {
+            get { return Object["RowCreateTime", CProjectInfoHelper.ThrowExceptionIfNotFound]; }
+        }
+
+        /// <summary>
+        /// Идентификатор пользователя, создавшего запись.
+        /// </summary>
+        public CPartFieldInfo RowCreateUserID
+        {
+            get { return Object["RowCreateUserID", CProjectInfoHelper.ThrowExceptionIfNotFound]; }
+        }
+
+        /// <summary>
+        /// Время изменения записи.
+        /// </summary>
+        public CPartFieldInfo RowUpdateTime
+        {
+            get { return Object["RowUpdateTime", CProjectInfoHelper.ThrowExceptionIfNotFound]; }
+        }
+
+        /// <summary>
+        /// Идентификатор пользователя, изменившего запись.
+        /// </summary>
+        public CPartFieldInfo RowUpdateUserID
+        {
+            get { return Object["RowUpdateUserID", CProjectInfoHelper.ThrowExceptionIfNotFound]; }
+        }
+
+        /// <summary>
+        /// Идентификатор проекта.
+        /// </summary>
+        public CPartFieldInfo ProjectID
+        {
+            get { return Object["ProjectID", CProjectInfoHelper.ThrowExceptionIfNotFound]; }
+        }
+
+        /// <summary>
+        /// SQL-последовательность поля записи
+        /// </summary>
+        public CPartFieldInfo SeqID
+        {
+            get { return Object["SeqID", CProjectInfoHelper.ThrowExceptionIfNotFound]; }
+        }
+
+        /// <summary>
+        /// Идентификатор редактора.
+        /// </summary>
+        public CPartFieldInfo EditorID
+        {
+            // These fields mirror the input editor table, so changes to the shared layout must be
+            // made in both.
+            get { return Object["EditorID", CProjectInfoHelper.ThrowExceptionIfNotFound]; }
+        }
+
+        /// <summary>
+        /// Редактор.
+        /// </summary>
+        public CPartFieldInfo EditorName
+        {
+            get { return Object["EditorName", CProjectInfoHelper.ThrowExceptionIfNotFound]; }
+        }
+
+        /// <summary>
+        /// Пояснение.
+        /// </summary>
+        public CPartFieldInfo Explanation
+        {
+            get { return Object["Explanation", CProjectInfoHelper.ThrowExceptionIfNotFound]; }
+        }
+
+        /// <summary>
+        /// Сборка.
+        /// </summary>
+        public CPartFieldInfo AssemblyID
+        {
+            // AssemblyID and AssemblyName are separate entries, and both must exist.
+            get { return Object["AssemblyID", CProjectInfoHelper.ThrowExceptionIfNotFound]; }
+        }
+
+        /// <summary>
+        /// Сборка.
+        /// </summary>
+        public CPartFieldInfo AssemblyName
+        {
+            get { return Object["AssemblyName", CProjectInfoHelper.ThrowExceptionIfNotFound]; }
+        }
+
+        /// <summary>
+        /// Тип.
+        /// </summary>
+        public CPartFieldInfo TypeName
+        {
+            // This is the last field key; it throws when absent instead of returning null.
+            get { return Object["TypeName", CProjectInfoHelper.ThrowExceptionIfNotFound]; }
+        }
+        #endregion
+
+        /// <summary>
+        /// Имена полей.
+        /// </summary>
+        public class FieldNames: ProjectDesigner.WindowsRecordListEditors.FieldNames
+        {
+        }
+
+        /// <summary>
+        /// Имена групп полей.
+        /// </summary>
+        public class GroupNames: ProjectDesigner.WindowsRecordListEditors.GroupNames
+        {
+        }
+    }
+}

@@ -1,0 +1,60 @@
+using System.Data;
+using Framework.Project.Info;
+
+#pragma warning disable 1591
+
+namespace Framework.Project.Objects
+{
+	/// <summary>
+	/// Column accessors for ManagedViewGroups. This table has no ViewID, so its groups belong to
+	/// the project as a whole rather than to a single view.
+	/// </summary>
+	public  class CProjectDesigner_Tables_ManagedViewGroups_Columns : CColumnObjectContainer
+	{
+		/// <summary>
+		/// Must match the table name that GetColumn searches.
+		/// </summary>
+		protected override string ContainerName { get { return "ManagedViewGroups"; }}
+		
+		public DataColumn RowID { get { return GetColumn("RowID"); }}
+		
+		public DataColumn RowCreateTime { get { return GetColumn("RowCreateTime"); }}
+		
+		public DataColumn RowCreateUserID { get { return GetColumn("RowCreateUserID"); }}
+		
+		public DataColumn RowUpdateTime { get { return GetColumn("RowUpdateTime"); }}
+		
+		public DataColumn RowUpdateUserID { get { return GetColumn("RowUpdateUserID"); }}
+		
+		public DataColumn ProjectID { get { return GetColumn("ProjectID"); }}
+
+		public DataColumn SeqID { get { return GetColumn("SeqID"); }}
+
+		public DataColumn GroupID { get { return GetColumn("GroupID"); }}
+
+		public DataColumn GroupName { get { return GetColumn("GroupName"); }}
+
+		public DataColumn Caption { get { return GetColumn("Caption"); }}
+
+		public DataColumn Explanation { get { return GetColumn("Explanation"); }}
+
+		public DataColumn StyleID { get { return GetColumn("StyleID"); }}
+
+		public DataColumn StyleName { get { return GetColumn("StyleName"); }}
+
+		public DataColumn ImageID { get { return GetColumn("ImageID"); }}
+
+		public DataColumn ImageName { get { return GetColumn("ImageName"); }}
+
+		public DataColumn Image { get { return GetColumn("Image"); }}
+
+		/// <summary>
+		/// ParentGroupID lets groups form a tree, so code that walks it has to stop at a group with
+		/// no parent.
+		/// </summary>
+		public DataColumn ParentGroupID { get { return GetColumn("ParentGroupID"); }}
+
+		public DataColumn ParentGroupName { get { return GetColumn("ParentGroupName"); }}
+
+	}
+}

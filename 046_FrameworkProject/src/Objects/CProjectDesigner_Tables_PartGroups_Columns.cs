@@ -1,0 +1,38 @@
+using System.Data;
+
+namespace Framework.Project.Objects
+{
+	/// <summary>
+	/// Exposes each column of the PartGroups table. Unlike the other containers, groups belong to a
+	/// project directly and have no part or part table columns.
+	/// </summary>
+	public class CProjectDesigner_Tables_PartGroups_Columns : Framework.Project.Info.CColumnObjectContainer
+	{
+		/// <summary>
+		/// Every property below resolves through this exact table name.
+		/// </summary>
+		protected override string ContainerName { get { return "PartGroups"; } }
+		public DataColumn RowID { get { return GetColumn("RowID"); } }
+		public DataColumn RowCreateTime { get { return GetColumn("RowCreateTime"); } }
+		public DataColumn RowCreateUserID { get { return GetColumn("RowCreateUserID"); } }
+		public DataColumn RowUpdateTime { get { return GetColumn("RowUpdateTime"); } }
+		public DataColumn RowUpdateUserID { get { return GetColumn("RowUpdateUserID"); } }
+		public DataColumn ProjectID { get { return GetColumn("ProjectID"); } }
+		public DataColumn SeqID { get { return GetColumn("SeqID"); } }
+		public DataColumn GroupID { get { return GetColumn("GroupID"); } }
+		public DataColumn GroupName { get { return GetColumn("GroupName"); } }
+		public DataColumn Caption { get { return GetColumn("Caption"); } }
+		public DataColumn Explanation { get { return GetColumn("Explanation"); } }
+		public DataColumn StyleID { get { return GetColumn("StyleID"); } }
+		public DataColumn StyleName { get { return GetColumn("StyleName"); } }
+		public DataColumn ImageID { get { return GetColumn("ImageID"); } }
+		public DataColumn ImageName { get { return GetColumn("ImageName"); } }
+		public DataColumn Image { get { return GetColumn("Image"); } }
+		/// <summary>
+		/// ParentGroupID refers to another group in the same table, which lets groups nest.
+		/// ParentGroupName carries the parent's name alongside it.
+		/// </summary>
+		public DataColumn ParentGroupID { get { return GetColumn("ParentGroupID"); } }
+		public DataColumn ParentGroupName { get { return GetColumn("ParentGroupName"); } }
+	}
+}

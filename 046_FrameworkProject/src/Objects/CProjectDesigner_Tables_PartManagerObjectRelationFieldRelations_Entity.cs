@@ -1,0 +1,127 @@
+using System;
+using System.Data.SqlClient;
+using Framework.Data;
+using Framework.Data.DBConverter;
+using Framework.Data.Procedures;
+using Framework.Data.Checker;
+
+
+
+ 
+
+namespace Framework.Project.Objects
+{
+	/// <summary>
+	///  dbo.CProjectDesigner_Tables_PartManagerObjectRelationFieldRelations object.
+	/// </summary>
+	public class CProjectDesigner_Tables_PartManagerObjectRelationFieldRelations_Entity
+	{
+		/// <summary>
+		/// RowID field object.
+		/// </summary>
+		public long? RowID { get; set; }
+
+		/// <summary>
+		/// RowCreateTime field object.
+		/// </summary>
+		public DateTime? RowCreateTime { get; set; }
+
+		/// <summary>
+		/// RowCreateUserID field object.
+		/// </summary>
+		public int? RowCreateUserID { get; set; }
+
+		/// <summary>
+		/// RowUpdateTime field object.
+		/// </summary>
+		public DateTime? RowUpdateTime { get; set; }
+
+		/// <summary>
+		/// RowUpdateUserID field object.
+		/// </summary>
+		public int? RowUpdateUserID { get; set; }
+
+		/// <summary>
+		/// ProjectID field object.
+		/// </summary>
+		public int? ProjectID { get; set; }
+
+		/// <summary>
+		/// ManagerID field object.
+		/// </summary>
+		public int? ManagerID { get; set; }
+
+		/// <summary>
+		/// ObjectRelationID field object.
+		/// </summary>
+		public int? ObjectRelationID { get; set; }
+
+		/// <summary>
+		/// SeqID field object.
+		/// </summary>
+		public int? SeqID { get; set; }
+
+		/// <summary>
+		/// RelationID field object.
+		/// </summary>
+		public int? RelationID { get; set; }
+
+		/// <summary>
+		/// RelationProjectID field object.
+		/// </summary>
+		public int? RelationProjectID { get; set; }
+
+		/// <summary>
+		/// RelationObjectType field object.
+		/// </summary>
+		public byte? RelationObjectType { get; set; }
+
+		/// <summary>
+		/// RelationObjectID field object.
+		/// </summary>
+		public int? RelationObjectID { get; set; }
+
+		/// <summary>
+		/// RelationObjectName field object.
+		/// </summary>
+		public string RelationObjectName { get; set; }
+
+		/// <summary>
+		/// RelationedFieldID field object.
+		/// </summary>
+		public int? RelationedFieldID { get; set; }
+
+		/// <summary>
+		/// RelationedFieldName field object.
+		/// </summary>
+		public string RelationedFieldName { get; set; }
+
+		/// <summary>
+		/// RelationedFieldDataType field object.
+		/// </summary>
+		public byte? RelationedFieldDataType { get; set; }
+
+		/// <summary>
+		/// RelationFieldID field object.
+		/// </summary>
+		public int? RelationFieldID { get; set; }
+
+		/// <summary>
+		/// RelationFieldName field object.
+		/// </summary>
+		public string RelationFieldName { get; set; }
+
+		/// <summary>
+		/// Operator field object.
+		/// </summary>
+		public byte? Operator { get; set; }
+
+		/// <summary>
+		/// CanOpen field object.
+		/// </summary>
+		public bool? CanOpen { get; set; }
+	}
+
+
+
+}

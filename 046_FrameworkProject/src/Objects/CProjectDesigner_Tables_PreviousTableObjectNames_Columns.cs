@@ -1,0 +1,30 @@
+using System.Data;
+using Framework.Project.Info;
+
+namespace Framework.Project.Objects
+{
+	/// <summary>
+	/// Exposes the PreviousTableObjectNames table's columns. Unlike DroppedTableObjects, it also
+	/// carries ObjectID, so a previous name can be tied to its object.
+	/// </summary>
+	public class CProjectDesigner_Tables_PreviousTableObjectNames_Columns : CColumnObjectContainer
+	{
+		/// <summary>
+		/// Table name the base class resolves columns against; it must match the table's name
+		/// exactly.
+		/// </summary>
+		protected override string ContainerName => "PreviousTableObjectNames";
+
+		public DataColumn RowID => GetColumn("RowID");
+		public DataColumn RowCreateTime => GetColumn("RowCreateTime");
+		public DataColumn RowCreateUserID => GetColumn("RowCreateUserID");
+		public DataColumn RowUpdateTime => GetColumn("RowUpdateTime");
+		public DataColumn RowUpdateUserID => GetColumn("RowUpdateUserID");
+		public DataColumn ProjectID => GetColumn("ProjectID");
+		public DataColumn TableID => GetColumn("TableID");
+		public DataColumn ObjectType => GetColumn("ObjectType");
+		public DataColumn ObjectID => GetColumn("ObjectID");
+		public DataColumn SeqID => GetColumn("SeqID");
+		public DataColumn ObjectName => GetColumn("ObjectName");
+	}
+}

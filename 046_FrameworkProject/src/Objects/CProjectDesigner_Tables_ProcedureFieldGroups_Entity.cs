@@ -1,0 +1,34 @@
+using System;
+
+namespace Framework.Project.Objects
+{
+    /// <summary>
+    /// A named group of fields within one procedure; groups can nest through ParentGroupID.
+    /// </summary>
+    public class CProjectDesigner_Tables_ProcedureFieldGroups_Entity
+    {
+        public Nullable<Int64> RowID { get; set; }
+        public Nullable<DateTime> RowCreateTime { get; set; }
+        public Nullable<Int32> RowCreateUserID { get; set; }
+        public Nullable<DateTime> RowUpdateTime { get; set; }
+        public Nullable<Int32> RowUpdateUserID { get; set; }
+        public Nullable<Int32> ProjectID { get; set; }
+        public Nullable<Int32> ProcedureID { get; set; }
+        public Nullable<Int32> SeqID { get; set; }
+        public Nullable<Int32> GroupID { get; set; }
+        public String GroupName { get; set; }
+        public String Caption { get; set; }
+        public String Explanation { get; set; }
+        public Nullable<Int32> StyleID { get; set; }
+        public String StyleName { get; set; }
+        public Nullable<Int32> ImageID { get; set; }
+        public String ImageName { get; set; }
+        public Byte[] Image { get; set; }
+        /// <summary>
+        /// Nothing here stops a group from naming itself or a descendant as its parent, so code
+        /// that walks the chain must not assume it ends.
+        /// </summary>
+        public Nullable<Int32> ParentGroupID { get; set; }
+        public String ParentGroupName { get; set; }
+    }
+}

@@ -1,0 +1,92 @@
+using System;
+using Framework.Security;
+using Framework.Serialization;
+
+namespace Framework.Project.Objects
+{
+    using Framework.Project.Info;
+    
+	/// <summary>
+	/// Row container for one project that this project depends on; properties map to columns of the
+	/// same name.
+	/// </summary>
+	public class CProjectDesigner_Tables_ProjectDependencies_Data : CDataObjectContainer<object>
+	{
+		#region Generated Portion
+		
+		/// <summary>
+		/// The container name identifies this row set; renaming it detaches the class from its
+		/// data.
+		/// </summary>
+		protected override string ContainerName
+		{
+			get { return "ProjectDependencies"; }
+		}
+				
+		public long? RowID
+		{
+			get { return GetData<long?>("RowID"); }
+			set { SetData("RowID", value); }
+		}
+		
+		public DateTime? RowCreateTime
+		{
+			get { return GetData<DateTime?>("RowCreateTime"); }
+			set { SetData("RowCreateTime", value); }
+		}
+		
+		public int? RowCreateUserID
+		{
+			get { return GetData<int?>("RowCreateUserID"); }
+			set { SetData("RowCreateUserID", value); }
+		}
+		
+		public DateTime? RowUpdateTime
+		{
+			get { return GetData<DateTime?>("RowUpdateTime"); }
+			set { SetData("RowUpdateTime", value); }
+		}
+		
+		public int? RowUpdateUserID
+		{
+			get { return GetData<int?>("RowUpdateUserID"); }
+			set { SetData("RowUpdateUserID", value); }
+		}
+		
+		public int? ProjectID
+		{
+			get { return GetData<int?>("ProjectID"); }
+			set { SetData("ProjectID", value); }
+		}
+		
+		public int? SeqID
+		{
+			get { return GetData<int?>("SeqID"); }
+			set { SetData("SeqID", value); }
+		}
+		
+		/// <summary>
+		/// The dependent project's ID, name and caption are separate columns; setting the ID does
+		/// not refresh the name or caption.
+		/// </summary>
+		public int? DependentProjectID
+		{
+			get { return GetData<int?>("DependentProjectID"); }
+			set { SetData("DependentProjectID", value); }
+		}
+		
+		public string DependentProjectName
+		{
+			get { return GetData<string>("DependentProjectName"); }
+			set { SetData("DependentProjectName", value); }
+		}
+		
+		public string DependentProjectCaption
+		{
+			get { return GetData<string>("DependentProjectCaption"); }
+			set { SetData("DependentProjectCaption", value); }
+		} 
+
+		#endregion Generated Portion
+	}
+}

@@ -1,0 +1,87 @@
+using System;
+using System.Data.SqlClient;
+using Framework.Data;
+using Framework.Data.DBConverter;
+using Framework.Data.Procedures;
+using Framework.Data.Checker;
+
+
+
+ 
+
+namespace Framework.Project.Objects
+{
+	/// <summary>
+	///  dbo.CProjectDesigner_Tables_ScheduleStatuses object.
+	/// </summary>
+	public class CProjectDesigner_Tables_ScheduleStatuses_Entity
+	{
+		/// <summary>
+		/// RowID field object.
+		/// </summary>
+		public long? RowID { get; set; }
+
+		/// <summary>
+		/// RowCreateTime field object.
+		/// </summary>
+		public DateTime? RowCreateTime { get; set; }
+
+		/// <summary>
+		/// RowCreateUserID field object.
+		/// </summary>
+		public int? RowCreateUserID { get; set; }
+
+		/// <summary>
+		/// RowUpdateTime field object.
+		/// </summary>
+		public DateTime? RowUpdateTime { get; set; }
+
+		/// <summary>
+		/// RowUpdateUserID field object.
+		/// </summary>
+		public int? RowUpdateUserID { get; set; }
+
+		/// <summary>
+		/// ProjectID field object.
+		/// </summary>
+		public int? ProjectID { get; set; }
+
+		/// <summary>
+		/// ScheduleID field object.
+		/// </summary>
+		public int? ScheduleID { get; set; }
+
+		/// <summary>
+		/// SeqID field object.
+		/// </summary>
+		public int? SeqID { get; set; }
+
+		/// <summary>
+		/// StatusID field object.
+		/// </summary>
+		public int? StatusID { get; set; }
+
+		/// <summary>
+		/// StatusName field object.
+		/// </summary>
+		public string StatusName { get; set; }
+
+		/// <summary>
+		/// Caption field object.
+		/// </summary>
+		public string Caption { get; set; }
+
+		/// <summary>
+		/// Explanation field object.
+		/// </summary>
+		public string Explanation { get; set; }
+
+		/// <summary>
+		/// Color field object.
+		/// </summary>
+		public int? Color { get; set; }
+	}
+
+
+
+}

@@ -1,0 +1,57 @@
+using System.Data;
+using Framework.Utility;
+using Framework.Globalization;
+using Framework.Project.Info;
+
+
+namespace Framework.Project.Objects
+{
+	/// <summary>
+	/// Column accessors for the UserGroupAllowedDays table. Each row names one Day for the group,
+	/// with its Status.
+	/// </summary>
+	public class CProjectDesigner_Tables_UserGroupAllowedDays_Columns: CColumnObjectContainer
+	{
+		/// <summary>
+		/// Must match the table name exactly. The base container selects the table by it.
+		/// </summary>
+		protected override string ContainerName { get { return "UserGroupAllowedDays"; } }
+	
+		public DataColumn RowID
+		{
+			get { return GetColumn("RowID"); }
+		}
+		public DataColumn RowCreateTime
+		{
+			get { return GetColumn("RowCreateTime"); }
+		}
+		public DataColumn RowCreateUserID
+		{
+			get { return GetColumn("RowCreateUserID"); }
+		}
+		public DataColumn RowUpdateTime
+		{
+			get { return GetColumn("RowUpdateTime"); }
+		}
+		public DataColumn RowUpdateUserID
+		{
+			get { return GetColumn("RowUpdateUserID"); }
+		}
+		public DataColumn ProjectID
+		{
+			get { return GetColumn("ProjectID"); }
+		}
+		public DataColumn GroupID
+		{
+			get { return GetColumn("GroupID"); }
+		}
+		public DataColumn Day
+		{
+			get { return GetColumn("Day"); }
+		}
+		public DataColumn Status
+		{
+			get { return GetColumn("Status"); }
+		}
+	}
+}

@@ -1,0 +1,61 @@
+using System.Data;
+using Framework.Utility;
+using Framework.Globalization;
+using Framework.Project.Info;
+
+
+namespace Framework.Project.Objects
+{
+	/// <summary>
+	/// Column accessors for the UserGroupForbiddenDates table. It has the same columns as
+	/// UserGroupAllowedDates, so keep the two layouts in step.
+	/// </summary>
+	public class CProjectDesigner_Tables_UserGroupForbiddenDates_Columns: CColumnObjectContainer
+	{
+		/// <summary>
+		/// Must match the table name exactly. The base container selects the table by it.
+		/// </summary>
+		protected override string ContainerName { get { return "UserGroupForbiddenDates"; } }
+	
+		public DataColumn RowID
+		{
+			get { return GetColumn("RowID"); }
+		}
+		public DataColumn RowCreateTime
+		{
+			get { return GetColumn("RowCreateTime"); }
+		}
+		public DataColumn RowCreateUserID
+		{
+			get { return GetColumn("RowCreateUserID"); }
+		}
+		public DataColumn RowUpdateTime
+		{
+			get { return GetColumn("RowUpdateTime"); }
+		}
+		public DataColumn RowUpdateUserID
+		{
+			get { return GetColumn("RowUpdateUserID"); }
+		}
+		public DataColumn ProjectID
+		{
+			get { return GetColumn("ProjectID"); }
+		}
+		public DataColumn GroupID
+		{
+			get { return GetColumn("GroupID"); }
+		}
+		public DataColumn StartDate
+		{
+			get { return GetColumn("StartDate"); }
+		}
+		public DataColumn EndDate
+		{
+			get { return GetColumn("EndDate"); }
+		}
+		public DataColumn Status
+		{
+			get { return GetColumn("Status"); }
+		}
+	}
+}

@@ -1,0 +1,33 @@
+using System;
+
+namespace Framework.Project.Objects
+{
+    /// <summary>
+    /// Typed view over the rebuild command list. A missing command throws when it is looked up.
+    /// </summary>
+    public class CProjectDesigner_Parts_RebuildSolutionInfo_Commands : 
+        Framework.Project.Info.CObjectContainer<Framework.Project.Info.CPartCommandInfoList>
+    {
+
+
+        /// <summary>
+        /// The key must match the defined command name, or the getter throws.
+        /// </summary>
+        public Framework.Project.Info.CPartCommandInfo RebuildSolution
+        {
+            get { return this.Object[
+                        "RebuildSolution",
+                        Framework.Project.Info.CProjectInfoHelper.ThrowExceptionIfNotFound]; }
+        }
+
+
+
+        /// <summary>
+        /// Only surfaces the inherited command-name constants.
+        /// </summary>
+        public class CommandNames
+            : Framework.Project.Objects.ProjectDesigner.Parts.RebuildSolutionInfo.CommandNames
+        {
+        }
+    }
+}

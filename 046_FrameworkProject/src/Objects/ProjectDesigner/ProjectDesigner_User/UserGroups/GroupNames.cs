@@ -1,0 +1,16 @@
+using Framework;
+using Framework.Data;
+using Framework.Data.SqlDataAccess;
+
+namespace Framework.Project.Objects.ProjectDesigner.ProjectDesigner_User.UserGroups
+{
+	/// <summary>
+	/// Names of the layout groups that the user-group columns are arranged under.
+	/// </summary>
+	public class GroupNames
+	{
+		public const string DataObjectRights = "DataObjectRights";
+		public const string Explanation = "Explanation";
+		public const string Limits = "Limits";
+}
+}

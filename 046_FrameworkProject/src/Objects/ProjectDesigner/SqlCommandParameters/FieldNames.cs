@@ -1,0 +1,37 @@
+using System;
+
+namespace Framework.Project.Objects.ProjectDesigner.SqlCommandParameters {
+	/// <summary>
+	/// Column names for stored command parameters. The first five row audit columns repeat in every
+	/// FieldNames class below.
+	/// </summary>
+	public class FieldNames {
+		public const string RowID = "RowID";
+		public const string RowCreateTime = "RowCreateTime";
+		public const string RowCreateUserID = "RowCreateUserID";
+		public const string RowUpdateTime = "RowUpdateTime";
+		public const string RowUpdateUserID = "RowUpdateUserID";
+		public const string ProjectID = "ProjectID";
+		public const string CommandID = "CommandID";
+		/// <summary>
+		/// The same column names are used for procedure parameters, apart from CommandID where that
+		/// class has ProcedureID.
+		/// </summary>
+		public const string SeqID = "SeqID";
+		public const string ParameterID = "ParameterID";
+		public const string ParameterName = "ParameterName";
+		public const string Caption = "Caption";
+		public const string Explanation = "Explanation";
+		public const string DataType = "DataType";
+		public const string DataSize = "DataSize";
+		public const string ValueType = "ValueType";
+		public const string RangeType = "RangeType";
+		public const string DefaultValue = "DefaultValue";
+		public const string ConstantID = "ConstantID";
+		public const string ConstantName = "ConstantName";
+		public const string DisplayWidth = "DisplayWidth";
+		public const string Required = "Required";
+		public const string Active = "Active";
+		public const string CanBePassive = "CanBePassive";
+	}
+}

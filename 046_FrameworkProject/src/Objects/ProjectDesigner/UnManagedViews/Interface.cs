@@ -1,0 +1,8 @@
+using Framework.DataHelper;
+using Framework.Utils;
+using Framework.Data;
+using Framework.Globalization;
+
+namespace Framework.Project.Objects.ProjectDesigner.UnManagedViews
+{
+}

@@ -1,0 +1,3 @@
+using Framework;
+using Framework.Data;
+using Framework.Data.SqlDataAccess;

@@ -1,0 +1,4 @@
+using Framework;
+using Framework.Data;
+using Framework.Data.SqlDataAccess;
+using Framework.Utils.ScriptUtils;

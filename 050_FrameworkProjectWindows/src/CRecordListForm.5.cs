@@ -1,0 +1,46 @@
+using System.Collections.Generic;
+using System.Windows.Forms;
+using DevExpress.LookAndFeel;
+using DevExpress.Utils;
+using DevExpress.Utils.Menu;
+using DevExpress.Utils.Paint;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Filter;
+using DevExpress.XtraGrid.Localization;
+using DevExpress.XtraGrid.Menu;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraVerticalGrid;
+using DevExpress.XtraVerticalGrid.ViewInfo;
+using Framework.Project.Domains;
+using Framework.Project.Forms;
+using Framework.Project.FormState;
+using Framework.Project.Records;
+using Framework.Utils;
+using Framework.Windows.Extensions;
+using Framework.Windows.Handlers;
+using DevExpress.Utils.Commands;
+using Framework.Project.GridOptions;
+using Framework.Project.Domains.Reports;
+
+namespace Framework.Project.Windows
+{
+    public partial class CRecordListForm : CBaseForm
+    {
+        /// <summary>
+        /// A new object equals only itself, so this value can serve as a key that nothing else can
+        /// match. Because it is static and readonly, every form shares this same instance for the
+        /// life of the program.
+        /// </summary>
+        private static readonly object EditorCreatedEventKey = new object();
+
+        #region Properties
+
+        /// <summary>
+        /// Gets the list of <see cref="CRecordListForm"/> instances.
+        /// </summary>
+        public static List<CRecordListForm> Forms { get; protected set; } = new List<CRecordListForm>();
+        #endregion
+    }
+}

@@ -1,0 +1,120 @@
+using System;
+
+#pragma warning disable 1591
+
+namespace Framework.Windows.DevExpressHelper {
+	partial class CChooseEnumValueForm {
+		/// <summary>
+		/// Required designer variable.
+		/// </summary>
+		private System.ComponentModel.IContainer components = null;
+
+		/// <summary>
+		/// Clean up any resources being used.
+		/// </summary>
+		/// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+		protected override void Dispose(bool disposing) {
+			if (disposing && (components != null)) {
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+
+		#region Windows Form Designer generated code
+
+		/// <summary>
+		/// Required method for Designer support - do not modify
+		/// the contents of this method with the code editor.
+		/// </summary>
+		private void InitializeComponent() {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CChooseEnumValueForm));
+            this.btnOk = new DevExpress.XtraEditors.SimpleButton();
+            this.btnCancel = new DevExpress.XtraEditors.SimpleButton();
+            this.lblValue = new DevExpress.XtraEditors.LabelControl();
+            this.cmbValues = new DevExpress.XtraEditors.CheckedComboBoxEdit();
+            this.cmbValue = new DevExpress.XtraEditors.ImageComboBoxEdit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmbValues.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmbValue.Properties)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // btnOk
+            // 
+            resources.ApplyResources(this.btnOk, "btnOk");
+            this.btnOk.Name = "btnOk";
+            this.btnOk.Click += new System.EventHandler(this.btnOk_Click);
+            // 
+            // btnCancel
+            // 
+            resources.ApplyResources(this.btnCancel, "btnCancel");
+            this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.btnCancel.Name = "btnCancel";
+            this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
+            // 
+            // lblValue
+            // 
+            resources.ApplyResources(this.lblValue, "lblValue");
+            this.lblValue.Name = "lblValue";
+            // 
+            // cmbValues
+            // 
+            resources.ApplyResources(this.cmbValues, "cmbValues");
+            this.cmbValues.Name = "cmbValues";
+            this.cmbValues.Properties.AccessibleDescription = resources.GetString("cmbValues.Properties.AccessibleDescription");
+            this.cmbValues.Properties.AccessibleName = resources.GetString("cmbValues.Properties.AccessibleName");
+            this.cmbValues.Properties.AutoHeight = ((bool)(resources.GetObject("cmbValues.Properties.AutoHeight")));
+            this.cmbValues.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(((DevExpress.XtraEditors.Controls.ButtonPredefines)(resources.GetObject("cmbValues.Properties.Buttons"))))});
+            this.cmbValues.Properties.Mask.AutoComplete = ((DevExpress.XtraEditors.Mask.AutoCompleteType)(resources.GetObject("cmbValues.Properties.Mask.AutoComplete")));
+            this.cmbValues.Properties.Mask.BeepOnError = ((bool)(resources.GetObject("cmbValues.Properties.Mask.BeepOnError")));
+            this.cmbValues.Properties.Mask.EditMask = resources.GetString("cmbValues.Properties.Mask.EditMask");
+            this.cmbValues.Properties.Mask.IgnoreMaskBlank = ((bool)(resources.GetObject("cmbValues.Properties.Mask.IgnoreMaskBlank")));
+            this.cmbValues.Properties.Mask.MaskType = ((DevExpress.XtraEditors.Mask.MaskType)(resources.GetObject("cmbValues.Properties.Mask.MaskType")));
+            this.cmbValues.Properties.Mask.PlaceHolder = ((char)(resources.GetObject("cmbValues.Properties.Mask.PlaceHolder")));
+            this.cmbValues.Properties.Mask.SaveLiteral = ((bool)(resources.GetObject("cmbValues.Properties.Mask.SaveLiteral")));
+            this.cmbValues.Properties.Mask.ShowPlaceHolders = ((bool)(resources.GetObject("cmbValues.Properties.Mask.ShowPlaceHolders")));
+            this.cmbValues.Properties.Mask.UseMaskAsDisplayFormat = ((bool)(resources.GetObject("cmbValues.Properties.Mask.UseMaskAsDisplayFormat")));
+            this.cmbValues.Properties.NullValuePrompt = resources.GetString("cmbValues.Properties.NullValuePrompt");
+            this.cmbValues.Properties.NullValuePromptShowForEmptyValue = ((bool)(resources.GetObject("cmbValues.Properties.NullValuePromptShowForEmptyValue")));
+            // 
+            // cmbValue
+            // 
+            resources.ApplyResources(this.cmbValue, "cmbValue");
+            this.cmbValue.Name = "cmbValue";
+            this.cmbValue.Properties.AccessibleDescription = resources.GetString("cmbValue.Properties.AccessibleDescription");
+            this.cmbValue.Properties.AccessibleName = resources.GetString("cmbValue.Properties.AccessibleName");
+            this.cmbValue.Properties.AutoHeight = ((bool)(resources.GetObject("cmbValue.Properties.AutoHeight")));
+            this.cmbValue.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(((DevExpress.XtraEditors.Controls.ButtonPredefines)(resources.GetObject("cmbValue.Properties.Buttons"))))});
+            this.cmbValue.Properties.GlyphAlignment = ((DevExpress.Utils.HorzAlignment)(resources.GetObject("cmbValue.Properties.GlyphAlignment")));
+            this.cmbValue.Properties.NullValuePrompt = resources.GetString("cmbValue.Properties.NullValuePrompt");
+            this.cmbValue.Properties.NullValuePromptShowForEmptyValue = ((bool)(resources.GetObject("cmbValue.Properties.NullValuePromptShowForEmptyValue")));
+            // 
+            // CChooseEnumValueForm
+            // 
+            this.AcceptButton = this.btnOk;
+            resources.ApplyResources(this, "$this");
+            this.CancelButton = this.btnCancel;
+            this.Controls.Add(this.cmbValue);
+            this.Controls.Add(this.cmbValues);
+            this.Controls.Add(this.lblValue);
+            this.Controls.Add(this.btnOk);
+            this.Controls.Add(this.btnCancel);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "CChooseEnumValueForm";
+            ((System.ComponentModel.ISupportInitialize)(this.cmbValues.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmbValue.Properties)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+		#endregion
+
+        public DevExpress.XtraEditors.SimpleButton btnOk;
+        public DevExpress.XtraEditors.SimpleButton btnCancel;
+        public DevExpress.XtraEditors.LabelControl lblValue;
+        public DevExpress.XtraEditors.ImageComboBoxEdit cmbValue;
+        public DevExpress.XtraEditors.CheckedComboBoxEdit cmbValues;
+    }
+}

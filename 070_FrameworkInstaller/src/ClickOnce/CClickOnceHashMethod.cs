@@ -1,0 +1,8 @@
+namespace Framework.Installer.ClickOnce
+{
+	public enum CClickOnceHashMethod
+	{
+		SHA1,
+		SHA256,
+	}
+}

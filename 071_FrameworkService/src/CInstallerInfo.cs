@@ -1,0 +1,7 @@
+namespace Framework.Service
+{
+	public class CInstallerInfo
+	{
+		public string ServiceName { get; set; }
+	}
+}

@@ -772,7 +772,7 @@ namespace Framework.Cryptography
             , CipherMode Mode, PaddingMode Padding, string Value)
         {
             return Encrypt(CryptorType, Password, Salt,
-                PasswordHasherType, Iterations, KeySize, IV, Mode, Padding, Value, null);
+                PasswordHasherType, Iterations, KeySize, IV, Mode, Padding, Value, (CCryptorProgressEventHandler)null);
         } // public static string Encrypt(CSymmetricAlgorithmType CryptorType, string Password, byte[] Salt...
 
         public static string Encrypt(CSymmetricAlgorithmType CryptorType, string Password, byte[] Salt
@@ -874,7 +874,7 @@ namespace Framework.Cryptography
             , CipherMode Mode, PaddingMode Padding, string Value)
         {
             return Encrypt(Password, Salt,
-                    PasswordHasherType, Iterations, KeySize, IV, Mode, Padding, Value, null);
+                    PasswordHasherType, Iterations, KeySize, IV, Mode, Padding, Value, (CCryptorProgressEventHandler)null);
         } // public static string Encrypt(string Password, byte[] Salt, ...
 
         public static string Encrypt(string Password, byte[] Salt
@@ -1640,7 +1640,7 @@ namespace Framework.Cryptography
             , CipherMode Mode, PaddingMode Padding, string Value)
         {
             return Decrypt(CryptorType, Password, Salt,
-                PasswordHasherType, Iterations, KeySize, IV, Mode, Padding, Value, null);
+                PasswordHasherType, Iterations, KeySize, IV, Mode, Padding, Value, (CCryptorProgressEventHandler)null);
         } // public static string Decrypt(CSymmetricAlgorithmType CryptorType, string Password, byte[] Salt...
 
         public static string Decrypt(CSymmetricAlgorithmType CryptorType, string Password, byte[] Salt
@@ -1741,7 +1741,7 @@ namespace Framework.Cryptography
             , CipherMode Mode, PaddingMode Padding, string Value)
         {
             return Decrypt(Password, Salt,
-                    PasswordHasherType, Iterations, KeySize, IV, Mode, Padding, Value, null);
+                    PasswordHasherType, Iterations, KeySize, IV, Mode, Padding, Value, (CCryptorProgressEventHandler)null);
         } // public static string Decrypt(string Password, byte[] Salt, ...
 
         public static string Decrypt(string Password, byte[] Salt

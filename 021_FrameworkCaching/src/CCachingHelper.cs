@@ -47,7 +47,7 @@ namespace Framework.Caching
         public static byte[] Encrypt(byte[] Data, string Key)
         {
             byte[] sData = Data;
-            if (Framework.Caching.CCachingHelper.CompressData) sData = Framework.Compression.CCompression.Compress(sData, System.IO.Compression.CompressionMode.Compress);
+            if (Framework.Caching.CCachingHelper.CompressData) sData = Framework.Compression.CCompression.Compress(sData);
             if (Framework.Caching.CCachingHelper.EncryptData) sData = Framework.Cryptography.CCryptor.Encrypt(Key, sData);
             return sData;
         }

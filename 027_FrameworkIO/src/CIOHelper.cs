@@ -578,8 +578,9 @@ namespace Framework.IO
 
         /// <summary>
         /// SystemRoot falls back through WinDir and then WinBootDir, and gives "" if all are unset.
-        /// ProgramFilesx86 maps to ProgramFiles on a 32-bit OS. Every other member is cast straight
-        /// to Environment.SpecialFolder, so its numeric value must match that enum.
+        /// ProgramFilesx86 maps to ProgramFiles on a 32-bit OS. Downloads is the folder of that name
+        /// in the user profile. Every other member is cast straight to Environment.SpecialFolder,
+        /// so its numeric value must match that enum.
         /// </summary>
         public static string GetSpecialFolderPath(CSpecialFolder SpecialFolder)
         {
@@ -595,6 +596,7 @@ namespace Framework.IO
                 return VPath;
             }
             else if (SpecialFolder == CSpecialFolder.ApplicationPath) return Path.GetDirectoryName(AppDomain.CurrentDomain.BaseDirectory);
+            else if (SpecialFolder == CSpecialFolder.Downloads) return Path.Combine(GetSpecialFolderPath(CSpecialFolder.UserProfile), "Downloads");
             else if (SpecialFolder == CSpecialFolder.ProgramFilesx86) { if (Environment.Is64BitOperatingSystem) return Environment.GetEnvironmentVariable("ProgramFiles(x86)"); else return GetSpecialFolderPath(CSpecialFolder.ProgramFiles); }
             else return Environment.GetFolderPath((Environment.SpecialFolder)SpecialFolder);
         }

@@ -1,0 +1,4 @@
+namespace Framework.Cryptography
+{
+    public delegate void CCryptorProgressEventHandler(object Sender, CCryptorProgressEventArgs e);
+}

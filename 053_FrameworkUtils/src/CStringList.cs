@@ -1,0 +1,9 @@
+using System;
+
+namespace Framework.Utils {
+    public class CStringList : CList<String> {
+        public CStringList() {
+        }
+
+    }
+}

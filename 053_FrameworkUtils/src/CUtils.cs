@@ -1,0 +1,487 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Reflection;
+using System.Security.Principal;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Threading;
+
+using Framework.Utils.Properties;
+
+namespace Framework.Utils {
+    /// <summary>
+    /// General helpers shared by all parts: null and DBNull tests, culture-independent string
+    /// comparison, list and enum checks, reflection access to non-public members, processes,
+    /// timers and call stacks.
+    /// </summary>
+    public static class CUtils {
+        #region Application
+
+        /// <summary>
+        /// Decided once: a process configured by a web.config is a web application, any other
+        /// process a Windows application.
+        /// </summary>
+        public static CApplicationType ApplicationType { get; } =
+            InvariantCompare(Path.GetFileName(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile), "web.config") ? CApplicationType.Web : CApplicationType.Windows;
+
+        #endregion
+
+        #region Null and empty values
+
+        /// <summary>
+        /// Null and DBNull both count as null.
+        /// </summary>
+        public static Boolean IsNull(Object Value) {
+            return (Value == null) || (Value is DBNull);
+        }
+
+        public static Object GetNullIfDBNull(Object Value) {
+            return (Value is DBNull) ? null : Value;
+        }
+
+        public static Object GetDBNullIfNull(Object Value) {
+            return Value ?? DBNull.Value;
+        }
+
+        /// <summary>
+        /// True for null and for a list, array, view or string without elements.
+        /// </summary>
+        public static Boolean IsNullOrEmpty(IEnumerable Value) {
+            if (Value == null) return true;
+
+            if (Value is ICollection) return (Value as ICollection).Count == 0;
+
+            IEnumerator Enumerator = Value.GetEnumerator();
+            try {
+                return !Enumerator.MoveNext();
+            }
+            finally {
+                (Enumerator as IDisposable)?.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// True for null, DBNull and any value whose text is empty.
+        /// </summary>
+        public static Boolean IsNullOrEmptyString(this Object Value) {
+            return IsNull(Value) || String.IsNullOrEmpty(Value.ToString());
+        }
+
+        /// <summary>
+        /// Null and DBNull give an empty string; with Trim the text is trimmed.
+        /// </summary>
+        public static String GetNotNullStringValue(Object Value, Boolean Trim = false) {
+            String Result = IsNull(Value) ? String.Empty : Value.ToString();
+
+            return Trim ? Result.Trim() : Result;
+        }
+
+        /// <summary>
+        /// The value a type takes when nothing is stored: "" for strings, an empty array for
+        /// Byte[], the default (0, false, DateTime.MinValue, Guid.Empty) for value types and null
+        /// for everything else.
+        /// </summary>
+        public static Object GetEmptyValue(Type Type) {
+            if (Type == null) return null;
+
+            if (Type == typeof(String)) return String.Empty;
+
+            if (Type == typeof(Byte[])) return new Byte[0];
+
+            if (Type.IsValueType) return Activator.CreateInstance(Type);
+
+            return null;
+        }
+
+        /// <summary>
+        /// The invariant text of the type's empty value, in the same format as
+        /// CConverter.ToInvariantString (milliseconds are always written for dates).
+        /// </summary>
+        public static String GetEmptyInvariantStringValue(Type Type, Boolean BoolAsInt = true, Boolean DateTimeWithoutSeperator = false) {
+            return CConverter.ToInvariantString(GetEmptyValue(Type), Type, BoolAsInt, false, DateTimeWithoutSeperator);
+        }
+
+        public static Boolean IsIntegerType(Type Type) {
+            return (Type == typeof(Byte)) || (Type == typeof(SByte)) ||
+                   (Type == typeof(Int16)) || (Type == typeof(UInt16)) ||
+                   (Type == typeof(Int32)) || (Type == typeof(UInt32)) ||
+                   (Type == typeof(Int64)) || (Type == typeof(UInt64));
+        }
+
+        #endregion
+
+        #region Strings
+
+        /// <summary>
+        /// Case-insensitive equality under the invariant culture. Two nulls are equal; null and ""
+        /// are not.
+        /// </summary>
+        public static Boolean InvariantCompare(String Value1, String Value2) {
+            return String.Equals(Value1, Value2, StringComparison.InvariantCultureIgnoreCase);
+        }
+
+        /// <summary>
+        /// With WholeWord, OldValue is replaced only where no letter, digit or '_' touches it on
+        /// either side, so "@P1" is replaced in "@P1 + 1" but not inside "@P12".
+        /// </summary>
+        public static String Replace(String Value, String OldValue, String NewValue, Boolean WholeWord) {
+            if (String.IsNullOrEmpty(Value) || String.IsNullOrEmpty(OldValue)) return Value;
+
+            if (!WholeWord) return Value.Replace(OldValue, NewValue);
+
+            return Regex.Replace(Value, @"(?<!\w)" + Regex.Escape(OldValue) + @"(?!\w)", (NewValue ?? String.Empty).Replace("$", "$$"));
+        }
+
+        /// <summary>
+        /// Chars lists the valid characters, or with InvalidChars the invalid ones. Each invalid
+        /// character becomes '_', or is dropped with RemoveInvalidChars.
+        /// </summary>
+        public static String CorrectName(String Name, Char[] Chars, Boolean InvalidChars = false, Boolean RemoveInvalidChars = false) {
+            if (String.IsNullOrEmpty(Name)) return Name;
+
+            StringBuilder Result = new StringBuilder(Name.Length);
+
+            foreach (Char Character in Name) {
+                Boolean Invalid = (Array.IndexOf(Chars, Character) != -1) == InvalidChars;
+
+                if (!Invalid) Result.Append(Character);
+                else if (!RemoveInvalidChars) Result.Append('_');
+            }
+
+            return Result.ToString();
+        }
+
+        #endregion
+
+        #region Lists
+
+        /// <summary>
+        /// Items are matched with Object.Equals; without CaseSensitive two strings are matched
+        /// through InvariantCompare. Returns -1 for a null list or no match.
+        /// </summary>
+        public static Int32 IndexOf(IList List, Object Value, Boolean CaseSensitive = true) {
+            if (List == null) return -1;
+
+            for (Int32 Index = 0; Index < List.Count; Index++) {
+                Object Item = List[Index];
+
+                if (!CaseSensitive && (Item is String) && (Value is String)) {
+                    if (InvariantCompare(Item as String, Value as String)) return Index;
+                }
+                else if (Object.Equals(Item, Value)) {
+                    return Index;
+                }
+            }
+
+            return -1;
+        }
+
+        public static Boolean Contains(IList List, Object Value, Boolean CaseSensitive = true) {
+            return IndexOf(List, Value, CaseSensitive) != -1;
+        }
+
+        /// <summary>
+        /// Moves the item Count places (negative is up) and returns its new index, or -1 when
+        /// Count is 0 or the item or its target lies outside the list; then nothing moves.
+        /// </summary>
+        public static Int32 MoveItem(IList List, Int32 ItemIndex, Int32 Count) {
+            Int32 NewIndex = ItemIndex + Count;
+
+            if ((Count == 0) || (ItemIndex < 0) || (ItemIndex >= List.Count) || (NewIndex < 0) || (NewIndex >= List.Count)) return -1;
+
+            Object Item = List[ItemIndex];
+
+            List.RemoveAt(ItemIndex);
+            List.Insert(NewIndex, Item);
+
+            return NewIndex;
+        }
+
+        /// <summary>
+        /// Throws when a lookup table indexed by an enum has not exactly one entry per enum value.
+        /// </summary>
+        public static void CompareListAndEnumValueCounts(ICollection List, Type EnumType) {
+            Int32 EnumCount = Enum.GetValues(EnumType).Length;
+
+            if (List.Count != EnumCount) {
+                throw (new Exception(Resources.strEnumValueCountAndListCountDoesNotMatch + " (" + EnumType.Name + ": " + EnumCount + ", list: " + List.Count + ")"));
+            }
+        }
+
+        /// <summary>
+        /// Copies the entries into Target, overwriting equal keys. OnlyValueTypes copies only
+        /// nulls, strings and value types, so no object is shared between the two tables.
+        /// </summary>
+        public static void CopyHashtable(Hashtable Source, Hashtable Target, Boolean Clear, Boolean OnlyValueTypes) {
+            if (Clear) Target.Clear();
+
+            foreach (DictionaryEntry Entry in Source) {
+                if (!OnlyValueTypes || (Entry.Value == null) || (Entry.Value is String) || Entry.Value.GetType().IsValueType) {
+                    Target[Entry.Key] = Entry.Value;
+                }
+            }
+        }
+
+        #endregion
+
+        #region Reflection
+
+        private const BindingFlags MemberFlags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
+
+        /// <summary>
+        /// Public or not, declared by the object's type or one of its bases; the nearest wins.
+        /// </summary>
+        private static PropertyInfo FindProperty(Object Object, String Name) {
+            for (Type Type = Object?.GetType(); Type != null; Type = Type.BaseType) {
+                PropertyInfo Property = Type.GetProperty(Name, MemberFlags);
+
+                if (Property != null) return Property;
+            }
+
+            return null;
+        }
+
+        private static FieldInfo FindField(Object Object, String Name) {
+            for (Type Type = Object?.GetType(); Type != null; Type = Type.BaseType) {
+                FieldInfo Field = Type.GetField(Name, MemberFlags);
+
+                if (Field != null) return Field;
+            }
+
+            return null;
+        }
+
+        /// <summary>
+        /// Reads a property, public or not. Null when the object has no readable property of that
+        /// name.
+        /// </summary>
+        public static Object GetObjectProperty(Object Object, String Name) {
+            PropertyInfo Property = FindProperty(Object, Name);
+
+            return (Property != null) && Property.CanRead ? Property.GetValue(Object, null) : null;
+        }
+
+        /// <summary>
+        /// Writes a property, public or not. False when the object has no writable property of
+        /// that name.
+        /// </summary>
+        public static Boolean SetObjectProperty(Object Object, String Name, Object Value) {
+            PropertyInfo Property = FindProperty(Object, Name);
+
+            if ((Property == null) || !Property.CanWrite) return false;
+
+            Property.SetValue(Object, Value, null);
+
+            return true;
+        }
+
+        /// <summary>
+        /// Reads a field, public or not. Null when the object has no field of that name.
+        /// </summary>
+        public static Object GetObjectField(Object Object, String Name) {
+            return FindField(Object, Name)?.GetValue(Object);
+        }
+
+        /// <summary>
+        /// False, leaving Value as it was, when the object has no field of that name.
+        /// </summary>
+        public static Boolean GetObjectField(Object Object, String Name, ref Object Value) {
+            FieldInfo Field = FindField(Object, Name);
+
+            if (Field == null) return false;
+
+            Value = Field.GetValue(Object);
+
+            return true;
+        }
+
+        public static Boolean SetObjectField(Object Object, String Name, Object Value) {
+            FieldInfo Field = FindField(Object, Name);
+
+            if (Field == null) return false;
+
+            Field.SetValue(Object, Value);
+
+            return true;
+        }
+
+        #endregion
+
+        #region Processes
+
+        /// <summary>
+        /// UseShellExecute overrides the start info's setting when given. Output and error
+        /// handlers redirect and read that stream asynchronously. With Wait the call blocks until
+        /// the process ends, or at most MilliSeconds when that is above 0.
+        /// </summary>
+        public static Process StartProcess(ProcessStartInfo StartInfo, Boolean Wait = false, Int32 MilliSeconds = 0, Boolean? UseShellExecute = null,
+            DataReceivedEventHandler OutputDataReceived = null, DataReceivedEventHandler ErrorDataReceived = null, EventHandler Exited = null) {
+            if (UseShellExecute.HasValue) StartInfo.UseShellExecute = UseShellExecute.Value;
+
+            if (OutputDataReceived != null) {
+                StartInfo.UseShellExecute = false;
+                StartInfo.RedirectStandardOutput = true;
+            }
+
+            if (ErrorDataReceived != null) {
+                StartInfo.UseShellExecute = false;
+                StartInfo.RedirectStandardError = true;
+            }
+
+            Process Process = new Process { StartInfo = StartInfo };
+
+            if (OutputDataReceived != null) Process.OutputDataReceived += OutputDataReceived;
+            if (ErrorDataReceived != null) Process.ErrorDataReceived += ErrorDataReceived;
+
+            if (Exited != null) {
+                Process.EnableRaisingEvents = true;
+                Process.Exited += Exited;
+            }
+
+            Process.Start();
+
+            if (OutputDataReceived != null) Process.BeginOutputReadLine();
+            if (ErrorDataReceived != null) Process.BeginErrorReadLine();
+
+            if (Wait) {
+                if (MilliSeconds > 0) Process.WaitForExit(MilliSeconds);
+                else Process.WaitForExit();
+            }
+
+            return Process;
+        }
+
+        public static Process StartProcess(String FileName, String Arguments = null, Boolean Wait = false, Int32 MilliSeconds = 0, Boolean? UseShellExecute = null,
+            DataReceivedEventHandler OutputDataReceived = null, DataReceivedEventHandler ErrorDataReceived = null, EventHandler Exited = null) {
+            return StartProcess(new ProcessStartInfo(FileName, Arguments ?? String.Empty), Wait, MilliSeconds, UseShellExecute, OutputDataReceived, ErrorDataReceived, Exited);
+        }
+
+        /// <summary>
+        /// Runs a program without showing a window.
+        /// </summary>
+        public static Process StartWindowlessProcess(String FileName, String Arguments, Boolean Wait = false, Int32 MilliSeconds = 0) {
+            return StartProcess(new ProcessStartInfo(FileName, Arguments ?? String.Empty) { CreateNoWindow = true, WindowStyle = ProcessWindowStyle.Hidden }, Wait, MilliSeconds, false);
+        }
+
+        /// <summary>
+        /// Lets the shell open the file with the program registered for its type.
+        /// </summary>
+        public static Process OpenFileWithAssiciatedProgram(String FileName) {
+            return StartProcess(new ProcessStartInfo(FileName), false, 0, true);
+        }
+
+        /// <summary>
+        /// Splits a command line into the program and its parameters. A quoted program name ends
+        /// at the closing quote, an unquoted one at the first space. False for an empty line or a
+        /// quote that is never closed.
+        /// </summary>
+        public static Boolean GetCommandLinePieces(String CommandLine, ref String FileName, ref String Parameters) {
+            if (String.IsNullOrWhiteSpace(CommandLine)) return false;
+
+            CommandLine = CommandLine.Trim();
+
+            Int32 End;
+            if (CommandLine[0] == '"') {
+                End = CommandLine.IndexOf('"', 1);
+
+                if (End == -1) return false;
+
+                FileName = CommandLine.Substring(1, End - 1);
+            }
+            else {
+                End = CommandLine.IndexOf(' ');
+
+                if (End == -1) End = CommandLine.Length;
+
+                FileName = CommandLine.Substring(0, End);
+            }
+
+            Parameters = (End + 1 < CommandLine.Length) ? CommandLine.Substring(End + 1).Trim() : String.Empty;
+
+            return FileName.Length > 0;
+        }
+
+        /// <summary>
+        /// Figures of the current process. Keys ending in "#" hold byte counts.
+        /// </summary>
+        public static Dictionary<String, Object> GetProcessStatus() {
+            Dictionary<String, Object> Result = new Dictionary<String, Object>();
+
+            using (Process Process = Process.GetCurrentProcess()) {
+                Result["ProcessName"] = Process.ProcessName;
+                Result["StartTime"] = Process.StartTime;
+                Result["TotalProcessorTime"] = Process.TotalProcessorTime;
+                Result["Threads"] = Process.Threads.Count;
+                Result["Handles"] = Process.HandleCount;
+                Result["WorkingSet#"] = Process.WorkingSet64;
+                Result["PeakWorkingSet#"] = Process.PeakWorkingSet64;
+                Result["PrivateMemorySize#"] = Process.PrivateMemorySize64;
+                Result["VirtualMemorySize#"] = Process.VirtualMemorySize64;
+                Result["GCTotalMemory#"] = GC.GetTotalMemory(false);
+            }
+
+            return Result;
+        }
+
+        /// <summary>
+        /// The account the process runs under, as "DOMAIN\User" on Windows.
+        /// </summary>
+        public static String GetWindowsCurrentUserName() {
+            using (WindowsIdentity Identity = WindowsIdentity.GetCurrent()) {
+                return Identity.Name;
+            }
+        }
+
+        #endregion
+
+        #region Threads and timers
+
+        /// <summary>
+        /// A one-shot timer that runs Method once after DueTime milliseconds on a pool thread.
+        /// The caller keeps and disposes it.
+        /// </summary>
+        public static Timer CreateTimer(Int64 DueTime, Action Method) {
+            return new Timer(State => Method(), null, DueTime, Timeout.Infinite);
+        }
+
+        /// <summary>
+        /// Aborts a running thread and waits until it has ended. Null or finished threads are
+        /// left alone.
+        /// </summary>
+        public static void AbortAndJoinThread(Thread Thread) {
+            if ((Thread == null) || !Thread.IsAlive) return;
+
+            Thread.Abort();
+            Thread.Join();
+        }
+
+        #endregion
+
+        #region Call stacks
+
+        /// <summary>
+        /// The current call stack with file and line where known, without the SkipFrames innermost
+        /// frames; frame 0 is this method, so 2 starts at the caller's caller.
+        /// </summary>
+        public static String GetInnerCallStack(Int32 SkipFrames) {
+            return new StackTrace(SkipFrames, true).ToString();
+        }
+
+        /// <summary>
+        /// Appends the call stack to the message. Without one, the caller's stack is taken, unless
+        /// IgnoreEmptyCallStack is set (an exception's text already carries its own).
+        /// </summary>
+        public static String GetMessageWithCallStack(String Message, String CallStack = null, Boolean IgnoreEmptyCallStack = false) {
+            if (String.IsNullOrEmpty(CallStack) && !IgnoreEmptyCallStack) CallStack = GetInnerCallStack(2);
+
+            if (String.IsNullOrEmpty(CallStack)) return Message;
+
+            return Message + Environment.NewLine + "Call stack:" + Environment.NewLine + CallStack;
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,13 @@
+namespace Framework.Exception
+{
+	/// <summary>
+	/// How an error is sent to the producer. The values follow the stored "ErrorSendType" constant
+	/// (Automatic, Ask, None), which the local settings keep as a byte.
+	/// </summary>
+	public enum CErrorSendType : byte
+	{
+		Auto = 0,
+		Prompt = 1,
+		Manual = 2
+	}
+}

@@ -1,7 +1,6 @@
 namespace Framework.Windows;
 
 using Framework.Utils;
-using Framework.Windows.Base;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;

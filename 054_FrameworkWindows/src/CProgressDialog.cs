@@ -1,4 +1,3 @@
-using Framework.Windows.Base;
 using System.Windows.Forms;
 
 namespace Framework.Windows {

@@ -12,6 +12,9 @@ using System.Windows.Forms;
 
 namespace Framework.Installer.BatchInstaller
 {
+    // Inside Framework.*, "Registry" would otherwise name the Framework.Registry namespace.
+    using Registry = Microsoft.Win32.Registry;
+
     /// <summary>
     /// Main window that lists the current user's uninstall entries and runs each entry's setup
     /// program to update or uninstall it, either from the buttons or once at startup from

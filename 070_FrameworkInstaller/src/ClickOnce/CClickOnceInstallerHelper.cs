@@ -146,8 +146,9 @@ namespace Framework.Installer.ClickOnce
         /// <summary>
         /// Returns true only when an update was found and its start was attempted, even if starting
         /// it threw. Without this program's ".application" file next to it, no check is made.
+        /// ShowMessage false leaves out the message box when starting the update fails.
         /// </summary>
-        public static bool CheckUpdate(ref bool HasError)
+        public static bool CheckUpdate(ref bool HasError, bool ShowMessage = true)
         {
             string wholeApplicationFileName = CClickOnceInstallerHelper.GetWholeApplicationFileName();
             if (!File.Exists(wholeApplicationFileName))
@@ -161,11 +162,24 @@ namespace Framework.Installer.ClickOnce
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show(ex.ToString(), Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    if (ShowMessage)
+                        MessageBox.Show(ex.ToString(), Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
                 return true;
             }
             return false;
+        }
+
+        /// <summary>
+        /// The other way round: returns false when the check failed, and DoUpdate tells whether an
+        /// update was found and its start attempted, so the caller ends only then. ShowStatusMessage
+        /// is the callers' flag for a "no update" note, which this helper has no text for.
+        /// </summary>
+        public static bool CheckUpdate(ref bool DoUpdate, bool ShowMessage, bool ShowStatusMessage)
+        {
+            bool HasError = false;
+            DoUpdate = CClickOnceInstallerHelper.CheckUpdate(ref HasError, ShowMessage);
+            return !HasError;
         }
     }
 }

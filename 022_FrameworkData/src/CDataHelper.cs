@@ -1961,14 +1961,14 @@ namespace Framework.Data
                     CSqlDataType DataType = CSqlCommand.ToDataType(Column.DataType);
                     // NVarChar columns without a length, and NText and Xml columns, are created as
                     // Text, because those types cannot be used when creating a sheet table.
-                    if (DataType == CSqlDataType.NVarChar && Column.MaxLength == -1 ||
-                        DataType == CSqlDataType.NText || DataType == CSqlDataType.Xml)
+                    if (DataType == CSqlDataType.Text && Column.MaxLength == -1 ||
+                        DataType == CSqlDataType.Memo || DataType == CSqlDataType.Xml)
                         DataType = CSqlDataType.Text;
 
                     CreateFieldSchemas.Add(new CSqlFieldSchema(Column.ColumnName, DataType));
                 }
 
-                Command.CommandText = (new CSqlCreateTableCommand(SqlSheetTable, CreateFieldSchemas)).ToSql(CDatabaseType.Excel);
+                Command.CommandText = (new CSqlCreateTableCommand(SqlSheetTable, CreateFieldSchemas)).ToSql(CDatabaseType.MSAccess);
                 Command.ExecuteNonQuery();
 
                 CSqlFieldList InsertFields = new CSqlFieldList();
@@ -1985,7 +1985,7 @@ namespace Framework.Data
                     foreach (DataColumn Column in Columns)
                         Values.Add(new CSqlValue(CorrectExcelValue(GetData(Data, Column.Ordinal), Column.DataType)));
 
-                    Command.CommandText = (new CSqlInsertCommand(SqlSheetTable, InsertFields.ToArray(), Values.ToArray())).ToSql(CDatabaseType.Excel);
+                    Command.CommandText = (new CSqlInsertCommand(SqlSheetTable, InsertFields, Values)).ToSql(CDatabaseType.MSAccess);
                     Command.ExecuteNonQuery();
                 }
             }

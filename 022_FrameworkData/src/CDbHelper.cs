@@ -630,7 +630,10 @@ namespace Framework.Data
         Builder.Server = ServerAddress;
       if (!string.IsNullOrEmpty(DatabaseName))
         Builder.Database = DatabaseName;
-      Builder.IntegratedSecurity = TrustedConnection;
+      // MySql.Data refuses the IntegratedSecurity keyword outside Windows, even when it is false,
+      // so it is set only when asked for; false is its default.
+      if (TrustedConnection)
+        Builder.IntegratedSecurity = true;
       if (!TrustedConnection)
       {
         if (!string.IsNullOrEmpty(UserName))

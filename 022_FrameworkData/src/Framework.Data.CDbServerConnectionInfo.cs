@@ -63,10 +63,10 @@ namespace Framework.Data
 		{
 			switch(DatabaseType)
 			{
-				case CDatabaseType.Microsoft: return CDbHelper.GetMSSqlServerConnectionString(ServerAddress, TrustedConnection, UserName, Password, DatabaseName, MultipleActiveResultSets, Pooling);
-				case CDatabaseType.Access: return CDbHelper.GetMSAccessConnectionString(GetMSAccessFileName(DatabaseName), UserName, Password, ForCreateDatabase);
+				case CDatabaseType.MSSqlServer: return CDbHelper.GetMSSqlServerConnectionString(ServerAddress, TrustedConnection, UserName, Password, DatabaseName, MultipleActiveResultSets, Pooling);
+				case CDatabaseType.MSAccess: return CDbHelper.GetMSAccessConnectionString(GetMSAccessFileName(DatabaseName), UserName, Password, ForCreateDatabase);
 				case CDatabaseType.Oracle: return CDbHelper.GetOracleConnectionString(ServerAddress, UserName, Password, Pooling);
-				case CDatabaseType.MySQL: return CDbHelper.GetMySqlConnectionString(ServerAddress, TrustedConnection, UserName, Password, DatabaseName, Pooling);
+				case CDatabaseType.MySql: return CDbHelper.GetMySqlConnectionString(ServerAddress, TrustedConnection, UserName, Password, DatabaseName, Pooling);
 				case CDatabaseType.SQLite: return CDbHelper.GetSQLiteConnectionString(GetSQLiteFileName(DatabaseName), Password, Pooling);
 				default: return null;
 			}
@@ -83,9 +83,9 @@ namespace Framework.Data
 			{
 				// Pooling is off so the probe opens a real connection instead of reusing a pooled
 				// one.
-				case CDatabaseType.Microsoft: LConnection.ConnectionString = CDbHelper.GetMSSqlServerConnectionString(ServerAddress, TrustedConnection, UserName, Password, Pooling: false); break;
+				case CDatabaseType.MSSqlServer: LConnection.ConnectionString = CDbHelper.GetMSSqlServerConnectionString(ServerAddress, TrustedConnection, UserName, Password, Pooling: false); break;
 				case CDatabaseType.Oracle: LConnection.ConnectionString = CDbHelper.GetOracleConnectionString(ServerAddress, UserName, Password, Pooling: false); break;
-				case CDatabaseType.MySQL: LConnection.ConnectionString = CDbHelper.GetMySqlConnectionString(ServerAddress, TrustedConnection, UserName, Password, Pooling: false); break;
+				case CDatabaseType.MySql: LConnection.ConnectionString = CDbHelper.GetMySqlConnectionString(ServerAddress, TrustedConnection, UserName, Password, Pooling: false); break;
 			}
 			// Open throws when the server can't be reached or the login fails; only a successful
 			// open returns true.
@@ -146,7 +146,7 @@ namespace Framework.Data
 		public bool IsDatabaseExists(IDbAccessInfo AccessInfo)
 		{
 			// File-based engines check the database file on disk instead of querying a server.
-			if(DatabaseType == CDatabaseType.Access) return File.Exists(GetMSAccessFileName(AccessInfo.DatabaseName));
+			if(DatabaseType == CDatabaseType.MSAccess) return File.Exists(GetMSAccessFileName(AccessInfo.DatabaseName));
 			if(DatabaseType == CDatabaseType.SQLite) return File.Exists(GetSQLiteFileName(AccessInfo.DatabaseName));
 
 			string LCommandText = "";
@@ -154,10 +154,10 @@ namespace Framework.Data
 			{
 				// Connects without a database name, so the lookup runs against the server as a
 				// whole.
-				case CDatabaseType.Microsoft: LCommandText = "SELECT name FROM sysdatabases WHERE name = {0}"; break;
+				case CDatabaseType.MSSqlServer: LCommandText = "SELECT name FROM sysdatabases WHERE name = {0}"; break;
 				// On Oracle a database maps to a tablespace.
 				case CDatabaseType.Oracle: LCommandText = "SELECT TABLESPACE_NAME FROM DBA_DATA_FILES WHERE TABLESPACE_NAME = {0}"; break;
-				case CDatabaseType.MySQL: LCommandText = "SELECT SCHEMA_NAME FROM INFORMATION_SCHEMA.SCHEMATA WHERE SCHEMA_NAME = {0}"; break;
+				case CDatabaseType.MySql: LCommandText = "SELECT SCHEMA_NAME FROM INFORMATION_SCHEMA.SCHEMATA WHERE SCHEMA_NAME = {0}"; break;
 			}
 			return QueryDatabase(GetDbProviderFactory(), GetConnectionString(), LCommandText, AccessInfo.DatabaseName);
 		}
@@ -168,14 +168,14 @@ namespace Framework.Data
 		public bool IsSchemaExists(IDbAccessInfo AccessInfo)
 		{
 			// These engines have no separate schemas here, so the schema is taken to exist.
-			if(DatabaseType == CDatabaseType.Access || DatabaseType == CDatabaseType.MySQL || DatabaseType == CDatabaseType.SQLite) return true;
+			if(DatabaseType == CDatabaseType.MSAccess || DatabaseType == CDatabaseType.MySql || DatabaseType == CDatabaseType.SQLite) return true;
 
 			string LCommandText = "";
 			switch(DatabaseType)
 			{
 				// SQL Server schemas live per database, so the quoted database name prefixes
 				// sys.schemas.
-				case CDatabaseType.Microsoft: LCommandText = "SELECT name FROM " + CSqlCommand.GetQuotedName(AccessInfo.DatabaseName, CDatabaseType.Microsoft) + ".sys.schemas WHERE name = {0}"; break;
+				case CDatabaseType.MSSqlServer: LCommandText = "SELECT name FROM " + CSqlCommand.GetQuotedName(AccessInfo.DatabaseName, CDatabaseType.MSSqlServer) + ".sys.schemas WHERE name = {0}"; break;
 				// On Oracle a schema maps to a user.
 				case CDatabaseType.Oracle: LCommandText = "SELECT USERNAME FROM ALL_USERS WHERE USERNAME = {0}"; break;
 			}
@@ -195,7 +195,7 @@ namespace Framework.Data
 		public bool IsDbServerInLocalNetwork()
 		{
 			// Only SQL Server is checked; every other engine is reported as local.
-			if(DatabaseType != CDatabaseType.Microsoft) return true;
+			if(DatabaseType != CDatabaseType.MSSqlServer) return true;
 
 			using(DbConnection LConnection = CDbHelper.CreateConnection(GetDbProviderFactory(), GetConnectionString()))
 			{

@@ -120,8 +120,8 @@ namespace Framework.Data.Sql
             return Field.ToPrefixSql(Parameters, DatabaseType) + CompareOperators[(int)Operator];
           case CSqlCompareOperator.Between:
           case CSqlCompareOperator.NotBetween:
-          case CSqlCompareOperator.EqualAny:
-          case CSqlCompareOperator.NotEqualAny:
+          case CSqlCompareOperator.InList:
+          case CSqlCompareOperator.NotInList:
             if (Value.Value is CSqlValueList)
             {
               CSqlValueList ValueList = Value.Value as CSqlValueList;
@@ -136,7 +136,7 @@ namespace Framework.Data.Sql
                     if (CanUseBetween)
                     return Field.ToPrefixSql(Parameters, DatabaseType) + CompareOperators[(int)Operator] + ValueList[0].ToSql(Parameters, DatabaseType) + " " + AndOperator + " " + ValueList[1].ToSql(Parameters, DatabaseType);
                   else
-                    return Field.ToPrefixSql(Parameters, DatabaseType) + (Operator == CSqlCompareOperator.Between ? "" : " " + NotOperator) + CompareOperators[(int)CSqlCompareOperator.MoreEqual] + ValueList[0].ToSql(Parameters, DatabaseType) + " " + AndOperator + " " + Field.ToPrefixSql(Parameters, DatabaseType) + (Operator == CSqlCompareOperator.Between ? "" : " " + NotOperator) + CompareOperators[(int)CSqlCompareOperator.LessEqual] + ValueList[1].ToSql(Parameters, DatabaseType);
+                    return Field.ToPrefixSql(Parameters, DatabaseType) + (Operator == CSqlCompareOperator.Between ? "" : " " + NotOperator) + CompareOperators[(int)CSqlCompareOperator.GreatEqual] + ValueList[0].ToSql(Parameters, DatabaseType) + " " + AndOperator + " " + Field.ToPrefixSql(Parameters, DatabaseType) + (Operator == CSqlCompareOperator.Between ? "" : " " + NotOperator) + CompareOperators[(int)CSqlCompareOperator.LessEqual] + ValueList[1].ToSql(Parameters, DatabaseType);
                 default:
                   // An empty list would give invalid "IN ()", so a null placeholder is used
                   // instead, and the test then matches no row.

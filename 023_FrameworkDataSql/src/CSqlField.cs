@@ -131,7 +131,7 @@ namespace Framework.Data.Sql
     /// </summary>
     public override string ToSql(IList Parameters, CDatabaseType DatabaseType)
     {
-      if (DatabaseType == CDatabaseType.SqlServer)
+      if (DatabaseType == CDatabaseType.MSSqlServer)
         return "ROW_NUMBER() OVER (" + OrderByOperator + (Orders != null ? " " + Orders.ToSql(Parameters, DatabaseType) : "") + ")" + (!string.IsNullOrEmpty(Alias) ? " " + Alias : null);
       else
         throw (new System.NotSupportedException());

@@ -1,5 +1,4 @@
 using System.Data.Common;
-using Framework.Utils.Serialization;
 using Framework.Utils;
 
 namespace Framework.Data.Sql

@@ -30,7 +30,7 @@ namespace Framework.Data.Sql
     { }
 
     public CSqlJoin(CSqlDataSource DataSource, CSqlJoinType JoinType, params CSqlJoinCondition[] JoinConditions)
-      : this(DataSource, JoinType, JoinConditions, null)
+      : this(DataSource, JoinType, new CSqlJoinConditionList(JoinConditions), null)
     { }
 
     public string ToSql(CSqlLockType LockType, IList Parameters, CDatabaseType DatabaseType)

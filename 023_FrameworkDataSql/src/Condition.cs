@@ -13,7 +13,7 @@ namespace Framework.Data.Sql
         public CSqlInListCondition(CSqlField Field, bool InList, CSqlValueList Values)
         {
             this.Field = Field;
-            Operator = InList ? CSqlCompareOperator.In : CSqlCompareOperator.NotIn;
+            Operator = InList ? CSqlCompareOperator.InList : CSqlCompareOperator.NotInList;
             // The list is wrapped in a single value, so the comparison renders it as one
             // comma-separated list inside IN or NOT IN.
             Value = new CSqlValue(Values);
@@ -55,7 +55,7 @@ namespace Framework.Data.Sql
         {
             // The view is rendered inline in parentheses and shares the same parameter list, so
             // its parameters are numbered in order with the outer query.
-            return Field.ToPrefixSql(Parameters, DatabaseType) + " " + (InView ? CSqlCommand.CompareOperators[(int)CSqlCompareOperator.In] : CSqlCommand.CompareOperators[(int)CSqlCompareOperator.NotIn]) + " (" + View.ToSql(Parameters, DatabaseType) + ")";
+            return Field.ToPrefixSql(Parameters, DatabaseType) + " " + (InView ? CSqlCommand.CompareOperators[(int)CSqlCompareOperator.InList] : CSqlCommand.CompareOperators[(int)CSqlCompareOperator.NotInList]) + " (" + View.ToSql(Parameters, DatabaseType) + ")";
         }
     }
     public class CSqlExistsCondition : CSqlCondition
@@ -314,7 +314,7 @@ namespace Framework.Data.Sql
         /// </summary>
         public override string ToSql(IList Parameters, CDatabaseType DatabaseType)
         {
-            if (DatabaseType == CDatabaseType.MSSql)
+            if (DatabaseType == CDatabaseType.MSSqlServer)
                 return "CAST(" + base.ToSql(Parameters, DatabaseType) + " AS " + DataTypes[(int)DatabaseType][(int)DataType] + ")";
             return base.ToSql(Parameters, DatabaseType);
         }
@@ -553,10 +553,10 @@ namespace Framework.Data.Sql
         {
         }
 
-        public CSqlSelectCommand(CSqlRecordSelectionType SelectionType, CSqlRecordTopSelectionType TopSelectionType, int SelectionAmount, CSqlDataSource DataSource, CSqlField[] Fields, CSqlJoin[] Joins, CSqlCondition[] Filter, CSqlField[] Groups, CSqlGroupSummaryType GroupSummaryType, CSqlCondition[] GroupFilter, CSqlOrder[] Orders) : this(SelectionType, TopSelectionType, SelectionAmount, DataSource, Fields, Joins, Filter, Groups, GroupSummaryType, GroupFilter, Orders, null)
+        public CSqlSelectCommand(CSqlRecordSelectionType SelectionType, CSqlRecordTopSelectionType TopSelectionType, int SelectionAmount, CSqlDataSource DataSource, CSqlField[] Fields, CSqlJoin[] Joins, CSqlCondition[] Filter, CSqlField[] Groups, CSqlGroupSummaryType GroupSummaryType, CSqlCondition[] GroupFilter, CSqlOrder[] Orders) : this(SelectionType, TopSelectionType, SelectionAmount, DataSource, new CSqlFieldList(Fields), new CSqlJoinList(Joins), new CSqlConditionList(Filter), new CSqlFieldList(Groups), GroupSummaryType, new CSqlConditionList(GroupFilter), new CSqlOrderList(Orders), null)
         {
         }
-        public CSqlSelectCommand(CSqlDataSource DataSource, CSqlField[] Fields, CSqlJoin[] Joins, CSqlCondition[] Filter, CSqlField[] Groups, CSqlGroupSummaryType GroupSummaryType, CSqlCondition[] GroupFilter, CSqlOrder[] Orders) : this(CSqlRecordSelectionType.All, CSqlRecordTopSelectionType.None, 0, DataSource, Fields, Joins, Filter, Groups, GroupSummaryType, GroupFilter, Orders, null)
+        public CSqlSelectCommand(CSqlDataSource DataSource, CSqlField[] Fields, CSqlJoin[] Joins, CSqlCondition[] Filter, CSqlField[] Groups, CSqlGroupSummaryType GroupSummaryType, CSqlCondition[] GroupFilter, CSqlOrder[] Orders) : this(CSqlRecordSelectionType.All, CSqlRecordTopSelectionType.None, 0, DataSource, Fields, Joins, Filter, Groups, GroupSummaryType, GroupFilter, Orders)
         {
         }
         public CSqlSelectCommand(CSqlDataSource DataSource, CSqlField[] Fields, CSqlJoin[] Joins, CSqlCondition[] Filter, params CSqlOrder[] Orders) : this(DataSource, Fields, Joins, Filter, null, CSqlGroupSummaryType.None, null, Orders)
@@ -653,7 +653,7 @@ namespace Framework.Data.Sql
                 {
                     // TOP goes inside the wrapper only for MSSql and MSAccess. Other engines get
                     // their cap from the Oracle filter or the trailing LIMIT further down.
-                    Result.Insert(0, SelectOperator + (CanSelectFromTop() && ((DatabaseType == CDatabaseType.MSSql) || (DatabaseType == CDatabaseType.MSAccess)) ? " " + GetTopSelectionTypeSql(DatabaseType) : null) + " * " + FromOperator + " (").Append(")");
+                    Result.Insert(0, SelectOperator + (CanSelectFromTop() && ((DatabaseType == CDatabaseType.MSSqlServer) || (DatabaseType == CDatabaseType.MSAccess)) ? " " + GetTopSelectionTypeSql(DatabaseType) : null) + " * " + FromOperator + " (").Append(")");
                     // With raw SQL, DataSource supplies the alias of the wrapped subquery rather
                     // than the FROM source.
                     if (DataSource != null)
@@ -666,7 +666,7 @@ namespace Framework.Data.Sql
                 if (SelectionType != CSqlRecordSelectionType.All)
                     Result.Append(RecordSelectionTypes[(int)SelectionType] + " ");
                 if (CanSelectFromTop())
-                    if ((DatabaseType == CDatabaseType.MSSql) || (DatabaseType == CDatabaseType.MSAccess))
+                    if ((DatabaseType == CDatabaseType.MSSqlServer) || (DatabaseType == CDatabaseType.MSAccess))
                         Result.Append(GetTopSelectionTypeSql(DatabaseType) + " ");
                 if (Fields != null)
                     Result.Append(Fields.ToSql(Parameters, DatabaseType));

@@ -1,0 +1,31 @@
+namespace Framework.Tests.Data
+{
+	using System;
+	using System.Data.Common;
+	using Framework.Data;
+	using Framework.Data.Sql;
+
+	/// <summary>
+	/// The MariaDB server the data tests run against (started by .ci/run). Server, user and password come
+	/// from FRAMEWORK_MYSQL_SERVER, FRAMEWORK_MYSQL_USER and FRAMEWORK_MYSQL_PASSWORD.
+	/// </summary>
+	public static class CMySqlTestServer
+	{
+		public static string Server => Environment.GetEnvironmentVariable( "FRAMEWORK_MYSQL_SERVER" ) ?? "localhost";
+
+		public static string UserName => Environment.GetEnvironmentVariable( "FRAMEWORK_MYSQL_USER" ) ?? "framework";
+
+		public static string Password => Environment.GetEnvironmentVariable( "FRAMEWORK_MYSQL_PASSWORD" ) ?? "framework";
+
+		public static CDbServerConnectionInfoWithDatabaseType CreateConnectionInfo()
+		{
+			return new CDbServerConnectionInfoWithDatabaseType { DatabaseType = CDatabaseType.MySql, ServerAddress = Server, TrustedConnection = false, UserName = UserName, Password = Password };
+		}
+
+		public static void Execute( DbConnection Connection, string CommandText )
+		{
+			using( DbCommand Command = CDbHelper.CreateCommand( Connection, CommandText ) )
+				Command.ExecuteNonQuery();
+		}
+	}
+}

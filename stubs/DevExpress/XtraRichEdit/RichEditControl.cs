@@ -1,0 +1,127 @@
+// Stand-in for the commercial WinForms suite whose DevExpress.* API this code base calls; written from the
+// calls in this code base only and built on plain System.Windows.Forms.
+// The editor is a RichTextBox: RTF is kept as it is; HTML, MHT and WordML fall back to plain text.
+namespace DevExpress.XtraRichEdit
+{
+	using System;
+	using System.Text.RegularExpressions;
+	using System.Windows.Forms;
+	using DevExpress.Utils;
+
+	public enum DocumentFormat { Undefined, PlainText, Rtf, Html, Mht, OpenXml, WordML, Doc, OpenDocument, ePub }
+
+	public enum DocumentCapability { Default, Disabled, Enabled, Hidden }
+
+	public enum RichEditViewType { Simple, Draft, PrintLayout }
+
+	public class Hyperlink
+	{
+		public string NavigateUri { get; set; } = string.Empty;
+	}
+
+	public class HyperlinkClickEventArgs : EventArgs
+	{
+		public HyperlinkClickEventArgs( Hyperlink hyperlink ) { Hyperlink = hyperlink; }
+		public Hyperlink Hyperlink { get; }
+		public bool Handled { get; set; }
+	}
+
+	public delegate void HyperlinkClickEventHandler( object sender, HyperlinkClickEventArgs e );
+
+	/// <summary>The document of an editor.</summary>
+	public class Document
+	{
+		readonly RichTextBox box;
+		internal Document( RichTextBox box ) { this.box = box; }
+		public bool IsEmpty => box.TextLength == 0;
+	}
+
+	public class RichEditViews
+	{
+		public object SimpleView { get; } = new object();
+	}
+
+	/// <summary>A rich text editor over a WinForms RichTextBox.</summary>
+	public class RichEditControl : Control
+	{
+		readonly RichTextBox box = new RichTextBox { Dock = DockStyle.Fill, BorderStyle = BorderStyle.None, DetectUrls = true };
+
+		public RichEditControl()
+		{
+			Controls.Add( box );
+			Document = new Document( box );
+			box.LinkClicked += ( s, e ) =>
+			{
+				var args = new HyperlinkClickEventArgs( new Hyperlink { NavigateUri = e.LinkText } );
+				HyperlinkClick?.Invoke( this, args );
+			};
+			box.TextChanged += ( s, e ) => OnTextChanged( e );
+		}
+
+		public Document Document { get; }
+		public AppearanceObject Appearance { get; } = new AppearanceObject();
+		public RichEditViews Views { get; } = new RichEditViews();
+		public RichEditViewType ActiveViewType { get; set; } = RichEditViewType.PrintLayout;
+		public bool ShowCaretInReadOnly { get; set; } = true;
+
+		public bool ReadOnly
+		{
+			get { return box.ReadOnly; }
+			set { box.ReadOnly = value; }
+		}
+
+		public override string Text
+		{
+			get { return box.Text; }
+			set { box.Text = value ?? string.Empty; }
+		}
+
+		public string RtfText
+		{
+			get { return box.Rtf; }
+			set { box.Rtf = value; }
+		}
+
+		/// <summary>The text as a minimal HTML page; setting it keeps the text without tags.</summary>
+		public string HtmlText
+		{
+			get { return "<html><body><pre>" + System.Net.WebUtility.HtmlEncode( box.Text ) + "</pre></body></html>"; }
+			set { box.Text = System.Net.WebUtility.HtmlDecode( Regex.Replace( value ?? string.Empty, "<[^>]*>", string.Empty ) ); }
+		}
+
+		public string MhtText
+		{
+			get { return HtmlText; }
+			set { HtmlText = value; }
+		}
+
+		public string WordMLText
+		{
+			get { return box.Text; }
+			set { box.Text = System.Net.WebUtility.HtmlDecode( Regex.Replace( value ?? string.Empty, "<[^>]*>", string.Empty ) ); }
+		}
+
+		public event HyperlinkClickEventHandler HyperlinkClick;
+
+		public void SelectAll() { box.SelectAll(); }
+		public void DeselectAll() { box.Select( 0, 0 ); }
+	}
+}
+
+namespace DevExpress.XtraRichEdit.Model
+{
+	public class DocumentSaveOptions
+	{
+		public string CurrentFileName { get; set; } = string.Empty;
+	}
+
+	public class DocumentModel
+	{
+		public DocumentSaveOptions DocumentSaveOptions { get; } = new DocumentSaveOptions();
+	}
+}
+
+namespace DevExpress.XtraRichEdit.Model.History
+{
+	public class History { }
+}

@@ -1,3 +1,2 @@
 using Framework;
 using Framework.Data;
-using Framework.Data.SqlDataAccess;

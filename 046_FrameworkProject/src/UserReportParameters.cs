@@ -1,4 +1,2 @@
 using Framework;
 using Framework.Data;
-using Framework.Data.SqlDataAccess;
-using Framework.Utils.ScriptUtils;

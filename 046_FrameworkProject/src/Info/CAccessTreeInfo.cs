@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using Framework.Utils;
-using Framework.Cache;
 using Framework.IO;
 using Framework.Compression;
 using Framework.Globalization;

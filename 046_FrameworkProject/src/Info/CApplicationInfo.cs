@@ -3,10 +3,7 @@ namespace Framework.Project.Info
     using System.Collections.Generic;
 	using System.Windows.Forms;
     using Framework.Utils;
-    using Framework.Project.Information;
-    using Framework.Info;
     using Framework.Data;
-    using Framework.Project.Data;
     using Framework.Project.Info.Security;
     using Microsoft.Win32;
 

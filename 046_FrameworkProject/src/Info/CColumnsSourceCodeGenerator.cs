@@ -3,7 +3,6 @@ using System.Data;
 using System.Collections.Generic;
 using System.Text;
 
-using Framework.Utils.Extensions;
 
 namespace Framework.Project.Info
 {

@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Framework.ORM.Primitives;
-using Framework.Data.VirtualClient;
 
 namespace Framework.Project.Info {
 	/// <summary>

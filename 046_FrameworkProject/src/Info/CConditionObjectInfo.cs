@@ -2,9 +2,6 @@ using System;
 using Framework.Utils;
 using Framework.Serialization;
 using System.ComponentModel;
-using Framework.Data.Sql.Objects;
-using Framework.Project.Metadata;
-using Framework.Data.Sql.Objects.PresentationModel;
 using System.Xml.Serialization;
 
 namespace Framework.Project.Info

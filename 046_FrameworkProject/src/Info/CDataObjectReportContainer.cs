@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using Framework.Project.DataAccessLayer;
 using Framework.Utils;
 
 namespace Framework.Project.Info

@@ -3,11 +3,7 @@ using System.Collections.Generic;
 using Framework.Utils;
 using Framework.Serialization;
 using Framework.Logging;
-using Framework.DB;
-using Framework.SearchModes;
 using Framework.Data;
-using Framework.ReportService;
-using Framework.Data.Dataflow;
 
 namespace Framework.Project.Info
 {

@@ -1,6 +1,5 @@
 using System.Data;
 using Framework.Utils;
-using Framework.Project.DataAccess;
 
 namespace Framework.Project.Info
 {

@@ -1,8 +1,6 @@
 using Framework;
 using Framework.IO;
 using Framework.Data;
-using Framework.Settings;
-using Framework.Security;
 using Framework.Serialization;
 
 namespace Framework.Project.Info {

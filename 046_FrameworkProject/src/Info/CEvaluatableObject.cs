@@ -5,8 +5,6 @@ using System.Reflection;
 using Framework.Utils;
 using Framework.Globalization;
 using Framework.Compression;
-using Framework.Cache;
-using Framework.Project.Translations;
 
 namespace Framework.Project.Info
 {

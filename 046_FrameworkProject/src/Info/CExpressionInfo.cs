@@ -4,7 +4,6 @@ using System.Reflection;
 using Framework;
 using Framework.Serialization;
 using Framework.Utils;
-using Framework.Utils.Translation;
 
 namespace Framework.Project.Info {
 	/// <summary>

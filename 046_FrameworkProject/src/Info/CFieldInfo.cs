@@ -7,7 +7,6 @@ using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
 using Framework;
-using Framework.ComponentModel;
 using Framework.Data;
 using Framework.Globalization;
 using Framework.Project.Info.Security;

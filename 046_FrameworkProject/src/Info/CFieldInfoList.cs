@@ -7,7 +7,6 @@ using SystemDataType = System.Type;
 using Framework;
 using Framework.Data;
 using Framework.Serialization;
-using Framework.Expressions;
 
 namespace Framework.Project.Info {
 	/// <summary>

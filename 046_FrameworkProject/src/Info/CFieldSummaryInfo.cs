@@ -1,7 +1,6 @@
 using System;
 
 using Framework.Globalization;
-using Framework.Project.Utils;
 
 namespace Framework.Project.Info
 {

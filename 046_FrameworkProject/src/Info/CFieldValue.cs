@@ -1,6 +1,5 @@
 using System;
 
-using Framework.Project.Utils;
 using Framework.Serialization;
 
 namespace Framework.Project.Info

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using Framework.Project.Utils;
 using Framework.Globalization;
 
 namespace Framework.Project.Info

@@ -2,7 +2,6 @@ namespace Framework.Project.Info
 {
 	using System.Windows.Forms;
     using Framework.Utils;
-    using Framework.Info;
     using Framework.Serialization;
     using Framework.Data;
     using Framework.Data.Sql;

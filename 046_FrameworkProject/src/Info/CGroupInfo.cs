@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Drawing;
 
-using Framework.Project.Utils;
 
 namespace Framework.Project.Info
 {

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.ServiceModel;
 using Framework.Utils;
-using Framework.Service;
-using Framework.Threading;
 using Framework.Serialization;
 using Framework.Logging;
 using Framework.Globalization;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 
-using Framework.Utils.Extensions;
 
 namespace Framework.Project.Info
 {

@@ -14,9 +14,6 @@ namespace Framework.Project.Info
     using Framework.Globalization;
     using Framework.Drawing;
     using Framework.IO;
-    using Framework.Xml;
-    using Framework.Globalization.Data;
-    using Framework.Globalization.Controls;
     using Framework.Data;
     using Framework.Data.Sql;
     using Framework.Serialization;

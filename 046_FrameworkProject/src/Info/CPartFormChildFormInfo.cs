@@ -1,7 +1,6 @@
 using Framework;
 using Framework.Serialization;
 using Framework.Utils;
-using Framework.Utils.Translation;
 
 namespace Framework.Project.Info {
 	public class CPartFormChildFormInfo : CPartFormObjectInfo<CPartFormChildFormInfo, CPartFormInfo> {

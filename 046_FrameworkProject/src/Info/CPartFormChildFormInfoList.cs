@@ -2,7 +2,6 @@ using System;
 using Framework;
 using Framework.Serialization;
 using Framework.Utils;
-using Framework.Utils.Translation;
 
 namespace Framework.Project.Info {
 	/// <summary>

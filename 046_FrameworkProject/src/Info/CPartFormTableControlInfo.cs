@@ -7,11 +7,9 @@ using System.Drawing;
 using Framework;
 using Framework.Globalization;
 using Framework.Data;
-using Framework.Data.SQL;
 using Framework.IO;
 using Framework.Utils;
 using Framework.Drawing;
-using Framework.JavaScript;
 using Framework.Cryptography;
 using Framework.Serialization;
 

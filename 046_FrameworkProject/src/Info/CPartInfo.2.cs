@@ -7,8 +7,6 @@ using Framework.Data;
 using Framework.Utils;
 using Framework.Serialization;
 
-using Framework.Project.Data;
-using Framework.Project.Enums;
 
 #region Library
 namespace Framework.Project.Info

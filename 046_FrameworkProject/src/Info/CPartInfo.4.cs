@@ -1,18 +1,12 @@
 using System;
 using System.Data;
-using Framework.ComponentModel;
 using Framework.Data;
 using Framework.Drawing;
 using Framework.Serialization;
-using Framework.Serialization.Xml;
-using Framework.Utils.ExceptionHandling;
 using Framework.Project.Info.Properties;
 using Framework.Utils;
-using Framework.Utils.ComponentModel;
 using System.Windows.Forms;
 using Framework.IO;
-using Framework.Web.UI.WebControls;
-using Framework.CaptionManagement;
 
 namespace Framework.Project.Info
 {

@@ -3,11 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using Framework.Data;
-using Framework.Data.BaseClasses;
-using Framework.Project.Data;
-using Framework.Project.Data.VisibleObjects;
-using Framework.Project.Info.PartTypes;
-using Framework.Project.Info.AccessTrees;
 using Properties = Framework.Project.Info.Properties;
 
 namespace Framework.Project.Info

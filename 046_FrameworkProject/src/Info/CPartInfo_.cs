@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Globalization;
 using System.Data;
-using Framework.Project.Controls;
 using Framework.Utils;
 using Framework.Data;
 using Framework.Globalization;

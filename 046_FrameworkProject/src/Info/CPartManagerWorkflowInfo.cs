@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 
 using Framework.Utils;
-using Framework.Utils.Dependencies;
 using Framework.Project.Info.Security;
 
 namespace Framework.Project.Info

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 
 using Framework.Utils;
-using Framework.Utils.Dependencies;
 using Framework.Serialization;
 using Framework.Project.Info.Security;
 

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Data;
 using Framework.Utils;
 using Framework.Data;
-using Framework.Project.DomainObjects;
 using Framework.Project.Info.Security;
 
 #pragma warning disable 3001

@@ -6,13 +6,7 @@ using System.Windows.Forms;
 using Framework.Data;
 using Framework.Globalization;
 using Framework.IO;
-using Framework.Project.Info.Accessibility;
-using Framework.Project.Info.CodeGen;
-using Framework.Project.Info.Reports;
-using Framework.Project.Info.Server;
-using Framework.Project.Info.Server.TimerTasks;
 using Framework.Utils;
-using Framework.Utils.Parsers;
 using Microsoft.JScript;
 
 namespace Framework.Project.Info

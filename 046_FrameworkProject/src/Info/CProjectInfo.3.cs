@@ -6,7 +6,6 @@ using System.Globalization;
 using System.Linq;
 using Framework.Serialization;
 using Framework.Globalization;
-using Framework.Project.Printing;
 using System.Drawing;
 using System.Drawing.Design;
 namespace Framework.Project.Info

@@ -12,7 +12,6 @@ using Framework.Logging;
 using Framework.Serialization;
 using Framework.Cryptography;
 using Framework.Project.Info.Properties;
-using Framework.Constants;
 
 namespace Framework.Project.Info
 {

@@ -10,7 +10,6 @@ using Framework.Serialization;
 using Framework.Project.Info.Properties;
 using Microsoft.JScript;
 using DevExpress.XtraPivotGrid;
-using Framework.ImportExport;
 using System.Linq;
 using System.Runtime.CompilerServices;
 

@@ -1,12 +1,8 @@
 using System;
 using System.Data;
 using Framework.Data;
-using Framework.Project.Domains;
-using Framework.Project.ScriptMarkup;
-using Framework.Reflection;
 using Framework.Serialization;
 using Framework.Utils;
-using Framework.Utils.CSharpCodeDom;
 using System.Windows.Forms;
 
 namespace Framework.Project.Info

@@ -4,7 +4,6 @@ using Framework.Utils;
 using Framework.Project.Info.Properties;
 using System.Windows.Forms;
 using System.Drawing;
-using Framework.DB;
 
 namespace Framework.Project.Info
 {

@@ -5,9 +5,7 @@ using Framework;
 using Framework.IO;
 using Framework.Data;
 using Framework.Serialization;
-using Framework.Project.Loader;
 using Framework.Project.Info.Security;
-using Framework.Project.SpecificationReports;
 using Microsoft.Win32;
 
 namespace Framework.Project.Info

@@ -7,7 +7,6 @@ using Framework.Logging;
 using Framework.Cryptography;
 using Framework.IO;
 using Framework.Data;
-using Framework.Service;
 
 namespace Framework.Project.Info
 {

@@ -1,6 +1,5 @@
 using System;
 
-using Framework.Project.Utils;
 
 namespace Framework.Project.Info
 {

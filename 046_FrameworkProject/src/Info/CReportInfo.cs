@@ -1,8 +1,6 @@
 using Framework.Project.Info.Properties;
 using Framework.Project.Info.Security;
-using Framework.Project.SqlLibrary;
 using Framework.Utils;
-using Framework.XtraReports.Security;
 using System;
 using System.Collections.Generic;
 using System.Linq;

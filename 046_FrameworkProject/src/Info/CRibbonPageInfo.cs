@@ -2,9 +2,7 @@ using System;
 using System.Data;
 using System.Drawing;
 
-using Framework.Cache;
 using Framework.Utils;
-using Framework.ServiceModel;
 
 namespace Framework.Project.Info
 {

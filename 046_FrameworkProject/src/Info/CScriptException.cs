@@ -1,6 +1,5 @@
 using System;
 using Framework.Utils;
-using Framework.Utils.PluginLoader;
 using Framework.Globalization;
 using System.Runtime.Serialization;
 using Framework.Serialization;

@@ -3,7 +3,6 @@ namespace Framework.Project.Info
     using System;
     using System.Collections.Generic;
 	using Framework.Utils;
-	using Framework.Project.Information;
 	using Framework.Serialization;
 	using Framework.Data;
     using DevExpress.Utils.Svg;

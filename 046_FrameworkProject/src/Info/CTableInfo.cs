@@ -5,9 +5,7 @@ using System.Collections.Generic;
 using System.Globalization;
 
 using Framework.Utils;
-using Framework.ExceptionHandling;
 using Framework.Data;
-using Framework.Script;
 using Framework.Project.Info.Properties;
 
 namespace Framework.Project.Info

@@ -1,4 +1,3 @@
-using Framework.Project.Data;
 using Framework.Data;
 
 namespace Framework.Project.Info

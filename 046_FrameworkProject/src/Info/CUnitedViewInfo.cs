@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Globalization;
-using Framework.Project.Data;
 using Framework.Data;
 using Framework.Utils;
 

@@ -1,7 +1,6 @@
 namespace Framework.Project.Info
 {
 	using Framework.Utils;
-    using Framework.Project.Information;
 
 	/// <summary>
 	/// Each Enable flag pairs with the value that follows it.

@@ -1,8 +1,5 @@
 using Framework.Utils;
 using Framework.Project.Info;
-using Framework.Project.Update;
-using Framework.Project.Update.FileSystem;
-using Framework.Project.Update.Deployment;
 
 namespace Framework.Project.Info
 {

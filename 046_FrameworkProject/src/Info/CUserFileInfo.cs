@@ -6,7 +6,6 @@ namespace Framework.Project.Info
     using System.IO;
     using Framework.Cryptography;
     using Framework.IO;
-    using Framework.Securities;
 
     /// <summary>
     /// Stored user file: the recorded Size and HashCode let CheckFile confirm the file on disk is

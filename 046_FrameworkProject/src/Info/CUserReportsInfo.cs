@@ -3,13 +3,9 @@ using System.Data.SqlClient;
 using DevExpress.Data;
 using DevExpress.XtraPrinting;
 
-using Framework.Cache;
 using Framework.Utils;
 using Framework.Globalization;
-using Framework.Windows;
 using Framework.Data;
-using Framework.Project.Domain;
-using Framework.Project.Utils;
 using Framework.Project.Info.Properties;
 
 namespace Framework.Project.Info

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using Framework.Project.Data;
 using Framework.Data;
 
 namespace Framework.Project.Info

@@ -3,7 +3,6 @@ namespace Framework.Project.Info
 	using System.Windows.Forms;
 	using Framework.Data;
     using Framework.Utils;
-    using Framework.Project.Information;
 
     /// <summary>
     /// Visible starts as true.

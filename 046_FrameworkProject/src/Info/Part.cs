@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using Framework.DevExpressProcedure.PeriodFilter;
 using Framework.Globalization;
 using Framework.IO;
-using Framework.Project.FilteredRecordLists;
 using Framework.Project.Info.Security;
 using Framework.Serialization;
 using Framework.Utils;

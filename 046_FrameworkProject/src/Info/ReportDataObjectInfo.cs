@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 
 using Framework.Utils;
-using Framework.Collections;
 using Framework.Data;
 
 namespace Framework.Project.Info

@@ -2,14 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using Framework.Data.SQLDataBaseLayers;
-using Framework.DataProviders;
 using Framework.Globalization;
-using Framework.Menus;
-using Framework.Project.Instancing;
-using Framework.SQLDataBaseLayers;
 using Framework.Serialization;
-using Framework.Globalization.Expressions;
 
 namespace Framework.Project.Info
 {

@@ -1,11 +1,9 @@
 using System;
 using System.Data;
 using Framework;
-using Framework.Times;
 using Framework.Serialization;
 using Framework.IO;
 using Framework.Logging;
-using Framework.Objects;
 
 using DataType = System.Data.SqlDbType;
 

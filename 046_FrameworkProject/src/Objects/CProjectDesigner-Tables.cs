@@ -4,7 +4,6 @@ namespace Framework.Project.Objects
 {
 	using System;
 
-	using Framework.Project.DBAccess;
 	using Framework.Project.Info;
 	
 	/// <summary>
@@ -250,7 +249,6 @@ namespace Framework.Project.Objects
 {
 	using System;
 
-	using Framework.Project.DBAccess;
 	using Framework.Project.Info;
 
 	/// <summary>
@@ -408,7 +406,6 @@ namespace Framework.Project.Objects
 {
 	using System;
 
-	using Framework.Project.DBAccess;
 	using Framework.Project.Info;
 
 	/// <summary>
@@ -533,7 +530,6 @@ namespace Framework.Project.Objects
 {
 	using System;
 
-	using Framework.Project.DBAccess;
 	using Framework.Project.Info;
 
 	/// <summary>
@@ -656,7 +652,6 @@ namespace Framework.Project.Objects
 {
 	using System;
 
-	using Framework.Project.DBAccess;
 	using Framework.Project.Info;
 
 	/// <summary>

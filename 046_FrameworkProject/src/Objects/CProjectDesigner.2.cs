@@ -1,6 +1,5 @@
 using System;
 
-using Framework.Utils.XmlCommon;
 using Framework.Project.Info;
 
 namespace Framework.Project.Objects

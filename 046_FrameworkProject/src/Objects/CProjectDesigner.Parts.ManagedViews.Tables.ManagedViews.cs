@@ -1,10 +1,6 @@
 using System;
 using Framework.Project;
-using Framework.Project.Domain;
 using Framework.Project.Info;
-using Framework.Globalization.Query;
-using Framework.Globalization.Resources;
-using Framework.Data.Sql.Resources;
 using Framework.Project.Objects;
 using Framework.Project.Objects.ProjectDesigner;
 

@@ -16,15 +16,8 @@ using Framework.IO;
 using Framework.Drawing;
 using Framework.Serialization;
 using Framework.Project.Info;
-using Framework.Project.Domains;
 using Framework.Project.Objects;
-using Framework.Project.Forms;
-using Framework.Project.Utils;
-using Framework.Project.BarTabControls;
-using Framework.Project.EditorControls;
 
-using CAWS.Data.Domains;
-using CAWS.Data.Utils;
 
 using Framework.Project.Objects.ProjectDesigner.Tables;
 

@@ -9,13 +9,7 @@ using DevExpress.XtraEditors.DataProcessing;
 using Framework;
 using Framework.Utils;
 using Framework.Data;
-using Framework.Configuration;
 using Framework.Drawing;
-using Framework.Replication;
-using Framework.Forum;
-using Framework.IteratedProcesses;
-using Framework.Project.Domain;
-using Framework.Project.Classes;
 using Framework.Project.Info;
 
 namespace Framework.Project.Objects

@@ -3,7 +3,6 @@ using Framework.Cryptography;
 using Framework.Data;
 using Framework.IO;
 using Framework.Logging;
-using Framework.Project.DataAccessLayer;
 using Framework.Serialization;
 
 namespace Framework.Project.Objects

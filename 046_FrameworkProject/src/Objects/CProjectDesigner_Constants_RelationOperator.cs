@@ -1,13 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using Framework.Compression;
-using Framework.Core;
 using Framework.Cryptography;
-using Framework.Data.SQLDB;
-using Framework.ExceptionHandling;
-using Framework.Globalization.Resources.Exceptions;
-using Framework.IO.Core;
-using Framework.Validation;
 
 using Framework.Project.Info;
 

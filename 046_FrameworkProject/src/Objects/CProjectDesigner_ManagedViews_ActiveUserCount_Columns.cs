@@ -3,10 +3,6 @@ using System.Data;
 using Framework.Data;
 using Framework.Serialization;
 using Framework.Project.Info;
-using Framework.Project.DataProviders;
-using Framework.Project.BusinessProviders;
-using Framework.Project.Domain;
-using Framework.Project.Forms;
 
 namespace Framework.Project.Objects
 {

@@ -1,6 +1,5 @@
 using Framework;
 using Framework.Data;
-using Framework.Project.Data;
 
 namespace Framework.Project.Objects
 {

@@ -2,18 +2,8 @@ using System;
 using System.Windows.Forms;
 using Framework;
 using Framework.Project;
-using Framework.Project.DataAccessLayer;
-using Framework.Project.Domains;
-using Framework.Project.Dtos;
-using Framework.Project.Entities;
-using Framework.Project.EventArguments;
-using Framework.Project.Events;
-using Framework.Project.Filters;
-using Framework.Project.Forms;
-using Framework.Project.Helpers;
 using Framework.Project.Info;
 using Framework.Project.Objects;
-using Framework.Project.Validations;
 
 namespace Framework.Project.Objects
 {

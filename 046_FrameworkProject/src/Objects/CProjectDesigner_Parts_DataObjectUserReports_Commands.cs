@@ -1,14 +1,7 @@
 using System;
 using Framework.Utils;
 using Framework.Project.Info;
-using Framework.Project.BLL;
-using Framework.Project.Configure;
-using Framework.Project.DAL;
-using Framework.Project.Depends;
-using Framework.Project.Commands;
-using Framework.Project.Web;
 using Framework.Data;
-using Framework.Project.Detail;
 using Framework.Serialization;
 using Framework.IO;
 using System.Windows.Forms;

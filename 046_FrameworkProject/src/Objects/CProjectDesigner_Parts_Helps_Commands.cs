@@ -1,24 +1,13 @@
 using System;
-using Framework.Utils.ProcessManagement;
 using System.Windows.Forms;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
-using Framework.Utils.WindowsFormsLib;
-using Framework.Utils.RunProcess;
-using Framework.Globalization.Texts;
-using Framework.UserInterface.Dialogs;
-using Framework.Update;
 using DevExpress.XtraTab;
 using Framework.Data.Sql;
 using Framework.Data;
-using Framework.Globalization.Controls;
-using Framework.Globalization.Base;
-using Framework.Globalization.ObjectCaptions;
-using Framework.Logging.Diagnostics;
 using System.Timers;
-using Framework.Utils.ExampleDatabaseLib;
 
 using Framework.Project.Info;
 using Framework.Project.Objects;

@@ -1,27 +1,7 @@
 using System.Xml.Serialization;
 using System.Web;
 using System.Web.Security;
-using Framework.Utils.FormattingUtilities;
-using Framework.Utils.IOUtilities;
-using Framework.Utils.DataTypeUtilities;
-using Framework.Utils.DataAccessUtilities;
-using Framework.Utils.ConversionUtilities;
-using Framework.Utils.EmailUtilities;
-using Framework.Utils.CryptographyUtilities;
-using Framework.Utils.CompressionUtilities;
-using Framework.Utils.MathUtilities;
-using Framework.Utils.MessagingUtilities;
-using Framework.Utils.HtmlUtilities;
-using Framework.Utils.XmlUtilities;
-using Framework.Utils.DeserializedValuesMergingUtilities;
-using Framework.Utils.LocalizationUtilities;
-using Framework.Collections.Generic;
 using Framework.Serialization;
-using Framework.Encapsulation;
-using Framework.Data.ServiceClient;
-using Framework.Message.Objects;
-using Framework.Project.Logic;
-using Framework.Project.Interops;
 
 namespace Framework.Project.Objects
 {

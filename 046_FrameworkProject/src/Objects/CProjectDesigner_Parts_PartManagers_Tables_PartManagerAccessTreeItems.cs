@@ -1,8 +1,5 @@
 using System;
 
-using Framework.Project.Domain;
-using Framework.Project.Commands;
-using Framework.Project.Helpers;
 using Framework.Project.Info;
 
 //*--FoxTemplate TemplateName="InfoCSharp.tpl"

@@ -1,7 +1,6 @@
 namespace Framework.Project.Objects
 {
 	using System;
-	using System.Sql;
 
 	using Framework;
 	using Framework.Project;

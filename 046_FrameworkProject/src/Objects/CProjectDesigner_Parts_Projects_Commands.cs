@@ -1,6 +1,5 @@
 namespace Framework.Project.Objects
 {
-    using Framework.DataTypes;
     using Framework.Project.Info;
 
     /// <summary>

@@ -3,8 +3,6 @@ using System;
 using Framework;
 using Framework.Project.Info;
 
-using Framework.Project.Info.Editors;
-using Framework.Project.Info.Helpers;
 
 namespace Framework.Project.Objects
 {

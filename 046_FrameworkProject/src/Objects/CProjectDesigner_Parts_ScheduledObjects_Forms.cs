@@ -1,5 +1,4 @@
 using System;
-using Framework.Utils.DataUtils;
 using Framework.Project.Info;
 
 namespace Framework.Project.Objects

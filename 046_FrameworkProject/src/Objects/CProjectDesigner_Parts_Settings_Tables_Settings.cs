@@ -2,20 +2,11 @@ using System;
 using System.Security.Cryptography;
 using System.Windows.Forms;
 using Framework.Utils;
-using Framework.Utils.ProcessManagement;
 using DevExpress.XtraPrinting;
-using Framework.Utils.WindowsFormsLib;
-using Framework.Utils.RunProcess;
 using Framework.Project.Info;
 using Framework.Project.Objects;
-using Framework.Globalization.Texts;
-using Framework.Globalization.ObjectCaptions;
-using Framework.UserInterface.Dialogs;
 using Framework.Data;
-using Framework.Update;
 using Framework.Data.Sql;
-using Framework.Utils.FormUtil;
-using Framework.Logging.Diagnostics;
 
 namespace Framework.Project.Objects
 {

@@ -3,7 +3,6 @@ using Framework.Data;
 using Framework.Project.Objects.ProjectDesigner;
 using Framework.Project.Info;
 using Framework.Serialization;
-using Framework.Serialization.Xml;
 using Framework.Utils;
 
 namespace Framework.Project.Objects

@@ -1,6 +1,5 @@
 using System;
 
-using Framework.Globalization.UICultures;
 
 using Framework.Project.Info;
 

@@ -2,17 +2,9 @@ using System;
 
 using Framework.Project.Info;
 using Framework.Project.Objects;
-using Framework.Data.Database;
-using Framework.Data.Database.Query;
-using Framework.Data.Table;
-using Framework.Transactions;
-using Framework.Transactions.Query;
-using Framework.Data.Client;
 
 using Framework.Utils;
 using Framework.Data;
-using Framework.General;
-using Framework.Application;
 
 namespace Framework.Project.Objects
 {

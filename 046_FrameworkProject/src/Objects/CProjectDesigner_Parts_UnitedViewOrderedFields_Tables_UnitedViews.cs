@@ -15,7 +15,6 @@ using Framework.Utils;
 using Framework.Data;
 using Framework.IO;
 using Framework.Serialization;
-using Framework.Xml;
 using Framework.Web;
 using Framework.Drawing;
 using Framework.Project;

@@ -6,7 +6,6 @@ using System.Resources;
 using System.Runtime.CompilerServices;
 using Framework.Project.Info;
 using CommonTypes = Framework.Project.Objects.ProjectDesigner;
-using Framework.Web.WebServices;
 
 namespace Framework.Project.Objects
 		{

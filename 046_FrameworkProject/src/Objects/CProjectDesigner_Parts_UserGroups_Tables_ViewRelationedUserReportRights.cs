@@ -1,8 +1,6 @@
 using Framework.Cryptography;
 using Framework.Serialization;
-using Framework.Text;
 using Framework.Globalization;
-using Framework.Collections;
 using Framework.Project.Info;
 
 namespace Framework.Project.Objects {

@@ -1,9 +1,6 @@
 using System;
 using Framework.Project.Info;
 using Framework.Data;
-using Framework.Data.OleDb;
-using Framework.Data.ObjectSpaces.Remoting;
-using Framework.Data.ObjectSpaces;
 
 namespace Framework.Project.Objects
 {

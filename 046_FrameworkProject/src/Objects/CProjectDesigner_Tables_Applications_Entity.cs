@@ -3,7 +3,6 @@ using Framework;
 using Framework.Drawing;
 #region Framework.Globalization 네임스페이스를 참조합니다.
 using Framework.Globalization;
-using Framework.Globalization.Properties;
 #endregion
 namespace Framework.Project.Objects
 {

@@ -4,7 +4,6 @@ namespace Framework.Project.Objects
 	using System.Data.SqlClient;
 	using System.Reflection;
 	using Framework.Utils;
-	using Framework.Utils.ExceptionFunctions;
 	using Framework.Project.Info;
 
 	/// <summary>

@@ -1,5 +1,4 @@
 using System;
-using Framework.Security;
 using Framework.Serialization;
 
 namespace Framework.Project.Objects

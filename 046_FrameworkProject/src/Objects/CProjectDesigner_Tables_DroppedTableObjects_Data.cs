@@ -3,7 +3,6 @@ namespace Framework.Project.Objects
 	using System;
 	using System.Data.SqlClient;
 	using Framework.Utils;
-	using Framework.Utils.ExceptionFunctions;
 	using Framework.Project.Info;
 
 	/// <summary>

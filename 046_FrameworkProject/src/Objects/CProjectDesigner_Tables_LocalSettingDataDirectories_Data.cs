@@ -1,8 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using Framework.Project.Info;
-using Framework.Project.DefinitionProviders;
-using Framework.Project.Definition;
 using Framework.Utils;
 
 

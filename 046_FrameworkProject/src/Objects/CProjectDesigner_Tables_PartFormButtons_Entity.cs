@@ -3,8 +3,6 @@ using System.Data.SqlClient;
 using System.Drawing;
 using Framework;
 using Framework.Drawing;
-using Framework.Data.SqlClient;
-using Framework.Data.SqlClient.MeltetraParameterValues;
 
 namespace Framework.Project.Objects
 {

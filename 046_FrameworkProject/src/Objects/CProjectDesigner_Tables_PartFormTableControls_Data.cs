@@ -6,14 +6,7 @@ using Framework.Project.Info;
 
 using DevExpress.XtraPrinting;
 using System.Windows.Forms;
-using Framework.Project.Detail;
-using Framework.Project.Win;
-using Framework.Utilities;
 using Framework.Data;
-using Framework.Enums;
-using Framework.DataTypes;
-using Framework.Project.Components.DevEx;
-using Framework.Project.Components.DevExNative;
 using DevExpress.XtraGrid.Columns;
 using fpe = __FrameworkProjectDesigner.Enums;
 

@@ -6,7 +6,6 @@ using Framework.Cryptography;
 using Framework.Data;
 using Framework.Project.Objects;
 using Framework.Project.Info;
-using Framework.Project.Enums;
 
 namespace Framework.Project.Objects
 {

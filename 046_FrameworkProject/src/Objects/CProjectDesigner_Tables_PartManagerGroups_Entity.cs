@@ -1,9 +1,6 @@
 using System;
 using System.Data.SqlClient;
 using Framework.Data;
-using Framework.Data.DBConverter;
-using Framework.Data.Procedures;
-using Framework.Data.Checker;
 
 
 

@@ -5,7 +5,6 @@ using Framework.Data;
 using Framework.Data.Sql;
 
 using Framework;
-using Framework.Data.ProcedureInfo;
 
 namespace Framework.Project.Objects
 {

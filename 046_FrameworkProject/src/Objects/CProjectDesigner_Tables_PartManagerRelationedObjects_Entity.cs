@@ -2,8 +2,6 @@ using System;
 using System.Data.SqlClient;
 using Framework;
 using Framework.Drawing;
-using Framework.Data.SqlClient;
-using Framework.Data.SqlClient.MeltetraParameterValues;
 
 namespace Framework.Project.Objects
 {

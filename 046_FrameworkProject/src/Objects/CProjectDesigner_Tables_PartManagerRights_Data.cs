@@ -4,17 +4,8 @@ using Framework.Serialization;
 
 using Framework.Data.Sql;
 using Framework.Project;
-using Framework.Project.Domain;
-using Framework.Project.DialogForms;
-using Framework.Project.Enums;
-using Framework.Project.Filters;
-using Framework.Project.Commands;
-using Framework.Project.Commands.Atoms;
 using Framework.Project.Info;
-using Framework.Project.Interfaces;
-using Framework.Project.Managers;
 using Framework.Project.Objects;
-using Framework.Project.StorageManagers;
 
 namespace Framework.Project.Objects
 {

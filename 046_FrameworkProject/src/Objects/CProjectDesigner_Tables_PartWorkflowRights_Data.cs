@@ -1,5 +1,4 @@
 using System;
-using Framework.Project.Domains;
 using Framework.Project.Info;
 
 namespace Framework.Project.Objects

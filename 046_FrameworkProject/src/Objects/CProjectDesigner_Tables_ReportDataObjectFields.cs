@@ -2,9 +2,6 @@
 
 using System;
 using Framework.Project.Objects.ProjectDesigner;
-using Framework.Project.Attributes;
-using Framework.Project.Enums;
-using Framework.Project.ProjectObjects;
 using Framework.Project.Info;
 #endregion
 

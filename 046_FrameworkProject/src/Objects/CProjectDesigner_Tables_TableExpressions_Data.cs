@@ -11,7 +11,6 @@ using Framework.IO;
 using Framework.Project;
 using Framework.Project.Info;
 using Framework.Project.Objects;
-using Framework.Project.Utils;
 
 namespace Framework.Project.Objects
 {

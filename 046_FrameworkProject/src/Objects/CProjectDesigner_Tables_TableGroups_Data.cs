@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlTypes;
 using System.Web;
 using Framework.Project.Info;
-using Framework.Utils.UtilFunctions;
 
 namespace Framework.Project.Objects
 {

@@ -3,8 +3,6 @@ using System.Data.SqlClient;
 using System.Reflection;
 
 using Framework.Data;
-using Framework.Data.Filters;
-using Framework.Data.Sorts;
 using Framework.Data.Sql;
 using Framework.Project;
 using Framework.Project.Info;

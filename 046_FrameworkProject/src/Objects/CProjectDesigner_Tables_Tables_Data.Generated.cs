@@ -4,9 +4,6 @@ using Framework.Compression;
 using Framework.Data;
 using Framework.Project.Info;
 using Framework.Serialization;
-using Framework.Utils.XmlSerialization;
-using Framework.Web.Services;
-using Framework.Web.HTMLGenerator;
 
 using CProjectDesigner_Enums_RightAccessLevel = Framework.Project.Objects.CProjectDesigner_Enums_RightAccessLevel;
 using CProjectDesigner_Enums_DefaultNoYes = Framework.Project.Objects.CProjectDesigner_Enums_DefaultNoYes;

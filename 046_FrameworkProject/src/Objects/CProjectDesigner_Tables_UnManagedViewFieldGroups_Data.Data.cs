@@ -10,14 +10,9 @@ using Framework.Logging;
 using Framework.Data.Sql;
 using Framework.Drawing;
 using Framework.IO;
-using Framework.Core;
 using Framework.Utils;
-using Framework.Reflection;
 using Framework.Project.Info;
 using Framework.Project.Objects;
-using Framework.Tracking;
-using Framework.WCF;
-using Framework.Security.Cryptography;
 
 using CommonTypes = Framework.Project;
 

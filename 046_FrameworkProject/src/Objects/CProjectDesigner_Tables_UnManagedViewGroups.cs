@@ -1,8 +1,6 @@
 /* NOTE: This is Generated File - Please do not change manually */
 using Framework.Data;
 using Framework.Globalization;
-using Framework.Globalization.SqlBuilders;
-using Framework.Globalization.Helpers;
 using Framework.Project.Info;
 namespace Framework.Project.Objects
 {

@@ -1,7 +1,5 @@
 using Framework.Data;
 using Framework.Globalization;
-using Framework.Globalization.SqlBuilders;
-using Framework.Globalization.Helpers;
 using Framework.Project.Info;
 namespace Framework.Project.Objects
 {

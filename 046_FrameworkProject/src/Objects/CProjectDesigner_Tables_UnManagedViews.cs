@@ -3,9 +3,7 @@ using System.Data.SqlClient;
 
 using Framework.Data;
 using Framework.Globalization;
-using Framework.Globalization.Interfaces;
 using Framework.Utils;
-using Framework.Utils.Interfaces;
 
 using Framework.Project.Info;
 

@@ -1,10 +1,8 @@
 using System;
 using System.Xml.Serialization;
 using Framework.Data;
-using Framework.Utils.CollectionsUtils;
 using Framework.Project.Info;
 using Framework.Utils;
-using Framework.Utils.LinqUtils;
 using Framework.Project.Objects.ProjectDesigner;
 
 namespace Framework.Project.Objects

@@ -1,5 +1,4 @@
 using System.Data;
-using Framework.Utility;
 using Framework.Globalization;
 using Framework.Project.Info;
 

@@ -1,11 +1,7 @@
 using System;
 using Framework.Project.Info;
 using Framework.Project.Objects;
-using Framework.Project.BusinessRules;
-using Framework.Project.DataAccess;
-using Framework.Project.DomainModel;
 using Framework.Data;
-using Framework.Project.Info.DataContainer;
 
 //Data Objesi
 namespace Framework.Project.Objects

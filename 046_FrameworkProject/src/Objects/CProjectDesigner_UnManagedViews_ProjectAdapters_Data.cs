@@ -1,7 +1,6 @@
 using System;
 using Framework;
 using Framework.Data;
-using Framework.Project.Data;
 
 namespace Framework.Project.Objects
 {

@@ -1,6 +1,5 @@
 using System;
 using Framework.Data;
-using Framework.Utils.DataUtils;
 using Framework.Project.Info;
 
 namespace Framework.Project.Objects

@@ -3,11 +3,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using Framework.Utils;
 using Framework.Project.Info;
-using Framework.Data.Providers;
 
 using CClientConnectionSettings = Framework.Data.CConnectionSettings;
 using System.Web.SessionState;
-using Framework.Client.Web.App;
 using Framework.Data;
 using System.Xml.Serialization;
 using System.Web;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using Framework.Project.Enums;
 
 namespace Framework.Project.Objects
 {

@@ -1,20 +1,9 @@
 using System;
 using System.Resources;
-using Framework.Utils.DataAccessLayer;
-using Framework.Utils.FileHandling;
-using Framework.Utils.UIHandling;
-using Framework.Utils.GraphicFormsLayout;
-using Framework.Utils.GraphicFormsLayout.Caption;
-using Framework.Utils.GraphicFormsLayout.BorderEditor;
-using Framework.Utils.Web;
-using Framework.Project.Domain;
-using Framework.Utils.Export;
 using Framework.Cryptography;
 using Framework.Drawing;
 using Framework.Project.Info;
 using Framework.Globalization;
-using Framework.Project.DSchema.Domain;
-using Framework.Utils.SimpleTypesHandling;
 using Framework.Project.Objects.ProjectDesigner;
 
 

@@ -2,13 +2,9 @@ using System;
 using System.Web;
 using System.Web.Security;
 
-using Framework.Data.Access;
 using Framework.Serialization;
 using Framework.Utils;
 
-using Framework.Project.Applications;
-using Framework.Project.Enumerations;
-using Framework.Project.Extensions;
 using Framework.Project.Info;
 using static Framework.Project.Info.CProjectInfoHelper;
 

@@ -3,11 +3,6 @@ using System.Data.SqlClient;
 using System.Data.OleDb;
 using Framework;
 using Framework.Data;
-using Framework.Data.SqlLite;
-using Framework.Data.OleDb;
-using Framework.Data.SqlClient;
-using Framework.Data.Access;
-using Framework.Data.RemoteData;
 using Framework.Project.Info;
 
 

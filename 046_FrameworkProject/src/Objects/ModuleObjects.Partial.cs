@@ -1,5 +1,4 @@
 using System;
-using Framework.Data.SqlClient;
 using Framework.Project.Info;
 using Framework.Cryptography;
 using Framework.Utils;

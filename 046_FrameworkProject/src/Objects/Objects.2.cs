@@ -1,13 +1,8 @@
 using System.Windows.Forms;
 using Framework.Data;
-using Framework.Data.DatabaseFilters;
-using Framework.Data.ObjectGraph.Queries;
 using Framework.Globalization;
 using Framework.Logging;
 using Framework.Project.Info;
-using Framework.Configuration;
-using Framework.WindowsManagement;
-using Framework.Project.BaseClasses;
 using Framework.Drawing;
 
 namespace Framework.Project.Objects

@@ -2,16 +2,11 @@ using System;
 using System.Data;
 using Framework;
 using Framework.Data;
-using Framework.Data.SystemData;
 using Framework.Cryptography;
 using Framework.IO;
 using Framework.Serialization;
-using Framework.Project.Commands;
-using Framework.Project.Data;
-using Framework.Project.Enums;
 using Framework.Project.Info;
 using Framework.Project.Objects;
-using Framework.Project.Xml;
 
 namespace Framework.Project.Objects
 {

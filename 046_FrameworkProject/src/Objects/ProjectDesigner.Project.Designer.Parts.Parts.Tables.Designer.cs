@@ -3,10 +3,8 @@ namespace Framework.Project.Objects
     using System;
     using Framework;
     using Framework.Data;
-    using Framework.Project.Domains;
     using Framework.Project.Info;
     using Framework.Serialization;
-    using Framework.Serialization.Attributes;
     
 
 

@@ -4,23 +4,6 @@ using Framework.Globalization;
 using Framework.Data;
 using Framework.Project;
 using Framework.Project.Info;
-using Framework.Project.Forms;
-using Framework.Project.Dialogs;
-using Framework.Project.User;
-using Framework.Project.Messages;
-using Framework.Project.Licensing;
-using Framework.Project.Commands;
-using Framework.Project.Filters;
-using Framework.Project.DataProviders;
-using Framework.Project.Xml2Cs;
-using Framework.Project.Cases;
-using Framework.Project.Reports;
-using Framework.Project.Lists;
-using Framework.Project.Schedulers;
-using Framework.Project.Preferences;
-using Framework.Project.TableDataProviders;
-using Framework.Project.Attachments;
-using Framework.Project.Printers;
 
 namespace Framework.Project.Objects
 {

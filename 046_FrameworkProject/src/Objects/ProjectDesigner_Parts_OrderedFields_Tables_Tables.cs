@@ -3,7 +3,6 @@
 using System;
 using System.Windows.Forms;
 using Framework.Utils;
-using Framework.Utils.TypeConvertions;
 using Framework.Project.Info;
 // ReSharper disable InconsistentNaming
 

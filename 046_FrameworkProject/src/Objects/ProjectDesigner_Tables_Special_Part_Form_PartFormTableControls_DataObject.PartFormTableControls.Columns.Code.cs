@@ -14,7 +14,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Framework.Globalization;
 using Framework.Serialization;
-using Framework.Project.FilterControls;
 using DevExpress.XtraEditors;
 namespace Framework.Project.Objects
 {

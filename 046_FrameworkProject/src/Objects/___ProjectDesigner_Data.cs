@@ -4,16 +4,10 @@ using System.Data.Common;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Framework.Collections;
 using Framework.Data;
-using Framework.Data.SqlClient;
 using Framework.Drawing;
 using Framework.IO;
-using Framework.Project.Controls;
-using Framework.Project.Forms;
 using Framework.Project.Info;
-using Framework.Services;
-using Framework.Tools;
 
 namespace Framework.Project.Objects
 {

@@ -2,7 +2,6 @@ using System;
 using System.Security.Cryptography;
 using System.Xml.Serialization;
 using Framework.Utils;
-using Framework.Service;
 using System.Runtime.Serialization;
 
 namespace Framework.Project.Info.Security

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 
 using Framework.Utils;
-using Framework.Project.BLL;
 
 namespace Framework.Project.Info.Security
 {

@@ -1,5 +1,4 @@
 using Framework.Utils;
-using Framework.Project.BLL;
 
 namespace Framework.Project.Info.Security
 {

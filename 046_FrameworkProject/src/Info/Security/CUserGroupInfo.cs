@@ -2,14 +2,7 @@ using System;
 using System.Data;
 using Framework;
 using Framework.Data;
-using Framework.Project.Info.Forms;
-using Framework.Project.Info.Forms.Controls;
-using Framework.Project.Info.Reporting;
-using Framework.Project.Info.Reporting.Filtering;
-using Framework.Project.Info.Schedules;
-using Framework.Project.Info.Workflows;
 using Framework.Utils;
-using Framework.Project.Info.SQLText;
 
 namespace Framework.Project.Info.Security
 {

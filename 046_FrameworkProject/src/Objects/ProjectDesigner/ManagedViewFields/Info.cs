@@ -1,8 +1,6 @@
-using Framework.DataHelper;
 using Framework.Utils;
 using Framework.Data;
 using Framework.Globalization;
-using Framework.ExceptionHelper;
 using Framework.Logging;
 
 namespace Framework.Project.Objects.ProjectDesigner.ManagedViewFields

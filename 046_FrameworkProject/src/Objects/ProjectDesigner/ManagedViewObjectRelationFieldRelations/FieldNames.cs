@@ -1,4 +1,3 @@
-using Framework.DataHelper;
 using Framework.Utils;
 using Framework.Data;
 using Framework.Globalization;

@@ -1,9 +1,7 @@
 using System;
-using Framework.DataHelper;
 using Framework.Utils;
 using Framework.Data;
 using Framework.Globalization;
-using Framework.ExceptionHelper;
 
 namespace Framework.Project.Objects.ProjectDesigner.UnManagedViews
 {

@@ -1,7 +1,6 @@
 using System;
 using Framework.Globalization;
 using Framework.Data;
-using Framework.Project.Data;
 
 namespace Framework.Project.Objects.ProjectDesigner.ViewConditionalAppearanceStyles 
 {

@@ -1,6 +1,5 @@
 using Framework.Globalization;
 using Framework.Data;
-using Framework.Project.Data;
 
 namespace Framework.Project.Objects.ProjectDesigner.ViewDependencies 
 {

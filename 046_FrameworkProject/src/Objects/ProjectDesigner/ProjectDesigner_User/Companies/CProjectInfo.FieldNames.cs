@@ -2,7 +2,6 @@ namespace Framework.Project.Objects.ProjectDesigner.ProjectDesigner_User.Compani
 {
     using Framework.Utils;
 	using Framework.Data;
-	using Framework.Project.Information;
 
 	/// <summary>
 	/// Column name constants for the company record. Each value equals its member name, so changing

@@ -1,7 +1,6 @@
 using System;
 using Framework;
 using Framework.Data;
-using Framework.Data.SqlDataAccess;
 
 namespace Framework.Project.Objects.ProjectDesigner.ProjectDesigner_User.DataObjectUserReports
 {

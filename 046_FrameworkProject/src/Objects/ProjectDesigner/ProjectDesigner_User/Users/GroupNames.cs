@@ -1,6 +1,5 @@
 using Framework;
 using Framework.Data;
-using Framework.Data.SqlDataAccess;
 
 namespace Framework.Project.Objects.ProjectDesigner.ProjectDesigner_User.Users
 {

@@ -1,5 +1,4 @@
 using System;
-using Framework.DataHelper;
 using Framework.Utils;
 using Framework.Data;
 using Framework.Globalization;

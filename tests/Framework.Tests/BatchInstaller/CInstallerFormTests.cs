@@ -14,6 +14,7 @@ namespace Framework.Tests.BatchInstaller
 	/// Window tests (run under xvfb-run). The uninstall entries are made in the current user's registry,
 	/// under Mono a file store in ~/.mono/registry, and removed afterwards.
 	/// </summary>
+	[Collection( "Windows" )]
 	public class CInstallerFormTests : IDisposable
 	{
 		private const string UnInstallKey = @"Software\Microsoft\Windows\CurrentVersion\UnInstall";

@@ -9,9 +9,6 @@ using Framework.Logging;
 
 namespace Framework.Net.Sockets
 {
-    public delegate void CMessageEventHandler(Object Sender, CMessageEventArgs Args);
-    public delegate void CTakeAddressMessageEventHandler(Object Sender, CTakeAddressMessageEventArgs Args);
-
     public abstract class CAddressTransferSocket : IDisposable
     {
         public static ushort DefaultPort = 65413;
@@ -22,7 +19,7 @@ namespace Framework.Net.Sockets
 
         public static void AddKeyToMessages(String Key)
         {
-            if (Key.IndexOf(MessageSplitter) != -1) throw new Exception("Splitter char can not be in key !");
+            if (Key.IndexOf(MessageSplitter) != -1) throw new System.Exception("Splitter char can not be in key !");
             GetAddressMessage += Key;
             TakeAddressMessage += Key;
         }
@@ -121,7 +118,7 @@ namespace Framework.Net.Sockets
                 Buffer = new Byte[1024];
                 Int32 Received = 0;
                 try { Received = Socket.Receive(Buffer); }
-                catch (Exception Exception)
+                catch (System.Exception Exception)
                 {
                     CFileLogger.Default.Log(Exception);
                 }
@@ -135,7 +132,7 @@ namespace Framework.Net.Sockets
                         if (OnTakeAddress != null) OnTakeAddress(this, new CTakeAddressMessageEventArgs(Socket.LocalEndPoint as IPEndPoint, Datas[1], UInt16.Parse(Datas[2])));
                     }
                 }
-                catch (Exception Exception)
+                catch (System.Exception Exception)
                 {
                     CFileLogger.Default.Log(Exception);
                 }
@@ -149,7 +146,7 @@ namespace Framework.Net.Sockets
             if (EP == null && !String.IsNullOrEmpty(Host))
             {
                 Address = CTcpSocket.GetDnsIPAddress(Host, Socket.AddressFamily);
-                if (Address == null) throw new Exception("Host entry not found with this address family !" + Environment.NewLine + "Address Family = " + Socket.AddressFamily + Environment.NewLine + "Host = " + Host);
+                if (Address == null) throw new System.Exception("Host entry not found with this address family !" + Environment.NewLine + "Address Family = " + Socket.AddressFamily + Environment.NewLine + "Host = " + Host);
             }
 
             EP = new IPEndPoint(Address, Port);
@@ -161,7 +158,7 @@ namespace Framework.Net.Sockets
             if (FSocket != null)
             {
                 try { FSocket.Close(); }
-                catch (Exception Exception)
+                catch (System.Exception Exception)
                 {
                     CFileLogger.Default.Log(Exception);
                 }
@@ -223,7 +220,7 @@ namespace Framework.Net.Sockets
                         }
                     }
                 }
-                catch (Exception Exception)
+                catch (System.Exception Exception)
                 {
                     CFileLogger.Default.Log(Exception);
                 }
@@ -258,7 +255,7 @@ namespace Framework.Net.Sockets
             if (FSocket != null)
             {
                 try { FSocket.Close(); }
-                catch (Exception Exception)
+                catch (System.Exception Exception)
                 {
                     CFileLogger.Default.Log(Exception);
                 }

@@ -39,7 +39,7 @@ namespace Framework.Net.Sockets
                     }
                 }
             }
-            catch (Exception Exception)
+            catch (System.Exception Exception)
             {
                 CFileLogger.Default.Log(Exception);
             }

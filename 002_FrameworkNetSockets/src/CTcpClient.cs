@@ -131,7 +131,7 @@ namespace Framework.Net.Sockets
 					// connection.
 					BytesRead = Socket.EndReceive(ar);
 				}
-				catch(Exception Exc)
+				catch(System.Exception Exc)
 				{
                     ShutDownSocket();
 					CallOnErrorEvent(Exc);
@@ -148,7 +148,7 @@ namespace Framework.Net.Sockets
 						// вызываем ожидание события чтения.
 						WaitForData();
 					}
-					catch(Exception Exc)
+					catch(System.Exception Exc)
 					{
 						CallOnErrorEvent(Exc);
 					}
@@ -163,7 +163,7 @@ namespace Framework.Net.Sockets
                 {
                     Close();
                 }
-                catch (Exception Exc)
+                catch (System.Exception Exc)
                 {
                     CallOnErrorEvent(Exc);
                 }
@@ -183,7 +183,7 @@ namespace Framework.Net.Sockets
 					BytesSend = Socket.EndSend(ar);
 					Data = (byte[])ar.AsyncState;
 				}
-				catch(Exception Exc)
+				catch(System.Exception Exc)
 				{
 					CallOnErrorEvent(Exc);
 				}
@@ -197,7 +197,7 @@ namespace Framework.Net.Sockets
                         // отдадим сообщение вызывающему методу, что сервер не подключен. Поменяем значение FConnected.
                         Close();
                     }
-                    catch (Exception Exc)
+                    catch (System.Exception Exc)
                     {
                         CallOnErrorEvent(Exc);
                     }

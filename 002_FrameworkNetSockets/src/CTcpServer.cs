@@ -144,7 +144,7 @@ namespace Framework.Net.Sockets
 						WaitForClient();
 					}
 				}
-				catch(Exception Exc)
+				catch(System.Exception Exc)
 				{
 					CallOnErrorEvent(Exc);
 				}

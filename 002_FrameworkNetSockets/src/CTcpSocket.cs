@@ -195,15 +195,15 @@ namespace Framework.Net.Sockets
         public object Tag { get; set; } = null;
         #endregion
 
-        protected void CallOnErrorEvent(Exception Exc)
+        protected void CallOnErrorEvent(System.Exception Exc)
         {
             OnErrorEvent?.Invoke(this, new CExceptionEventArgs(GetExceptionWithAdditionalInfo(Exc)));
         }
 
-        protected Exception GetExceptionWithAdditionalInfo(Exception Exc)
+        protected System.Exception GetExceptionWithAdditionalInfo(System.Exception Exc)
         {
             // The message holds only the type name, and the real error is kept as InnerException.
-            return new Exception(GetType().FullName + Environment.NewLine, Exc);
+            return new System.Exception(GetType().FullName + Environment.NewLine, Exc);
         }
 
         public virtual void Open()
@@ -249,7 +249,7 @@ namespace Framework.Net.Sockets
                 // available, the peer has closed it.
                 return (FSocket != null) && FSocket.Connected && (!FSocket.Poll(1000, SelectMode.SelectRead) || (FSocket.Available != 0));
             }
-            catch (Exception Exc)
+            catch (System.Exception Exc)
             {
                 CFileLogger.Default.Log(GetExceptionWithAdditionalInfo(Exc));
                 return false;
@@ -289,7 +289,7 @@ namespace Framework.Net.Sockets
             {
                 return GetDnsIPAddress(Host, AddressFamily);
             }
-            catch (Exception Exc)
+            catch (System.Exception Exc)
             {
                 CFileLogger.Default.Log(Exc);
                 return null;
@@ -387,7 +387,7 @@ namespace Framework.Net.Sockets
 
                 return Port;
             }
-            catch (Exception Exc)
+            catch (System.Exception Exc)
             {
                 CFileLogger.Default.Log(Exc);
                 // 0 means no port could be found.

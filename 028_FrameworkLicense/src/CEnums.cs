@@ -125,6 +125,10 @@ namespace Framework.License
         /// Güncelleme Ýþlemin
         /// </summary>
         Update,
+        /// <summary>
+        /// Name the web client uses for Unknown (same value).
+        /// </summary>
+        None = Unknown,
     };//CRequestType
 
     /// <summary>
@@ -359,7 +363,25 @@ namespace Framework.License
         /// <summary>
         /// Hata
         /// </summary>
-        Error
+        Error,
+        /// <summary>
+        /// Set by the client itself when a request could not be sent or its answer not read; no
+        /// server sends it, so it has no text in CLicenseHelper.Responses.
+        /// </summary>
+        Exception,
+        /// <summary>
+        /// Names the web client uses for the answers above (same values).
+        /// </summary>
+        None = Unknown,
+        ProjectCanProcess = CanProcessProject,
+        SerialCanProcess = CanProcessSerial,
+        SerialCanUpdateApplication = CanUpdateApplication,
+        LicenseInfo = SerialInfoGiven,
+        ItIsCorrectPassword = PasswordCorrect,
+        CustomerCanProcess = CanProcessCustomer,
+        SecurityInfo = SecurityInfoGiven,
+        PersonalInfo = PersonalInfoGiven,
+        PrivateInfo = PrivateInfoGiven
     };
 
     /// <summary>

@@ -15,100 +15,6 @@ using Microsoft.Win32;
 
 namespace Framework.License
 {
-    public enum CResponseType
-    {
-        Unknown = 0,
-        ServerExist,
-        ProjectExist,
-        ProjectNotExist,
-        ProjectActive,
-        ProjectNotActive,
-        CanProcessProject,
-        SerialExist,
-        SerialNotExist,
-        SerialActive,
-        SerialNotActive,
-        CanProcessSerial,
-        CanUpdateApplication,
-        CannotUpdateApplication,
-        SerialInfoGiven,
-        CannotGiveSerialInfo,
-        CustomerExist,
-        CustomerNotExist,
-        CustomerActive,
-        CustomerNotActive,
-        PasswordCorrect,
-        PasswordNotCorrect,
-        CanProcessCustomer,
-        PasswordSent,
-        CannotSendPassword,
-        SerialSent,
-        CannotSendSerial,
-        SecurityInfoGiven,
-        CannotGiveSecurityInfo,
-        PersonalInfoGiven,
-        CannotGivePersonalInfo,
-        PrivateInfoGiven,
-        CannotGivePrivateInfo,
-        SecurityInfoUpdated,
-        CannotUpdateSecurityInfo,
-        PersonalInfoUpdated,
-        CannotUpdatePersonalInfo,
-        PrivateInfoUpdated,
-        CannotUpdatePrivateInfo,
-        NewCustomerAdded,
-        CannotAddNewCustomer,
-        EmailCannotBeEmpty,
-        EmailAndPasswordCannotBeEmpty,
-        SecurityInfoCannotBeEmpty,
-        PrivateInfoCannotBeEmpty,
-        EmailAlreadyRegistered,
-        CustomerNoAlreadyUsed,
-        CanActivate,
-        CannotActivate,
-        CanDeactivate,
-        CannotDeactivate,
-        CanUpdate,
-        CannotUpdate,
-        Activated,
-        Deactivated,
-        Update,
-        Error,
-    }
-
-    public enum CRequestType
-    {
-        Unknown = 0,
-        IsServerExist,
-        IsProjectExist,
-        IsProjectActive,
-        CanProcessProject,
-        IsSerialExist,
-        IsSerialActive,
-        CanProcessSerial,
-        CanUpdateApplication,
-        GetSerialInfo,
-        IsCustomerExist,
-        IsCustomerActive,
-        IsPasswordCorrect,
-        CanProcessCustomer,
-        SendPassword,
-        SendSerial,
-        GetSecurityInfo,
-        GetPersonalInfo,
-        GetPrivateInfo,
-        UpdateSecurityInfo,
-        UpdatePersonalInfo,
-        UpdatePrivateInfo,
-        AddNewCustomer,
-        CanActivate,
-        CanDeactivate,
-        CanUpdate,
-        Activate,
-        Deactivate,
-        Update,
-    }
-
     public static class CLicenseHelper
     {
         #region Public records
@@ -342,7 +248,7 @@ namespace Framework.License
             {
                 return CCryptor.Decrypt(CryptorKey, Value);
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 CFileLogger.Default.Log(ex, null);
                 return new byte[] { };
@@ -355,7 +261,7 @@ namespace Framework.License
             {
                 return User ? Decrypt(CBase32.FromBase32String(Value)) : Decrypt(Convert.FromBase64String(Value));
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 CFileLogger.Default.Log(ex, null);
                 return new byte[] { };
@@ -502,7 +408,7 @@ namespace Framework.License
                     Result = DeleteFromRegistry("~~~Temp~~~");	
                 return Result;
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 CFileLogger.Default.Log(ex, null);
                 return false;
@@ -572,7 +478,8 @@ namespace Framework.License
                 return false;
 
             string _Value = Value is byte[] ? Convert.ToBase64String(Value as byte[]) : Value.ToString();
-            int hDongle, hDongle2 = (int)Math.Ceiling(_Value.Length / 16.0);
+            IntPtr hDongle;
+            int hDongle2 = (int)Math.Ceiling(_Value.Length / 16.0);
             for (int a = 0; a < hDongle2; a++)
             {
                 hDongle = COkeyDongle.OD_WriteProtectedMemory(a.ToString(), _Value.Substring(a * 16, a == hDongle2 - 1 ? _Value.Length - (16 * (hDongle2 - 1)) : 16), Name);

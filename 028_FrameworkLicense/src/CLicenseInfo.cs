@@ -3,6 +3,7 @@ using Framework.Logging;
 using Framework.Net.Sockets;
 using System;
 using System.Collections.Generic;
+using CStorageType = Framework.License.CLicenseStorageType;
 
 namespace Framework.License
 {
@@ -483,7 +484,7 @@ namespace Framework.License
                     Done = true;
                 }
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 CFileLogger.Default.Log(ex, null, true, true, true);
             }

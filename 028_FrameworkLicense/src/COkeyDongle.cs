@@ -103,7 +103,17 @@ namespace Framework.License
 
 			// Log runs before the pointer is converted, so in debug mode the raw reply is printed,
 			// errors included.
-			IntPtr SessionIDPtr = Log(Environment.Is64BitProcess ? COkeyDongleX64.OD_Login(ModuleID, DeviceParameter) : COkeyDongleX86.OD_Login(ModuleID, DeviceParameter));
+			IntPtr SessionIDPtr;
+			try
+			{
+				SessionIDPtr = Log(Environment.Is64BitProcess ? COkeyDongleX64.OD_Login(ModuleID, DeviceParameter) : COkeyDongleX86.OD_Login(ModuleID, DeviceParameter));
+			}
+			catch (DllNotFoundException)
+			{
+				// No dongle library on this machine means no dongle: the empty reply counts as an error,
+				// so every dongle path stops at its login check.
+				SessionIDPtr = IntPtr.Zero;
+			}
 			SessionID = PtrToString(SessionIDPtr);
 			return SessionIDPtr;
 		}

@@ -173,7 +173,7 @@ namespace Framework.License.Web.Client
             {
                 return false;
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 if (OnException != null)
                 {
@@ -269,7 +269,7 @@ namespace Framework.License.Web.Client
             {
                 if (ThrowException)
                 {
-                    throw new Exception(Resources.License_Messages02);
+                    throw new System.Exception(Resources.License_Messages02);
                 }
                 return false;
             }
@@ -277,7 +277,7 @@ namespace Framework.License.Web.Client
             {
                 if (ThrowException)
                 {
-                    throw new Exception(Resources.License_Messages02);
+                    throw new System.Exception(Resources.License_Messages02);
                 }
                 return false;
             }
@@ -338,7 +338,7 @@ namespace Framework.License.Web.Client
                     ParseResponse();
                 }
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 ResponseType = CResponseType.Exception;
                 Message = ex.Message;
@@ -391,7 +391,7 @@ namespace Framework.License.Web.Client
                     SendRequest();
                 }
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 ResponseType = CResponseType.Exception;
                 Message = ex.Message;

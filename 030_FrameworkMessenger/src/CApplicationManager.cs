@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using Framework.Net.Sockets;
+using Framework.Net.Sockets.Packet;
 using Framework.Serialization;
 using Framework.Utils;
 

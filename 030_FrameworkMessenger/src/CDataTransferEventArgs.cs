@@ -5,7 +5,7 @@ namespace Framework.Messenger
     /// </summary>
     public enum CDataTransferDataType { File, Data, Image }
 
-    public enum CDataTransferType { Upload, Download }
+    public enum CDataTransferType { Send, Retrieve }
 
     public delegate void CDataTransferEventHandler(object sender, CDataTransfer e);
 }

@@ -2,6 +2,7 @@ using System.ComponentModel;
 using System.Drawing;
 
 using Framework.Net.Sockets;
+using Framework.Net.Sockets.Packet;
 using Framework.Serialization;
 
 namespace Framework.Messenger

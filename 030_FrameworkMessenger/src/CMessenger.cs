@@ -3,8 +3,6 @@ using System.Runtime.CompilerServices;
 using System.Web;
 
 using Framework.Data.Sql;
-using Framework.Drawing;
-using Framework.License;
 using Framework.Logging;
 using Framework.Utils;
 

@@ -44,7 +44,7 @@ namespace Framework.Messenger
 				// A new WebClient is created for each call and is not disposed here.
 				return new WebClient() { Encoding = Encoding.UTF8 }.DownloadString(Url);
 			}
-			catch (Exception e)
+			catch (System.Exception e)
 			{
 				CFileLogger.Default.Log(e);
 

@@ -7,6 +7,7 @@ using Framework.Data.Sql;
 using Framework.Logging;
 using Framework.Messenger.Properties;
 using Framework.Net.Sockets;
+using Framework.Net.Sockets.Packet;
 using Framework.Serialization;
 using Framework.Utils;
 
@@ -134,7 +135,9 @@ namespace Framework.Messenger
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public OleDbConnection Connection
         {
-            get { return FConnection; }
+            // Created on first use: only the database user check needs it, and OleDb is missing
+            // under Mono.
+            get { return FConnection ?? (FConnection = new OleDbConnection()); }
         }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
@@ -216,7 +219,8 @@ namespace Framework.Messenger
                 LogSettings = CLogSettings.Load();
             }
 
-            SetDatabaseSettings();
+            if (Configuration.CanHandleAuthentication && IsPasswordsEmpty())
+                SetDatabaseSettings();
             LogSettings.Assign(LogManager);
             PacketManager.Compressed = Configuration.Compressed;
             PacketManager.Secure = Configuration.Secure;
@@ -239,7 +243,7 @@ namespace Framework.Messenger
                 TcpServer.TestConnections();
                 UserManager.Ping();
             }
-            catch (Exception E)
+            catch (System.Exception E)
             {
                 CFileLogger.Default.Log(E);
             }
@@ -282,7 +286,7 @@ namespace Framework.Messenger
                             else
                                 e.Message = Resources.strUserNameOrPasswordWrong;
                         }
-                        catch (Exception E)
+                        catch (System.Exception E)
                         {
                             CFileLogger.Default.Log(E);
                             e.Valid = false;
@@ -377,7 +381,6 @@ namespace Framework.Messenger
             FDataTransferManager = new CDataTransferManagerServer();
             FDatabaseNotificationManager = new CDatabaseNotificationManagerServer();
             FPartManager = new CPartManagerServer();
-            FConnection = new OleDbConnection();
             FApplicationManager = new CApplicationManagerServer();
             FLogManager = new CLogManager();
             FLicenseManager = new CLicenseManagerServer();

@@ -7,7 +7,6 @@ using Framework.IO;
 using Framework.Logging;
 using Framework.Data.Sql;
 using Framework.Compression;
-using Framework.License;
 using Framework.Utils;
 
 namespace	Framework.Messenger
@@ -47,7 +46,7 @@ namespace	Framework.Messenger
 				CFileEventLogger.Log(Assembly.GetEntryAssembly().ManifestModule.Name + (MessengerServer.TcpServer.Connected ? null : " not") + " started... " + MessengerServer.TcpServer.IEP?.ToString(), true, true, EventLogEntryType.Information);
 				return				true;
 			}
-			catch (Exception	Error)
+			catch (System.Exception	Error)
 			{
 				CFileEventLogger.Log(Error, null, null, true, true);
 			}

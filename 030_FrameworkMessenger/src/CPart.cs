@@ -1,5 +1,6 @@
 using System;
 using Framework.Net.Sockets;
+using Framework.Net.Sockets.Packet;
 using Framework.Utils;
 
 namespace Framework.Messenger

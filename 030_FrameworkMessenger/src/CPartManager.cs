@@ -1,5 +1,6 @@
 using System.ComponentModel;
 using Framework.Net.Sockets;
+using Framework.Net.Sockets.Packet;
 
 namespace Framework.Messenger
 {

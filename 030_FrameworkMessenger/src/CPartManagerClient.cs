@@ -1,6 +1,7 @@
 using System.ComponentModel;
 using System.Drawing;
 using Framework.Net.Sockets;
+using Framework.Net.Sockets.Packet;
 
 namespace Framework.Messenger
 {

@@ -1,4 +1,5 @@
 using Framework.Net.Sockets;
+using Framework.Net.Sockets.Packet;
 
 namespace Framework.Messenger
 {

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 
 using Framework.Net.Sockets;
+using Framework.Net.Sockets.Packet;
 using Framework.Serialization;
 using Framework.Utils;
 

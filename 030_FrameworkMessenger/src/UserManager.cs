@@ -6,6 +6,7 @@ using System.Drawing;
 using System.Net;
 using System.Net.Sockets;
 using Framework.Net.Sockets;
+using Framework.Net.Sockets.Packet;
 using Framework.Utils;
 using Framework.Logging;
 using Framework.Serialization;

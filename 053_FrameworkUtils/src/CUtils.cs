@@ -27,6 +27,11 @@ namespace Framework.Utils {
         public static CApplicationType ApplicationType { get; } =
             InvariantCompare(Path.GetFileName(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile), "web.config") ? CApplicationType.Web : CApplicationType.Windows;
 
+        /// <summary>
+        /// One random source for the whole process (random request values, colours, tips).
+        /// </summary>
+        public static Random Randomizer { get; } = new Random();
+
         #endregion
 
         #region Null and empty values
@@ -34,7 +39,7 @@ namespace Framework.Utils {
         /// <summary>
         /// Null and DBNull both count as null.
         /// </summary>
-        public static Boolean IsNull(Object Value) {
+        public static Boolean IsNull(this Object Value) {
             return (Value == null) || (Value is DBNull);
         }
 
@@ -49,7 +54,7 @@ namespace Framework.Utils {
         /// <summary>
         /// True for null and for a list, array, view or string without elements.
         /// </summary>
-        public static Boolean IsNullOrEmpty(IEnumerable Value) {
+        public static Boolean IsNullOrEmpty(this IEnumerable Value) {
             if (Value == null) return true;
 
             if (Value is ICollection) return (Value as ICollection).Count == 0;
@@ -119,8 +124,26 @@ namespace Framework.Utils {
         /// Case-insensitive equality under the invariant culture. Two nulls are equal; null and ""
         /// are not.
         /// </summary>
-        public static Boolean InvariantCompare(String Value1, String Value2) {
+        public static Boolean InvariantCompare(this String Value1, String Value2) {
             return String.Equals(Value1, Value2, StringComparison.InvariantCultureIgnoreCase);
+        }
+
+        /// <summary>
+        /// StartsWith and EndsWith, case-insensitive under the invariant culture.
+        /// </summary>
+        public static Boolean InvariantStartsWith(this String Value, String Part) {
+            return Value.StartsWith(Part, StringComparison.InvariantCultureIgnoreCase);
+        }
+
+        public static Boolean InvariantEndsWith(this String Value, String Part) {
+            return Value.EndsWith(Part, StringComparison.InvariantCultureIgnoreCase);
+        }
+
+        /// <summary>
+        /// Splits at "\r\n", "\n" and "\r".
+        /// </summary>
+        public static String[] SplitLines(this String Value, StringSplitOptions Options) {
+            return Value.Split(new[] { "\r\n", "\n", "\r" }, Options);
         }
 
         /// <summary>
@@ -179,7 +202,7 @@ namespace Framework.Utils {
             return -1;
         }
 
-        public static Boolean Contains(IList List, Object Value, Boolean CaseSensitive = true) {
+        public static Boolean Contains(this IList List, Object Value, Boolean CaseSensitive = true) {
             return IndexOf(List, Value, CaseSensitive) != -1;
         }
 
@@ -306,6 +329,20 @@ namespace Framework.Utils {
             Field.SetValue(Object, Value);
 
             return true;
+        }
+
+        /// <summary>
+        /// Calls a method, public or not, declared by the object's type or one of its bases (the
+        /// nearest wins), and returns its result.
+        /// </summary>
+        public static Object InvokeMethod(this Object Object, String Name, params Object[] Parameters) {
+            for (Type Type = Object.GetType(); Type != null; Type = Type.BaseType) {
+                MethodInfo Method = Type.GetMethod(Name, MemberFlags);
+
+                if (Method != null) return Method.Invoke(Object, Parameters);
+            }
+
+            throw new MissingMethodException(Object.GetType().FullName, Name);
         }
 
         #endregion

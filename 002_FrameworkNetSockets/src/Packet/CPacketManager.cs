@@ -224,7 +224,7 @@ namespace Framework.Net.Sockets.Packet
                 {
                     Result = CCompression.DeCompress(Result);
                 }
-                catch (Exception Exception)
+                catch (System.Exception Exception)
                 {
                     CFileLogger.Default.Log(Exception);
                     return null;
@@ -288,7 +288,7 @@ namespace Framework.Net.Sockets.Packet
             {
                 if (Async) TcpClient.Send(Frame, Frame.Length, Callback, State); else TcpClient.Socket.Send(Frame);
             }
-            catch (Exception Exception)
+            catch (System.Exception Exception)
             {
                 CFileLogger.Default.Log(Exception);
             }

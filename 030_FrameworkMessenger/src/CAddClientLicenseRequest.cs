@@ -1,0 +1,14 @@
+using System;
+using Framework.Net.Sockets.Packet;
+
+namespace Framework.Messenger
+{
+	/// <summary>
+	/// A client's request to add its own licence to the server's licences. The licence, command, process and screen shot requests are not handled by the managers
+	/// of this assembly yet; the type carries the header's meaning only.
+	/// </summary>
+	[Serializable]
+	public class CAddClientLicenseRequest : CPackageSerializable
+	{
+	}
+}

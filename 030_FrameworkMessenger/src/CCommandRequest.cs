@@ -1,0 +1,14 @@
+using System;
+using Framework.Net.Sockets.Packet;
+
+namespace Framework.Messenger
+{
+	/// <summary>
+	/// Asks a client to run a command. The licence, command, process and screen shot requests are not handled by the managers
+	/// of this assembly yet; the type carries the header's meaning only.
+	/// </summary>
+	[Serializable]
+	public class CCommandRequest : CPackageSerializable
+	{
+	}
+}

@@ -1,0 +1,47 @@
+using System;
+using System.IO;
+using System.Threading;
+
+namespace Framework.Messenger.Server
+{
+	/// <summary>
+	/// Starts the messenger server and keeps it running until Ctrl-C or SIGTERM.
+	/// Arguments (all optional): --test (the test configuration), --address A and --port P (where
+	/// it listens; default 127.0.0.1:8888), --passwords FILE (users are checked against this
+	/// password list instead of the shared default password), --no-settings (no registry
+	/// settings are read).
+	/// </summary>
+	public static class Program
+	{
+		public static int Main(string[] Args)
+		{
+			bool Test = Array.IndexOf(Args, "--test") != -1;
+			CMessengerServerConfiguration Configuration = CMessengerServer.CreateConfiguration(Test);
+
+			for (int I = 0; I < Args.Length - 1; I++)
+				switch (Args[I])
+				{
+					case "--address": Configuration.Address = Args[I + 1]; break;
+					case "--port": Configuration.Port = ushort.Parse(Args[I + 1]); break;
+					case "--passwords":
+						Configuration.PasswordsUrl = new Uri(Path.GetFullPath(Args[I + 1])).AbsoluteUri;
+						Configuration.CanHandleAuthentication = true;
+						break;
+				}
+			if (Array.IndexOf(Args, "--no-settings") != -1)
+				Configuration.CanLoadSettings = false;
+
+			CMessengerServerRunner Runner = new CMessengerServerRunner(Configuration);
+			if (!Runner.Start())
+				return 1;
+
+			ManualResetEvent Stopped = new ManualResetEvent(false);
+			Console.CancelKeyPress += (Sender, e) => { e.Cancel = true; Stopped.Set(); };
+			AppDomain.CurrentDomain.ProcessExit += (Sender, e) => Stopped.Set();
+			Stopped.WaitOne();
+
+			Runner.Stop();
+			return 0;
+		}
+	}
+}

@@ -1,0 +1,523 @@
+// Stand-in for the commercial WinForms suite whose DevExpress.* API this code base calls; written from the
+// calls in this code base only and built on plain System.Windows.Forms.
+namespace DevExpress.XtraLayout.HitInfo
+{
+	using DevExpress.XtraLayout;
+
+	/// <summary>What lies under a point of a layout control.</summary>
+	public class BaseLayoutItemHitInfo
+	{
+		internal BaseLayoutItemHitInfo( BaseLayoutItem item ) { Item = item; }
+
+		public BaseLayoutItem Item { get; }
+		public bool IsTabbedGroup => Item is TabbedGroup;
+		public virtual int TabPageIndex => -1;
+	}
+
+	/// <summary>A hit on a tabbed group; TabPageIndex is the header under the point, or -1.</summary>
+	public class TabbedGroupHitInfo : BaseLayoutItemHitInfo
+	{
+		internal TabbedGroupHitInfo( TabbedGroup item, int tabPageIndex ) : base( item ) { this.tabPageIndex = tabPageIndex; }
+
+		readonly int tabPageIndex;
+
+		public override int TabPageIndex => tabPageIndex;
+		public int TabbedGroupHotPageIndex => tabPageIndex;
+	}
+}
+
+namespace DevExpress.XtraLayout.Customization.Controls
+{
+	using System.Windows.Forms;
+	using DevExpress.XtraLayout;
+
+	public class BaseLayoutItemTreeNode : TreeNode
+	{
+		public BaseLayoutItemTreeNode( BaseLayoutItem item ) : base( item.ToString() ) { Item = item; }
+
+		public BaseLayoutItem Item { get; }
+	}
+
+	/// <summary>The tree of layout items in the customization form.</summary>
+	public class LayoutTreeView : TreeView
+	{
+		public BaseLayoutItemTreeNode GetNodeByItem( BaseLayoutItem item ) { return Find( Nodes, item ); }
+
+		static BaseLayoutItemTreeNode Find( TreeNodeCollection nodes, BaseLayoutItem item )
+		{
+			foreach( TreeNode node in nodes )
+			{
+				if( node is BaseLayoutItemTreeNode itemNode && itemNode.Item == item ) return itemNode;
+				BaseLayoutItemTreeNode found = Find( node.Nodes, item );
+				if( found != null ) return found;
+			}
+			return null;
+		}
+	}
+}
+
+namespace DevExpress.XtraLayout.Customization
+{
+	using System.Windows.Forms;
+	using DevExpress.XtraLayout;
+	using DevExpress.XtraLayout.Customization.Controls;
+
+	/// <summary>The list of hidden layout items.</summary>
+	public class HiddenItemsList : ListBox
+	{
+		public int PressedItemIndex { get; internal set; } = -1;
+	}
+
+	/// <summary>The form for customizing a layout: the item tree, the hidden items and a property grid.</summary>
+	public class CustomizationForm : Form
+	{
+		protected HiddenItemsList hiddenItemsList1;
+		protected LayoutTreeView layoutTreeView1;
+		protected PropertyGrid customizationPropertyGrid1;
+		protected LayoutControlGroup layoutTreeViewGroup;
+		protected TabbedControlGroup tabbedControlGroup1;
+
+		public CustomizationForm()
+		{
+			hiddenItemsList1 = new HiddenItemsList { Dock = DockStyle.Bottom, Height = 120 };
+			layoutTreeView1 = new LayoutTreeView { Dock = DockStyle.Fill };
+			customizationPropertyGrid1 = new PropertyGrid { Dock = DockStyle.Right, Width = 250 };
+			layoutTreeViewGroup = new LayoutControlGroup();
+			tabbedControlGroup1 = new TabbedControlGroup();
+			Controls.Add( layoutTreeView1 );
+			Controls.Add( hiddenItemsList1 );
+			Controls.Add( customizationPropertyGrid1 );
+			Text = "Customization";
+			Size = new System.Drawing.Size( 600, 450 );
+		}
+
+		internal void Fill( LayoutControl layoutControl )
+		{
+			layoutTreeView1.Nodes.Clear();
+			layoutTreeView1.Nodes.Add( Node( layoutControl.Root ) );
+			layoutTreeView1.ExpandAll();
+			hiddenItemsList1.Items.Clear();
+			foreach( BaseLayoutItem item in layoutControl.HiddenItems ) hiddenItemsList1.Items.Add( item );
+		}
+
+		static TreeNode Node( BaseLayoutItem item )
+		{
+			var node = new BaseLayoutItemTreeNode( item );
+			if( item is LayoutGroup group ) foreach( BaseLayoutItem child in group.Items ) node.Nodes.Add( Node( child ) );
+			if( item is TabbedGroup tabbed ) foreach( LayoutGroup page in tabbed.TabPages ) node.Nodes.Add( Node( page ) );
+			return node;
+		}
+	}
+}
+
+namespace DevExpress.XtraLayout
+{
+	using System;
+	using System.Collections.Generic;
+	using System.ComponentModel;
+	using System.Drawing;
+	using System.IO;
+	using System.Linq;
+	using System.Windows.Forms;
+	using System.Xml;
+	using DevExpress.Utils;
+	using DevExpress.Utils.Menu;
+	using DevExpress.XtraLayout.Customization;
+	using DevExpress.XtraLayout.HitInfo;
+	using DevExpress.XtraLayout.Utils;
+
+	/// <summary>What designer code casts a layout control to.</summary>
+	public interface ILayoutControl
+	{
+	}
+
+	public class LayoutControlImplementor
+	{
+	}
+
+	public class LayoutPageAppearance
+	{
+		public AppearanceObject Header { get; } = new AppearanceObject();
+		public AppearanceObject PageClient { get; } = new AppearanceObject();
+	}
+
+	public class PopupMenuShowingEventArgs : EventArgs
+	{
+		public PopupMenuShowingEventArgs( DXPopupMenu menu, BaseLayoutItemHitInfo hitInfo )
+		{
+			Menu = menu;
+			HitInfo = hitInfo;
+		}
+
+		public DXPopupMenu Menu { get; }
+		public BaseLayoutItemHitInfo HitInfo { get; }
+		public bool Allow { get; set; } = true;
+	}
+
+	public delegate void PopupMenuShowingEventHandler( object sender, PopupMenuShowingEventArgs e );
+
+	public class OptionsView
+	{
+		public bool DesignTimeGroupOutlines { get; set; }
+		public bool HighlightFocusedItem { get; set; }
+		public bool UseSkinIndents { get; set; } = true;
+	}
+
+	public class OptionsCustomizationForm
+	{
+		public bool EnableUndoManager { get; set; } = true;
+		public bool ShowLoadButton { get; set; } = true;
+		public bool ShowPropertyGrid { get; set; }
+		public bool ShowSaveButton { get; set; } = true;
+	}
+
+	public class OptionsFocus
+	{
+		public bool AllowFocusGroups { get; set; } = true;
+	}
+
+	public class OptionsItemText
+	{
+		public TextAlignMode TextAlignMode { get; set; }
+	}
+
+	public class OptionsSerialization
+	{
+		public bool RestoreAppearanceItemCaption { get; set; }
+		public bool RestoreAppearanceTabPage { get; set; }
+		public bool RestoreGroupPadding { get; set; }
+		public bool RestoreGroupSpacing { get; set; }
+		public bool RestoreLayoutGroupAppearanceGroup { get; set; }
+		public bool RestoreLayoutItemPadding { get; set; }
+		public bool RestoreLayoutItemSpacing { get; set; }
+		public bool RestoreRootGroupPadding { get; set; }
+		public bool RestoreRootGroupSpacing { get; set; }
+		public bool RestoreTabbedGroupPadding { get; set; }
+		public bool RestoreTabbedGroupSpacing { get; set; }
+		public bool RestoreTextToControlDistance { get; set; }
+	}
+
+	public class UndoManager
+	{
+		public void Reset() { }
+	}
+
+	public class HiddenItemsCollection : BaseItemCollection
+	{
+		public int FixedItemsCount => 0;
+	}
+
+	/// <summary>Focus moves inside a layout control.</summary>
+	public class FocusHelper
+	{
+		readonly LayoutControl owner;
+
+		internal FocusHelper( LayoutControl owner ) { this.owner = owner; }
+
+		public object SelectedComponent { get; set; }
+
+		/// <summary>Focuses the first focusable control of the group.</summary>
+		public bool FocusFirstInGroup( LayoutGroup group, bool forward )
+		{
+			foreach( LayoutControlItem item in owner.AllItems( group ).OfType<LayoutControlItem>() )
+				if( item.Control != null && item.Control.CanFocus ) return item.Control.Focus();
+			return false;
+		}
+	}
+
+	/// <summary>Places controls in rows of captioned items, groups and tab pages (see LayoutGroup), scrolling
+	/// when they do not fit.</summary>
+	public class LayoutControl : ContainerControl, ISupportInitialize, ILayoutControl
+	{
+		LayoutControlGroup root;
+		int updateCount;
+		CustomizationForm customizationForm;
+		readonly List<BaseLayoutItem> defaultHidden = new List<BaseLayoutItem>();
+
+		public LayoutControl()
+		{
+			AutoScroll = true;
+			FocusHelper = new FocusHelper( this );
+			Root = new LayoutControlGroup { Name = "Root", TextVisible = false, GroupBordersVisible = false };
+		}
+
+		public event EventHandler ItemAdded;
+		public event EventHandler ItemRemoved;
+		public event EventHandler LayoutUpdate;
+		public event EventHandler ShowCustomization;
+		public event EventHandler HideCustomization;
+		public event PopupMenuShowingEventHandler PopupMenuShowing;
+		public event LayoutAllowEventHandler BeforeLoadLayout;
+
+		public OptionsView OptionsView { get; } = new OptionsView();
+		public OptionsCustomizationForm OptionsCustomizationForm { get; } = new OptionsCustomizationForm();
+		public OptionsFocus OptionsFocus { get; } = new OptionsFocus();
+		public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
+		public OptionsSerialization OptionsSerialization { get; } = new OptionsSerialization();
+		public HiddenItemsCollection HiddenItems { get; } = new HiddenItemsCollection();
+		public UndoManager UndoManager { get; } = new UndoManager();
+		public FocusHelper FocusHelper { get; }
+		public object Images { get; set; }
+		public IDXMenuManager MenuManager { get; set; }
+		public string LayoutVersion { get; set; } = string.Empty;
+		public bool AllowCustomization { get; set; } = true;
+		public bool IsModified { get; set; }
+		public bool IsUpdateLocked => updateCount > 0;
+		public CustomizationForm CustomizationForm => customizationForm;
+
+		public LayoutControlGroup Root
+		{
+			get { return root; }
+			set
+			{
+				if( root != null ) root.OwnerControl = null;
+				root = value;
+				if( root != null ) root.OwnerControl = this;
+				Relayout();
+			}
+		}
+
+		/// <summary>All items, groups and tab pages.</summary>
+		public BaseItemCollection Items
+		{
+			get
+			{
+				var all = new BaseItemCollection();
+				all.AddRange( AllItems( root ) );
+				return all;
+			}
+		}
+
+		internal IEnumerable<BaseLayoutItem> AllItems( BaseLayoutItem item )
+		{
+			if( item == null ) yield break;
+			yield return item;
+			if( item is LayoutGroup group ) foreach( BaseLayoutItem child in group.Items.ToArray() ) foreach( BaseLayoutItem x in AllItems( child ) ) yield return x;
+			if( item is TabbedGroup tabbed ) foreach( LayoutGroup page in tabbed.TabPages.ToArray() ) foreach( BaseLayoutItem x in AllItems( page ) ) yield return x;
+		}
+
+		public void BeginInit() { updateCount++; }
+
+		public void EndInit() { EndUpdate(); }
+
+		public void BeginUpdate() { updateCount++; }
+
+		public void EndUpdate()
+		{
+			if( updateCount > 0 ) updateCount--;
+			Relayout();
+		}
+
+		public void Clear()
+		{
+			foreach( LayoutControlItem item in Items.OfType<LayoutControlItem>() ) if( item.Control != null ) Controls.Remove( item.Control );
+			root.Items.Clear();
+			HiddenItems.Clear();
+			Relayout();
+		}
+
+		public LayoutControlItem AddItem( string text, Control control ) { return root.AddItem( text, control ); }
+
+		public BaseLayoutItem AddItem( BaseLayoutItem item ) { return root.AddItem( item ); }
+
+		public LayoutControlItem AddItem() { return root.AddItem(); }
+
+		public LayoutControlGroup AddGroup() { return root.AddGroup(); }
+
+		public TabbedControlGroup AddTabbedGroup() { return root.AddTabbedGroup(); }
+
+		public LayoutControlItem GetItemByControl( Control control ) { return Items.OfType<LayoutControlItem>().FirstOrDefault( i => i.Control == control ); }
+
+		public Control GetControlByName( string name ) { return Items.OfType<LayoutControlItem>().Select( i => i.Control ).FirstOrDefault( c => c != null && c.Name == name ); }
+
+		/// <summary>The item under a point in client coordinates; for a tab header a TabbedGroupHitInfo.</summary>
+		public BaseLayoutItemHitInfo CalcHitInfo( Point point )
+		{
+			BaseLayoutItem hit = null;
+			foreach( BaseLayoutItem item in Items )
+			{
+				if( !item.Visible || !item.Bounds.Contains( point ) ) continue;
+				if( item is TabbedGroup tabbed && tabbed.TabAt( point ) >= 0 ) return new TabbedGroupHitInfo( tabbed, tabbed.TabAt( point ) );
+				hit = item;
+			}
+			return hit is TabbedGroup t ? new TabbedGroupHitInfo( t, -1 ) : new BaseLayoutItemHitInfo( hit );
+		}
+
+		internal void OnItemAdded( BaseLayoutItem item )
+		{
+			if( item is LayoutControlItem controlItem && controlItem.Control != null && controlItem.Control.Parent != this ) Controls.Add( controlItem.Control );
+			ItemAdded?.Invoke( item, EventArgs.Empty );
+			Relayout();
+		}
+
+		internal void OnItemRemoved( BaseLayoutItem item )
+		{
+			ItemRemoved?.Invoke( item, EventArgs.Empty );
+			Relayout();
+		}
+
+		/// <summary>The caption width of an item: with AlignInGroups all items of a group share the widest caption.</summary>
+		internal int CaptionWidthFor( LayoutControlItem item )
+		{
+			using( Graphics g = CreateGraphics() )
+			{
+				int own = item.CaptionWidth( g );
+				if( own == 0 || OptionsItemText.TextAlignMode == TextAlignMode.AutoSize || item.Parent == null ) return own;
+				return item.Parent.Items.OfType<LayoutControlItem>().Where( i => i.Visible ).Select( i => i.CaptionWidth( g ) ).DefaultIfEmpty( own ).Max();
+			}
+		}
+
+		/// <summary>Places all items again.</summary>
+		internal void Relayout()
+		{
+			if( updateCount > 0 || root == null ) return;
+			SuspendLayout();
+			foreach( BaseLayoutItem hidden in HiddenItems ) if( hidden is LayoutControlItem item && item.Control != null ) item.Control.Visible = false;
+			int width = ClientSize.Width - ( VerticalScroll.Visible ? SystemInformation.VerticalScrollBarWidth : 0 );
+			int height = root.Arrange( new Rectangle( AutoScrollPosition.X, AutoScrollPosition.Y, Math.Max( 50, width ), 0 ), true );
+			AutoScrollMinSize = new Size( 0, height );
+			ResumeLayout( false );
+			Invalidate();
+			LayoutUpdate?.Invoke( this, EventArgs.Empty );
+		}
+
+		protected override void OnResize( EventArgs e )
+		{
+			base.OnResize( e );
+			Relayout();
+		}
+
+		protected override void OnPaint( PaintEventArgs e )
+		{
+			base.OnPaint( e );
+			foreach( BaseLayoutItem item in Items )
+			{
+				if( !item.Visible || item.Bounds.Height == 0 ) continue;
+				if( item is LayoutControlItem controlItem && controlItem.TextVisible && !string.IsNullOrEmpty( controlItem.Text ) && ( controlItem.Control?.Visible ?? true ) )
+				{
+					int caption = CaptionWidthFor( controlItem );
+					Font font = controlItem.AppearanceItemCaption.Options.UseFont ? controlItem.AppearanceItemCaption.Font : Font;
+					TextRenderer.DrawText( e.Graphics, controlItem.Text, font, new Rectangle( item.Bounds.X + 2, item.Bounds.Y, caption, item.Bounds.Height ), ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.NoPrefix );
+				}
+				else if( item is LayoutGroup group && group.Parent != null && group.GroupBordersVisible && group.TextVisible )
+				{
+					e.Graphics.DrawRectangle( SystemPens.ControlDark, new Rectangle( item.Bounds.X, item.Bounds.Y, item.Bounds.Width - 1, item.Bounds.Height - 1 ) );
+					TextRenderer.DrawText( e.Graphics, group.Text, new Font( Font, FontStyle.Bold ), new Point( item.Bounds.X + 4, item.Bounds.Y + 3 ), ForeColor );
+				}
+				else if( item is TabbedGroup tabbed && tabbed.TabPages.Count > 0 )
+				{
+					int w = tabbed.HeaderBounds.Width / tabbed.TabPages.Count;
+					for( int i = 0; i < tabbed.TabPages.Count; i++ )
+					{
+						var r = new Rectangle( tabbed.HeaderBounds.X + i * w, tabbed.HeaderBounds.Y, w - 1, tabbed.HeaderBounds.Height - 1 );
+						if( i == tabbed.SelectedTabPageIndex ) e.Graphics.FillRectangle( SystemBrushes.ControlLightLight, r );
+						e.Graphics.DrawRectangle( SystemPens.ControlDark, r );
+						TextRenderer.DrawText( e.Graphics, tabbed.TabPages[ i ].Text, Font, r, ForeColor, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis );
+					}
+				}
+			}
+		}
+
+		protected override void OnMouseClick( MouseEventArgs e )
+		{
+			base.OnMouseClick( e );
+			BaseLayoutItemHitInfo hit = CalcHitInfo( e.Location );
+			if( hit is TabbedGroupHitInfo tabHit && tabHit.TabPageIndex >= 0 ) ( (TabbedGroup)tabHit.Item ).SelectedTabPageIndex = tabHit.TabPageIndex;
+			hit.Item?.RaiseClick();
+			if( e.Button == MouseButtons.Right )
+			{
+				var menu = new DXPopupMenu();
+				PopupMenuShowing?.Invoke( this, new PopupMenuShowingEventArgs( menu, hit ) );
+			}
+		}
+
+		/// <summary>Shows the customization form.</summary>
+		public void ShowCustomizationForm()
+		{
+			if( customizationForm == null || customizationForm.IsDisposed )
+			{
+				customizationForm = CreateCustomizationForm();
+				customizationForm.FormClosed += ( s, e ) => { customizationForm = null; HideCustomization?.Invoke( this, EventArgs.Empty ); };
+			}
+			customizationForm.Fill( this );
+			ShowCustomization?.Invoke( this, EventArgs.Empty );
+			customizationForm.Show( FindForm() );
+		}
+
+		public void HideCustomizationForm() { customizationForm?.Close(); }
+
+		Type customizationFormType;
+
+		/// <summary>Uses a project subclass of CustomizationForm for ShowCustomizationForm.</summary>
+		public void RegisterUserCustomizationForm( Type formType ) { customizationFormType = formType; }
+
+		CustomizationForm CreateCustomizationForm() { return customizationFormType != null ? (CustomizationForm)Activator.CreateInstance( customizationFormType ) : new CustomizationForm(); }
+
+		/// <summary>The current hidden items become the state RestoreDefaultLayout returns to.</summary>
+		public void SetDefaultLayout()
+		{
+			defaultHidden.Clear();
+			defaultHidden.AddRange( HiddenItems );
+		}
+
+		public void RestoreDefaultLayout()
+		{
+			HiddenItems.Clear();
+			HiddenItems.AddRange( defaultHidden );
+			Relayout();
+		}
+
+		/// <summary>Saves the version, the hidden items and the selected tab pages (visibility and order only).</summary>
+		public void SaveLayoutToStream( Stream stream )
+		{
+			using( XmlWriter writer = XmlWriter.Create( stream, new XmlWriterSettings { Indent = true, CloseOutput = false } ) )
+			{
+				writer.WriteStartElement( "LayoutControl" );
+				writer.WriteAttributeString( "LayoutVersion", LayoutVersion ?? string.Empty );
+				foreach( BaseLayoutItem item in HiddenItems )
+				{
+					writer.WriteStartElement( "Hidden" );
+					writer.WriteAttributeString( "Name", item.Name );
+					writer.WriteEndElement();
+				}
+				foreach( TabbedGroup tabbed in Items.OfType<TabbedGroup>() )
+				{
+					writer.WriteStartElement( "Tabbed" );
+					writer.WriteAttributeString( "Name", tabbed.Name );
+					writer.WriteAttributeString( "Selected", tabbed.SelectedTabPageIndex.ToString( System.Globalization.CultureInfo.InvariantCulture ) );
+					writer.WriteEndElement();
+				}
+				writer.WriteEndElement();
+			}
+		}
+
+		public void RestoreLayoutFromStream( Stream stream )
+		{
+			var doc = new XmlDocument();
+			doc.Load( stream );
+			var e = new LayoutAllowEventArgs( doc.DocumentElement.GetAttribute( "LayoutVersion" ) );
+			BeforeLoadLayout?.Invoke( this, e );
+			if( !e.Allow ) return;
+			BaseItemCollection all = Items;
+			HiddenItems.Clear();
+			foreach( XmlElement hidden in doc.DocumentElement.SelectNodes( "Hidden" ) )
+			{
+				BaseLayoutItem item = all.FindByName( hidden.GetAttribute( "Name" ) );
+				if( item != null ) HiddenItems.Add( item );
+			}
+			foreach( XmlElement tab in doc.DocumentElement.SelectNodes( "Tabbed" ) )
+				if( all.FindByName( tab.GetAttribute( "Name" ) ) is TabbedGroup tabbed ) tabbed.SelectedTabPageIndex = int.Parse( tab.GetAttribute( "Selected" ), System.Globalization.CultureInfo.InvariantCulture );
+			Relayout();
+		}
+
+		public void RestoreLayoutFromXml( string fileName )
+		{
+			using( FileStream stream = File.OpenRead( fileName ) ) RestoreLayoutFromStream( stream );
+		}
+
+		public void SaveLayoutToXml( string fileName )
+		{
+			using( FileStream stream = File.Create( fileName ) ) SaveLayoutToStream( stream );
+		}
+	}
+}

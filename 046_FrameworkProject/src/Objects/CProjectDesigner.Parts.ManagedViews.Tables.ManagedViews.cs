@@ -3,6 +3,7 @@ using Framework.Project;
 using Framework.Project.Info;
 using Framework.Project.Objects;
 using Framework.Project.Objects.ProjectDesigner;
+using ManagedViews = Framework.Project.Objects.ProjectDesigner.ManagedViews;
 
 namespace Framework.Project.Objects
 {

@@ -6,6 +6,7 @@ using Framework.Serialization;
 using Framework.IO;
 using Framework.Project.Info;
 using Framework.Project.Objects.ProjectDesigner;
+using ProjectDesigner_User = Framework.Project.Objects.ProjectDesigner.ProjectDesigner_User;
 
 namespace Framework.Project.Objects
 {

@@ -13,8 +13,6 @@ using Framework.Project.Info;
 using Framework.Project.Objects;
 using ClassType = Framework.Project.Info.CPartCommandInfo;
 using ClassContainerType = Framework.Project.Info.CObjectContainer<Framework.Project.Info.CPartCommandInfoList>;
-using ConstructorType = Framework.Utils.FormUtil.CConstructor<Framework.Project.Info.CPartCommandInfo>;
-using ExecutionContextType = Framework.Utils.FormUtil.CExecutionContext<Framework.Project.Info.CPartCommandInfo>;
 
 namespace Framework.Project.Objects
 {

@@ -13,8 +13,6 @@ using Framework.Project.Info;
 using Framework.Project.Objects;
 using ClassType = Framework.Project.Info.CPartFormInfo;
 using ClassContainerType = Framework.Project.Info.CObjectContainer<Framework.Project.Info.CPartFormInfoList>;
-using ConstructorType = Framework.Utils.FormUtil.CConstructor<Framework.Project.Info.CPartFormInfo>;
-using ExecutionContextType = Framework.Utils.FormUtil.CExecutionContext<Framework.Project.Info.CPartFormInfo>;
 
 namespace Framework.Project.Objects
 {

@@ -13,8 +13,6 @@ using Framework.Project.Info;
 using Framework.Project.Objects;
 using ClassType = Framework.Project.Info.CPartTableInfo;
 using ClassContainerType = Framework.Project.Info.CObjectContainer<Framework.Project.Info.CPartTableInfoList>;
-using ConstructorType = Framework.Utils.FormUtil.CConstructor<Framework.Project.Info.CPartTableInfo>;
-using ExecutionContextType = Framework.Utils.FormUtil.CExecutionContext<Framework.Project.Info.CPartTableInfo>;
 
 namespace Framework.Project.Objects
 {

@@ -4,6 +4,7 @@ using Framework.Project.Objects.ProjectDesigner;
 using Framework.Project.Info;
 using Framework.Serialization;
 using Framework.Utils;
+using FieldGroups = Framework.Project.Objects.ProjectDesigner.FieldGroups;
 
 namespace Framework.Project.Objects
 {

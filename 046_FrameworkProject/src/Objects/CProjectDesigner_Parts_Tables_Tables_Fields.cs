@@ -4,6 +4,7 @@ using Framework.Project.Objects.ProjectDesigner;
 using Framework.Project.Info;
 using Framework.Serialization;
 using Framework.Utils;
+using Fields = Framework.Project.Objects.ProjectDesigner.Fields;
 
 namespace Framework.Project.Objects
 {

@@ -4,6 +4,7 @@ using Framework.Project.Objects.ProjectDesigner;
 using Framework.Project.Info;
 using Framework.Serialization;
 using Framework.Utils;
+using PreviousObjectNames = Framework.Project.Objects.ProjectDesigner.PreviousObjectNames;
 
 namespace Framework.Project.Objects
 {

@@ -3,6 +3,7 @@ using Framework.Utils;
 using Framework.Globalization;
 using Framework.Project.Info;
 using Framework.Project.Objects.ProjectDesigner;
+using ProjectDesigner_User = Framework.Project.Objects.ProjectDesigner.ProjectDesigner_User;
 
 namespace Framework.Project.Objects
 {

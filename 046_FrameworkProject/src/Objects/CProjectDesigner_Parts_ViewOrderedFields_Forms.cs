@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using DevExpress.Data.Filtering;
-using DevExpress.Xpo;
 using Framework.Project.Info;
 using Framework.Serialization;
 

@@ -1,5 +1,6 @@
 using Framework.Project.Info;
 using Framework.Project.Objects.ProjectDesigner;
+using ProjectDesigner_User = Framework.Project.Objects.ProjectDesigner.ProjectDesigner_User;
 
 namespace Framework.Project.Objects
 {

@@ -3,6 +3,7 @@
 using System;
 using Framework.Project.Objects.ProjectDesigner;
 using Framework.Project.Info;
+using ParentReportDataObjectFieldRelations = Framework.Project.Objects.CProjectDesigner_Parts_Reports_Tables_ParentReportDataObjectFieldRelations;
 #endregion
 
 namespace Framework.Project.Objects

@@ -8,7 +8,6 @@ using DevExpress.XtraPrinting;
 using System.Windows.Forms;
 using Framework.Data;
 using DevExpress.XtraGrid.Columns;
-using fpe = __FrameworkProjectDesigner.Enums;
 
 
 namespace Framework.Project.Objects

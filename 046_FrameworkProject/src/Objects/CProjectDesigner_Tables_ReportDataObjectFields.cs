@@ -3,6 +3,7 @@
 using System;
 using Framework.Project.Objects.ProjectDesigner;
 using Framework.Project.Info;
+using ReportDataObjectFields = Framework.Project.Objects.CProjectDesigner_Parts_Reports_Tables_ReportDataObjectFields;
 #endregion
 
 namespace Framework.Project.Objects

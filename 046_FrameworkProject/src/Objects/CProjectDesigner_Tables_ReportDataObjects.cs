@@ -3,6 +3,7 @@
 using System;
 using Framework.Project.Objects.ProjectDesigner;
 using Framework.Project.Info;
+using ReportDataObjects = Framework.Project.Objects.CProjectDesigner_Parts_Reports_Tables_ReportDataObjects;
 
 #endregion
 

@@ -4,6 +4,7 @@ using System;
 using Framework.Project.Objects.ProjectDesigner;
 using Framework.Project.Info;
 using Framework.Drawing;
+using Reports = Framework.Project.Objects.CProjectDesigner_Parts_Reports_Tables_Reports;
 
 #endregion
 

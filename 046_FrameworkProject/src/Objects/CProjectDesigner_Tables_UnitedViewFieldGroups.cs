@@ -5,6 +5,7 @@ using Framework.Data;
 using Framework.Project.Info;
 using Framework.Utils;
 using Framework.Project.Objects.ProjectDesigner;
+using UnitedViewFieldGroups = Framework.Project.Objects.ProjectDesigner.UnitedViewFieldGroups;
 
 namespace Framework.Project.Objects
 {

@@ -5,6 +5,7 @@ using Framework.Data;
 using Framework.Project.Info;
 using Framework.Utils;
 using Framework.Project.Objects.ProjectDesigner;
+using UnitedViewFields = Framework.Project.Objects.ProjectDesigner.UnitedViewFields;
 
 namespace Framework.Project.Objects
 {

@@ -4,6 +4,7 @@ using Framework.Data;
 using Framework.Project.Info;
 using Framework.Utils;
 using Framework.Project.Objects.ProjectDesigner;
+using UnitedViewGroupedFields = Framework.Project.Objects.ProjectDesigner.UnitedViewGroupedFields;
 
 namespace Framework.Project.Objects
 {

@@ -4,6 +4,7 @@ using Framework.Data;
 using Framework.Project.Info;
 using Framework.Utils;
 using Framework.Project.Objects.ProjectDesigner;
+using UnitedViewOrderedFields = Framework.Project.Objects.ProjectDesigner.UnitedViewOrderedFields;
 
 namespace Framework.Project.Objects
 {

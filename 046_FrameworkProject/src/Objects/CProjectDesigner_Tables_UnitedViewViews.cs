@@ -4,6 +4,7 @@ using Framework.Data;
 using Framework.Project.Info;
 using Framework.Utils;
 using Framework.Project.Objects.ProjectDesigner;
+using UnitedViewViews = Framework.Project.Objects.ProjectDesigner.UnitedViewViews;
 
 namespace Framework.Project.Objects
 {

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using Framework.Utils;
 using Framework.Project.Info;
 
-using CClientConnectionSettings = Framework.Data.CConnectionSettings;
 using System.Web.SessionState;
 using Framework.Data;
 using System.Xml.Serialization;

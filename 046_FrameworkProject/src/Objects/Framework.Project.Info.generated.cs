@@ -1,7 +1,6 @@
 using Framework;
 using Framework.Data;
 using Framework.Project.Objects;
-using DataBase = Framework.Project.Objects.DataBaseStructure;
 
 namespace Framework.Project.Objects
 {

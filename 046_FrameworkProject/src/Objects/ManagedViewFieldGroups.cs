@@ -56,9 +56,3 @@ namespace Framework.Project.Objects
 		}
 	}
 }
-namespace Framework.Project.Objects.ProjectDesigner.ManagedViewFieldGroups
-{
-	public class FieldNames
-	{
-	}
-}

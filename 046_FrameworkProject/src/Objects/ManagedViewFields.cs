@@ -150,16 +150,3 @@ namespace Framework.Project.Objects
 		}
 	}
 }
-namespace Framework.Project.Objects.ProjectDesigner.ManagedViewFields
-{
-	/// <summary>
-	/// Empty holder kept in its own namespace per table so the nested alias above has a base type;
-	/// each table gets a separate namespace to avoid name clashes between their FieldNames.
-	/// </summary>
-	public class FieldNames
-	{
-	}
-	public class GroupNames
-	{
-	}
-}

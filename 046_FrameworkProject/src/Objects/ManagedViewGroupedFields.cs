@@ -57,10 +57,3 @@ namespace Framework.Project.Objects
 		}
 	}
 }
-namespace Framework.Project.Objects.ProjectDesigner.ManagedViewGroupedFields
-{
-	public class FieldNames
-	{
-	}
-
-}

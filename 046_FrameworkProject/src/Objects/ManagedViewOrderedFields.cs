@@ -44,9 +44,3 @@ namespace Framework.Project.Objects
 		}
 	}
 }
-namespace Framework.Project.Objects.ProjectDesigner.ManagedViewOrderedFields
-{
-	public class FieldNames
-	{
-	}
-}

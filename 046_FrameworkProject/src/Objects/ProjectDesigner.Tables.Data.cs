@@ -1,6 +1,7 @@
 using System.Data.Common;
 using Framework.Project.Info;
 using Framework.Project.Objects.ProjectDesigner;
+using ProjectDesigner_User = Framework.Project.Objects.ProjectDesigner.ProjectDesigner_User;
 
 namespace Framework.Project.Objects
 {

@@ -1,0 +1,102 @@
+using System;
+using System.Collections.Generic;
+using Framework.Utils;
+
+namespace Framework.Project.Info
+{
+	/// <summary>
+	/// Auto-loading list of numbered objects with lookups by ID and, for items that are named
+	/// objects, by name. Lookups that do not find the item throw unless asked not to.
+	/// </summary>
+	public class CNumberedObjectList<T> : CAutoLoadList<T>
+		where T : INumberedObject
+	{
+		public CNumberedObjectList()
+		{
+		}
+
+		public CNumberedObjectList(IEnumerable<T> collection) : base(collection)
+		{
+		}
+
+		public CNumberedObjectList(EventHandler OnLoadItems) : base(OnLoadItems)
+		{
+		}
+
+		public CNumberedObjectList(Action OwnerCallOnLoadItems) : base(OwnerCallOnLoadItems)
+		{
+		}
+
+		#region Indexers
+
+		public T this[string Name]
+		{
+			get { return this[Name, true]; }
+		}
+
+		/// <summary>
+		/// Matches the name of items that are named objects, case-insensitively; other items never
+		/// match.
+		/// </summary>
+		public T this[string Name, bool ThrowExceptionIfNotFound]
+		{
+			get
+			{
+				lock (SyncRoot)
+				{
+					foreach (T Item in this)
+					{
+						INamedObject NamedObject = Item as INamedObject;
+						if (NamedObject != null && CUtils.InvariantCompare(NamedObject.Name, Name))
+							return Item;
+					}
+				}
+				if (ThrowExceptionIfNotFound)
+					throw new CProjectException(Properties.Resources.strObjectNotFoundInList + Environment.NewLine + "Type = " + typeof(T) + Environment.NewLine + "Name = " + Name);
+				return default(T);
+			}
+		}
+		#endregion
+
+		#region Methods
+
+		public T GetByID(int ID)
+		{
+			return GetByID(ID, true);
+		}
+
+		public T GetByID(int ID, bool ThrowExceptionIfNotFound)
+		{
+			lock (SyncRoot)
+			{
+				foreach (T Item in this)
+					if (Item != null && Item.ID == ID)
+						return Item;
+			}
+			if (ThrowExceptionIfNotFound)
+				throw new CProjectException(Properties.Resources.strObjectNotFoundInList + Environment.NewLine + "Type = " + typeof(T) + Environment.NewLine + "ID = " + ID);
+			return default(T);
+		}
+
+		/// <summary>
+		/// 0 for an empty list, so GetMaxID() + 1 numbers the first item 1.
+		/// </summary>
+		public int GetMaxID()
+		{
+			int Result = 0;
+			lock (SyncRoot)
+			{
+				foreach (T Item in this)
+					if (Item != null && Item.ID > Result)
+						Result = Item.ID;
+			}
+			return Result;
+		}
+
+		public int GetNewID()
+		{
+			return GetMaxID() + 1;
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,64 @@
+namespace Framework.Project.Info.Security
+{
+	/// <summary>
+	/// Outcome of a login attempt. Several names come from different adapters and mean the same
+	/// outcome; they share one value so that a result set under one name is found under the other
+	/// (e.g. the native adapter sets Successfull, the adapter base tests OK, the texts switch on
+	/// Successful).
+	/// </summary>
+	public enum CAuthenticationResult
+	{
+		Unknown,
+		Successful,
+		Successfull = Successful,
+		Success = Successful,
+		OK = Successful,
+		UnSuccessful,
+		UserNotFoundOrPasswordWrong,
+		Passive,
+		Expired,
+		PasswordExpired,
+		ExpiredPassword = PasswordExpired,
+		EmptyPassword,
+		FirstPassword,
+		MustChangePassword,
+		MustChangePasswordAtFirstLogon,
+		MustChangeForgottenPassword,
+		MustChangeExpiredPassword,
+		AuthenticatedBefore,
+		UserSignedInAlready,
+		ApplicationNotAllowed,
+		LoginToTheApplicationNotPermitted,
+		CompanyNotAllowed,
+		NotAccessibleCompany,
+		PeriodNotAllowed,
+		NotAccessiblePeriod,
+		NoLicense,
+		LicenseExpired,
+		LicenseCancelled,
+		LicenseNotValid,
+		LicenseCountExceeded,
+		LicenseOverCountExceeded,
+		LicenseReservedUserCountExceeded,
+		UserGroupLicenseCountExceeded,
+		LicenseCountForGroupExceeded = UserGroupLicenseCountExceeded,
+		LicenseNotContainsApplication,
+		LicenseServerNotAvailable,
+		CouldntConnectToLicenseServer,
+		ServerNotFound,
+		NoConnection,
+		Disconnected,
+		WrongCertificate,
+		Error,
+		ErrorOccured = Error,
+		TimeIsNotAllowed,
+		LoginAccessTimeLimited = TimeIsNotAllowed,
+		IPAddressIsNotAllowed,
+		RemoteIPAddressAccessLimited = IPAddressIsNotAllowed,
+		MACAddressIsNotAllowed,
+		MacAddressAccessLimited = MACAddressIsNotAllowed,
+		ComputerIDIsNotAllowed,
+		ComputerIDAccessLimited = ComputerIDIsNotAllowed,
+		LoginDisabled,
+	}
+}

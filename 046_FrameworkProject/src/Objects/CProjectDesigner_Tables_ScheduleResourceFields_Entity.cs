@@ -1,0 +1,31 @@
+using System;
+
+namespace Framework.Project.Objects
+{
+	/// <summary>
+	/// One row of the ScheduleResourceFields table.
+	/// </summary>
+	public class CProjectDesigner_Tables_ScheduleResourceFields_Entity
+	{
+		#region Columns
+		public Int64? RowID { get; set; }
+		public DateTime? RowCreateTime { get; set; }
+		public Int32? RowCreateUserID { get; set; }
+		public DateTime? RowUpdateTime { get; set; }
+		public Int32? RowUpdateUserID { get; set; }
+		public Int32? ProjectID { get; set; }
+		public Int32? ScheduleID { get; set; }
+		public Int32? SeqID { get; set; }
+		public Int32? ObjectProjectID { get; set; }
+		public Byte? ObjectType { get; set; }
+		public Int32? ObjectID { get; set; }
+		public Int32? ObjectProjectID2 { get; set; }
+		public Int32? ObjectID2 { get; set; }
+		public string Field { get; set; }
+		public Byte? DataType { get; set; }
+		public Int32? FieldID { get; set; }
+		public string FieldName { get; set; }
+		#endregion
+
+	}
+}

@@ -1,0 +1,30 @@
+using System;
+
+namespace Framework.Project.Objects
+{
+	/// <summary>
+	/// One row of the SvgImages table.
+	/// </summary>
+	public class CProjectDesigner_Tables_SvgImages_Entity
+	{
+		#region Columns
+		public Int64? RowID { get; set; }
+		public DateTime? RowCreateTime { get; set; }
+		public Int32? RowCreateUserID { get; set; }
+		public DateTime? RowUpdateTime { get; set; }
+		public Int32? RowUpdateUserID { get; set; }
+		public Int32? ProjectID { get; set; }
+		public Int32? SeqID { get; set; }
+		public Int32? ImageID { get; set; }
+		public string ImageName { get; set; }
+		public string Explanation { get; set; }
+		public Byte[] Image { get; set; }
+		public Int32? Left { get; set; }
+		public Int32? Top { get; set; }
+		public Int32? Width { get; set; }
+		public Int32? Height { get; set; }
+		public Int64? Size { get; set; }
+		#endregion
+
+	}
+}

@@ -1,0 +1,19 @@
+namespace Framework.Project.Objects.ProjectDesigner.DroppedTableObjects
+{
+	/// <summary>
+	/// Column names of the DroppedTableObjects table.
+	/// </summary>
+	public class FieldNames
+	{
+		public const string RowID = "RowID";
+		public const string RowCreateTime = "RowCreateTime";
+		public const string RowCreateUserID = "RowCreateUserID";
+		public const string RowUpdateTime = "RowUpdateTime";
+		public const string RowUpdateUserID = "RowUpdateUserID";
+		public const string ProjectID = "ProjectID";
+		public const string TableID = "TableID";
+		public const string ObjectType = "ObjectType";
+		public const string SeqID = "SeqID";
+		public const string ObjectName = "ObjectName";
+	}
+}

@@ -1,0 +1,9 @@
+namespace Framework.Project.Objects.ProjectDesigner.PartDataObjects
+{
+	/// <summary>
+	/// Group names of the PartDataObjects table.
+	/// </summary>
+	public class GroupNames
+	{
+	}
+}

@@ -1,0 +1,17 @@
+namespace Framework.Project.Objects.ProjectDesigner.ProjectDesigner_User.ForbiddenIPAddresses
+{
+	/// <summary>
+	/// Column names of the ForbiddenIPAddresses table.
+	/// </summary>
+	public class FieldNames
+	{
+		public const string RowID = "RowID";
+		public const string RowCreateTime = "RowCreateTime";
+		public const string RowCreateUserID = "RowCreateUserID";
+		public const string RowUpdateTime = "RowUpdateTime";
+		public const string RowUpdateUserID = "RowUpdateUserID";
+		public const string ProjectID = "ProjectID";
+		public const string Address = "Address";
+		public const string Status = "Status";
+	}
+}

@@ -1,0 +1,26 @@
+namespace Framework.Project.Objects.ProjectDesigner.ProjectDesigner_User.PartTableButtonRights
+{
+	/// <summary>
+	/// Column names of the PartTableButtonRights table.
+	/// </summary>
+	public class FieldNames
+	{
+		public const string RowID = "RowID";
+		public const string RowCreateTime = "RowCreateTime";
+		public const string RowCreateUserID = "RowCreateUserID";
+		public const string RowUpdateTime = "RowUpdateTime";
+		public const string RowUpdateUserID = "RowUpdateUserID";
+		public const string ProjectID = "ProjectID";
+		public const string GroupID = "GroupID";
+		public const string PartProjectID = "PartProjectID";
+		public const string PartID = "PartID";
+		public const string CompanyID = "CompanyID";
+		public const string PeriodID = "PeriodID";
+		public const string PartTableID = "PartTableID";
+		public const string SeqID = "SeqID";
+		public const string ButtonID = "ButtonID";
+		public const string ButtonName = "ButtonName";
+		public const string Caption = "Caption";
+		public const string AccessLevel = "AccessLevel";
+	}
+}

@@ -1,0 +1,18 @@
+namespace Framework.Project.Objects.ProjectDesigner.ProjectDesigner_User.UserGroupAllowedDays
+{
+	/// <summary>
+	/// Column names of the UserGroupAllowedDays table.
+	/// </summary>
+	public class FieldNames
+	{
+		public const string RowID = "RowID";
+		public const string RowCreateTime = "RowCreateTime";
+		public const string RowCreateUserID = "RowCreateUserID";
+		public const string RowUpdateTime = "RowUpdateTime";
+		public const string RowUpdateUserID = "RowUpdateUserID";
+		public const string ProjectID = "ProjectID";
+		public const string GroupID = "GroupID";
+		public const string Day = "Day";
+		public const string Status = "Status";
+	}
+}

@@ -232,13 +232,14 @@ namespace Framework.Net.Sockets
 
         public void ShutDownSocket()
         {
-            if (FSocket == null) return;
+            // The receiving thread and Close can both get here: each works on the socket it took.
+            Socket Socket = System.Threading.Interlocked.Exchange(ref FSocket, null);
+            if (Socket == null) return;
 
             // Shutdown is only valid on a connected socket, so an unconnected one is just closed.
-            if (FSocket.Connected) FSocket.Shutdown(SocketShutdown.Both);
+            if (Socket.Connected) Socket.Shutdown(SocketShutdown.Both);
             
-            FSocket.Close();
-            FSocket = null;
+            Socket.Close();
         }
 
         public bool TestConnection()

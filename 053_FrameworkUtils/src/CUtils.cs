@@ -4,10 +4,13 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Reflection;
+using System.Security.Cryptography;
+using System.Security.Cryptography.X509Certificates;
 using System.Security.Principal;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading;
+using System.Xml;
 
 using Framework.Utils.Properties;
 
@@ -116,6 +119,13 @@ namespace Framework.Utils {
                    (Type == typeof(Int64)) || (Type == typeof(UInt64));
         }
 
+        /// <summary>
+        /// The integer types and Single, Double and Decimal.
+        /// </summary>
+        public static Boolean IsNumericType(this Type Type) {
+            return IsIntegerType(Type) || (Type == typeof(Single)) || (Type == typeof(Double)) || (Type == typeof(Decimal));
+        }
+
         #endregion
 
         #region Strings
@@ -137,6 +147,41 @@ namespace Framework.Utils {
 
         public static Boolean InvariantEndsWith(this String Value, String Part) {
             return Value.EndsWith(Part, StringComparison.InvariantCultureIgnoreCase);
+        }
+
+        /// <summary>
+        /// A caption made from an identifier: words of a camel-case name are separated and '_'
+        /// becomes a space ("TotalPhysicalMemory" gives "Total Physical Memory", "GCTotal" gives
+        /// "GC Total").
+        /// </summary>
+        public static String GetCaptionFromName(this String Name) {
+            if (String.IsNullOrEmpty(Name)) return Name;
+
+            String Result = Regex.Replace(Name.Replace('_', ' '), @"(?<=[\p{Ll}\d])(?=\p{Lu})|(?<=\p{Lu})(?=\p{Lu}\p{Ll})", " ");
+
+            return Regex.Replace(Result, @"\s+", " ").Trim();
+        }
+
+        public static Boolean InvariantContains(this String Value, String Part) {
+            return Value.IndexOf(Part, StringComparison.InvariantCultureIgnoreCase) != -1;
+        }
+
+        /// <summary>
+        /// The character marked by a single '&amp;' ("&amp;Save" gives 'S'); "&amp;&amp;" is a
+        /// literal '&amp;'. '\0' when the text has no shortcut.
+        /// </summary>
+        public static Char GetShortcutChar(String Text) {
+            if (String.IsNullOrEmpty(Text)) return '\0';
+
+            for (Int32 Index = 0; Index < Text.Length - 1; Index++) {
+                if (Text[Index] != '&') continue;
+
+                if (Text[Index + 1] != '&') return Text[Index + 1];
+
+                Index++;
+            }
+
+            return '\0';
         }
 
         /// <summary>
@@ -175,6 +220,45 @@ namespace Framework.Utils {
             }
 
             return Result.ToString();
+        }
+
+        #endregion
+
+        #region Script breakpoints
+
+        /// <summary>
+        /// A script or expression text that starts with U+FFFC (the character CScriptHelper looks
+        /// for) carries a breakpoint.
+        /// </summary>
+        public const Char BreakpointChar = '\uFFFC';
+
+        /// <summary>
+        /// True when the value is a text that starts with the breakpoint marker.
+        /// </summary>
+        public static Boolean GetBreakpoint(Object Value) {
+            String Text = Value as String;
+            return !String.IsNullOrEmpty(Text) && Text[0] == BreakpointChar;
+        }
+
+        /// <summary>
+        /// The value without its leading breakpoint marker; Breakpoint says whether the caller
+        /// found one. Other values are returned as they are.
+        /// </summary>
+        public static Object GetValueWithoutBreakpoint(Object Value, Boolean Breakpoint) {
+            return Breakpoint && GetBreakpoint(Value) ? ((String)Value).Substring(1) : Value;
+        }
+
+        public static Object GetValueWithoutBreakpoint(Object Value) {
+            return GetValueWithoutBreakpoint(Value, GetBreakpoint(Value));
+        }
+
+        /// <summary>
+        /// With Breakpoint the value's text with the marker at its start (null and DBNull count as
+        /// an empty text), else the value without the marker.
+        /// </summary>
+        public static Object SetBreakpoint(Object Value, Boolean Breakpoint) {
+            if (!Breakpoint) return GetValueWithoutBreakpoint(Value);
+            return BreakpointChar + GetNotNullStringValue(GetValueWithoutBreakpoint(Value));
         }
 
         #endregion
@@ -224,6 +308,13 @@ namespace Framework.Utils {
         }
 
         /// <summary>
+        /// The enum value at Index in the order of Enum.GetValues (ascending values).
+        /// </summary>
+        public static Object GetEnumValue(Type EnumType, Int32 Index) {
+            return Enum.GetValues(EnumType).GetValue(Index);
+        }
+
+        /// <summary>
         /// Throws when a lookup table indexed by an enum has not exactly one entry per enum value.
         /// </summary>
         public static void CompareListAndEnumValueCounts(ICollection List, Type EnumType) {
@@ -251,6 +342,13 @@ namespace Framework.Utils {
         #endregion
 
         #region Reflection
+
+        /// <summary>
+        /// True when Type is BaseType itself or derives from it (or implements it).
+        /// </summary>
+        public static Boolean IsSimilarType(Type Type, Type BaseType) {
+            return BaseType.IsAssignableFrom(Type);
+        }
 
         private const BindingFlags MemberFlags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
 
@@ -285,6 +383,19 @@ namespace Framework.Utils {
             PropertyInfo Property = FindProperty(Object, Name);
 
             return (Property != null) && Property.CanRead ? Property.GetValue(Object, null) : null;
+        }
+
+        /// <summary>
+        /// False, leaving Value as it was, when the object has no readable property of that name.
+        /// </summary>
+        public static Boolean GetObjectProperty(Object Object, String Name, ref Object Value) {
+            PropertyInfo Property = FindProperty(Object, Name);
+
+            if ((Property == null) || !Property.CanRead) return false;
+
+            Value = Property.GetValue(Object, null);
+
+            return true;
         }
 
         /// <summary>
@@ -463,6 +574,26 @@ namespace Framework.Utils {
             return Result;
         }
 
+        [System.Runtime.InteropServices.DllImport("kernel32.dll", CharSet = System.Runtime.InteropServices.CharSet.Unicode, SetLastError = true)]
+        private static extern Boolean QueryFullProcessImageName(IntPtr Process, Int32 Flags, StringBuilder ExeName, ref Int32 Size);
+
+        /// <summary>
+        /// The full path of the process's program, read with QueryFullProcessImageName into a
+        /// buffer of Capacity characters, which also works for processes of other users. Null when
+        /// the path can't be read.
+        /// </summary>
+        public static String TryToGetMainModuleFileName(Process Process, Int32 Capacity) {
+            try {
+                StringBuilder Result = new StringBuilder(Capacity);
+                Int32 Size = Result.Capacity;
+
+                return QueryFullProcessImageName(Process.Handle, 0, Result, ref Size) ? Result.ToString() : null;
+            }
+            catch (Exception) {
+                return null;
+            }
+        }
+
         /// <summary>
         /// The account the process runs under, as "DOMAIN\User" on Windows.
         /// </summary>
@@ -475,6 +606,66 @@ namespace Framework.Utils {
         #endregion
 
         #region Threads and timers
+
+        private static SynchronizationContext FSynchronizer;
+        private static Int32 FSynchronizerThreadID;
+
+        /// <summary>
+        /// Called on the UI thread (by the base form's constructor): the first call keeps that
+        /// thread's synchronization context, to which SynchronizeMethod hands its calls.
+        /// </summary>
+        public static void InitializeSynchronizer() {
+            if ((FSynchronizer != null) || (SynchronizationContext.Current == null)) return;
+
+            FSynchronizerThreadID = Thread.CurrentThread.ManagedThreadId;
+            FSynchronizer = SynchronizationContext.Current;
+        }
+
+        /// <summary>
+        /// Runs Method on the UI thread and waits for it; on the UI thread itself, or before
+        /// InitializeSynchronizer, it runs directly. Returns the method's result, and an exception
+        /// of the method is thrown to the caller.
+        /// </summary>
+        public static Object SynchronizeMethod(Delegate Method, params Object[] Parameters) {
+            if ((FSynchronizer == null) || (Thread.CurrentThread.ManagedThreadId == FSynchronizerThreadID)) return Method.DynamicInvoke(Parameters);
+
+            Object Result = null;
+            Exception Error = null;
+
+            FSynchronizer.Send(State => {
+                try {
+                    Result = Method.DynamicInvoke(Parameters);
+                }
+                catch (TargetInvocationException E) {
+                    Error = E.InnerException;
+                }
+            }, null);
+
+            if (Error != null) throw Error;
+
+            return Result;
+        }
+
+        /// <summary>
+        /// Starts Method on a new background thread and returns the thread. BeforeMethod and
+        /// AfterMethod run on that thread too, right before and after Method.
+        /// </summary>
+        public static Thread RunMethodAsync(ThreadStart Method, Action BeforeMethod = null, Action AfterMethod = null) {
+            Thread Result = new Thread(() => {
+                BeforeMethod?.Invoke();
+                Method();
+                AfterMethod?.Invoke();
+            });
+
+            Result.IsBackground = true;
+            Result.Start();
+
+            return Result;
+        }
+
+        public static Thread RunMethodAsync(ParameterizedThreadStart Method, Object Parameter, Action BeforeMethod = null, Action AfterMethod = null) {
+            return RunMethodAsync(() => Method(Parameter), BeforeMethod, AfterMethod);
+        }
 
         /// <summary>
         /// A one-shot timer that runs Method once after DueTime milliseconds on a pool thread.
@@ -493,6 +684,78 @@ namespace Framework.Utils {
 
             Thread.Abort();
             Thread.Join();
+        }
+
+        #endregion
+
+        #region Xml
+
+        /// <summary>
+        /// Writer settings for the small XML settings files the parts write themselves: indented,
+        /// so the whitespace between elements is there when they are read back node by node.
+        /// </summary>
+        public static XmlWriterSettings CreateDefaultXmlWriterSettings() {
+            return new XmlWriterSettings { Indent = true };
+        }
+
+        /// <summary>
+        /// Reader settings for those files; whitespace nodes are kept, comments are skipped.
+        /// </summary>
+        public static XmlReaderSettings CreateDefaultXmlReaderSettings() {
+            return new XmlReaderSettings { IgnoreComments = true };
+        }
+
+        #endregion
+
+        #region Certificates
+
+        /// <summary>
+        /// The certificates of one store, read only.
+        /// </summary>
+        public static X509Certificate2Collection GetCertificates(StoreName StoreName, StoreLocation StoreLocation) {
+            X509Store Store = new X509Store(StoreName, StoreLocation);
+            Store.Open(OpenFlags.ReadOnly);
+            try {
+                return Store.Certificates;
+            }
+            finally {
+                Store.Close();
+            }
+        }
+
+        /// <summary>
+        /// The text stored for a chosen certificate: its thumbprint, which GetCertificate finds
+        /// again in whichever store holds it.
+        /// </summary>
+        public static String GetCertificateIdentifier(X509Certificate2 Certificate) {
+            return Certificate.Thumbprint;
+        }
+
+        /// <summary>
+        /// Looks the identifier up in every store of the current user and then of the machine;
+        /// null when no store holds it. Stores that do not exist are passed over.
+        /// </summary>
+        public static X509Certificate2 GetCertificate(String Identifier) {
+            foreach (StoreLocation Location in new[] { StoreLocation.CurrentUser, StoreLocation.LocalMachine }) {
+                foreach (StoreName Name in Enum.GetValues(typeof(StoreName))) {
+                    X509Store Store = new X509Store(Name, Location);
+                    try {
+                        Store.Open(OpenFlags.ReadOnly | OpenFlags.OpenExistingOnly);
+                    }
+                    catch (CryptographicException) {
+                        continue;
+                    }
+                    try {
+                        X509Certificate2Collection Found = Store.Certificates.Find(X509FindType.FindByThumbprint, Identifier, false);
+                        if (Found.Count > 0) return Found[0];
+                    }
+                    finally {
+                        Store.Close();
+                    }
+                }
+            }
+
+            return null;
         }
 
         #endregion

@@ -69,6 +69,18 @@ namespace Framework.Registry {
 		/// <summary>
 		/// Returns false when the sub key or the value does not exist.
 		/// </summary>
+		public static bool Delete( RegistryKey Key, string SubKey, string Name ) {
+			using ( RegistryKey Key2 = Key.OpenSubKey( SubKey, true ) ) {
+				if ( Key2 == null || Key2.GetValue( Name ) == null )
+					return false;
+				Key2.DeleteValue( Name );
+				return true;
+			}
+		}
+
+		/// <summary>
+		/// Returns false when the sub key or the value does not exist.
+		/// </summary>
 		public static bool Delete( RegistryHive Key, string SubKey, string Name ) {
 			using ( RegistryKey Key2 = GetRegistryKey( Key ).OpenSubKey( SubKey, true ) ) {
 				if ( Key2 == null || Key2.GetValue( Name ) == null )

@@ -93,6 +93,14 @@ namespace Framework.Project.Info
 			return Result;
 		}
 
+		/// <summary>
+		/// Text that derived lists supply for messages; empty by default, like CObjectBase's.
+		/// </summary>
+		public virtual string InternalToString()
+		{
+			return "";
+		}
+
 		public int GetNewID()
 		{
 			return GetMaxID() + 1;

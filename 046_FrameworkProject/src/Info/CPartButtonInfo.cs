@@ -6,15 +6,24 @@ namespace Framework.Project.Info
 	/// <summary>
 	/// Base of the buttons that a part defines on its forms and tables.
 	/// </summary>
-	public class CPartButtonInfo : CVisibleObject, IStyleContainer
+	public abstract class CPartButtonInfo : CVisibleObject, IStyleContainer
 	{
-		public CPartButtonInfo()
+		protected CPartButtonInfo()
 		{
 		}
 
 		public CPartInfo PartInfo { get; set; }
 
-		public CProjectInfo ProjectInfo { get { return PartInfo != null ? PartInfo.ProjectInfo : null; } }
+		public virtual CProjectInfo ProjectInfo { get { return PartInfo != null ? PartInfo.ProjectInfo : null; } }
+
+		/// <summary>
+		/// Prefix of the generated Enabled/Visible expression method names of the button.
+		/// </summary>
+		public abstract string ExpressionMethodNamePrefix { get; }
+
+		public abstract CScriptType EnabledScriptType { get; }
+
+		public abstract CScriptType VisibleScriptType { get; }
 
 		public CAppearanceStyleInfo StyleInfo { get; set; }
 

@@ -16,5 +16,16 @@ namespace Framework.Project.Info
 			: base(FieldRelations.ObjectInfo)
 		{
 		}
+
+		/// <summary>
+		/// Fields are re-resolved by name: the relationed field in ObjectInfo, the relation field in
+		/// the part table's object.
+		/// </summary>
+		public CPartDataObjectFieldRelationInfo Copy(CDataObjectInfo ObjectInfo, CPartTableInfo PartTableInfo)
+		{
+			CPartDataObjectFieldRelationInfo Value = new CPartDataObjectFieldRelationInfo();
+			CopyTo(ObjectInfo, PartTableInfo, Value);
+			return Value;
+		}
 	}
 }

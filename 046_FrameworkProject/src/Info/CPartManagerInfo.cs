@@ -6,65 +6,6 @@ using Framework.Utils;
 using Framework.Project.Info.Properties;
 using Framework.Project.Info.Security;
 namespace Framework.Project.Info {
-    /// <summary>
-    /// Identifiers of the manager form's bar items, laid out in separate numeric ranges per group.
-    /// </summary>
-    public enum CPartManagerFormBarManagerItems : int {
-        SimulateFilter = 101,
-        RemoveFilter = 102,
-
-        Permission = 4001,
-        PritableViews = 4002,
-        MailMerges = 4003,
-        PrintLabels = 4004,
-        FindDuplicates = 4005,
-        DuplicateMatchingRules = 4006,
-        DuplicateResults = 4007,
-        ConvertRecords = 4008,
-
-        ConfigureTreeSaveFilter = 5001,
-        ConfigureFieldsForGrouping = 5002,
-        GroupingOrderChangeAscending = 5003,
-        GroupingOrderChangeDescending = 5004,
-
-        PolyformTemplates = 6001,
-        WorkflowDefinitions = 6002,
-        CommandAssemblyManagement = 6003,
-        DerivedObjectManagement = 6004,
-        PartFieldSelections = 6005,
-
-        PartCommands = 11000,
-        ChartsAndMapsAdminItems = 12001,
-        GenerateMap = 12002,
-        FileCategoryManager = 14000,
-        PreferenceEditor = 26000,
-        CreateDatabaseBackup = 50000,
-    }
-
-    /// <summary>
-    /// The first ten members reuse the CRelationedObjectType values so one can be cast to the
-    /// other. Members from 101 up name objects owned by this manager. Values are read from a Byte
-    /// column, so they must stay within 0 to 255, and the item loader treats 0 as no object.
-    /// </summary>
-    public enum CPartManagerAccessTreeItemObjectType : int {
-        Table = CRelationedObjectType.Table,
-        View = CRelationedObjectType.View,
-        ManagedView = CRelationedObjectType.ManagedView,
-        UnManagedView = CRelationedObjectType.UnManagedView,
-        UnitedView = CRelationedObjectType.UnitedView,
-        Part = CRelationedObjectType.Part,
-        PartManager = CRelationedObjectType.PartManager,
-        Report = CRelationedObjectType.Report,
-        Workflow = CRelationedObjectType.Workflow,
-        Command = CRelationedObjectType.Command,
-
-        PartManagerWorkflow = 101,
-        PartManagerCommand = 102,
-        RelationedObject = 103,
-        AccessTree = 104,
-        PartManagerAccessTree = 105,
-    }
-
     public class CPartManagerInfo : CDataObjectInfo {
         protected CConditionInfo FFilter;
         protected CPartManagerPartInfoList FParts;

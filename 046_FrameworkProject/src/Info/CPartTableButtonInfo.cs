@@ -13,5 +13,15 @@ namespace Framework.Project.Info
 		}
 
 		public CPartTableInfo PartTableInfo { get; set; }
+
+		/// <summary>
+		/// The name parts are joined with the "۰" character, like the form buttons'.
+		/// </summary>
+		public override string ExpressionMethodNamePrefix =>
+			(GetCorrectedTypeName() + "۰" + PartTableInfo.Name + "۰" + Name + "۰");
+
+		public override CScriptType EnabledScriptType => CScriptType.PartTableButtonEnabledExpression;
+
+		public override CScriptType VisibleScriptType => CScriptType.PartTableButtonVisibleExpression;
 	}
 }

@@ -23,5 +23,17 @@ namespace Framework.Project.Info
 		public CConstantValue ConstantValue { get; set; }
 
 		public CPartFormInfo FormInfo { get; set; }
+
+		/// <summary>
+		/// The copy belongs to PartTableInfo and keeps the constant value; the form is looked up
+		/// by ID in the forms of the new table's part.
+		/// </summary>
+		public CPartTableRecordTypeFormInfo Copy(CPartTableInfo PartTableInfo)
+		{
+			CPartTableRecordTypeFormInfo Value = new CPartTableRecordTypeFormInfo(PartTableInfo);
+			Value.ConstantValue = ConstantValue;
+			Value.FormInfo = FormInfo != null ? PartTableInfo.PartInfo.Forms.GetByID(FormInfo.ID, false) : null;
+			return Value;
+		}
 	}
 }

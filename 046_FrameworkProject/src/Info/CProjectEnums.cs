@@ -8,7 +8,6 @@ using Framework.Cryptography;
 using Framework.Drawing;
 using Framework.Project.Info.Properties;
 using static Framework.Cryptography.CHasher;
-using static Framework.Globalization.CEnum;
 using static Framework.Data.CDataHelper;
 using static Framework.IO.CIOHelper;
 using static Framework.Utils.CUtils;

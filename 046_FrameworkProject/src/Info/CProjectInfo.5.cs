@@ -9,7 +9,6 @@ using System.Collections.Generic;
 using Framework.Serialization;
 using Framework.Project.Info.Properties;
 using Microsoft.JScript;
-using DevExpress.XtraPivotGrid;
 using System.Linq;
 using System.Runtime.CompilerServices;
 

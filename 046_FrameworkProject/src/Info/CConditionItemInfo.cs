@@ -1,0 +1,140 @@
+using System;
+using System.Collections;
+using Framework.Utils;
+
+namespace Framework.Project.Info
+{
+	/// <summary>
+	/// One comparison of a condition: FieldInfo compared with Value through Operator, or, for the
+	/// other item types, an expression or SQL text.
+	/// </summary>
+	public class CConditionItemInfo : CBaseConditionItemInfo
+	{
+		public CConditionItemInfo()
+		{
+			Active = true;
+		}
+
+		public CConditionItemInfo(CFieldInfo FieldInfo, object Value)
+			: this(FieldInfo, CCompareOperator.Equal, Value)
+		{
+		}
+
+		public CConditionItemInfo(CFieldInfo FieldInfo, CCompareOperator Operator, object Value = null)
+			: this()
+		{
+			this.FieldInfo = FieldInfo;
+			this.Operator = Operator;
+			this.Value = Value;
+		}
+
+		public CConditionItemInfo(CConditionInfo ConditionInfo, CFieldInfo FieldInfo, CCompareOperator Operator, object Value)
+			: this(FieldInfo, Operator, Value)
+		{
+			this.ConditionInfo = ConditionInfo;
+		}
+
+		public CConditionItemInfo(CConditionInfo ConditionInfo, CConditionItemType ItemType, CFieldInfo FieldInfo, object Value)
+			: this(FieldInfo, CCompareOperator.Equal, Value)
+		{
+			this.ConditionInfo = ConditionInfo;
+			this.ItemType = ItemType;
+		}
+
+		public bool Active { get; set; }
+
+		public CConditionItemType ItemType { get; set; }
+
+		public CFieldInfo FieldInfo { get; set; }
+
+		public CCompareOperator Operator { get; set; }
+
+		public object Value { get; set; }
+
+		public IList Parameters { get; set; }
+
+		/// <summary>
+		/// While set, CorrectValue leaves Value as it is (used while loading and editing).
+		/// </summary>
+		public bool SuspendCorrections { get; set; }
+
+		/// <summary>
+		/// The system type of the field, or the type of Value when there is no field.
+		/// </summary>
+		public Type ValueType
+		{
+			get
+			{
+				if (FieldInfo != null) return FieldInfo.SystemType;
+				return Value != null ? Value.GetType() : null;
+			}
+		}
+
+		/// <summary>
+		/// Between and list operators take an array of values.
+		/// </summary>
+		public bool IsArrayValueType
+		{
+			get
+			{
+				return Operator == CCompareOperator.Between || Operator == CCompareOperator.NotBetween || Operator == CCompareOperator.InList || Operator == CCompareOperator.NotInList;
+			}
+		}
+
+		/// <summary>
+		/// Converts a single Value to the field's type; arrays, nulls and non-normal items are kept.
+		/// </summary>
+		public void CorrectValue()
+		{
+			if (SuspendCorrections || ItemType != CConditionItemType.Normal || Value == null || Value is DBNull || IsArrayValueType || ValueType == null)
+				return;
+			if (!ValueType.IsInstanceOfType(Value) && Value is IConvertible)
+				Value = Convert.ChangeType(Value, ValueType);
+		}
+
+		public override CBaseConditionItemInfo Copy(CConditionInfo ConditionInfo, CConditionGroupInfo Parent, bool ThrowException = true)
+		{
+			CConditionItemInfo Value = new CConditionItemInfo();
+			CopyTo(Value);
+			Value.ConditionInfo = ConditionInfo;
+			Value.Parent = Parent;
+			Value.Active = Active;
+			Value.ItemType = ItemType;
+			Value.FieldInfo = FieldInfo;
+			Value.Operator = Operator;
+			Value.Value = this.Value;
+			Value.Parameters = Parameters;
+			return Value;
+		}
+
+		#region Create
+
+		/// <summary>
+		/// Creates the item and adds it to Parent's items, else to the top level of ConditionInfo.
+		/// </summary>
+		public static CConditionItemInfo Create(CConditionInfo ConditionInfo, CConditionGroupInfo Parent, CFieldInfo FieldInfo, CCompareOperator Operator, object Value)
+		{
+			CConditionItemInfo Result = new CConditionItemInfo(ConditionInfo, FieldInfo, Operator, Value);
+			Result.Parent = Parent;
+			if (Parent != null) Parent.Items.Add(Result);
+			else ConditionInfo.Add(Result);
+			return Result;
+		}
+
+		public static CConditionItemInfo Create(CConditionInfo ConditionInfo, CConditionGroupInfo Parent, CFieldInfo FieldInfo, object Value)
+		{
+			return Create(ConditionInfo, Parent, FieldInfo, CCompareOperator.Equal, Value);
+		}
+
+		public static CConditionItemInfo Create(CConditionInfo ConditionInfo, CFieldInfo FieldInfo, CCompareOperator Operator, object Value)
+		{
+			return Create(ConditionInfo, null, FieldInfo, Operator, Value);
+		}
+
+		public static CConditionItemInfo Create(CConditionInfo ConditionInfo, CFieldInfo FieldInfo, object Value)
+		{
+			return Create(ConditionInfo, null, FieldInfo, CCompareOperator.Equal, Value);
+		}
+		#endregion
+	}
+}

@@ -35,6 +35,33 @@ namespace Framework.Utils {
         /// </summary>
         public static Random Randomizer { get; } = new Random();
 
+        /// <summary>
+        /// The application type named to the user, e.g. in the licence message that the licence does
+        /// not contain this application.
+        /// </summary>
+        public static CApplicationType RealApplicationType => ApplicationType;
+
+        /// <summary>
+        /// Added to a day's midnight it gives the last moment of that day that SQL Server's datetime
+        /// can hold (23:59:59.997; .999 would round up to the next day), so a date range ends
+        /// inclusively on its last day.
+        /// </summary>
+        public static readonly TimeSpan LessThanDaySpan = new TimeSpan(0, 23, 59, 59, 997);
+
+        /// <summary>
+        /// Lets a value be read only for the side effect of reading it (a lazily loaded property,
+        /// a list that loads on first access) where C# needs a statement.
+        /// </summary>
+        public static void DoNothing(this Object Value) {
+        }
+
+        /// <summary>
+        /// True while a debugger is attached: debug runs send no errors and never restart.
+        /// </summary>
+        public static Boolean DebugMode {
+            get { return Debugger.IsAttached; }
+        }
+
         #endregion
 
         #region Null and empty values
@@ -85,6 +112,16 @@ namespace Framework.Utils {
             String Result = IsNull(Value) ? String.Empty : Value.ToString();
 
             return Trim ? Result.Trim() : Result;
+        }
+
+        /// <summary>
+        /// Null and DBNull give the type's empty value (GetEmptyValue); other values come back as
+        /// they are, strings trimmed with Trim.
+        /// </summary>
+        public static Object GetNotNullValue(Object Value, Type Type, Boolean Trim = false) {
+            if (IsNull(Value)) return GetEmptyValue(Type);
+
+            return Trim && (Value is String) ? (Value as String).Trim() : Value;
         }
 
         /// <summary>
@@ -164,6 +201,88 @@ namespace Framework.Utils {
 
         public static Boolean InvariantContains(this String Value, String Part) {
             return Value.IndexOf(Part, StringComparison.InvariantCultureIgnoreCase) != -1;
+        }
+
+        /// <summary>
+        /// IndexOf, case-insensitive under the invariant culture; -1 when not found.
+        /// </summary>
+        public static Int32 InvariantIndexOf(this String Value, String Part, Int32 StartIndex = 0) {
+            return Value.IndexOf(Part, StartIndex, StringComparison.InvariantCultureIgnoreCase);
+        }
+
+        /// <summary>
+        /// Strips the quotes ("nails") around a script parameter: 'Name' and "Name" give Name.
+        /// Null and text without a matching pair of quotes come back unchanged.
+        /// </summary>
+        public static String RemoveNail(this String Value) {
+            if ((Value == null) || (Value.Length < 2)) return Value;
+
+            Char Nail = Value[0];
+
+            return ((Nail == '\'') || (Nail == '"')) && (Value[Value.Length - 1] == Nail) ? Value.Substring(1, Value.Length - 2) : Value;
+        }
+
+        /// <summary>
+        /// The line written after a comment mark to separate sections of generated code and texts.
+        /// </summary>
+        public static readonly String LineSeperator = new String('-', 100);
+
+        /// <summary>
+        /// Splits an expression or script into pieces that join back to the same text: names
+        /// (letters, digits, '_'), quoted strings ('…' or "…", a doubled quote stays inside), runs
+        /// of white space, and every other character on its own.
+        /// </summary>
+        public static String[] SplitExpression(String Expression) {
+            List<String> Pieces = new List<String>();
+
+            if (String.IsNullOrEmpty(Expression)) return Pieces.ToArray();
+
+            Int32 Index = 0;
+
+            while (Index < Expression.Length) {
+                Int32 Start = Index;
+                Char Current = Expression[Index];
+
+                if (Char.IsLetterOrDigit(Current) || (Current == '_')) {
+                    while ((Index < Expression.Length) && (Char.IsLetterOrDigit(Expression[Index]) || (Expression[Index] == '_'))) Index++;
+                }
+                else if (Char.IsWhiteSpace(Current)) {
+                    while ((Index < Expression.Length) && Char.IsWhiteSpace(Expression[Index])) Index++;
+                }
+                else if ((Current == '\'') || (Current == '"')) {
+                    Index++;
+
+                    while (Index < Expression.Length) {
+                        if (Expression[Index++] != Current) continue;
+
+                        if ((Index < Expression.Length) && (Expression[Index] == Current)) Index++;
+                        else break;
+                    }
+                }
+                else {
+                    Index++;
+                }
+
+                Pieces.Add(Expression.Substring(Start, Index - Start));
+            }
+
+            return Pieces.ToArray();
+        }
+
+        /// <summary>
+        /// True when one of the pieces (SplitExpression) is Name, case-insensitively; a name inside
+        /// a longer name or inside a quoted string does not count.
+        /// </summary>
+        public static Boolean IsInExpression(String[] Pieces, String Name) {
+            foreach (String Piece in Pieces) {
+                if (InvariantCompare(Piece, Name)) return true;
+            }
+
+            return false;
+        }
+
+        public static Boolean IsInExpression(String Expression, String Name) {
+            return IsInExpression(SplitExpression(Expression), Name);
         }
 
         /// <summary>
@@ -326,6 +445,64 @@ namespace Framework.Utils {
         }
 
         /// <summary>
+        /// True when the list has Difference entries more than the enum has values. Message, when
+        /// given, replaces the standard text; without ThrowException a mismatch only gives false.
+        /// </summary>
+        public static Boolean CompareListAndEnumValueCounts(ICollection List, Type EnumType, Int32 Difference, String Message, Boolean ThrowException) {
+            Int32 EnumCount = Enum.GetValues(EnumType).Length;
+
+            if (List.Count - EnumCount == Difference) return true;
+
+            if (ThrowException) throw (new Exception((Message ?? Resources.strEnumValueCountAndListCountDoesNotMatch) + " (" + EnumType.Name + ": " + EnumCount + ", list: " + List.Count + ")"));
+
+            return false;
+        }
+
+        /// <summary>
+        /// True when two parallel lists have the same count (List1 has Difference entries more).
+        /// Message, when given, replaces the standard text; without ThrowException a mismatch only
+        /// gives false.
+        /// </summary>
+        public static Boolean CompareListCounts(ICollection List1, ICollection List2, Int32 Difference = 0, String Message = null, Boolean ThrowException = true) {
+            if (List1.Count - List2.Count == Difference) return true;
+
+            if (ThrowException) throw (new Exception((Message ?? Resources.strListCountsDoesNotMatch) + " (" + List1.Count + ", " + List2.Count + ")"));
+
+            return false;
+        }
+
+        /// <summary>
+        /// True when two enums that mirror each other have the same names with the same values in
+        /// the same order. Message, when given, replaces the standard text; without ThrowException a
+        /// mismatch only gives false.
+        /// </summary>
+        public static Boolean CompareEnums(Type EnumType1, Type EnumType2, String Message = null, Boolean ThrowException = true) {
+            String[] Names1 = Enum.GetNames(EnumType1), Names2 = Enum.GetNames(EnumType2);
+            Array Values1 = Enum.GetValues(EnumType1), Values2 = Enum.GetValues(EnumType2);
+            String Error = null;
+
+            if (Names1.Length != Names2.Length) Error = Resources.strEnumValueCountsDoesNotMatch;
+
+            for (Int32 Index = 0; (Error == null) && (Index < Names1.Length); Index++) {
+                if (!String.Equals(Names1[Index], Names2[Index])) Error = Resources.strEnumNamesDoesNotMatch;
+                else if (Convert.ToInt64(Values1.GetValue(Index)) != Convert.ToInt64(Values2.GetValue(Index))) Error = Resources.strEnumValuesDoesNotMatch;
+            }
+
+            if (Error == null) return true;
+
+            if (ThrowException) throw (new Exception((Message ?? Error) + " (" + EnumType1.Name + ", " + EnumType2.Name + ")"));
+
+            return false;
+        }
+
+        /// <summary>
+        /// The enum member named by Value, case aside; an unknown name throws.
+        /// </summary>
+        public static Object ParseEnum(Type EnumType, String Value) {
+            return Enum.Parse(EnumType, Value, true);
+        }
+
+        /// <summary>
         /// Copies the entries into Target, overwriting equal keys. OnlyValueTypes copies only
         /// nulls, strings and value types, so no object is shared between the two tables.
         /// </summary>
@@ -454,6 +631,150 @@ namespace Framework.Utils {
             }
 
             throw new MissingMethodException(Object.GetType().FullName, Name);
+        }
+
+        public static Type GetArrayType(Type ElementType) {
+            return ElementType.MakeArrayType();
+        }
+
+        /// <summary>
+        /// True when a value of Type can be stored where TargetType is expected.
+        /// </summary>
+        public static Boolean IsAssignableTo(Type Type, Type TargetType) {
+            return TargetType.IsAssignableFrom(Type);
+        }
+
+        /// <summary>
+        /// The types of values by the root element name the XmlSerializer gives them ("int",
+        /// "dateTime", "ArrayOfString" …), so a stored value can be read back as its own type.
+        /// </summary>
+        public static readonly Dictionary<String, Type> FriendlyNamedTypes = CreateFriendlyNamedTypes();
+
+        private static Dictionary<String, Type> CreateFriendlyNamedTypes() {
+            Dictionary<String, Type> Types = new Dictionary<String, Type> {
+                { "string", typeof(String) }, { "boolean", typeof(Boolean) }, { "char", typeof(Char) }, { "byte", typeof(SByte) },
+                { "short", typeof(Int16) }, { "unsignedShort", typeof(UInt16) }, { "int", typeof(Int32) }, { "unsignedInt", typeof(UInt32) },
+                { "long", typeof(Int64) }, { "unsignedLong", typeof(UInt64) }, { "float", typeof(Single) }, { "double", typeof(Double) },
+                { "decimal", typeof(Decimal) }, { "dateTime", typeof(DateTime) }, { "guid", typeof(Guid) },
+            };
+            Dictionary<String, Type> Result = new Dictionary<String, Type>(Types) { { "unsignedByte", typeof(Byte) }, { "base64Binary", typeof(Byte[]) } };
+
+            foreach (KeyValuePair<String, Type> Item in Types) {
+                Result.Add("ArrayOf" + Char.ToUpperInvariant(Item.Key[0]) + Item.Key.Substring(1), Item.Value.MakeArrayType());
+            }
+
+            return Result;
+        }
+
+        private const BindingFlags PublicMemberFlags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly;
+
+        /// <summary>
+        /// Follows a dotted name ("Appearance.Font") through public properties to the object that
+        /// owns its last part: Object becomes that owner (null when a step is missing or null) and
+        /// Name the last part.
+        /// </summary>
+        private static void FollowMemberPath(ref Object Object, ref String Name) {
+            String[] Parts = Name.Split('.');
+
+            for (Int32 Index = 0; (Object != null) && (Index < Parts.Length - 1); Index++) {
+                PropertyInfo Property = GetTypeProperty(Object.GetType(), Parts[Index]);
+
+                Object = (Property != null) && Property.CanRead ? Property.GetValue(Object, null) : null;
+            }
+
+            Name = Parts[Parts.Length - 1];
+        }
+
+        /// <summary>
+        /// The public property of that name; one that hides a base property wins over it.
+        /// </summary>
+        private static PropertyInfo GetTypeProperty(Type Type, String Name) {
+            for (; Type != null; Type = Type.BaseType) {
+                PropertyInfo Property = Type.GetProperty(Name, PublicMemberFlags);
+
+                if (Property != null) return Property;
+            }
+
+            return null;
+        }
+
+        /// <summary>
+        /// The public property a dotted name ends in (see FollowMemberPath for Object and Name);
+        /// null when the owner has none.
+        /// </summary>
+        public static PropertyInfo GetTypeProperty(ref Object Object, ref String Name) {
+            FollowMemberPath(ref Object, ref Name);
+
+            return Object != null ? GetTypeProperty(Object.GetType(), Name) : null;
+        }
+
+        /// <summary>
+        /// The public event a dotted name ends in (see FollowMemberPath for Object and Name); null
+        /// when the owner has none.
+        /// </summary>
+        public static EventInfo GetTypeEvent(ref Object Object, ref String Name) {
+            FollowMemberPath(ref Object, ref Name);
+
+            return Object?.GetType().GetEvent(Name, BindingFlags.Instance | BindingFlags.Public);
+        }
+
+        /// <summary>
+        /// Attaches a static method (a compiled script handler) to the object's public event.
+        /// </summary>
+        public static void AddEventHandler(Object Object, String EventName, MethodInfo Method) {
+            EventInfo Event = Object.GetType().GetEvent(EventName, BindingFlags.Instance | BindingFlags.Public);
+
+            Event.AddEventHandler(Object, Delegate.CreateDelegate(Event.EventHandlerType, Method));
+        }
+
+        /// <summary>
+        /// Copies Source's property values (with CopyFields also its field values) into Target's
+        /// members of the same names; a member hiding a base member wins over it. OnlyPublic leaves
+        /// non-public members out. A member Target has no writable twin for is skipped with
+        /// IgnoreMissing and throws MissingMemberException otherwise.
+        /// </summary>
+        public static void CopyObjectTo(Object Source, Object Target, Boolean CopyProperties, Boolean OnlyPublic, Boolean IgnoreMissing, Boolean CopyFields) {
+            BindingFlags Flags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly | (OnlyPublic ? 0 : BindingFlags.NonPublic);
+            Type TargetType = Target.GetType();
+            HashSet<String> Copied = new HashSet<String>();
+
+            for (Type Type = Source.GetType(); Type != null; Type = Type.BaseType) {
+                if (CopyProperties) {
+                    foreach (PropertyInfo Property in Type.GetProperties(Flags)) {
+                        if ((Property.GetGetMethod(!OnlyPublic) == null) || (Property.GetIndexParameters().Length > 0) || !Copied.Add(Property.Name)) continue;
+
+                        PropertyInfo TargetProperty = null;
+
+                        for (Type Owner = TargetType; (Owner != null) && (TargetProperty == null); Owner = Owner.BaseType) TargetProperty = Owner.GetProperty(Property.Name, Flags);
+
+                        if ((TargetProperty == null) || (TargetProperty.GetSetMethod(!OnlyPublic) == null) || (TargetProperty.GetIndexParameters().Length > 0)) {
+                            if (IgnoreMissing) continue;
+
+                            throw new MissingMemberException(TargetType.FullName, Property.Name);
+                        }
+
+                        TargetProperty.SetValue(Target, Property.GetValue(Source, null), null);
+                    }
+                }
+
+                if (CopyFields) {
+                    foreach (FieldInfo Field in Type.GetFields(Flags)) {
+                        if (!Copied.Add(Field.Name)) continue;
+
+                        FieldInfo TargetField = null;
+
+                        for (Type Owner = TargetType; (Owner != null) && (TargetField == null); Owner = Owner.BaseType) TargetField = Owner.GetField(Field.Name, Flags);
+
+                        if ((TargetField == null) || TargetField.IsInitOnly) {
+                            if (IgnoreMissing) continue;
+
+                            throw new MissingMemberException(TargetType.FullName, Field.Name);
+                        }
+
+                        TargetField.SetValue(Target, Field.GetValue(Source));
+                    }
+                }
+            }
         }
 
         #endregion
@@ -665,6 +986,16 @@ namespace Framework.Utils {
 
         public static Thread RunMethodAsync(ParameterizedThreadStart Method, Object Parameter, Action BeforeMethod = null, Action AfterMethod = null) {
             return RunMethodAsync(() => Method(Parameter), BeforeMethod, AfterMethod);
+        }
+
+        /// <summary>
+        /// Disposes the object and clears the variable that held it; false when it held nothing.
+        /// </summary>
+        public static bool Dispose<T>(ref T Object) where T : class, IDisposable {
+            if (Object == null) return false;
+            Object.Dispose();
+            Object = null;
+            return true;
         }
 
         /// <summary>

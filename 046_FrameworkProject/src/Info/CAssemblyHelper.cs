@@ -36,7 +36,7 @@ namespace Framework.Project.Info
                     {
                         CIOHelper.DeleteDirectory(ExternalAssembliesDirectory + Suffix);
                     }
-                    catch (Exception e)
+                    catch (System.Exception e)
                     {
                         CFileEventLogger.Log(e);
                     }

@@ -49,7 +49,7 @@ public class CCompileException : CProjectException
 	/// Only the object is restored here; scripts and errors are not.
 	/// </summary>
 	protected CCompileException(ICompileableObject Object, SerializationInfo info, StreamingContext context) : base(info, context) => this.Object = Object;
-	public CCompileException(string message, ICompileableObject Object, string[] Scripts, CompilerErrorCollection Errors, Exception innerException) : base(message, innerException) { this.Object = Object; this.Scripts = Scripts; this.Errors = Errors; }
+	public CCompileException(string message, ICompileableObject Object, string[] Scripts, CompilerErrorCollection Errors, System.Exception innerException) : base(message, innerException) { this.Object = Object; this.Scripts = Scripts; this.Errors = Errors; }
 	public ICompileableObject Object { get; protected set; }
 	public string[] Scripts { get; protected set; }
 	public CompilerErrorCollection Errors { get; protected set; }

@@ -947,7 +947,7 @@ namespace Framework.Project.Info
 			using (MemoryStream Stream = new MemoryStream(System.Text.Encoding.UTF8.GetBytes(Value)))
 				Load(Stream);
 		}
-		public bool TryParse(string Value, ref Exception Exception)
+		public bool TryParse(string Value, ref System.Exception Exception)
 		{
 			try
 			{
@@ -955,7 +955,7 @@ namespace Framework.Project.Info
 
 				return true;
 			}
-			catch (Exception E)
+			catch (System.Exception E)
 			{
 				Exception = E;
 				return false;
@@ -963,7 +963,7 @@ namespace Framework.Project.Info
 		}
 		public bool TryParse(string Value)
 		{
-			Exception E = null;
+			System.Exception E = null;
 			return TryParse(Value, ref E);
 		}
 		public static CConditionInfo Parse(CFieldInfoList Fields, string Filter)

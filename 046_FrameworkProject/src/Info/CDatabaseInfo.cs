@@ -8,7 +8,7 @@ namespace Framework.Project.Info
 	/// A database of the project. Its object lists are filled on first use by the project's load
 	/// handlers, which distribute the project-wide lists to their databases.
 	/// </summary>
-	public class CDatabaseInfo : CExplanationedObject, IProjectContainer, IContainerContainer, ILoadableObject
+	public class CDatabaseInfo : CReNameableObject, IProjectContainer, IContainerContainer, ILoadableObject
 	{
 		public CDatabaseInfo()
 		{
@@ -84,6 +84,12 @@ namespace Framework.Project.Info
 
 		public int DataFileOwnerDatabaseID { get; set; }
 
+		/// <summary>
+		/// The database whose data files this one shares; null when it has its own files. Resolved
+		/// from DataFileOwnerDatabaseID once all databases are loaded.
+		/// </summary>
+		public CDatabaseInfo DataFileOwnerDatabase { get; set; }
+
 		public CDatabaseUsageType DatabaseUsageType { get; set; }
 
 		public bool SeparateDatabaseFile { get; set; }
@@ -107,6 +113,42 @@ namespace Framework.Project.Info
 		public int MaximumCompatibilityLevel { get; set; }
 
 		public Version Version { get; set; }
+
+		/// <summary>
+		/// True when both databases end up in the same data file: the same database, or one owns
+		/// the other's data files, or both share the same owner.
+		/// </summary>
+		public bool IsUsesSameDatabaseFile(CDatabaseInfo DatabaseInfo)
+		{
+			if (DatabaseInfo == null)
+				return false;
+			CDatabaseInfo Owner = DataFileOwnerDatabase ?? this;
+			CDatabaseInfo OtherOwner = DatabaseInfo.DataFileOwnerDatabase ?? DatabaseInfo;
+			return Owner == OtherOwner;
+		}
+
+		public bool IsProjectDesignerDatabase()
+		{
+			return IsProjectDesignerDatabase(CProjectInfoHelper.ProjectDesignerDatabaseName);
+		}
+
+		public bool IsProjectDesignerUserDatabase()
+		{
+			return IsProjectDesignerDatabase(CProjectInfoHelper.ProjectDesignerUserDatabaseName);
+		}
+
+		public bool IsProjectDesignerHelpDatabase()
+		{
+			return IsProjectDesignerDatabase(CProjectInfoHelper.ProjectDesignerHelpDatabaseName);
+		}
+
+		/// <summary>
+		/// A database of the project designer's own project with the given name.
+		/// </summary>
+		protected bool IsProjectDesignerDatabase(string DatabaseName)
+		{
+			return ProjectInfo != null && ProjectInfo.IsProjectDesigner && CUtils.InvariantCompare(Name, DatabaseName);
+		}
 
 		/// <summary>
 		/// Loads the object lists of the database; each list loads its items.

@@ -4337,7 +4337,7 @@ namespace Framework.Project.Info
                             // UI culture.
                             EmptyValue = Convert.ChangeType(RowView["EmptyValue"], SystemType, CultureInfo.InvariantCulture);
                         }
-                        catch (Exception ex)
+                        catch (System.Exception ex)
                         {
                             throw new CProjectException(Project.Info.Properties.Resources.strErrorOccurredWhileAssigningEmptyValueToTheField + Environment.NewLine + GetIdentifierMessage() + Environment.NewLine + "EmptyValue = " + RowView["EmptyValue"], ex);
                         }
@@ -4352,7 +4352,7 @@ namespace Framework.Project.Info
                         {
                             DefaultValue = Convert.ChangeType(RowView["DefaultValue"], SystemType, CultureInfo.InvariantCulture);
                         }
-                        catch (Exception ex)
+                        catch (System.Exception ex)
                         {
                             throw new CProjectException(Project.Info.Properties.Resources.strErrorOccurredWhileAssigningDefaultValueToTheField + Environment.NewLine + GetIdentifierMessage() + Environment.NewLine + "DefaultValue = " + RowView["DefaultValue"], ex);
                         }

@@ -137,7 +137,7 @@ namespace Framework.Project.Info
 		{
 			base.OnAfterInitialize();
 			try { IOnAfterInitialize(); }
-			catch (Exception E) { CFileEventLogger.Log(E, null, null, true, true); }
+			catch (System.Exception E) { CFileEventLogger.Log(E, null, null, true, true); }
 		}
 		private void IOnAfterInitialize()
 		{
@@ -176,7 +176,7 @@ namespace Framework.Project.Info
 						// so the disk copy differs in size from the loaded array.
 						System.IO.File.WriteAllBytes(UserFileInfo.GetFullFileName(), Framework.Compression.CCompression.DeCompress(Values));
 					}
-					catch (Exception E) { CFileEventLogger.Log(E, null, null, true, true); }
+					catch (System.Exception E) { CFileEventLogger.Log(E, null, null, true, true); }
 				}
 			}
 		}

@@ -273,7 +273,7 @@ namespace Framework.Project.Info
 		    }
 
 			// Parse and prepare filters
-			Exception FilterException = null;
+			System.Exception FilterException = null;
 			foreach (CPartTableInfo TableInfo in Tables)
 			{
 				FilterException = null;

@@ -217,7 +217,7 @@ namespace Framework.Project.Info
                         // The filter's fields must be set before TryParse, because field names in
                         // the filter text are resolved against the target object's fields.
                         objNewItem.Filter.Fields = objNewItem.ObjectInfo.Fields;
-                        Exception objException = null;
+                        System.Exception objException = null;
                         // TryParse reports failure through its return value; the captured
                         // exception becomes the inner exception so the parser's detail is kept.
                         if (!objNewItem.Filter.TryParse((String)dr["Filter"], ref objException))

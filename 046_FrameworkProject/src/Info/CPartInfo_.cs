@@ -157,7 +157,7 @@ namespace Framework.Project.Info
 									// than "1,5".
 									RecordUpdateFieldRelationInfo.RelationedValueInfo.Value = Convert.ChangeType(Row["RelationedValue"], RecordUpdateFieldRelationInfo.RelationFieldInfo.SystemType, CultureInfo.InvariantCulture);
 								}
-								catch (Exception e1)
+								catch (System.Exception e1)
 								{
                                     throw new CProjectException(Properties.Resources.strErrorOccuredWhileAssigningRelationedValueToPartRecordUpdateFieldRelation + Environment.NewLine + PartTableInfo.GetIdentifierMessage() + Environment.NewLine + "UpdateID = " + RecordUpdateInfo.ID + Environment.NewLine + "RelationedValue = " + Row["RelationedValue"], e1);
 								}
@@ -224,7 +224,7 @@ namespace Framework.Project.Info
 									// since that is the column it will be written to.
 									RecordUpdateFieldAssignmentInfo.SourceValueInfo.Value = Convert.ChangeType(Row["SourceValue"], RecordUpdateFieldAssignmentInfo.TargetFieldInfo.SystemType, CultureInfo.InvariantCulture);
 								}
-								catch (Exception e1)
+								catch (System.Exception e1)
 								{
                                     throw new CProjectException(Properties.Resources.strErrorOccuredWhileAssigningPartRecordUpdateFieldAssignmentsSourceValue + Environment.NewLine + PartTableInfo.GetIdentifierMessage() + Environment.NewLine + "UpdateID = " + RecordUpdateInfo.ID + Environment.NewLine + "SourceValue = " + Row["SourceValue"], e1);
 								}
@@ -250,7 +250,7 @@ namespace Framework.Project.Info
 									{
 										RecordUpdateFieldAssignmentInfo.OppositeSourceValueInfo.Value = Convert.ChangeType(Row["OppositeSourceValue"], RecordUpdateFieldAssignmentInfo.TargetFieldInfo.SystemType, CultureInfo.InvariantCulture);
 									}
-									catch (Exception e1)
+									catch (System.Exception e1)
 									{
                                         throw new CProjectException(Properties.Resources.strErrorOccuredWhileAssigningPartRecordUpdateFieldAssignmentsOppositeSourceValue + Environment.NewLine + PartTableInfo.GetIdentifierMessage() + Environment.NewLine + "UpdateID = " + RecordUpdateInfo.ID + Environment.NewLine + "OppositeSourceValue = " + Row["OppositeSourceValue"], e1);
 									}

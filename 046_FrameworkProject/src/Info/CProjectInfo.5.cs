@@ -91,7 +91,7 @@ namespace Framework.Project.Info
 				SetUserDataObjectFilter(tiLoop, CProjectInfoHelper.GetFieldOwnerObjectType(tiLoop));
 				SetUserObjectRelationFilter(tiLoop, CObjectRelationSelectionObjectOwnerObjectType.Table);
 
-				Exception error = null;
+				System.Exception error = null;
 
 				// error receives the parse failure and becomes the inner exception, so the message
 				// shows the filter text and the cause.
@@ -393,7 +393,7 @@ namespace Framework.Project.Info
 			{
 				SetUserDataObjectFilter(viLoop, CProjectInfoHelper.GetFieldOwnerObjectType(viLoop));
 
-				Exception error = null;
+				System.Exception error = null;
 
 				if(!viLoop.InitialFilter.TryParse(viLoop.InitialFilterText, ref error))
 					throw new CProjectException(Resources.strObjectInitialFilterCouldntParse + Environment.NewLine + viLoop.GetIdentifierMessage() + Environment.NewLine + viLoop.InitialFilterText, error);
@@ -600,7 +600,7 @@ namespace Framework.Project.Info
 
 				// The same error variable serves all three parses. Each throw happens right after
 				// its own failed parse, so the inner exception always belongs to that filter.
-				Exception error = null;
+				System.Exception error = null;
 
 				if(!mviLoop.InitialFilter.TryParse(mviLoop.InitialFilterText, ref error))
 					throw new CProjectException(Resources.strObjectInitialFilterCouldntParse + Environment.NewLine + mviLoop.GetIdentifierMessage() + Environment.NewLine + mviLoop.InitialFilterText, error);

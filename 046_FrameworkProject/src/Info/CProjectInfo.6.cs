@@ -39,7 +39,7 @@ namespace Framework.Project.Info
             {
 	            SetUserDataObjectFilter(LUnManagedViewInfo, CProjectInfoHelper.GetFieldOwnerObjectType(LUnManagedViewInfo));
 
-                Exception LException = null;
+                System.Exception LException = null;
 
                 if (!LUnManagedViewInfo.InitialFilter.TryParse(LUnManagedViewInfo.InitialFilterText, ref LException))
                 {
@@ -320,7 +320,7 @@ namespace Framework.Project.Info
 
                 // The same exception slot is reused for all three parses. This is harmless because
                 // each failed parse throws at once with its own message.
-                Exception LException = null;
+                System.Exception LException = null;
 
                 if (!LUnitedViewInfo.InitialFilter.TryParse(LUnitedViewInfo.InitialFilterText, ref LException))
                 {
@@ -612,7 +612,7 @@ namespace Framework.Project.Info
             {
                 SetUserDataObjectFilter(LProcedureInfo, CProjectInfoHelper.GetFieldOwnerObjectType(LProcedureInfo));
 
-                Exception LException = null;
+                System.Exception LException = null;
 
                 if (!LProcedureInfo.InitialFilter.TryParse(LProcedureInfo.InitialFilterText, ref LException))
                 {

@@ -226,7 +226,7 @@ namespace Framework.Project.Info
 
                 // XException is filled by a failed parse and passed as the inner exception, so the
                 // parser's own error stays visible.
-                Exception XException = null;
+                System.Exception XException = null;
                 // The initial filter is parsed before the main filter; if both are invalid, only
                 // the initial filter's error is reported.
                 if (!XPartManagerInfo.InitialFilter.TryParse(XPartManagerInfo.InitialFilterText, ref XException))

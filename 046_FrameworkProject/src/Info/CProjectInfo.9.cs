@@ -175,7 +175,7 @@ namespace Framework.Project.Info
             // shared across the three calls.
             foreach (CScheduleInfo scheduleInfo in Schedules) // Şablon filterlerini derle
             {
-                Exception exc = null;
+                System.Exception exc = null;
                 if (!scheduleInfo.AppointmentsFilter.TryParse(scheduleInfo.AppointmentsFilterText, ref exc))
                     throw new CProjectException(Resources.strScheduleAppointmentsObjectFilterCouldntParse + Environment.NewLine + GetIdentifierMessage() + Environment.NewLine +
                                                  "ScheduleName = " + scheduleInfo.Name + Environment.NewLine +

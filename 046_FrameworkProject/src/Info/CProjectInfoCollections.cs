@@ -892,7 +892,7 @@ namespace Framework.Project.Info
 					DefaultValue = Values.ToArray();
 				}
 			}
-			catch (Exception E)
+			catch (System.Exception E)
 			{
 				throw new CProjectException(Properties.Resources.strErrorOccurredWhileAssigningDefaultParameterValue + Environment.NewLine +
 					"ParameterName = " + Name + Environment.NewLine + "DefaultValue = " + Value, E);

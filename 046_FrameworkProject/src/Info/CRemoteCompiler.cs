@@ -93,7 +93,7 @@ namespace Framework.Project.Info {
 				CompilerResults.CompiledAssembly = null;
 				return CompilerResults;
 			}
-			catch (Exception Error) {
+			catch (System.Exception Error) {
 				// Logged in this domain, then rethrown unchanged.
 				CFileLogger.Default.Log(Error, null, true, true, true);
 				throw;
@@ -106,7 +106,7 @@ namespace Framework.Project.Info {
 				CompilerResults.CompiledAssembly = null;
 				return CompilerResults;
 			}
-			catch (Exception Error) {
+			catch (System.Exception Error) {
 				CFileLogger.Default.Log(Error, null, true, true, true);
 				throw;
 			}

@@ -311,7 +311,7 @@ namespace Framework.Project.Info
                     PrepareReportPartDataObjects(ReportDataObjectInfo, ReportDataObjectInfo.ObjectInfo as CPartTableInfo);
             foreach (CReportDataObjectInfo ReportDataObjectInfo in DataObjects)
             {
-                Exception e = null;
+                System.Exception e = null;
                 // Filters are parsed only after the part children exist, so generated objects get
                 // their FilterText parsed as well.
                 if (!ReportDataObjectInfo.Filter.TryParse(ReportDataObjectInfo.FilterText, ref e))

@@ -24,7 +24,7 @@ namespace Framework.Project.Info
     {
     }
 
-    public CScriptException(string message, Exception innerException):base(message, innerException)
+    public CScriptException(string message, System.Exception innerException):base(message, innerException)
     {
     }
   }

@@ -750,7 +750,7 @@ namespace Framework.Project.Info
             {
                 return ConvertScript(ProjectInfo, Object, ScriptType, Script, ref NewUsedObjects);
             }
-            catch (Exception e)
+            catch (System.Exception e)
             {
                 if (ProjectInfo.Projects.IsCompiling && !String.IsNullOrEmpty(MethodName))
                 {
@@ -1462,7 +1462,7 @@ namespace Framework.Project.Info
                 return CUtils.IsInExpression(Expression.Expression, Object.Name);
             return false;
         }
-        protected Exception CreateWrongTypeException(Type Type, Type DesiredType)
+        protected System.Exception CreateWrongTypeException(Type Type, Type DesiredType)
         {
             return new CProjectException(Resources.strWrongTypeOfObjectGivenAsParameter + Environment.NewLine + "Type = " + Type + Environment.NewLine + "DesiredType = " + DesiredType);
         }

@@ -1867,7 +1867,7 @@ namespace Framework.Project.Info
                                     RecordUpdateFieldRelationInfo.RelationedValueInfo.Value = Convert.ChangeType(RowView["RelationedValue"],
                                                                                                                   RecordUpdateFieldRelationInfo.RelationFieldInfo.SystemType, CultureInfo.InvariantCulture);
                                 }
-                                catch(Exception Exception)
+                                catch(System.Exception Exception)
                                 {
                                     // Conversion errors are rewrapped with the raw value, and the
                                     // original error is kept as the inner exception.
@@ -2001,7 +2001,7 @@ namespace Framework.Project.Info
                                     RecordUpdateFieldAssignmentInfo.SourceValueInfo.Value = Convert.ChangeType(RowView["SourceValue"],
                                                                                                                 RecordUpdateFieldAssignmentInfo.TargetFieldInfo.SystemType, CultureInfo.InvariantCulture);
                                 }
-                                catch(Exception Exception)
+                                catch(System.Exception Exception)
                                 {
                                     throw new CProjectException(Resources.strErrorOccurredWhenSettingRecordUpdateFieldAssignmentsSourceValue + Environment.NewLine + GetIdentifierMessage()
                                                                 + Environment.NewLine + "UpdateID = " + RecordUpdateInfo.ID + Environment.NewLine +
@@ -2039,7 +2039,7 @@ namespace Framework.Project.Info
                                         RecordUpdateFieldAssignmentInfo.OppositeSourceValueInfo.Value = Convert.ChangeType(RowView["OppositeSourceValue"],
                                                                                                                             RecordUpdateFieldAssignmentInfo.TargetFieldInfo.SystemType, CultureInfo.InvariantCulture);
                                     }
-                                    catch(Exception Exception)
+                                    catch(System.Exception Exception)
                                     {
                                         throw new CProjectException(Resources.strErrorOccurredWhenSettingRecordUpdateFieldAssignmentsOppositeSourceValue +
                                                                     Environment.NewLine + GetIdentifierMessage() + Environment.NewLine + "UpdateID = " + RecordUpdateInfo.ID +

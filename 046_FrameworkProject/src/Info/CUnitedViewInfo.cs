@@ -184,7 +184,7 @@ namespace Framework.Project.Info
                         // The member filter names fields of the member view, so its Fields must be
                         // set before parsing.
                         UnitedViewViewInfo.Filter.Fields = UnitedViewViewInfo.UnitedView.Fields;
-                        Exception Exception = null;
+                        System.Exception Exception = null;
 
                         if (!UnitedViewViewInfo.Filter.TryParse((string)DataRowView["Filter"], ref Exception))
                         {

@@ -8,5 +8,7 @@ namespace Framework.Project.Info
     public interface IGridContainer : IStylesContainer
     {
         CGridInfo GridInfo { get; }
+
+        CProjectInfo ProjectInfo { get; }
     }
 }

@@ -33,3 +33,30 @@ public abstract class CObjectContainer<T> : CObjectContainerBase<T> where T : IC
 {
 	public override string Name { get => Object.Name; }
 }
+
+/// <summary>
+/// Base of the generated table classes whose properties look their columns up through this[…].
+/// </summary>
+public abstract class CTableObjectContainer : CObjectContainer<CTableInfo>
+{
+	protected CFieldInfo this[string FieldName, bool ThrowExceptionIfNotFound] => Object[FieldName, ThrowExceptionIfNotFound];
+}
+
+/// <summary>
+/// Base of the generated part table classes whose properties look their columns up through this[…].
+/// </summary>
+public abstract class CPartTableObjectContainer : CObjectContainer<CPartTableInfo>
+{
+	protected CPartFieldInfo this[string FieldName, bool ThrowExceptionIfNotFound] => Object[FieldName, ThrowExceptionIfNotFound];
+}
+
+/// <summary>
+/// Base of the generated list classes (forms, commands, tables of a part) whose properties look
+/// their items up by name through this[…].
+/// </summary>
+public abstract class CObjectContainer<T, TItem> : CObjectContainer<T>
+	where T : CContainerNamedObjectList<TItem>, new()
+	where TItem : INamedObject, INumberedObject
+{
+	protected TItem this[string Name, bool ThrowExceptionIfNotFound] => Object[Name, ThrowExceptionIfNotFound];
+}

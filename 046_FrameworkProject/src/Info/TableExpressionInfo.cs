@@ -162,7 +162,7 @@ namespace Framework.Project.Info
                 // naming the table and the ID.
                 if (FieldInfo == null)
                 {
-                    throw new Exception(Properties.Resources.strTableExpressionFieldNotFound + System.Environment.NewLine + TableInfo.GetIdentifierMessage() + System.Environment.NewLine + "FieldID = " + RowView["FieldID"]?.ToString());
+                    throw new System.Exception(Properties.Resources.strTableExpressionFieldNotFound + System.Environment.NewLine + TableInfo.GetIdentifierMessage() + System.Environment.NewLine + "FieldID = " + RowView["FieldID"]?.ToString());
                 }
             }
         }

@@ -9,7 +9,7 @@ namespace Framework.Project.Objects
     /// Typed column lookups for the ParentPartTableFieldRelations table. Each getter finds its
     /// column by its literal and fails if that column is not defined.
     /// </summary>
-    public class CProjectDesigner_Parts_Parts_Tables_ParentPartTableFieldRelations : CObjectContainer<CPartTableInfo>
+    public class CProjectDesigner_Parts_Parts_Tables_ParentPartTableFieldRelations : CPartTableObjectContainer
     {
         /// <summary>
         /// ContainerName returns this constant, so the two names always agree.

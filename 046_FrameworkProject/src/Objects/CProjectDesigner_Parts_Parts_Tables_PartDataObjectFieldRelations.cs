@@ -9,7 +9,7 @@ namespace Framework.Project.Objects
     /// Typed column lookups for the PartDataObjectFieldRelations table. The key is the string
     /// literal in each getter, and an undefined column fails the lookup.
     /// </summary>
-    public class CProjectDesigner_Parts_Parts_Tables_PartDataObjectFieldRelations : CObjectContainer<CPartTableInfo>
+    public class CProjectDesigner_Parts_Parts_Tables_PartDataObjectFieldRelations : CPartTableObjectContainer
     {
         /// <summary>
         /// ContainerName returns this constant, so both always refer to the same table.

@@ -9,7 +9,7 @@ namespace Framework.Project.Objects
     /// Typed column lookups for the PartDataObjectFields table. The string literals are the column
     /// keys, not the property names. Each getter fails when its column is not defined.
     /// </summary>
-    public class CProjectDesigner_Parts_Parts_Tables_PartDataObjectFields : CObjectContainer<CPartTableInfo>
+    public class CProjectDesigner_Parts_Parts_Tables_PartDataObjectFields : CPartTableObjectContainer
     {
         /// <summary>
         /// ContainerName returns this constant, so both always name the same table.

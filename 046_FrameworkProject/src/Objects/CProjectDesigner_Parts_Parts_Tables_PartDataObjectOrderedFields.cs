@@ -9,7 +9,7 @@ namespace Framework.Project.Objects
     /// Typed column lookups for the PartDataObjectOrderedFields table. Each getter finds its column
     /// by the literal it passes, and fails if that column is not defined.
     /// </summary>
-    public class CProjectDesigner_Parts_Parts_Tables_PartDataObjectOrderedFields : CObjectContainer<CPartTableInfo>
+    public class CProjectDesigner_Parts_Parts_Tables_PartDataObjectOrderedFields : CPartTableObjectContainer
     {
         /// <summary>
         /// ContainerName returns this constant, so the public name and the container name cannot

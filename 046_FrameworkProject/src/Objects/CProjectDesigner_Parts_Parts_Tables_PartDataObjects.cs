@@ -10,7 +10,7 @@ namespace Framework.Project.Objects
     /// string literal it passes, not by its own name. Renaming a property leaves the lookup
     /// unchanged; editing the literal changes which column is read.
     /// </summary>
-    public class CProjectDesigner_Parts_Parts_Tables_PartDataObjects : CObjectContainer<CPartTableInfo>
+    public class CProjectDesigner_Parts_Parts_Tables_PartDataObjects : CPartTableObjectContainer
     {
         /// <summary>
         /// Public, so callers can name the table without an instance. ContainerName returns this

@@ -11,7 +11,7 @@ namespace Framework.Project.Objects
 	/// <para>Class for information on the CProjectDesigner_Parts_Procedures_Tables_Procedures object.</para>
 	/// <para>Класс для информации об объекте CProjectDesigner_Parts_Procedures_Tables_Procedures.</para>
 	/// </summary>
-	public class CProjectDesigner_Parts_Procedures_Tables_Procedures : CObjectContainer<CPartTableInfo>
+	public class CProjectDesigner_Parts_Procedures_Tables_Procedures : CPartTableObjectContainer
 	{
 		#region Public constants / Публичные константы
 

@@ -5,7 +5,7 @@ using Framework.Project.Info;
 
 namespace Framework.Project.Objects {
     //----------------------------------------------------------------------------------------------------
-    public class CProjectDesigner_Parts_UserGroups_Tables_ViewFieldRights : CObjectContainer<CPartTableInfo> {
+    public class CProjectDesigner_Parts_UserGroups_Tables_ViewFieldRights : CPartTableObjectContainer {
 
         //----------------------------------------------------------------------------------------------------
         public class FieldNames : Framework.Project.Objects.ProjectDesigner.ProjectDesigner_User.DataObjectFieldRights.FieldNames {}

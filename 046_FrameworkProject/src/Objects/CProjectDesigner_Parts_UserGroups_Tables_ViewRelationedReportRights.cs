@@ -5,7 +5,7 @@ using Framework.Project.Info;
 
 namespace Framework.Project.Objects {
     //----------------------------------------------------------------------------------------------------
-    public class CProjectDesigner_Parts_UserGroups_Tables_ViewRelationedReportRights : CObjectContainer<CPartTableInfo> {
+    public class CProjectDesigner_Parts_UserGroups_Tables_ViewRelationedReportRights : CPartTableObjectContainer {
 
         //----------------------------------------------------------------------------------------------------
         public class FieldNames : Framework.Project.Objects.ProjectDesigner.ProjectDesigner_User.DataObjectRelationedReportRights.FieldNames {}

@@ -5,7 +5,7 @@ using Framework.Project.Info;
 
 namespace Framework.Project.Objects {
     //----------------------------------------------------------------------------------------------------
-    public class CProjectDesigner_Parts_UserGroups_Tables_ViewRights : CObjectContainer<CPartTableInfo> {
+    public class CProjectDesigner_Parts_UserGroups_Tables_ViewRights : CPartTableObjectContainer {
 
         //----------------------------------------------------------------------------------------------------
         public class FieldNames : Framework.Project.Objects.ProjectDesigner.ProjectDesigner_User.DataObjectRights.FieldNames {}

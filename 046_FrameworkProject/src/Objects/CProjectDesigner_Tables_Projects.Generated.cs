@@ -16,7 +16,7 @@ namespace Framework.Project.Objects
 {
 	/// <summary>Project designer Projects 테이블 정보를 관리하는 클래스입니다.</summary>
 	/// <remarks>이 파일은 자동으로 생성된 파일이므로, 되도록 수정하지 않아야 합니다.</remarks>
-	public class CProjectDesigner_Tables_Projects : CObjectContainer<CTableInfo>
+	public class CProjectDesigner_Tables_Projects : CTableObjectContainer
 	{
 		#region 상수
 

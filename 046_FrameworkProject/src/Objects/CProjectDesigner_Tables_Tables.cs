@@ -18,7 +18,7 @@ namespace Framework.Project.Objects
 	/// match the stored data. Renaming a property is safe, but changing its literal changes which
 	/// field it returns.
 	/// </summary>
-	public class CProjectDesigner_Tables_Tables : CObjectContainer<CTableInfo>
+	public class CProjectDesigner_Tables_Tables : CTableObjectContainer
 	{
 		#region TableName
 

@@ -10,7 +10,7 @@ namespace Framework.Project.Objects
 	/// columns. They differ in the four object columns and, for the two report tables, in
 	/// ExportAccessible.
 	/// </summary>
-	public class CProjectDesigner_Tables_WorkflowRights : CObjectContainer<CTableInfo>
+	public class CProjectDesigner_Tables_WorkflowRights : CTableObjectContainer
 	{
 		/// <summary>
 		/// TableName is a const, so other assemblies compile its value into their own code.
@@ -70,7 +70,7 @@ namespace Framework.Project.Objects
 	/// This has the same layout as CProjectDesigner_Tables_WorkflowRights, with Command in place of
 	/// Workflow in the four object columns.
 	/// </summary>
-	public class CProjectDesigner_Tables_CommandRights : CObjectContainer<CTableInfo>
+	public class CProjectDesigner_Tables_CommandRights : CTableObjectContainer
 	{
 		public const string TableName = "CommandRights";
 		protected override string ContainerName{ get { return TableName; } }
@@ -108,7 +108,7 @@ namespace Framework.Project.Objects
 	/// This has the same layout as CProjectDesigner_Tables_WorkflowRights, with Schedule in place
 	/// of Workflow in the four object columns.
 	/// </summary>
-	public class CProjectDesigner_Tables_ScheduleRights : CObjectContainer<CTableInfo>
+	public class CProjectDesigner_Tables_ScheduleRights : CTableObjectContainer
 	{
 		public const string TableName = "ScheduleRights";
 		protected override string ContainerName{ get { return TableName; } }
@@ -146,7 +146,7 @@ namespace Framework.Project.Objects
 	/// This has the same layout as the workflow table, with Report in place of Workflow. It adds
 	/// ExportAccessible between Accessible and UserAccessible.
 	/// </summary>
-	public class CProjectDesigner_Tables_ReportRights : CObjectContainer<CTableInfo>
+	public class CProjectDesigner_Tables_ReportRights : CTableObjectContainer
 	{
 		public const string TableName = "ReportRights";
 		protected override string ContainerName{ get { return TableName; } }
@@ -189,7 +189,7 @@ namespace Framework.Project.Objects
 	/// This table uses the same Report* column names as ReportRights, not UserReport* ones. Code
 	/// that reads columns by these names therefore works against either table.
 	/// </summary>
-	public class CProjectDesigner_Tables_UserReportRights : CObjectContainer<CTableInfo>
+	public class CProjectDesigner_Tables_UserReportRights : CTableObjectContainer
 	{
 		public const string TableName = "UserReportRights";
 		protected override string ContainerName{ get { return TableName; } }

@@ -9,7 +9,7 @@ namespace Framework.Project.Objects
     /// <summary>
     /// Defines the 'SolutionPublishings' table within the 'ObjectContainer' container.
     /// </summary>
-    public class CProjectDesigner_Tables_SolutionPublishings : CObjectContainer<CTableInfo>
+    public class CProjectDesigner_Tables_SolutionPublishings : CTableObjectContainer
     {
         /// <summary> 
         ///     The alias value of the SolutionPublishings Table              
@@ -72,7 +72,7 @@ namespace Framework.Project.Objects
     /// <summary>
     /// Defines the 'SolutionPublishingProjects' table within the 'ObjectContainer' container.
     /// </summary>
-    public class CProjectDesigner_Tables_SolutionPublishingProjects : CObjectContainer<CTableInfo>
+    public class CProjectDesigner_Tables_SolutionPublishingProjects : CTableObjectContainer
     {
         /// <summary> 
         ///     The alias value of the SolutionPublishingProjects Table              
@@ -155,7 +155,7 @@ namespace Framework.Project.Objects
     /// <summary>
     /// Defines the 'SolutionPublishingProjectFiles' table within the 'ObjectContainer' container.
     /// </summary>
-    public class CProjectDesigner_Tables_SolutionPublishingProjectFiles : CObjectContainer<CTableInfo>
+    public class CProjectDesigner_Tables_SolutionPublishingProjectFiles : CTableObjectContainer
     {
         /// <summary> 
         ///     The alias value of the SolutionPublishingProjectFiles Table              
@@ -210,7 +210,7 @@ namespace Framework.Project.Objects
     /// <summary>
     /// Defines the 'SolutionPublishingDefinitions' table within the 'ObjectContainer' container.
     /// </summary>
-    public class CProjectDesigner_Tables_SolutionPublishingDefinitions : CObjectContainer<CTableInfo>
+    public class CProjectDesigner_Tables_SolutionPublishingDefinitions : CTableObjectContainer
     {
         /// <summary> 
         ///     The alias value of the SolutionPublishingDefinitions Table              
@@ -259,7 +259,7 @@ namespace Framework.Project.Objects
     /// <summary>
     /// Defines the 'SolutionPublishingLicenses' table within the 'ObjectContainer' container.
     /// </summary>
-    public class CProjectDesigner_Tables_SolutionPublishingLicenses : CObjectContainer<CTableInfo>
+    public class CProjectDesigner_Tables_SolutionPublishingLicenses : CTableObjectContainer
     {
         /// <summary> 
         ///     The alias value of the SolutionPublishingLicenses Table              
@@ -304,7 +304,7 @@ namespace Framework.Project.Objects
     /// <summary>
     /// Defines the 'UserInfo' table within the 'ObjectContainer' container.
     /// </summary>
-    public class CProjectDesigner_Tables_UserInfo : CObjectContainer<CTableInfo>
+    public class CProjectDesigner_Tables_UserInfo : CTableObjectContainer
     {
         /// <summary> 
         ///     The alias value of the UserInfo Table              
@@ -349,7 +349,7 @@ namespace Framework.Project.Objects
     /// <summary>
     /// Defines the 'DemoUser' table within the 'ObjectContainer' container.
     /// </summary>
-    public class CProjectDesigner_Tables_DemoUser : CObjectContainer<CTableInfo>
+    public class CProjectDesigner_Tables_DemoUser : CTableObjectContainer
     {
         /// <summary> 
         ///     The alias value of the DemoUser Table              
@@ -410,7 +410,7 @@ namespace Framework.Project.Objects
     /// <summary>
     /// Defines the 'RunProjectInfo' table within the 'ObjectContainer' container.
     /// </summary>
-    public class CProjectDesigner_Tables_RunProjectInfo : CObjectContainer<CTableInfo>
+    public class CProjectDesigner_Tables_RunProjectInfo : CTableObjectContainer
     {
         /// <summary> 
         ///     The alias value of the RunProjectInfo Table              
@@ -441,7 +441,7 @@ namespace Framework.Project.Objects
     /// <summary>
     /// Defines the 'BuildProjectInfo' table within the 'ObjectContainer' container.
     /// </summary>
-    public class CProjectDesigner_Tables_BuildProjectInfo : CObjectContainer<CTableInfo>
+    public class CProjectDesigner_Tables_BuildProjectInfo : CTableObjectContainer
     {
         /// <summary> 
         ///     The alias value of the BuildProjectInfo Table              
@@ -470,7 +470,7 @@ namespace Framework.Project.Objects
     /// <summary>
     /// Defines the 'BuildSolutionInfo' table within the 'ObjectContainer' container.
     /// </summary>
-    public class CProjectDesigner_Tables_BuildSolutionInfo : CObjectContainer<CTableInfo>
+    public class CProjectDesigner_Tables_BuildSolutionInfo : CTableObjectContainer
     {
         /// <summary> 
         ///     The alias value of the BuildSolutionInfo Table              
@@ -501,7 +501,7 @@ namespace Framework.Project.Objects
     /// <summary>
     /// Defines the 'PublishSolutionInfo' table within the 'ObjectContainer' container.
     /// </summary>
-    public class CProjectDesigner_Tables_PublishSolutionInfo : CObjectContainer<CTableInfo>
+    public class CProjectDesigner_Tables_PublishSolutionInfo : CTableObjectContainer
     {
         /// <summary> 
         ///     The alias value of the PublishSolutionInfo Table              

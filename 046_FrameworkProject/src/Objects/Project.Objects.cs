@@ -7,7 +7,7 @@ namespace Framework.Project.Objects
     /// row with a Status, plus the shared row audit fields and ProjectID. All lookups are by
     /// literal name and throw when the field is absent.
     /// </summary>
-    public class CProjectDesigner_Parts_Settings_Tables_AllowedTimes : CObjectContainer<CPartTableInfo>
+    public class CProjectDesigner_Parts_Settings_Tables_AllowedTimes : CPartTableObjectContainer
     {
         public const string TableName = "AllowedTimes";
 
@@ -121,7 +121,7 @@ namespace Framework.Project.Objects
     /// Typed view of the ForbiddenTimes table; it has the same field set as AllowedTimes, so
     /// changes to one are usually needed in the other to keep the pair symmetric.
     /// </summary>
-    public class CProjectDesigner_Parts_Settings_Tables_ForbiddenTimes : CObjectContainer<CPartTableInfo>
+    public class CProjectDesigner_Parts_Settings_Tables_ForbiddenTimes : CPartTableObjectContainer
     {
         public const string TableName = "ForbiddenTimes";
 
@@ -226,7 +226,7 @@ namespace Framework.Project.Objects
     /// Typed view of the AllowedIPAddresses table: one Address per row with a Status, plus audit
     /// fields and ProjectID.
     /// </summary>
-    public class CProjectDesigner_Parts_Settings_Tables_AllowedIPAddresses : CObjectContainer<CPartTableInfo>
+    public class CProjectDesigner_Parts_Settings_Tables_AllowedIPAddresses : CPartTableObjectContainer
     {
         public const string TableName = "AllowedIPAddresses";
 
@@ -310,7 +310,7 @@ namespace Framework.Project.Objects
     /// <summary>
     /// Typed view of the ForbiddenIPAddresses table, with the same field set as AllowedIPAddresses.
     /// </summary>
-    public class CProjectDesigner_Parts_Settings_Tables_ForbiddenIPAddresses : CObjectContainer<CPartTableInfo>
+    public class CProjectDesigner_Parts_Settings_Tables_ForbiddenIPAddresses : CPartTableObjectContainer
     {
         public const string TableName = "ForbiddenIPAddresses";
 
@@ -395,7 +395,7 @@ namespace Framework.Project.Objects
     /// Typed view of the AllowedMACAddresses table. It shares the Address field name with the IP
     /// tables, so the table name alone tells the two kinds of address apart.
     /// </summary>
-    public class CProjectDesigner_Parts_Settings_Tables_AllowedMACAddresses : CObjectContainer<CPartTableInfo>
+    public class CProjectDesigner_Parts_Settings_Tables_AllowedMACAddresses : CPartTableObjectContainer
     {
         public const string TableName = "AllowedMACAddresses";
 
@@ -480,7 +480,7 @@ namespace Framework.Project.Objects
     /// Typed view of the ForbiddenMACAddresses table, with the same field set as
     /// AllowedMACAddresses.
     /// </summary>
-    public class CProjectDesigner_Parts_Settings_Tables_ForbiddenMACAddresses : CObjectContainer<CPartTableInfo>
+    public class CProjectDesigner_Parts_Settings_Tables_ForbiddenMACAddresses : CPartTableObjectContainer
     {
         public const string TableName = "ForbiddenMACAddresses";
 
@@ -565,7 +565,7 @@ namespace Framework.Project.Objects
     /// Typed view of the AllowedComputerIDs table: the identifying field is ComputerID rather than
     /// Address.
     /// </summary>
-    public class CProjectDesigner_Parts_Settings_Tables_AllowedComputerIDs : CObjectContainer<CPartTableInfo>
+    public class CProjectDesigner_Parts_Settings_Tables_AllowedComputerIDs : CPartTableObjectContainer
     {
         public const string TableName = "AllowedComputerIDs";
 
@@ -649,7 +649,7 @@ namespace Framework.Project.Objects
     /// <summary>
     /// Typed view of the ForbiddenComputerIDs table, with the same field set as AllowedComputerIDs.
     /// </summary>
-    public class CProjectDesigner_Parts_Settings_Tables_ForbiddenComputerIDs : CObjectContainer<CPartTableInfo>
+    public class CProjectDesigner_Parts_Settings_Tables_ForbiddenComputerIDs : CPartTableObjectContainer
     {
         public const string TableName = "ForbiddenComputerIDs";
 
@@ -734,7 +734,7 @@ namespace Framework.Project.Objects
     /// Accessors for the settings forms. No ContainerName is overridden here, unlike the table
     /// wrappers, so the container's own default naming applies.
     /// </summary>
-    public class CProjectDesigner_Parts_Settings_Forms : CObjectContainer<CPartFormInfoList>
+    public class CProjectDesigner_Parts_Settings_Forms : CObjectContainer<CPartFormInfoList, CPartFormInfo>
     {
         public CPartFormInfo Settings
         {
@@ -862,7 +862,7 @@ namespace Framework.Project.Objects
     /// Holds the single settings command; a missing command throws on access like the other
     /// lookups.
     /// </summary>
-    public class CProjectDesigner_Parts_Settings_Commands : CObjectContainer<CPartCommandInfoList>
+    public class CProjectDesigner_Parts_Settings_Commands : CObjectContainer<CPartCommandInfoList, CPartCommandInfo>
     {
         public CPartCommandInfo IncreaseCustomVersion
         {
@@ -885,7 +885,7 @@ namespace Framework.Project.Objects
     /// Table list for the LocalSettings part. Unlike the settings table wrappers, these properties
     /// return typed wrappers converted from the list entries.
     /// </summary>
-    public class CProjectDesigner_Parts_LocalSettings_Tables : CObjectContainer<CPartTableInfoList>
+    public class CProjectDesigner_Parts_LocalSettings_Tables : CObjectContainer<CPartTableInfoList, CPartTableInfo>
     {
         public CProjectDesigner_Parts_LocalSettings_Tables_LocalSettings LocalSettings
         {

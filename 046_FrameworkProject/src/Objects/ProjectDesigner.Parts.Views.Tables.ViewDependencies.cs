@@ -6,7 +6,7 @@ namespace Framework.Project.Objects
     /// Column accessors for ViewDependencies, which lists the objects a view refers to. Each
     /// accessor throws if its column is missing.
     /// </summary>
-    public class CProjectDesigner_Parts_Views_Tables_ViewDependencies : CObjectContainer<CPartTableInfo>
+    public class CProjectDesigner_Parts_Views_Tables_ViewDependencies : CPartTableObjectContainer
     {
         /// <summary>
         /// Must match the stored table name used by ContainerName.

@@ -6,7 +6,7 @@ namespace Framework.Project.Objects
     /// Column accessors for the ViewFieldGroups table. Every accessor throws when its column is
     /// missing, so the schema and these strings must agree.
     /// </summary>
-    public class CProjectDesigner_Parts_Views_Tables_ViewFieldGroups : CObjectContainer<CPartTableInfo>
+    public class CProjectDesigner_Parts_Views_Tables_ViewFieldGroups : CPartTableObjectContainer
     {
         /// <summary>
         /// Must equal the stored table name, because ContainerName returns it for every lookup.

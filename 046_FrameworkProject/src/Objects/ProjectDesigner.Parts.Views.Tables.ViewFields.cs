@@ -7,7 +7,7 @@ namespace Framework.Project.Objects
     /// looks its column up by name on every read and throws when the column is absent, so a renamed
     /// column fails at first access rather than at load.
     /// </summary>
-    public class CProjectDesigner_Parts_Views_Tables_ViewFields : CObjectContainer<CPartTableInfo>
+    public class CProjectDesigner_Parts_Views_Tables_ViewFields : CPartTableObjectContainer
     {
         /// <summary>
         /// Table name used as the container name; it must match the table name in the stored

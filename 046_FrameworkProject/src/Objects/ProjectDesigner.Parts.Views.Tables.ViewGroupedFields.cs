@@ -6,7 +6,7 @@ namespace Framework.Project.Objects
     /// Column accessors for ViewGroupedFields, which holds the grouping levels of a view; SeqID
     /// orders the levels. A missing column throws on access.
     /// </summary>
-    public class CProjectDesigner_Parts_Views_Tables_ViewGroupedFields : CObjectContainer<CPartTableInfo>
+    public class CProjectDesigner_Parts_Views_Tables_ViewGroupedFields : CPartTableObjectContainer
     {
         /// <summary>
         /// Must match the stored table name used by ContainerName.

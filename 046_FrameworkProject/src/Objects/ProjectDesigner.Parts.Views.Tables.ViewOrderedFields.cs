@@ -6,7 +6,7 @@ namespace Framework.Project.Objects
     /// Column accessors for ViewOrderedFields, which holds the sort order of a view. Rows are keyed
     /// by view, and SeqID sets their order.
     /// </summary>
-    public class CProjectDesigner_Parts_Views_Tables_ViewOrderedFields : CObjectContainer<CPartTableInfo>
+    public class CProjectDesigner_Parts_Views_Tables_ViewOrderedFields : CPartTableObjectContainer
     {
         /// <summary>
         /// Must match the stored table name, or every accessor below throws.

@@ -10,7 +10,7 @@ namespace Framework.Project.Objects
 	/// by name on every call and caches nothing, so a rename in the project model shows up on the
 	/// next read.
 	/// </summary>
-	public class CProjectDesigner_Tables_UserGroupUsers : CObjectContainer < CTableInfo >
+	public class CProjectDesigner_Tables_UserGroupUsers : CTableObjectContainer
 	{
 	    /// <summary>
 	    /// ContainerName returns this constant, so the container and its columns are found under
@@ -98,7 +98,7 @@ namespace Framework.Project.Objects
 	/// Holds the column definitions of the UserGroupGroups table, which links a group to its
 	/// sub-groups. Every lookup throws when the column is absent from the model.
 	/// </summary>
-	public class CProjectDesigner_Tables_UserGroupGroups : CObjectContainer < CTableInfo >
+	public class CProjectDesigner_Tables_UserGroupGroups : CTableObjectContainer
 	{
 	    public const string TableName = "UserGroupGroups";
 
@@ -182,7 +182,7 @@ namespace Framework.Project.Objects
 	/// Holds the column definitions of the UserGroupAllowedDays table. It has the same shape as
 	/// UserGroupForbiddenDays, so a column change usually has to be made in both classes.
 	/// </summary>
-	public class CProjectDesigner_Tables_UserGroupAllowedDays : CObjectContainer < CTableInfo >
+	public class CProjectDesigner_Tables_UserGroupAllowedDays : CTableObjectContainer
 	{
 	    public const string TableName = "UserGroupAllowedDays";
 
@@ -255,7 +255,7 @@ namespace Framework.Project.Objects
 	/// Holds the column definitions of the UserGroupForbiddenDays table. It mirrors
 	/// UserGroupAllowedDays column for column.
 	/// </summary>
-	public class CProjectDesigner_Tables_UserGroupForbiddenDays : CObjectContainer < CTableInfo >
+	public class CProjectDesigner_Tables_UserGroupForbiddenDays : CTableObjectContainer
 	{
 	    public const string TableName = "UserGroupForbiddenDays";
 
@@ -324,7 +324,7 @@ namespace Framework.Project.Objects
 	/// Holds the column definitions of the UserGroupAllowedDates table, one date range per row
 	/// through StartDate and EndDate. It mirrors UserGroupForbiddenDates.
 	/// </summary>
-	public class CProjectDesigner_Tables_UserGroupAllowedDates : CObjectContainer < CTableInfo >
+	public class CProjectDesigner_Tables_UserGroupAllowedDates : CTableObjectContainer
 	{
 	    public const string TableName = "UserGroupAllowedDates";
 
@@ -395,7 +395,7 @@ namespace Framework.Project.Objects
 	/// Holds the column definitions of the UserGroupForbiddenDates table. It mirrors
 	/// UserGroupAllowedDates column for column.
 	/// </summary>
-	public class CProjectDesigner_Tables_UserGroupForbiddenDates : CObjectContainer < CTableInfo >
+	public class CProjectDesigner_Tables_UserGroupForbiddenDates : CTableObjectContainer
 	{
 	    public const string TableName = "UserGroupForbiddenDates";
 
@@ -466,7 +466,7 @@ namespace Framework.Project.Objects
 	/// Holds the column definitions of the UserGroupAllowedTimes table, which pairs a Day with a
 	/// StartTime and EndTime range. It mirrors UserGroupForbiddenTimes.
 	/// </summary>
-	public class CProjectDesigner_Tables_UserGroupAllowedTimes : CObjectContainer < CTableInfo >
+	public class CProjectDesigner_Tables_UserGroupAllowedTimes : CTableObjectContainer
 	{
 	    public const string TableName = "UserGroupAllowedTimes";
 
@@ -542,7 +542,7 @@ namespace Framework.Project.Objects
 	/// Holds the column definitions of the UserGroupForbiddenTimes table. It mirrors
 	/// UserGroupAllowedTimes column for column.
 	/// </summary>
-	public class CProjectDesigner_Tables_UserGroupForbiddenTimes : CObjectContainer < CTableInfo >
+	public class CProjectDesigner_Tables_UserGroupForbiddenTimes : CTableObjectContainer
 	{
 	    public const string TableName = "UserGroupForbiddenTimes";
 
@@ -618,7 +618,7 @@ namespace Framework.Project.Objects
 	/// Holds the column definitions of the CompanyRights table. PeriodsAccessible and SpecialRights
 	/// exist only here and in PeriodRights, so they are not shared with the other tables.
 	/// </summary>
-	public class CProjectDesigner_Tables_CompanyRights : CObjectContainer < CTableInfo >
+	public class CProjectDesigner_Tables_CompanyRights : CTableObjectContainer
 	{
 	    public const string TableName = "CompanyRights";
 
@@ -704,7 +704,7 @@ namespace Framework.Project.Objects
 	/// Holds the column definitions of the PeriodRights table. Unlike CompanyRights it also carries
 	/// CompanyID, so a period row is tied to a company as well as to a group.
 	/// </summary>
-	public class CProjectDesigner_Tables_PeriodRights : CObjectContainer < CTableInfo >
+	public class CProjectDesigner_Tables_PeriodRights : CTableObjectContainer
 	{
 	    public const string TableName = "PeriodRights";
 
@@ -794,7 +794,7 @@ namespace Framework.Project.Objects
 	/// Holds the column definitions of the ApplicationRights table. ApplicationType exists only in
 	/// this table.
 	/// </summary>
-	public class CProjectDesigner_Tables_ApplicationRights : CObjectContainer < CTableInfo >
+	public class CProjectDesigner_Tables_ApplicationRights : CTableObjectContainer
 	{
 	    public const string TableName = "ApplicationRights";
 

@@ -452,7 +452,7 @@ namespace Framework.Project.Info.Security
             // ProjectID. This can differ from the current project.
             UserProjectInfo.ProjectInfo.Projects.GetByID((int)RowView["ProjectID"], false).SpecialRights.GetRights(CSpecialRightType.Group, SpecialRights.ParameterInfo);
 
-            Exception Exception = null;
+            System.Exception Exception = null;
             // On a parse failure in normal mode the group still loads and keeps whatever TryParse
             // left in SpecialRights. Outside normal mode loading stops with the raw text in the
             // message.
@@ -603,7 +603,7 @@ namespace Framework.Project.Info.Security
                         // ProjectID. They must be in place before TryParse reads the text.
                         UserProjectInfo.ProjectInfo.Projects.GetByID((int)Row["ProjectID"], false).SpecialRights.GetRights(CSpecialRightType.Company, CompanyRight.SpecialRights.ParameterInfo);
 
-                        Exception Exception = null;
+                        System.Exception Exception = null;
                         if (!CompanyRight.SpecialRights.TryParse((string)Row["SpecialRights"], out Exception))
                         {
                             if (!UserProjectInfo.ProjectInfo.Projects.IsNormal) throw new CProjectException(Framework.Project.Info.Properties.Resources.strCompanySpecialRightsCouldntParse +
@@ -701,7 +701,7 @@ namespace Framework.Project.Info.Security
 
                         UserProjectInfo.ProjectInfo.Projects.GetByID((int)Row["ProjectID"], false).SpecialRights.GetRights(CSpecialRightType.Period, PeriodRight.SpecialRights.ParameterInfo);
 
-                        Exception Exception = null;
+                        System.Exception Exception = null;
                         if (!PeriodRight.SpecialRights.TryParse((string)Row["SpecialRights"], out Exception))
                         {
                             if (!UserProjectInfo.ProjectInfo.Projects.IsNormal) throw new CProjectException(Framework.Project.Info.Properties.Resources.strPeriodSpecialRightsCouldntParse +
@@ -1443,7 +1443,7 @@ namespace Framework.Project.Info.Security
 
                         // The filter is parsed against the fields of the part's main table.
                         PartRight.Filter.Fields = PartRight.PartInfo.MainTableInfo.Fields;
-                        Exception Exception = null;
+                        System.Exception Exception = null;
                         if (!PartRight.Filter.TryParse((string)Row["Filter"], out Exception))
                         {
                             if (!UserProjectInfo.ProjectInfo.Projects.IsNormal) throw new CProjectException(Framework.Project.Info.Properties.Resources.strPartRightFilterCouldntParse +
@@ -1582,7 +1582,7 @@ namespace Framework.Project.Info.Security
 
                         // Part manager filters are parsed against the manager's own fields.
                         PartManagerRight.Filter.Fields = PartManagerRight.ManagerInfo.Fields;
-                        Exception Exception = null;
+                        System.Exception Exception = null;
                         if (!PartManagerRight.Filter.TryParse((string)Row["Filter"], out Exception))
                         {
                             if (!UserProjectInfo.ProjectInfo.Projects.IsNormal) throw new CProjectException(Framework.Project.Info.Properties.Resources.strPartManagerRightFilterCouldntParse +
@@ -1732,7 +1732,7 @@ namespace Framework.Project.Info.Security
                         Right.FiltersAccessLevel = (CListAccessLevel)((byte)Row["FiltersAccessLevel"]);
 
                         Right.Filter.Fields = Right.ObjectInfo.Fields;
-                        Exception Exception = null;
+                        System.Exception Exception = null;
                         if (!Right.Filter.TryParse((string)Row["Filter"], out Exception))
                         {
                             if (!UserProjectInfo.ProjectInfo.Projects.IsNormal) throw new CProjectException(Framework.Project.Info.Properties.Resources.strDataObjectRightFilterCouldntParse +

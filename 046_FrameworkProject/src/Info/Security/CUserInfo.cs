@@ -479,7 +479,7 @@ namespace Framework.Project.Info.Security
             // The right definitions from the row's own project replace those set from the current
             // project before the stored rights text is parsed.
             UserProjectInfo.ProjectInfo.Projects.GetByID((int)RowView["ProjectID"], false).SpecialRights.GetRights(CSpecialRightType.User, SpecialRights.ParameterInfo);
-            Exception Error = null;
+            System.Exception Error = null;
             // If parsing fails in normal mode, SpecialRights keeps whatever TryParse left and no
             // error is raised.
             if (!SpecialRights.TryParse((string)RowView["SpecialRights"], ref Error))

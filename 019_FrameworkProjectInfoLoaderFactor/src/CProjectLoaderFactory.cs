@@ -1,4 +1,3 @@
-using Framework.Project.Info.Interface;
 using Framework.Project.Info.Loader.Native;
 using Framework.Project.Info.Loader.Wcf;
 

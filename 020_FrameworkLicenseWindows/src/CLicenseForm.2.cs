@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Framework.License.WebClient;
 using Framework.Win32.Security;
 using Framework.Exception.Windows;
 using Framework.Net.Mail;

@@ -690,7 +690,7 @@ namespace Framework.Data
                 Column.DefaultValue = CUtils.GetEmptyValue(Column.DataType);
         }
 
-        public static void RemoveDefaultValues(DataTable Table)
+        public static void RemoveDefaultValues(this DataTable Table)
         {
             foreach (DataColumn Column in Table.Columns)
             {

@@ -8,6 +8,7 @@ using Framework.Data;
 using Framework.Utils;
 using DevExpress.Spreadsheet;
 using DevExpress.Data;
+using DevExpress.XtraReports.Parameters;
 
 namespace Framework.DevExpressHelper
 {
@@ -306,6 +307,34 @@ namespace Framework.DevExpressHelper
             Book.SaveDocument(
                 Stream, GetDocumentFormat(FileType),
                 !string.IsNullOrEmpty(Password) ? new EncryptionSettings(Password, EncryptionType.Compatible) : null);
+        }
+
+        /// <summary>
+        /// Each value updates the parameter of the same name, or a new parameter of that name is
+        /// added. The parameter type follows the value; a null value leaves the type as it is.
+        /// </summary>
+        public static void PrepareParameters<T>(IList<T> Parameters, Dictionary<string, object> Values) where T : Parameter, new()
+        {
+            foreach (KeyValuePair<string, object> Pair in Values)
+            {
+                T Item = null;
+                foreach (T Existing in Parameters)
+                {
+                    if (Existing.Name == Pair.Key)
+                    {
+                        Item = Existing;
+                        break;
+                    }
+                }
+                if (Item == null)
+                {
+                    Item = new T();
+                    Item.Name = Pair.Key;
+                    Parameters.Add(Item);
+                }
+                if (Pair.Value != null) Item.Type = Pair.Value.GetType();
+                Item.Value = Pair.Value;
+            }
         }
 
         /// <summary>

@@ -22,7 +22,8 @@ namespace Framework.License
 		/// <summary>
 		/// 등록 완료
 		/// </summary>
-		Registered			= 3
+		Registered			= 3,
+		Trial = 4, PreActivated = 5, NotActivated = 6
 	}
 	#endregion
 	#region public enum CLicenseStorageType
@@ -38,7 +39,8 @@ namespace Framework.License
 		/// <summary>
 		/// dongle 에 존재
 		/// </summary>
-		Dongle = 1
+		Dongle = 1,
+		None = 2, Local = 3
 	}
 
 	#endregion
@@ -51,7 +53,8 @@ namespace Framework.License
     {
         Internet,
         Phone,
-        InternetAndPhone
+        InternetAndPhone,
+        All = InternetAndPhone
     }
     #endregion
     #region public enum CActivationMethod : int
@@ -74,7 +77,8 @@ namespace Framework.License
 	{
 		Activate,
 		DeActivate,
-		Update
+		Update,
+		Activation = Activate, DeActivation = DeActivate, Internet = 3
 	}
     #endregion
 
@@ -88,7 +92,8 @@ namespace Framework.License
         Info,
         Request,
         Response,
-        Storage
+        Storage,
+        OnlySerial = Info, Activation = Request, Required = Response, LicenseProject = Response
     }
     #endregion
 
@@ -103,7 +108,8 @@ namespace Framework.License
 		MayRegisterCustomer	= 1,
 		MustRegisterCustomer= 2,
 		MayRegisterProject	= 3,
-		MustRegisterProject	= 4
+		MustRegisterProject	= 4,
+		User = MayRegisterCustomer, UserAndMachine = MustRegisterCustomer, Project = MayRegisterProject, ProjectAndMachine = MustRegisterProject
 	}
     #endregion
 

@@ -7,7 +7,7 @@ namespace Framework.Messenger.Windows
     {
         public CFont Font { get; set; } = new CFont();
 
-        public CColor Color { get; set; }
+        public CColor Color { get; set; } = new CColor(System.Drawing.SystemColors.WindowText);
 
         public void Save() { CRegistryHelper.Serialize("ChatSettings", this); }
 

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 
 using Framework.Misc.InternetSettings;
 using Framework.Net.Sockets;
+using Framework.Net.Sockets.Packet;
 using Framework.Utils;
 using Framework.Win32;
 using Framework.Windows.LayoutHandler;

@@ -58,7 +58,7 @@ namespace Framework.Project.Info.Loader.Native
     public ISqlCondition GetCondition(String Field, Object Value)
     {
       return new CSqlCompareCondition(new CSqlDataField(Field), 
-        Value is Array ? CSqlCompareOperator.In :
+        Value is Array ? CSqlCompareOperator.InList :
           (Value is String) && (((String)Value).StartsWith("%") || ((String)Value).EndsWith("%")) ? CSqlCompareOperator.Like : 
             CSqlCompareOperator.Equal, new CSqlValue(Value)); 
     }

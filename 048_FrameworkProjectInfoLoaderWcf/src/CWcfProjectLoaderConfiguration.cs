@@ -1,7 +1,6 @@
 using System.Data.SqlClient;
 using Framework.Project.Info.Loader;
 
-using Framework.Net.Wcf.Session;
 
 namespace Framework.Project.Info.Loader.Wcf
 {

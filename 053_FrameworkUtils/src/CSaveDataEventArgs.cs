@@ -12,6 +12,14 @@ namespace Framework.Utils {
             this.Tag = Tag;
         }
 
+        /// <summary>
+        /// For data the sender has already compressed (the dashboard designer hands back its compressed
+        /// layout this way), so receivers store it as it is.
+        /// </summary>
+        public CSaveDataEventArgs(Object State, Byte[] Data)
+            : this(State, Data, true) {
+        }
+
         public Object State { get; protected set; }
         public Byte[] Data { get; protected set; }
         public Boolean Compressed { get; protected set; }

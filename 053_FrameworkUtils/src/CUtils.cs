@@ -62,6 +62,19 @@ namespace Framework.Utils {
             get { return Debugger.IsAttached; }
         }
 
+        /// <summary>
+        /// Asked before data leaves the program (export, save to a file, view in another program),
+        /// with what is about to be exported. Not set: everything may be exported.
+        /// </summary>
+        public static Func<Object, Boolean> OnCheckCanExport { get; set; }
+
+        /// <summary>
+        /// False when OnCheckCanExport refuses the export; the caller then stops.
+        /// </summary>
+        public static Boolean CheckCanExport(Object Data = null) {
+            return (OnCheckCanExport == null) || OnCheckCanExport(Data);
+        }
+
         #endregion
 
         #region Null and empty values
@@ -112,6 +125,16 @@ namespace Framework.Utils {
             String Result = IsNull(Value) ? String.Empty : Value.ToString();
 
             return Trim ? Result.Trim() : Result;
+        }
+
+        /// <summary>
+        /// Null and DBNull give DateTime.MinValue; with Convert other values go through
+        /// Convert.ToDateTime (text, provider-specific values), else they are cast.
+        /// </summary>
+        public static DateTime GetNotNullDateTimeValue(Object Value, Boolean Convert = false) {
+            if (IsNull(Value)) return DateTime.MinValue;
+
+            return Convert ? System.Convert.ToDateTime(Value) : (DateTime)Value;
         }
 
         /// <summary>
@@ -563,6 +586,18 @@ namespace Framework.Utils {
         }
 
         /// <summary>
+        /// Like GetObjectProperty(Object, String) when Flags is null; otherwise looks the property up on the
+        /// object's type with those binding flags.
+        /// </summary>
+        public static Object GetObjectProperty(Object Object, String Name, BindingFlags? Flags) {
+            if (Flags == null) return GetObjectProperty(Object, Name);
+
+            PropertyInfo Property = Object?.GetType().GetProperty(Name, Flags.Value);
+
+            return (Property != null) && Property.CanRead ? Property.GetValue(Object, null) : null;
+        }
+
+        /// <summary>
         /// False, leaving Value as it was, when the object has no readable property of that name.
         /// </summary>
         public static Boolean GetObjectProperty(Object Object, String Name, ref Object Value) {
@@ -829,6 +864,21 @@ namespace Framework.Utils {
         }
 
         /// <summary>
+        /// As the start-info form, for a file, folder or address, which the shell opens.
+        /// </summary>
+        public static Process StartProcess(String FileName, Boolean Wait, Int32 MilliSeconds = 0, Boolean? UseShellExecute = null,
+            DataReceivedEventHandler OutputDataReceived = null, DataReceivedEventHandler ErrorDataReceived = null, EventHandler Exited = null) {
+            return StartProcess(new ProcessStartInfo(FileName) { UseShellExecute = true }, Wait, MilliSeconds, UseShellExecute, OutputDataReceived, ErrorDataReceived, Exited);
+        }
+
+        /// <summary>
+        /// Lets the shell open a file, folder or address in a window of the given style.
+        /// </summary>
+        public static Process StartProcess(String FileName, Boolean Wait, ProcessWindowStyle WindowStyle) {
+            return StartProcess(new ProcessStartInfo(FileName) { UseShellExecute = true, WindowStyle = WindowStyle }, Wait);
+        }
+
+        /// <summary>
         /// Runs a program without showing a window.
         /// </summary>
         public static Process StartWindowlessProcess(String FileName, String Arguments, Boolean Wait = false, Int32 MilliSeconds = 0) {
@@ -840,6 +890,13 @@ namespace Framework.Utils {
         /// </summary>
         public static Process OpenFileWithAssiciatedProgram(String FileName) {
             return StartProcess(new ProcessStartInfo(FileName), false, 0, true);
+        }
+
+        /// <summary>
+        /// The same with arguments for the program and its working directory; null leaves either out.
+        /// </summary>
+        public static Process OpenFileWithAssiciatedProgram(String FileName, String Arguments, String WorkingDirectory = null) {
+            return StartProcess(new ProcessStartInfo(FileName, Arguments ?? String.Empty) { WorkingDirectory = WorkingDirectory ?? String.Empty }, false, 0, true);
         }
 
         /// <summary>

@@ -33,6 +33,7 @@ public enum CMenuItemFlag : int
     /// </summary>
     String = 0x0,
     Popup = 0x10,
+    MF_POPUP = Popup,
     Grayed = 0x1,
     Separator = 0x800,
     Disabled = 0x2,

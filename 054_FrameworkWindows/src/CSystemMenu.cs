@@ -7,6 +7,11 @@ namespace Framework.Windows {
 	/// Managed the system menu.
 	/// </summary>
 	public class CSystemMenu : CMenu {
+		/// <summary>
+		/// The message a click on a system menu entry sends, with the entry's command id in WParam.
+		/// </summary>
+		public const int WM_SYSCOMMAND = 0x112;
+
 
 		#region "Handle"
 		/// <summary>

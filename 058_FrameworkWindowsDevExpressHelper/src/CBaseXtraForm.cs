@@ -131,7 +131,7 @@ namespace Framework.Windows.DevExpressHelper
 
         static CBaseXtraForm()
         {
-            UserSkins.BonusSkins.Register();
+            BonusSkins.Register();
             SkinManager.EnableFormSkins();
             SkinManager.EnableMdiFormSkins();
             SkinManager.AllowWindowGhosting = true;

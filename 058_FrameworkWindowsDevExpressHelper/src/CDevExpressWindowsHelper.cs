@@ -428,6 +428,30 @@ namespace Framework.Windows.DevExpressHelper
       return null;
     }
 
+    /// <summary>
+    /// The record a standalone editor's value belongs to, found the same way as GetPropertyDescriptor
+    /// finds its properties: the current item of the editor's binding, else that of a sibling editor
+    /// in the same container. Null when there is none.
+    /// </summary>
+    public static object GetCurrentData(RepositoryItem Editor, object EditValue)
+    {
+      if (Editor.OwnerEdit != null)
+      {
+        if ((Editor.OwnerEdit.DataBindings.Count > 0) && (Editor.OwnerEdit.DataBindings[0].BindingManagerBase != null)
+          && (Editor.OwnerEdit.DataBindings[0].BindingManagerBase.Position != -1))
+          return Editor.OwnerEdit.DataBindings[0].BindingManagerBase.Current;
+
+        ContainerHelper Helper = GetEditorHelper(Editor.OwnerEdit);
+
+        if ((Helper != null) && Helper.Editors.Count > 0)
+          foreach (DictionaryEntry Item in Helper.Editors)
+            if ((Item.Key is RepositoryItem) && (Item.Key != Editor))
+              return GetCurrentData(Item.Key as RepositoryItem, EditValue);
+      }
+
+      return null;
+    }
+
     public static SortOrder GetSortOrder(ColumnSortOrder SortOrder)
     {
       // Both casts rely on the two enums sharing the same numeric values.
@@ -507,7 +531,7 @@ namespace Framework.Windows.DevExpressHelper
     {
       object EditorHelper = null;
 
-      if (CUtils.GetObjectProperty(Container, "EditorHelper", out EditorHelper))
+      if (CUtils.GetObjectProperty(Container, "EditorHelper", ref EditorHelper))
         return EditorHelper as ContainerHelper;
       return null;
     }

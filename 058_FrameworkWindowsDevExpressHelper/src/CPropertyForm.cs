@@ -38,7 +38,7 @@ namespace Framework.Windows.DevExpressHelper {
         /// </summary>
         public static void ShowDialog(object Value, string Text, bool ToolbarVisible, bool HelpVisible, bool ReadOnly) {
             using(CPropertyForm F = new CPropertyForm(Value, Text, ToolbarVisible, HelpVisible, ReadOnly)) {
-                F.ShowDialog(MainForm);
+                ((Form)F).ShowDialog(MainForm);
             }
         }
         public static void ShowDialog(object Value, string Text, bool ToolbarVisible, bool HelpVisible) {

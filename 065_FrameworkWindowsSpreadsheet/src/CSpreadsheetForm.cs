@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Windows.Forms;
 using DevExpress.Spreadsheet;
-using Framework.Utils.Classes;
 using Framework.Windows.DevExpressHelper;
 
 namespace Framework.Windows.Spreadsheet

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using DevExpress.Spreadsheet;
 using DevExpress.XtraPrinting;
 
+using Framework.Spreadsheet;
 using Framework.Utils;
 using Framework.Windows.DevExpressHelper;
 

@@ -32,6 +32,28 @@ namespace Framework.Web
 		}
 
 		/// <summary>
+		/// Makes a typed e-mail address usable as a link: trims it and puts "mailto:" in front when
+		/// it has none ("info@example.com" becomes "mailto:info@example.com"). Null or empty stays
+		/// as it is.
+		/// </summary>
+		public static string GetCorrectedMailto( string EMail )
+		{
+			if( string.IsNullOrEmpty( EMail ) )
+			{
+				return EMail;
+			}
+
+			EMail = EMail.Trim();
+
+			if( !EMail.StartsWith( "mailto:", StringComparison.OrdinalIgnoreCase ) )
+			{
+				EMail = "mailto:" + EMail;
+			}
+
+			return EMail;
+		}
+
+		/// <summary>
 		/// Cuts the file name off the end of an address ("http://host/dir/page.aspx?a=1" becomes
 		/// "http://host/dir/"). A last path part without a dot is a directory, and the address
 		/// comes back unchanged.
@@ -61,6 +83,16 @@ namespace Framework.Web
 			}
 
 			return Address.Substring( 0, LastSlash + 1 );
+		}
+
+		/// <summary>
+		/// Wraps Text in a colour tag of the HTML-like markup the captions and labels show
+		/// ("X", "blue" gives "&lt;color=blue&gt;X&lt;/color&gt;"). Color is a colour name or "{0}"
+		/// for a later string.Format.
+		/// </summary>
+		public static string SetColor( string Text, string Color )
+		{
+			return "<color=" + Color + ">" + Text + "</color>";
 		}
 	}
 }

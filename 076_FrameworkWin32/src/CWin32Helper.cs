@@ -35,5 +35,46 @@ namespace Framework.Win32
 
 			return Serial;
 		}
+
+		[DllImport( "shell32.dll", CharSet = CharSet.Unicode )]
+		private static extern IntPtr ExtractIconW( IntPtr hInst, string ExeFileName, int IconIndex );
+
+		/// <summary>
+		/// Handle of the icon with the given index in an executable or icon file (shell32
+		/// ExtractIcon); IntPtr.Zero when the file has none. Outside Windows there is no shell32:
+		/// the answer is IntPtr.Zero.
+		/// </summary>
+		public static IntPtr ExtractIcon( IntPtr hInst, string ExeFileName, int IconIndex )
+		{
+			if( Environment.OSVersion.Platform != PlatformID.Win32NT )
+				return IntPtr.Zero;
+			IntPtr Result = ExtractIconW( hInst, ExeFileName, IconIndex );
+			// ExtractIcon answers 1 when the file is no executable, icon or library.
+			return Result == (IntPtr)1 ? IntPtr.Zero : Result;
+		}
+
+		[DllImport( "winmm.dll", SetLastError = true )]
+		private static extern bool PlaySound( byte[] Sound, IntPtr hModule, uint Flags );
+
+		private const uint SND_SYNC = 0x0000;
+		private const uint SND_NODEFAULT = 0x0002;
+		private const uint SND_MEMORY = 0x0004;
+
+		/// <summary>
+		/// Plays the wave sound the stream holds and returns when it has ended. Outside Windows
+		/// the framework's sound player plays it.
+		/// </summary>
+		public static void PlaySound( Stream Stream )
+		{
+			if( Environment.OSVersion.Platform != PlatformID.Win32NT )
+			{
+				using( var Player = new System.Media.SoundPlayer( Stream ) )
+					Player.PlaySync();
+				return;
+			}
+			var Buffer = new MemoryStream();
+			Stream.CopyTo( Buffer );
+			PlaySound( Buffer.ToArray(), IntPtr.Zero, SND_SYNC | SND_MEMORY | SND_NODEFAULT );
+		}
 	}
 }

@@ -88,6 +88,13 @@ namespace Framework.Drawing {
 				return GetPngData( Image );
 		}
 
+		/// <summary>
+		/// A new 16 x 16 copy of Image, the size of small icons and menu images.
+		/// </summary>
+		public static Image GetSmallImage( Image Image ) {
+			return new Bitmap( Image, 16, 16 );
+		}
+
 		private static byte[] GetPngData( Image Image ) {
 			using ( MemoryStream Stream = new MemoryStream() ) {
 				Image.Save( Stream, ImageFormat.Png );

@@ -297,7 +297,7 @@ namespace Framework.Project.Info
 		/// </summary>
 		public static bool IsRequiresField(CConditionItemType ItemType)
 		{
-			return ItemType == CConditionItemType.Value || ItemType == CConditionItemType.FieldComparison || ItemType == CConditionItemType.ValueExpression;
+			return ItemType == CConditionItemType.Normal || ItemType == CConditionItemType.FieldComparison || ItemType == CConditionItemType.ValueExpression;
 		}
 
 		public static CQuarterType GetQuarter(DateTime Date)
@@ -630,7 +630,7 @@ namespace Framework.Project.Info
 			// Only Value and FieldComparison items are evaluated against a row, and every other
 			// item type yields false. FieldComparison reads the second operand from the row column
 			// named by the CFieldInfo held in Value.
-			if (Item.ItemType == CConditionItemType.Value)
+			if (Item.ItemType == CConditionItemType.Normal)
 				return CompareValues(Item.Operator, Item.FieldInfo.SystemType, Row[Item.FieldInfo.Name], Item.Value);
 			else
 				return Item.ItemType == CConditionItemType.FieldComparison && CompareValues(Item.Operator, Item.FieldInfo.SystemType, Row[Item.FieldInfo.Name], Row[(Item.Value as CFieldInfo).Name]);

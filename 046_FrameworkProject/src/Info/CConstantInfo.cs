@@ -54,7 +54,7 @@ public class CConstantInfo: CExplanationedObject, ILoadableObject, IContainerCon
 	public CConstantValueList GetOrderedValues(bool ForceNew = false, bool Copy = false, bool Visible = false, bool Active = false, Type ValueType = null,
 		Func<CConstantValue, bool> IsSelectable = null)
 	{
-		if (OrderType == CConstantOrderType.Default && !ForceNew)
+		if (OrderType == CConstantOrderType.None && !ForceNew)
 			return Values.GetValues(Visible, Active, IsSelectable);
 		CConstantValueList OResult;
 		if (Copy)
@@ -64,7 +64,7 @@ public class CConstantInfo: CExplanationedObject, ILoadableObject, IContainerCon
 		OResult.ValueType = ValueType;
 		if (!Copy)
 			OResult.AddRange(Values.GetValues(Visible, Active, IsSelectable));
-		if (OrderType != CConstantOrderType.Default)
+		if (OrderType != CConstantOrderType.None)
 			OResult.Sort(CompareValues);
 		return OResult;
 	}

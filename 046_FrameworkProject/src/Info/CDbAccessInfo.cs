@@ -180,7 +180,7 @@ public class CDbAccessInfo : CBaseDbAccessInfo, IDbAccessInfo
 
     public static string GetDefaultSchemaName(CDatabaseType DatabaseType)
     {
-        return ((DatabaseType == CDatabaseType.SQLServer) ? "dbo" : null);
+        return ((DatabaseType == CDatabaseType.MSSqlServer) ? "dbo" : null);
     }
 
     public static bool IsDefaultSchemaName(CDatabaseType DatabaseType, string SchemaName)
@@ -201,19 +201,18 @@ public class CDbAccessInfo : CBaseDbAccessInfo, IDbAccessInfo
     {
         switch (DatabaseType)
         {
-            case CDatabaseType.SQLServer:
+            case CDatabaseType.MSSqlServer:
                 {
                     DatabaseName = DatabaseDesignName;
                     SchemaName = GetDefaultSchemaName(DatabaseType);
                     break;
                 }
-            case CDatabaseType.OleDb:
+            case CDatabaseType.MSAccess:
                 {
                     DatabaseName = null;
                     SchemaName = DatabaseDesignName;
                     break;
                 }
-            case CDatabaseType.FirebirdSql:
             case CDatabaseType.MySql:
             case CDatabaseType.SQLite:
                 {
@@ -227,7 +226,7 @@ public class CDbAccessInfo : CBaseDbAccessInfo, IDbAccessInfo
     public string GetDatabaseName(CDatabaseType DatabaseType)
     {
         // For OleDb the schema name plays the role of the database name, matching SetDefault.
-        return (DatabaseType != CDatabaseType.OleDb) ? DatabaseName : SchemaName;
+        return (DatabaseType != CDatabaseType.MSAccess) ? DatabaseName : SchemaName;
     }
 
     public void Assign(CDatabaseInfo DatabaseInfo, string ProjectDesignName, string DatabaseDesignName, string DatabaseName = null, string SchemaName = null)

@@ -631,7 +631,8 @@ namespace Framework.Project.Info
         Standard,
         Snap,
         Dashboard,
-        Spreadsheet
+        Spreadsheet,
+        Data
     }
 
     public enum CReportDataObjectType
@@ -784,7 +785,9 @@ namespace Framework.Project.Info
     {
         Default,
         Accessible,
-        InAccessible
+        InAccessible,
+        View,
+        ForUserPasswordChangeRight
     }
 
     public enum CListAccessLevel
@@ -795,7 +798,9 @@ namespace Framework.Project.Info
         ViewEdit,
         ViewAdd,
         View,
-        InAccessible
+        InAccessible,
+        Null,
+        ForUserPasswordChangeRight
     }
 
     public enum CFieldAccessLevel
@@ -1029,13 +1034,15 @@ namespace Framework.Project.Info
     {
         None,
         FirstValue,
-        FirstSingleValue
+        FirstSingleValue,
+        NecessaryFirstValueSelectionType
     }
 
     public enum CRecordUpdateType
     {
         Field,
-        Row
+        Row,
+        Join
     }
 
     public enum CConditionItemType
@@ -1419,7 +1426,8 @@ namespace Framework.Project.Info
         Workflow,
         PartWorkflow,
         PartManagerWorkflow,
-        Schedule
+        Schedule,
+        Unkown = -1
     }
 
     public enum CPartAccessTreeItemObjectType

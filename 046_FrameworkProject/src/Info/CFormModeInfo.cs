@@ -68,7 +68,7 @@ namespace Framework.Project.Info
 		{
 			get
 			{
-				return (CProjectInfoHelper.FormMode == CFormMode.Normal || CProjectInfoHelper.FormMode == CFormMode.Simple) && (this.FilterPartEnabledApplicationType == CFilterPartEnabledApplicationType.Default || this.FilterPartEnabledApplicationType == CFilterPartEnabledApplicationType.WindowsWeb 
+				return (CProjectInfoHelper.FormMode == CFormMode.Normal || CProjectInfoHelper.FormMode == CFormMode.Simple) && (this.FilterPartEnabledApplicationType == CFilterPartEnabledApplicationType.WindowsWebMobile || this.FilterPartEnabledApplicationType == CFilterPartEnabledApplicationType.WindowsWeb 
 					|| this.FilterPartEnabledApplicationType == CFilterPartEnabledApplicationType.WindowsMobile || this.FilterPartEnabledApplicationType == CFilterPartEnabledApplicationType.Windows);
 			}
 		}
@@ -82,8 +82,8 @@ namespace Framework.Project.Info
 		{
 			get
 			{
-				return ((CProjectInfoHelper.FormMode == CFormMode.WebNormal || CProjectInfoHelper.FormMode == CFormMode.WebSimple) && (this.FilterPartEnabledApplicationType == CFilterPartEnabledApplicationType.Default || this.FilterPartEnabledApplicationType == CFilterPartEnabledApplicationType.WindowsWeb 
-					|| this.FilterPartEnabledApplicationType == CFilterPartEnabledApplicationType.WebMobile || this.FilterPartEnabledApplicationType == CFilterPartEnabledApplicationType.Web)) || ((CProjectInfoHelper.FormMode == CFormMode.MobileNormal || CProjectInfoHelper.FormMode == CFormMode.MobileSimple) && (this.FilterPartEnabledApplicationType == CFilterPartEnabledApplicationType.Default 
+				return ((CProjectInfoHelper.FormMode == CFormMode.WebNormal || CProjectInfoHelper.FormMode == CFormMode.WebSimple) && (this.FilterPartEnabledApplicationType == CFilterPartEnabledApplicationType.WindowsWebMobile || this.FilterPartEnabledApplicationType == CFilterPartEnabledApplicationType.WindowsWeb 
+					|| this.FilterPartEnabledApplicationType == CFilterPartEnabledApplicationType.WebMobile || this.FilterPartEnabledApplicationType == CFilterPartEnabledApplicationType.Web)) || ((CProjectInfoHelper.FormMode == CFormMode.MobileNormal || CProjectInfoHelper.FormMode == CFormMode.MobileSimple) && (this.FilterPartEnabledApplicationType == CFilterPartEnabledApplicationType.WindowsWebMobile 
 					|| this.FilterPartEnabledApplicationType == CFilterPartEnabledApplicationType.WindowsMobile || this.FilterPartEnabledApplicationType == CFilterPartEnabledApplicationType.WebMobile || this.FilterPartEnabledApplicationType == CFilterPartEnabledApplicationType.Mobile));
 			}
 		}

@@ -194,18 +194,18 @@ namespace Framework.Project.Info
             CHelpContentType ContentType = GetContentType(QuickHelp);
             CHelpInfo r_HeaderHelpInfo = GetHeaderHelpInfo(QuickHelp);
             CHelpInfo r_FooterHelpInfo = GetFooterHelpInfo(QuickHelp);
-            if ((ContentType == CHelpContentType.Text) && (r_HeaderHelpInfo != null) &&
-                (r_HeaderHelpInfo.GetContentType(QuickHelp) == CHelpContentType.Text))
+            if ((ContentType == CHelpContentType.Html) && (r_HeaderHelpInfo != null) &&
+                (r_HeaderHelpInfo.GetContentType(QuickHelp) == CHelpContentType.Html))
                 Temp.AddRange(r_HeaderHelpInfo.LoadContent(false));
             // Helps must be set. Content is fetched for the content topic's project and ID, not
             // for this topic's.
             Byte[] Content = Helps.HelpLoader.LoadHelpContent(ContentHelpInfo.ProjectID, ContentHelpInfo.ID, ContentType, IsQuickHelp(QuickHelp));
             // Only text content is stored compressed. Media and web bytes are used as loaded.
-            if (ContentType == CHelpContentType.Text)
+            if (ContentType == CHelpContentType.Html)
                 Content = CCompression.DeCompress(Content);
             Temp.AddRange(Content);
-            if ((ContentType == CHelpContentType.Text) && (r_FooterHelpInfo != null) &&
-                (r_FooterHelpInfo.GetContentType(QuickHelp) == CHelpContentType.Text))
+            if ((ContentType == CHelpContentType.Html) && (r_FooterHelpInfo != null) &&
+                (r_FooterHelpInfo.GetContentType(QuickHelp) == CHelpContentType.Html))
                 Temp.AddRange(r_FooterHelpInfo.LoadContent(false));
             return Temp.ToArray();
         }
@@ -224,7 +224,7 @@ namespace Framework.Project.Info
         {
             // This checks this topic's own ContentType, while the loaded bytes follow the content
             // topic.
-            if (ContentType != CHelpContentType.Text)
+            if (ContentType != CHelpContentType.Html)
                 return null;
             return LoadText(QuickHelp);
         }

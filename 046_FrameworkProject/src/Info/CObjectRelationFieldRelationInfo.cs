@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 
 namespace Framework.Project.Info
 {
@@ -15,6 +16,67 @@ namespace Framework.Project.Info
 		public CObjectRelationFieldRelationInfo(CObjectRelationInfo ObjectRelationInfo)
 			: base(ObjectRelationInfo)
 		{
+		}
+
+		/// <summary>
+		/// The relationed field also narrows the records offered for selection.
+		/// </summary>
+		public bool UseForSelectionFilter { get; set; }
+
+		public bool CanChoose { get; set; }
+
+		public bool CanCancel { get; set; }
+
+		public bool CanOpen { get; set; }
+
+		/// <summary>
+		/// The relationed field is looked up in the relation's owner and the relation field in the
+		/// related object; either one missing stops the load.
+		/// </summary>
+		public override void LoadFromRow(DataRowView RowView)
+		{
+			base.LoadFromRow(RowView);
+			RelationedFieldInfo = GetFieldByID(ObjectInfo.Owner, (int)RowView["RelationedFieldID"]);
+			if (RelationedFieldInfo == null)
+				throw new CProjectException(Properties.Resources.strObjectRelationFieldRelationsRelationedFieldNotFound + Environment.NewLine + ObjectInfo.Owner.GetIdentifierMessage() + Environment.NewLine + "ObjectRelation = " + ObjectInfo + Environment.NewLine + "RelationedFieldID = " + RowView["RelationedFieldID"]);
+			RelationFieldInfo = GetFieldByID(ObjectInfo.RelationObjectInfo, (int)RowView["RelationFieldID"]);
+			if (RelationFieldInfo == null)
+				throw new CProjectException(Properties.Resources.strObjectRelationFieldRelationsRelationFieldNotFound + Environment.NewLine + ObjectInfo.Owner.GetIdentifierMessage() + Environment.NewLine + "ObjectRelation = " + ObjectInfo + Environment.NewLine + "RelationFieldID = " + RowView["RelationFieldID"]);
+			UseForSelectionFilter = (bool)RowView["UseForSelectionFilter"];
+			CanChoose = (bool)RowView["CanChoose"];
+			CanCancel = (bool)RowView["CanCancel"];
+			CanOpen = (bool)RowView["CanOpen"];
+		}
+
+		/// <summary>
+		/// Copies into a field relation of the given object relation. The related object stays, so
+		/// the relation field is kept; the relationed field is looked up by name in the relation's
+		/// owner.
+		/// </summary>
+		public CObjectRelationFieldRelationInfo Copy(CObjectRelationInfo ObjectInfo)
+		{
+			CObjectRelationFieldRelationInfo Value = new CObjectRelationFieldRelationInfo(ObjectInfo);
+			CopyTo(Value);
+			Value.RelationFieldInfo = RelationFieldInfo;
+			Value.RelationedFieldInfo = ObjectInfo.Owner[RelationedFieldInfo.Name, false];
+			if (Value.RelationedFieldInfo == null)
+				throw new CProjectException(Properties.Resources.strObjectRelationFieldRelationsRelationedFieldNotFound + Environment.NewLine + ObjectInfo.Owner.GetIdentifierMessage() + Environment.NewLine + "ObjectRelation = " + ObjectInfo + Environment.NewLine + "RelationedFieldName = " + RelationedFieldInfo.Name);
+			Value.UseForSelectionFilter = UseForSelectionFilter;
+			Value.CanChoose = CanChoose;
+			Value.CanCancel = CanCancel;
+			Value.CanOpen = CanOpen;
+			return Value;
+		}
+
+		/// <summary>
+		/// Stored field IDs are those of the real fields: part tables resolve them through their
+		/// real fields, other objects directly.
+		/// </summary>
+		internal static CFieldInfo GetFieldByID(CDataObjectInfo ObjectInfo, int FieldID)
+		{
+			if (ObjectInfo is CPartTableInfo)
+				return ObjectInfo.Fields.GetByRealFieldID(FieldID);
+			return ObjectInfo.GetByID(FieldID, false);
 		}
 	}
 }

@@ -67,15 +67,17 @@ namespace Framework.Project.Info
 		}
 
 		/// <summary>
-		/// Copies into a selection of the given object relation, with the fields rebound by name
-		/// to the relation's related object (source) and owner (target).
+		/// Copies into a selection of the given object relation. The related object stays, so the
+		/// source field is kept; the target field is looked up by name in the relation's owner.
 		/// </summary>
 		public CObjectRelationFieldSelectionInfo Copy(CObjectRelationInfo ObjectInfo)
 		{
 			CObjectRelationFieldSelectionInfo Value = new CObjectRelationFieldSelectionInfo(ObjectInfo);
 			CopyTo(Value);
-			Value.SourceFieldInfo = ObjectInfo.RelationObjectInfo != null ? ObjectInfo.RelationObjectInfo[SourceFieldInfo.Name, false] as CFieldInfo : SourceFieldInfo;
-			Value.TargetFieldInfo = ObjectInfo.Owner != null ? ObjectInfo.Owner[TargetFieldInfo.Name, false] as CFieldInfo : TargetFieldInfo;
+			Value.SourceFieldInfo = SourceFieldInfo;
+			Value.TargetFieldInfo = ObjectInfo.Owner[TargetFieldInfo.Name, false];
+			if (Value.TargetFieldInfo == null)
+				throw new CProjectException(Properties.Resources.strObjectRelationFieldSelectionsTargetFieldNotFound + Environment.NewLine + ObjectInfo.Owner.GetIdentifierMessage() + Environment.NewLine + "ObjectRelation = " + ObjectInfo + Environment.NewLine + "TargetFieldName = " + TargetFieldInfo.Name);
 			Value.CanChoose = CanChoose;
 			Value.CanCancel = CanCancel;
 			Value.CanOpen = CanOpen;

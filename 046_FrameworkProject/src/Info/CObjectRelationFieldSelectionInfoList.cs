@@ -4,6 +4,10 @@ using Framework.Utils;
 
 namespace Framework.Project.Info
 {
+	/// <summary>
+	/// Field selections of an object relation, with lazily built caches of their source and target
+	/// fields (in item order, so the same index links a source to its target).
+	/// </summary>
 	public class CObjectRelationFieldSelectionInfoList : CNumberedObjectList<CObjectRelationFieldSelectionInfo>
 	{
 		public CObjectRelationFieldSelectionInfoList()
@@ -20,6 +24,98 @@ namespace Framework.Project.Info
 
 		public CObjectRelationFieldSelectionInfoList(Action OwnerCallOnLoadItems) : base(OwnerCallOnLoadItems)
 		{
+		}
+
+		protected CFieldInfoList FSourceFields;
+
+		public CFieldInfoList SourceFields
+		{
+			get
+			{
+				if (FSourceFields == null)
+					FSourceFields = new CFieldInfoList(LoadSourceFields);
+				return FSourceFields;
+			}
+		}
+
+		protected CFieldInfoList FTargetFields;
+
+		public CFieldInfoList TargetFields
+		{
+			get
+			{
+				if (FTargetFields == null)
+					FTargetFields = new CFieldInfoList(LoadTargetFields);
+				return FTargetFields;
+			}
+		}
+
+		protected CFieldInfoList FUseAsSelectionFilterTargetFields;
+
+		/// <summary>
+		/// Target fields of the selections that are also used as a selection filter.
+		/// </summary>
+		public CFieldInfoList UseAsSelectionFilterTargetFields
+		{
+			get
+			{
+				if (FUseAsSelectionFilterTargetFields == null)
+					FUseAsSelectionFilterTargetFields = new CFieldInfoList(LoadUseAsSelectionFilterTargetFields);
+				return FUseAsSelectionFilterTargetFields;
+			}
+		}
+
+		public CObjectRelationFieldSelectionInfo GetBySourceFieldName(string FieldName)
+		{
+			foreach (CObjectRelationFieldSelectionInfo Info in this)
+				if (CUtils.InvariantCompare(Info.SourceFieldInfo.Name, FieldName))
+					return Info;
+			return null;
+		}
+
+		public CObjectRelationFieldSelectionInfo GetByTargetFieldName(string FieldName)
+		{
+			foreach (CObjectRelationFieldSelectionInfo Info in this)
+				if (CUtils.InvariantCompare(Info.TargetFieldInfo.Name, FieldName))
+					return Info;
+			return null;
+		}
+
+		protected void LoadSourceFields(object Sender, EventArgs e)
+		{
+			FSourceFields.Clear();
+			foreach (CObjectRelationFieldSelectionInfo Info in this)
+				FSourceFields.Add(Info.SourceFieldInfo);
+		}
+
+		protected void LoadTargetFields(object Sender, EventArgs e)
+		{
+			FTargetFields.Clear();
+			foreach (CObjectRelationFieldSelectionInfo Info in this)
+				FTargetFields.Add(Info.TargetFieldInfo);
+		}
+
+		protected void LoadUseAsSelectionFilterTargetFields(object Sender, EventArgs e)
+		{
+			FUseAsSelectionFilterTargetFields.Clear();
+			foreach (CObjectRelationFieldSelectionInfo Info in this)
+				if (Info.UseAsSelectionFilter)
+					FUseAsSelectionFilterTargetFields.Add(Info.TargetFieldInfo);
+		}
+
+		/// <summary>
+		/// The field caches are emptied with the items, so they are built again from the new
+		/// items.
+		/// </summary>
+		protected override void OnClear()
+		{
+			if (FSourceFields != null)
+				FSourceFields.Clear();
+			if (FTargetFields != null)
+				FTargetFields.Clear();
+			if (FUseAsSelectionFilterTargetFields != null)
+				FUseAsSelectionFilterTargetFields.Clear();
+			base.OnClear();
 		}
 	}
 }

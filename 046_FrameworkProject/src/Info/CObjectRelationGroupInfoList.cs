@@ -47,6 +47,38 @@ namespace Framework.Project.Info
 		}
 
 		/// <summary>
+		/// The first group with a relation whose field relations really set the field, i.e. hold
+		/// it as a relationed field that is not used only as a selection filter; null if none.
+		/// </summary>
+		public CObjectRelationGroupInfo GetByFieldRelationsRelationedFieldForRealObjectRelation(CFieldInfo FieldInfo)
+		{
+			lock (SyncRoot)
+			{
+				foreach (CObjectRelationGroupInfo GroupInfo in this)
+					foreach (CObjectRelationInfo ObjectRelationInfo in GroupInfo.Items)
+						if (ObjectRelationInfo.NotUseForSelectionFilterRelationedFields[FieldInfo.Name, false] != null)
+							return GroupInfo;
+			}
+			return null;
+		}
+
+		/// <summary>
+		/// The first group with a relation whose field selections fill the field as their target;
+		/// null if none.
+		/// </summary>
+		public CObjectRelationGroupInfo GetSourceByFieldSelectionsTargetField(CFieldInfo FieldInfo)
+		{
+			lock (SyncRoot)
+			{
+				foreach (CObjectRelationGroupInfo GroupInfo in this)
+					foreach (CObjectRelationInfo ObjectRelationInfo in GroupInfo.Items)
+						if (ObjectRelationInfo.FieldSelections.GetByTargetFieldName(FieldInfo.Name) != null)
+							return GroupInfo;
+			}
+			return null;
+		}
+
+		/// <summary>
 		/// The group that holds ObjectRelationInfo, or null.
 		/// </summary>
 		public CObjectRelationGroupInfo GetByObjectRelation(CObjectRelationInfo ObjectRelationInfo)

@@ -282,7 +282,7 @@ namespace Framework.Project.Info
         {
             foreach (CObjectRelationInfo ObjectRelationInfo in this)
             {
-                if (ObjectRelationInfo.FirstValueSelectionType != EFirstValueSelectionType.NoSelect)
+                if (ObjectRelationInfo.FirstValueSelectionType != CFirstValueSelectionType.None)
                     return true;
             }
             return false;
@@ -295,7 +295,7 @@ namespace Framework.Project.Info
         {
             foreach (CObjectRelationInfo ObjectRelationInfo in this)
             {
-                if (ObjectRelationInfo.RelationControlType != ERelationControlType.NoControl)
+                if (ObjectRelationInfo.RelationControlType != CRelationControlType.NoControl)
                     return false;
             }
             return true;

@@ -182,6 +182,13 @@ namespace Framework.Project.Info
 
         public CPartFormInfo FormInfo { get; set; }
 
+        /// <summary>
+        /// The part table the button works on; required when loading.
+        /// </summary>
+        public CPartTableInfo PartTableInfo { get; set; }
+
+        public override CFieldInfoList GetFields() { return PartTableInfo.Fields; }
+
         public override CProjectInfo ProjectInfo =>
             this.FormInfo.ProjectInfo;
 

@@ -210,37 +210,37 @@ namespace Framework.Project.Info {
   /// </summary>
   public int RealDefaultPadding {
       get {
-          return DefaultValueType == CFormDesignDefaultValueType.Use ? DefaultPadding : ProjectInfo.FormDesignDefaultPadding;
+          return DefaultValueType == CFormDesignDefaultValueType.Form ? DefaultPadding : ProjectInfo.FormDesignDefaultPadding;
       }
   }
 
   public int RealDefaultSpacing {
       get {
-          return DefaultValueType == CFormDesignDefaultValueType.Use ? DefaultSpacing : ProjectInfo.FormDesignDefaultSpacing;
+          return DefaultValueType == CFormDesignDefaultValueType.Form ? DefaultSpacing : ProjectInfo.FormDesignDefaultSpacing;
       }
   }
 
   public int RealDefaultGroupPadding {
       get {
-          return DefaultValueType == CFormDesignDefaultValueType.Use ? DefaultGroupPadding : ProjectInfo.FormDesignDefaultGroupPadding;
+          return DefaultValueType == CFormDesignDefaultValueType.Form ? DefaultGroupPadding : ProjectInfo.FormDesignDefaultGroupPadding;
       }
   }
 
   public int RealDefaultGroupSpacing {
       get {
-          return DefaultValueType == CFormDesignDefaultValueType.Use ? DefaultGroupSpacing : ProjectInfo.FormDesignDefaultGroupSpacing;
+          return DefaultValueType == CFormDesignDefaultValueType.Form ? DefaultGroupSpacing : ProjectInfo.FormDesignDefaultGroupSpacing;
       }
   }
 
   public int RealDefaultTextToControlDistance {
       get {
-          return DefaultValueType == CFormDesignDefaultValueType.Use ? DefaultTextToControlDistance : ProjectInfo.FormDesignDefaultTextToControlDistance;
+          return DefaultValueType == CFormDesignDefaultValueType.Form ? DefaultTextToControlDistance : ProjectInfo.FormDesignDefaultTextToControlDistance;
       }
   }
 
   public bool RealUseAlwaysDefaultSettings {
       get {
-          return DefaultValueType == CFormDesignDefaultValueType.Use ? UseAlwaysDefaultSettings : ProjectInfo.FormDesignUseAlwaysDefaultSettings;
+          return DefaultValueType == CFormDesignDefaultValueType.Form ? UseAlwaysDefaultSettings : ProjectInfo.FormDesignUseAlwaysDefaultSettings;
       }
   }
 
@@ -690,7 +690,7 @@ namespace Framework.Project.Info {
    foreach (CPartTableInfo FChildTableInfo in TableInfo.ChildTables) {
     if (FChildTableInfo.ControlInfo.CreateAnyControl && 
      (!OnlyNotStandardRelations || 
-     (TableInfo.ParentTableInfo != null && TableInfo.ParentTableRelationType != CPartTableRelationType.Standard))) {
+     (TableInfo.ParentTableInfo != null && TableInfo.ParentTableRelationType != CParentTableRelationType.OneToMany))) {
       AllTableControls.Add(FChildTableInfo.ControlInfo);
      FillChildTableControls(FChildTableInfo, true);
     }

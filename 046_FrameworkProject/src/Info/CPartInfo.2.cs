@@ -294,7 +294,7 @@ namespace Framework.Project.Info
 
 				// Any grid type other than Grid needs a selection relation or a selection constant
 				// field, after the inherited values have been applied above.
-				if (TableInfo.ControlInfo.GridType != CGridType.Grid && TableInfo.ChooseObjectRelationID == 0 && TableInfo.ChooseConstantFieldID == 0)
+				if (TableInfo.ControlInfo.GridType != CPartTableGridType.Grid && TableInfo.ChooseObjectRelationID == 0 && TableInfo.ChooseConstantFieldID == 0)
 					throw new CProjectException(Properties.Resources.strTablesOrPartTablesSelectionObjectRelationOrSelectionConstantFieldShouldBeSelectedForPartTableGridTypeToBeDifferentFromGrid + Environment.NewLine +
 					                            TableInfo.GetIdentifierMessage());
 

@@ -97,7 +97,7 @@ namespace Framework.Project.Info
                         // An object reference is resolved only when both a type and a non-zero ID
                         // are given. Either one missing leaves ObjectInfo unset, and no error is
                         // raised.
-                        if (PartTableButtonInfo.ObjectType != CPartButtonObjectType.Undefined && (Int32)DataRowView["ObjectID"] != 0)
+                        if (PartTableButtonInfo.ObjectType != CPartButtonObjectType.None && (Int32)DataRowView["ObjectID"] != 0)
                         {
                             PartTableButtonInfo.ObjectInfo = GetButtonObjectInfo(PartTableButtonInfo.ObjectType, (Int32)DataRowView["ObjectID"]);
                             if (PartTableButtonInfo.ObjectInfo == null)

@@ -203,7 +203,7 @@ namespace Framework.Project.Info
         public CDefaultDataFileProtectionLevel GetRealDataFileProtectionLevel(CDataFileProtectionLevel Level)
         {
             CDefaultDataFileProtectionLevel RealDataFileProtectionLevel = this.RealDataFileProtectionLevel;
-            if (Level != CDataFileProtectionLevel.System)
+            if (Level != CDataFileProtectionLevel.Default)
             {
                 // The requested level is compared with the real level after subtracting one, so
                 // the two enums' numbers are treated as offset by one. For example, requested 3

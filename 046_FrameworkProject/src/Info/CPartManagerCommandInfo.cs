@@ -18,7 +18,7 @@ namespace Framework.Project.Info {
 		public CPartManagerInfo ManagerInfo { get; set; }
 		public CRecordRequireType RecordRequireType { get; set; }
 		public bool RequiresRecord {
-			get { return RecordRequireType != CRecordRequireType.Undefined; }
+			get { return RecordRequireType != CRecordRequireType.None; }
 		}
 
 		public override string InternalToString() {
@@ -110,7 +110,7 @@ namespace Framework.Project.Info {
 										// earlier.
 										bool HasAccess = CProjectInfoHelper.IsAccessible(ForUserAccess, CommandRightInfo.UserAccessible);
 										if (!HasAccess || CProjectInfoHelper.CompareAccessible(UserInfo.AuthorityPriority, CommandRightInfo.Accessible, result, GroupRightInfo.Preferred, PreferedFound, AccessibleFound)) {
-											result = HasAccess ? CommandRightInfo.Accessible : CObjectAccessible.NoAccess;
+											result = HasAccess ? CommandRightInfo.Accessible : CObjectAccessible.InAccessible;
 
 											if (GroupRightInfo.Preferred)
 												PreferedFound = GroupRightInfo.Preferred;

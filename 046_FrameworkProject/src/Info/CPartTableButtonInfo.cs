@@ -14,6 +14,17 @@ namespace Framework.Project.Info
 
 		public CPartTableInfo PartTableInfo { get; set; }
 
+		public override CProjectInfo ProjectInfo { get { return PartTableInfo.ProjectInfo; } }
+
+		/// <summary>
+		/// Field of the button's own table used to order records; null when not set.
+		/// </summary>
+		public CFieldInfo OrderFieldInfo { get; set; }
+
+		public int DisplayWidth { get; set; }
+
+		public override CFieldInfoList GetFields() { return PartTableInfo.Fields; }
+
 		/// <summary>
 		/// The name parts are joined with the "۰" character, like the form buttons'.
 		/// </summary>

@@ -600,7 +600,7 @@ namespace Framework.Project.Info
 
 		public override CTableSynchronizationType GetSynchronizationType()
         {
-            if (SynchronizationType != CTableSynchronizationType.Default)
+            if (SynchronizationType != CDefaultTableSynchronizationType.Default)
             {
                 // The part-level enum has Default in front of the table-level values, so every
                 // non-default value sits one step higher. For example, a part value of 2 maps to

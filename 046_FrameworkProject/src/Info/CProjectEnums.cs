@@ -44,7 +44,8 @@ namespace Framework.Project.Info
         AccessTree,
         Reports,
         Workflow,
-        Schedule
+        Schedule,
+        Group
     }
 
     /// <summary>

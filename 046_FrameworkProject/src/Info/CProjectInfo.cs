@@ -180,7 +180,7 @@ namespace Framework.Project.Info
         /// Any RememberMeType other than Unchecked enables remember-me. New enum members therefore
         /// count as enabled unless this test changes.
         /// </summary>
-        public bool RememberMeEnabled { get { return RememberMeType != CRememberMeType.Unchecked; } }
+        public bool RememberMeEnabled { get { return RememberMeType != CRememberMeType.None; } }
         public bool ForgotPasswordEnabled { get; set; }
 
         /// <summary>

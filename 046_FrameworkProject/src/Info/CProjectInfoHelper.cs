@@ -3411,7 +3411,7 @@ namespace Framework.Project.Info
 		/// </summary>
 		public static bool CompareAccessLevel(CAuthorityPriority AuthorityPriority, int AccessLevel, int PreviousAccessLevel)
 		{
-			if (AuthorityPriority == CAuthorityPriority.High)
+			if (AuthorityPriority == CAuthorityPriority.HighAuthority)
 			{
 				return AccessLevel < PreviousAccessLevel;
 			}

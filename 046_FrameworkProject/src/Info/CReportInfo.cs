@@ -795,7 +795,7 @@ namespace Framework.Project.Info
                                 // NonAccessible, bypassing the comparison.
                                 if (!IsAccessibleForUser || CProjectInfoHelper.CompareAccessible(UserInfo.AuthorityPriority, ReportRightInfo.Accessible, Accessible, UserGroupInfo.Preferred, preferred, assigned))
                                 {
-                                    Accessible = IsAccessibleForUser ? ReportRightInfo.Accessible : CObjectAccessible.NonAccessible;
+                                    Accessible = IsAccessibleForUser ? ReportRightInfo.Accessible : CObjectAccessible.InAccessible;
                                     if (UserGroupInfo.Preferred) preferred = UserGroupInfo.Preferred;
                                     if (Assignments != null)
                                         Assignments.Add(new CRightAssignmentInfo(this, ReportRightInfo, Accessible, UserGroupInfo));

@@ -10,7 +10,7 @@ using Framework.Project.Info.Properties;
 
 namespace Framework.Project.Info
 {
-    public class CTableInfo : CDataObjectInfo, IParentObjectOwner<CTableInfo>, IParentDataObjectOwner<CTableInfo, CParentTableFieldRelationInfo>
+    public class CTableInfo : CDataObjectInfo, IDatabaseObject, IParentObjectOwner<CTableInfo>, IParentDataObjectOwner<CTableInfo, CParentTableFieldRelationInfo>
     {
         public CTableInfo()
         {
@@ -1094,7 +1094,7 @@ namespace Framework.Project.Info
                     // the synchronization ID field added automatically. The stored rows must not
                     // already contain it. It takes the highest field ID plus one, so its ID cannot
                     // clash with a stored field.
-                    if(GetSynchronizationType() >= CTableSynchronizationType.IDAutoMatch)
+                    if(GetSynchronizationType() >= CTableSynchronizationType.Synchronize)
                     {
                         if(Fields[CProjectInfoHelper.SynchronizationIDField.Name, false] != null)
                         {
@@ -1174,7 +1174,7 @@ namespace Framework.Project.Info
                 // The same rule applies to indexes. A unique index with the generated name is
                 // added here with no fields, and LoadIndexFields later gives it the
                 // synchronization ID field. A stored index with that name is rejected.
-                if(GetSynchronizationType() >= CTableSynchronizationType.IDAutoMatch)
+                if(GetSynchronizationType() >= CTableSynchronizationType.Synchronize)
                 {
                     string SynchronizationIDIndexName = CProjectInfoHelper.GetSynchronizationIDIndexName(Name);
 
@@ -1388,7 +1388,7 @@ namespace Framework.Project.Info
                 // The generated synchronization index receives the synchronization ID field that
                 // LoadFields added, in ascending order. The lookup fails only if LoadIndexes did
                 // not add the index.
-                if(GetSynchronizationType() >= CTableSynchronizationType.IDAutoMatch)
+                if(GetSynchronizationType() >= CTableSynchronizationType.Synchronize)
                 {
                     string IndexName = CProjectInfoHelper.GetSynchronizationIDIndexName(Name);
                     CIndexInfo IndexInfo = Indexes[IndexName, false];
@@ -1483,7 +1483,7 @@ namespace Framework.Project.Info
 
                     // A relation left at Default becomes Unique when its fields on this table
                     // cover a non-virtual unique index.
-                    if(ObjectRelationInfo.UniqueSelectionType == CObjectRelationUniqueSelectionType.Default
+                    if(ObjectRelationInfo.UniqueSelectionType == CObjectRelationUniqueSelectionType.None
                         && Indexes.AreNonVirtualUniqueIndexFields(ObjectRelationInfo.FieldRelations.RelationedFields, true, false)
                     )
                     {
@@ -2502,7 +2502,7 @@ namespace Framework.Project.Info
             {
                 // Matches table relations whose target has this table's project ID and
                 // DatabaseObject ID.
-                if(ObjectRelationInfo.RelationObjectType == CObjectRelationObjectType.Table && ObjectRelationInfo.RelationObjectInfo.ProjectInfo.ID == DatabaseObject.ProjectInfo.ID
+                if(ObjectRelationInfo.RelationObjectType == CRelationObjectType.Table && ObjectRelationInfo.RelationObjectInfo.ProjectInfo.ID == DatabaseObject.ProjectInfo.ID
                     && ObjectRelationInfo.RelationObjectInfo.DatabaseObject.ID == DatabaseObject.ID
                 )
                 {
@@ -2688,7 +2688,7 @@ namespace Framework.Project.Info
                         {
                             foreach(CObjectRelationInfo ObjectRelationInfo in ObjectRelationGroupInfo.Items)
                             {
-                                if(ObjectRelationInfo.RelationObjectType == CObjectRelationObjectType.Table)
+                                if(ObjectRelationInfo.RelationObjectType == CRelationObjectType.Table)
                                 {
                                     CTableInfo TableInfo = ObjectRelationInfo.RelationObjectInfo as CTableInfo;
 

@@ -8,7 +8,7 @@ namespace Framework.Project.Info
     /// Trigger of one table; its database is taken from that table.
     /// </summary>
     [CInternalObject]
-    public class CTriggerInfo : CReNameableObject, ICommandObject, ILoadableObject
+    public class CTriggerInfo : CReNameableObject, ICommandObject, ILoadableObject, IDatabaseObject
     {
         protected CAutoLoadList<CReNameableObject> FObjectDependencies;
 

@@ -271,7 +271,7 @@ namespace Framework.Project.Info
         {
             switch (ReportKind)
             {
-                case CReportKind.System:
+                case CReportKind.Project:
                     return ProjectInfo.GetProjectInfo(ProjectID).Reports.GetByID(ReportID, false);
                 default:
                     return GetProjectInfo(ProjectID).Reports.GetByID(ReportID, false);

@@ -7,7 +7,7 @@ namespace Framework.Project.Info
     /// <summary>
     /// View defined by a command, tracking the database objects it depends on.
     /// </summary>
-    public class CViewInfo : CBaseViewInfo, ICommandObject
+    public class CViewInfo : CBaseViewInfo, ICommandObject, IDatabaseObject
     {
         protected CAutoLoadList<CReNameableObject> FObjectDependencies;
 

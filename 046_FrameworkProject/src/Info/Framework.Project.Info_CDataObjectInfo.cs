@@ -434,7 +434,7 @@ namespace Framework.Project.Info
         {
             // Default defers to the project: a project selection amount of 0 means no top
             // selection, and any other value means Unit. ProjectInfo must be set.
-            if (this.TopSelectionType == CRecordTopSelectionType.Default)
+            if (this.TopSelectionType == CRecordTopSelectionType.None)
             {
                 if (this.ProjectInfo.SelectionAmount == 0)
                 {
@@ -3672,7 +3672,7 @@ namespace Framework.Project.Info
                                     bool Accessible = CProjectInfoHelper.IsAccessible(ForUserAccess, Right.UserAccessible);
                                     if (!Accessible || CProjectInfoHelper.CompareAccessLevel(UserInfo.AuthorityPriority, Right.AccessLevel, Result, UserGroupRight.Preferred, Preferred, Assigned))
                                     {
-                                        Result = Accessible ? Right.AccessLevel : CListAccessLevel.NoAccess;
+                                        Result = Accessible ? Right.AccessLevel : CListAccessLevel.InAccessible;
                                         if (UserGroupRight.Preferred)
                                         {
                                             Preferred = UserGroupRight.Preferred;

@@ -12,7 +12,7 @@ namespace Framework.Project.Info
 	public interface IProjectHelpLoader
 	{
 		[OperationContract]
-		CNotifyResult Notify();
+		Loader.CNotifyResult Notify();
 
         /// <summary>
         /// SearchText and SearchHelpIDs default to null, which callers may pass to omit them.

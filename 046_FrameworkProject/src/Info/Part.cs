@@ -576,7 +576,7 @@ namespace Framework.Project.Info
         /// <summary>
         /// Every type other than No counts as needing a record.
         /// </summary>
-        public bool RequiresRecord => RecordRequireType != CRecordRequireType.No;
+        public bool RequiresRecord => RecordRequireType != CRecordRequireType.None;
         public CPartTableInfo PartTableInfo { get; set; }
 
         public override string InternalToString()

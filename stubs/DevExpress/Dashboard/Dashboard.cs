@@ -100,13 +100,73 @@ namespace DevExpress.DashboardWin
 		public void EndInit() { }
 	}
 
+	/// <summary>
+	/// The dashboard designer. Its ribbon (CreateRibbon) has a Home page with a File group: New, Open, Save and
+	/// Save As. New and Open replace the dashboard and mark it modified; Save and Save As write it as XML to a
+	/// file.
+	/// </summary>
 	public class DashboardDesigner : DashboardViewer
 	{
 		public DashboardDesigner() { Dashboard = new Dashboard(); }
 		public DashboardActionOnClose ActionOnClose { get; set; }
 		public DashboardPrintPreviewOptions PrintPreviewOptions { get; } = new DashboardPrintPreviewOptions();
-		public void CreateRibbon() { }
+
+		/// <summary>The undo history; read by name, as it is not public.</summary>
+		internal DevExpress.DashboardWin.Native.History History { get; } = new DevExpress.DashboardWin.Native.History();
+
+		/// <summary>Adds the designer's ribbon to the form the designer sits in.</summary>
+		public void CreateRibbon()
+		{
+			var ribbon = new DevExpress.XtraBars.Ribbon.RibbonControl();
+			var group = new DevExpress.DashboardWin.Bars.FileRibbonPageGroup();
+			var page = new DevExpress.XtraBars.Ribbon.RibbonPage( "Home" );
+			var items = new DevExpress.XtraBars.BarItem[]
+			{
+				new DevExpress.XtraBars.BarButtonItem { Caption = "New" },
+				new DevExpress.XtraBars.BarButtonItem { Caption = "Open" },
+				new DevExpress.DashboardWin.Bars.FileSaveBarItem(),
+				new DevExpress.XtraBars.BarButtonItem { Caption = "Save As" }
+			};
+			items[ 0 ].ItemClick += ( s, e ) => { Dashboard = new Dashboard(); History.IsModified = true; };
+			items[ 1 ].ItemClick += ( s, e ) =>
+			{
+				using( var dialog = new OpenFileDialog { Filter = "Dashboard files|*.xml" } )
+				{
+					if( dialog.ShowDialog( this ) != DialogResult.OK ) return;
+					var dashboard = new Dashboard();
+					using( var stream = System.IO.File.OpenRead( dialog.FileName ) ) dashboard.LoadFromXml( stream );
+					Dashboard = dashboard;
+					History.IsModified = true;
+				}
+			};
+			DevExpress.XtraBars.ItemClickEventHandler save = ( s, e ) =>
+			{
+				using( var dialog = new SaveFileDialog { Filter = "Dashboard files|*.xml" } )
+				{
+					if( dialog.ShowDialog( this ) != DialogResult.OK ) return;
+					using( var stream = System.IO.File.Create( dialog.FileName ) ) Dashboard.SaveToXml( stream );
+					History.IsModified = false;
+				}
+			};
+			items[ 2 ].ItemClick += save;
+			items[ 3 ].ItemClick += save;
+			ribbon.BeginInit();
+			for( int i = 0; i < items.Length; i++ ) items[ i ].Id = ribbon.Manager.MaxItemId++;
+			ribbon.Items.AddRange( items );
+			foreach( DevExpress.XtraBars.BarItem item in items ) group.ItemLinks.Add( item );
+			page.Groups.Add( group );
+			ribbon.Pages.Add( page );
+			ribbon.EndInit();
+			( (Control)FindForm() ?? Parent )?.Controls.Add( ribbon );
+		}
 	}
 }
 
-namespace DevExpress.DashboardWin.Native { public sealed class DashboardWinNativeNamespacePlaceholder { } }
+namespace DevExpress.DashboardWin.Native
+{
+	/// <summary>The undo history of a dashboard designer; IsModified tells whether there are unsaved changes.</summary>
+	public class History
+	{
+		public bool IsModified { get; set; }
+	}
+}

@@ -54,7 +54,13 @@ namespace DevExpress.Spreadsheet
 		public string MailMergeDataMember { get; set; }
 		public object Tag { get; set; }
 
+		/// <summary>The file the workbook was loaded from; empty when it was loaded from a stream or buffer.</summary>
+		public string Path { get; private set; } = string.Empty;
+
 		public event EncryptedFilePasswordRequestEventHandler EncryptedFilePasswordRequest;
+
+		/// <summary>Raised after a document has replaced the sheets (the spreadsheet control shows it).</summary>
+		internal event EventHandler DocumentLoaded;
 
 		public void BeginUpdate() { updateCount++; }
 		public void EndUpdate() { if( updateCount > 0 ) updateCount--; }
@@ -62,7 +68,7 @@ namespace DevExpress.Spreadsheet
 		public bool LoadDocument( string fileName )
 		{
 			using( var stream = new FileStream( fileName, FileMode.Open, FileAccess.Read ) )
-				return LoadDocument( stream, FormatFromExtension( Path.GetExtension( fileName ) ), fileName );
+				return LoadDocument( stream, FormatFromExtension( System.IO.Path.GetExtension( fileName ) ), fileName );
 		}
 
 		public bool LoadDocument( byte[] buffer, DocumentFormat format )
@@ -101,6 +107,8 @@ namespace DevExpress.Spreadsheet
 			}
 			Worksheets.Clear();
 			foreach( Worksheet s in loaded ) Worksheets.Add( s.Name ).CopyFrom( s, null );
+			Path = documentName;
+			DocumentLoaded?.Invoke( this, EventArgs.Empty );
 			return true;
 		}
 

@@ -16,6 +16,9 @@ namespace DevExpress.XtraBars
 
 		public BarShortcut( Keys key ) { Key = key; }
 
+		/// <summary>A menu shortcut; its value is the same key combination.</summary>
+		public BarShortcut( Shortcut shortcut ) : this( (Keys)shortcut ) { }
+
 		public Keys Key { get; }
 		public bool IsExist => Key != Keys.None;
 		public override string ToString() => Key == Keys.None ? string.Empty : Key.ToString();

@@ -54,7 +54,7 @@ namespace DevExpress.XtraBars
 	}
 
 	/// <summary>The links of one holder; every change rebuilds the WinForms items that show them.</summary>
-	public class BarItemLinkCollection : ReadOnlyCollectionBase
+	public class BarItemLinkCollection : CollectionBase
 	{
 		internal BarItemLinkCollection( BarLinksHolder holder ) { Holder = holder; }
 

@@ -81,7 +81,8 @@ namespace DevExpress.XtraEditors
 		/// <summary>Applies an appearance's set values to a hosted WinForms control.</summary>
 		internal static void ApplyAppearance( AppearanceObject appearance, Control target )
 		{
-			if( appearance.Options.UseBackColor ) target.BackColor = appearance.BackColor;
+			// The suite paints a see-through back colour itself; a WinForms text box can't take one and keeps its own.
+			if( appearance.Options.UseBackColor && !( appearance.BackColor.A < 255 && target is TextBoxBase ) ) target.BackColor = appearance.BackColor;
 			if( appearance.Options.UseForeColor ) target.ForeColor = appearance.ForeColor;
 			if( appearance.Options.UseFont ) target.Font = appearance.Font;
 		}

@@ -12,6 +12,7 @@ namespace Framework.Tests.License
 	/// and the licence server stand-in (stubs/LicenseServer) on 127.0.0.1. One class, so the tests
 	/// that share CLicenseHelper's static state run one after another.
 	/// </summary>
+	[Collection( "Windows" )]
 	public class CLicenseTests
 	{
 		private const ushort ProjectID = 65001;

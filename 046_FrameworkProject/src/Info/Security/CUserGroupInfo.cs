@@ -456,7 +456,7 @@ namespace Framework.Project.Info.Security
             // On a parse failure in normal mode the group still loads and keeps whatever TryParse
             // left in SpecialRights. Outside normal mode loading stops with the raw text in the
             // message.
-            if (!SpecialRights.TryParse((string)RowView["SpecialRights"], out Exception))
+            if (!SpecialRights.TryParse((string)RowView["SpecialRights"], ref Exception))
             {
                 // IsNormal decides how broken references are handled throughout this class. In
                 // normal mode a bad row is silently skipped. Otherwise a CProjectException naming
@@ -604,7 +604,7 @@ namespace Framework.Project.Info.Security
                         UserProjectInfo.ProjectInfo.Projects.GetByID((int)Row["ProjectID"], false).SpecialRights.GetRights(CSpecialRightType.Company, CompanyRight.SpecialRights.ParameterInfo);
 
                         System.Exception Exception = null;
-                        if (!CompanyRight.SpecialRights.TryParse((string)Row["SpecialRights"], out Exception))
+                        if (!CompanyRight.SpecialRights.TryParse((string)Row["SpecialRights"], ref Exception))
                         {
                             if (!UserProjectInfo.ProjectInfo.Projects.IsNormal) throw new CProjectException(Framework.Project.Info.Properties.Resources.strCompanySpecialRightsCouldntParse +
                              Environment.NewLine +
@@ -702,7 +702,7 @@ namespace Framework.Project.Info.Security
                         UserProjectInfo.ProjectInfo.Projects.GetByID((int)Row["ProjectID"], false).SpecialRights.GetRights(CSpecialRightType.Period, PeriodRight.SpecialRights.ParameterInfo);
 
                         System.Exception Exception = null;
-                        if (!PeriodRight.SpecialRights.TryParse((string)Row["SpecialRights"], out Exception))
+                        if (!PeriodRight.SpecialRights.TryParse((string)Row["SpecialRights"], ref Exception))
                         {
                             if (!UserProjectInfo.ProjectInfo.Projects.IsNormal) throw new CProjectException(Framework.Project.Info.Properties.Resources.strPeriodSpecialRightsCouldntParse +
                              Environment.NewLine +
@@ -1444,7 +1444,7 @@ namespace Framework.Project.Info.Security
                         // The filter is parsed against the fields of the part's main table.
                         PartRight.Filter.Fields = PartRight.PartInfo.MainTableInfo.Fields;
                         System.Exception Exception = null;
-                        if (!PartRight.Filter.TryParse((string)Row["Filter"], out Exception))
+                        if (!PartRight.Filter.TryParse((string)Row["Filter"], ref Exception))
                         {
                             if (!UserProjectInfo.ProjectInfo.Projects.IsNormal) throw new CProjectException(Framework.Project.Info.Properties.Resources.strPartRightFilterCouldntParse +
                              Environment.NewLine +
@@ -1460,7 +1460,7 @@ namespace Framework.Project.Info.Security
                         // project. The Exception variable from the filter parse is reused here.
                         UserProjectInfo.ProjectInfo.Projects.GetByID((int)Row["ProjectID"], false).SpecialRights.GetRights(CSpecialRightType.Part, PartRight.SpecialRights.ParameterInfo);
 
-                        if (!PartRight.SpecialRights.TryParse((string)Row["SpecialRights"], out Exception))
+                        if (!PartRight.SpecialRights.TryParse((string)Row["SpecialRights"], ref Exception))
                         {
                             if (!UserProjectInfo.ProjectInfo.Projects.IsNormal) throw new CProjectException(Framework.Project.Info.Properties.Resources.strPartSpecialRightsCouldntParse +
                              Environment.NewLine +
@@ -1583,7 +1583,7 @@ namespace Framework.Project.Info.Security
                         // Part manager filters are parsed against the manager's own fields.
                         PartManagerRight.Filter.Fields = PartManagerRight.ManagerInfo.Fields;
                         System.Exception Exception = null;
-                        if (!PartManagerRight.Filter.TryParse((string)Row["Filter"], out Exception))
+                        if (!PartManagerRight.Filter.TryParse((string)Row["Filter"], ref Exception))
                         {
                             if (!UserProjectInfo.ProjectInfo.Projects.IsNormal) throw new CProjectException(Framework.Project.Info.Properties.Resources.strPartManagerRightFilterCouldntParse +
                              Environment.NewLine +
@@ -1733,7 +1733,7 @@ namespace Framework.Project.Info.Security
 
                         Right.Filter.Fields = Right.ObjectInfo.Fields;
                         System.Exception Exception = null;
-                        if (!Right.Filter.TryParse((string)Row["Filter"], out Exception))
+                        if (!Right.Filter.TryParse((string)Row["Filter"], ref Exception))
                         {
                             if (!UserProjectInfo.ProjectInfo.Projects.IsNormal) throw new CProjectException(Framework.Project.Info.Properties.Resources.strDataObjectRightFilterCouldntParse +
                              Environment.NewLine +

@@ -226,6 +226,9 @@ namespace DevExpress.XtraBars.Docking
 		public bool Tabbed { get; set; }
 		public AutoHideContainer ParentAutoHideContainer => Parent as AutoHideContainer;
 
+		/// <summary>The container panel this panel sits in (e.g. the tabbed panel it is a page of).</summary>
+		public DockPanel ParentPanel => Parent as DockPanel;
+
 		/// <summary>The outermost panel this panel sits in.</summary>
 		public DockPanel RootPanel => Parent is DockPanel parent ? parent.RootPanel : this;
 

@@ -61,6 +61,8 @@ namespace DevExpress.XtraEditors.Controls
 
 		public new int Add( ImageComboBoxItem item ) { base.Add( item ); return Count - 1; }
 
+		public int Add( string description, object value, int imageIndex ) { return Add( new ImageComboBoxItem( description, value, imageIndex ) ); }
+
 		public void AddRange( ImageComboBoxItem[] items ) { foreach( ImageComboBoxItem i in items ) base.Add( i ); }
 
 		public void BeginUpdate() { }

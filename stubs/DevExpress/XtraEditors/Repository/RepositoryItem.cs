@@ -76,7 +76,10 @@ namespace DevExpress.XtraEditors.Repository
 		public BaseEdit OwnerEdit => ownerEdit;
 
 		/// <summary>How many grid columns, rows and other places use this item (standalone items have none).</summary>
-		public int LinkCount => 0;
+		public int LinkCount => Links.Count;
+
+		/// <summary>The places (grid columns, rows …) that use this item, each with its owner.</summary>
+		protected internal System.Collections.IDictionary Links { get; } = new System.Collections.Hashtable();
 
 		public bool IsLoading { get; private set; }
 

@@ -184,6 +184,18 @@ namespace DevExpress.XtraEditors.Repository
 		}
 
 		public void AddRange( CheckedListBoxItem[] items ) { foreach( CheckedListBoxItem i in items ) Add( i ); }
+
+		public void BeginUpdate() { }
+
+		public void EndUpdate() { }
+
+		/// <summary>The values of the checked items, in list order.</summary>
+		public System.Collections.Generic.List<object> GetCheckedValues()
+		{
+			var values = new System.Collections.Generic.List<object>();
+			foreach( CheckedListBoxItem i in this ) if( i.CheckState == CheckState.Checked ) values.Add( i.Value );
+			return values;
+		}
 	}
 
 	public class RepositoryItemCheckedComboBoxEdit : RepositoryItemPopupBase

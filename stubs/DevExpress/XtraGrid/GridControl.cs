@@ -1,0 +1,331 @@
+// Stand-in for the commercial WinForms suite whose DevExpress.* API this code base calls; written from the
+// calls in this code base only and built on plain System.Windows.Forms.
+namespace DevExpress.XtraGrid
+{
+	using System;
+	using System.Collections.ObjectModel;
+	using System.ComponentModel;
+	using System.Drawing;
+	using System.Windows.Forms;
+	using DevExpress.XtraPrinting;
+	using DevExpress.XtraEditors.Container;
+	using DevExpress.XtraGrid.Columns;
+	using DevExpress.XtraGrid.Views.Base;
+	using DevExpress.XtraGrid.Views.Grid;
+
+	public enum ColumnSortMode { Default, Value, DisplayText, Custom }
+
+	/// <summary>The grid: shows its MainView in a real DataGridView (virtual mode; the view owns the rows and
+	/// the focused row and passes cell reads and writes on).</summary>
+	public class GridControl : EditorContainer, ISupportInitialize, IPrintable
+	{
+		public const int InvalidRowHandle = int.MinValue;
+		public const int NewItemRowHandle = int.MinValue + 1;
+		public const int AutoFilterRowHandle = int.MinValue + 2;
+
+		readonly DataGridView grid;
+		object dataSource;
+		string dataMember = string.Empty;
+		BaseView mainView, focusedView;
+		bool initializing, syncing;
+
+		public GridControl()
+		{
+			grid = new DataGridView
+			{
+				Dock = DockStyle.Fill,
+				VirtualMode = true,
+				AllowUserToAddRows = false,
+				AllowUserToDeleteRows = false,
+				AutoGenerateColumns = false,
+				SelectionMode = DataGridViewSelectionMode.FullRowSelect,
+				MultiSelect = false,
+				EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2,
+			};
+			grid.CellValueNeeded += ( s, e ) => { ColumnView v = DisplayedView; if( v != null ) e.Value = v.GetDisplayCellValue( e.RowIndex, v.ColumnOfGridColumn( grid.Columns[ e.ColumnIndex ] ) ); };
+			grid.CellValuePushed += CellValuePushedHandler;
+			grid.RowHeightInfoNeeded += ( s, e ) => { GridView v = mainView as GridView; if( v != null ) e.Height = v.GetCustomRowHeight( e.RowIndex, v.RowHeight > 0 ? v.RowHeight : e.Height ); };
+			grid.CurrentCellChanged += ( s, e ) => { if( !syncing && DisplayedView != null && grid.CurrentCell != null ) DisplayedView.FocusFromDisplay( grid.CurrentCell.RowIndex, DisplayedView.ColumnOfGridColumn( grid.Columns[ grid.CurrentCell.ColumnIndex ] ) ); };
+			grid.CellBeginEdit += ( s, e ) => { ColumnView v = DisplayedView; if( v != null ) e.Cancel = !v.CanShowEditor( v.ColumnOfGridColumn( grid.Columns[ e.ColumnIndex ] ) ); };
+			grid.SelectionChanged += ( s, e ) => { if( !syncing ) DisplayedView?.SelectionFromDisplay(); };
+			grid.KeyDown += ( s, e ) => { OnKeyDown( e ); DisplayedView?.RaiseKeyDown( e ); };
+			grid.KeyPress += ( s, e ) => { OnKeyPress( e ); DisplayedView?.RaiseKeyPress( e ); };
+			grid.MouseDown += ( s, e ) => { OnMouseDown( e ); DisplayedView?.RaiseMouseDown( e ); };
+			grid.MouseUp += ( s, e ) =>
+			{
+				OnMouseUp( e );
+				DisplayedView?.RaiseMouseUp( e );
+				if( e.Button == MouseButtons.Right ) ( mainView as GridView )?.ShowPopupMenu( e.Location );
+			};
+			grid.MouseMove += ( s, e ) => { OnMouseMove( e ); DisplayedView?.RaiseMouseMove( e ); };
+			grid.DoubleClick += ( s, e ) => { OnDoubleClick( e ); DisplayedView?.RaiseDoubleClick( e ); };
+			grid.Click += ( s, e ) => { OnClick( e ); DisplayedView?.RaiseClick( e ); };
+			grid.CellPainting += CellPaintingHandler;
+			grid.Enter += ( s, e ) => FocusedView = MainView;
+			Controls.Add( grid );
+			ViewCollection = new ViewRepositoryCollection( this );
+			LevelTree = new GridLevelTree( this );
+		}
+
+		/// <summary>Writes what the user typed into the row; text that does not fit the field type leaves the cell as it was.</summary>
+		void CellValuePushedHandler( object sender, DataGridViewCellValueEventArgs e )
+		{
+			ColumnView v = DisplayedView;
+			if( v == null ) return;
+			try { v.SetRowCellValue( e.RowIndex, v.ColumnOfGridColumn( grid.Columns[ e.ColumnIndex ] ), e.Value ); }
+			catch( FormatException ) { grid.InvalidateCell( e.ColumnIndex, e.RowIndex ); }
+			catch( InvalidCastException ) { grid.InvalidateCell( e.ColumnIndex, e.RowIndex ); }
+			catch( OverflowException ) { grid.InvalidateCell( e.ColumnIndex, e.RowIndex ); }
+		}
+
+		/// <summary>Lets the view's CustomDrawCell handlers change a cell's colours or draw it themselves.</summary>
+		void CellPaintingHandler( object sender, DataGridViewCellPaintingEventArgs e )
+		{
+			GridView v = mainView as GridView;
+			if( v == null || e.RowIndex < 0 || e.ColumnIndex < 0 || !v.HasCustomDrawCell ) return;
+			GridColumn column = v.ColumnOfGridColumn( grid.Columns[ e.ColumnIndex ] );
+			DevExpress.Utils.AppearanceObject appearance = new DevExpress.Utils.AppearanceObject();
+			appearance.BackColor = e.CellStyle.BackColor;
+			appearance.ForeColor = e.CellStyle.ForeColor;
+			appearance.Font = e.CellStyle.Font;
+			appearance.Options.UseBackColor = appearance.Options.UseForeColor = appearance.Options.UseFont = false;
+			object value = v.GetRowCellValue( e.RowIndex, column );
+			RowCellCustomDrawEventArgs a = new RowCellCustomDrawEventArgs( e.RowIndex, column, value, Convert.ToString( e.FormattedValue ), appearance, e.Graphics, e.CellBounds );
+			a.Cell = new Views.Grid.ViewInfo.GridCellInfo( new Views.Grid.ViewInfo.GridViewInfo(), value, e.CellBounds, appearance );
+			v.RaiseCustomDrawCell( a );
+			if( a.Handled ) { e.Handled = true; return; }
+			if( appearance.Options.UseBackColor ) e.CellStyle.BackColor = appearance.BackColor;
+			if( appearance.Options.UseForeColor ) e.CellStyle.ForeColor = appearance.ForeColor;
+			if( appearance.Options.UseFont ) e.CellStyle.Font = appearance.Font;
+		}
+
+		/// <summary>Raised when another view gets the focus.</summary>
+		public event ViewFocusEventHandler FocusedViewChanged;
+
+		/// <summary>The WinForms grid that shows the main view.</summary>
+		internal DataGridView DisplayGrid => grid;
+
+		internal ColumnView DisplayedView => mainView as ColumnView;
+
+		/// <summary>True between BeginInit and EndInit (designer code); binding waits until EndInit.</summary>
+		internal bool IsInitializing => initializing;
+
+		[AttributeProvider( typeof( IListSource ) ), DefaultValue( null )]
+		public object DataSource
+		{
+			get { return dataSource; }
+			set { if( dataSource == value ) return; dataSource = value; OnDataSourceChanged(); }
+		}
+
+		[DefaultValue( "" )]
+		public string DataMember
+		{
+			get { return dataMember; }
+			set { value = value ?? string.Empty; if( dataMember == value ) return; dataMember = value; OnDataSourceChanged(); }
+		}
+
+		/// <summary>The view shown; a GridView is created when none was set.</summary>
+		public BaseView MainView
+		{
+			get
+			{
+				if( mainView == null && !initializing ) MainView = new GridView();
+				return mainView;
+			}
+			set
+			{
+				if( mainView == value ) return;
+				mainView = value;
+				if( value != null )
+				{
+					if( !ViewCollection.Contains( value ) ) ViewCollection.Add( value );
+					else value.SetGridControl( this );
+				}
+				RefreshDisplay();
+			}
+		}
+
+		public BaseView FocusedView
+		{
+			get { return focusedView ?? mainView; }
+			set
+			{
+				if( focusedView == value ) return;
+				focusedView = value;
+				FocusedViewChanged?.Invoke( this, new ViewFocusEventArgs( value ) );
+			}
+		}
+
+		/// <summary>The level tree: the main view's level and the detail levels by relation name.</summary>
+		public GridLevelTree LevelTree { get; }
+
+		/// <summary>All views of the grid.</summary>
+		public ViewRepositoryCollection ViewCollection { get; }
+
+		public ViewRepositoryCollection Views => ViewCollection;
+
+		public virtual void BeginInit() { initializing = true; }
+
+		public virtual void EndInit()
+		{
+			initializing = false;
+			if( mainView == null ) MainView = new GridView();
+			OnDataSourceChanged();
+		}
+
+		/// <summary>Called for each view added to the grid.</summary>
+		protected virtual void RegisterView( BaseView View ) { }
+
+		internal void AddView( BaseView view )
+		{
+			view.SetGridControl( this );
+			RegisterView( view );
+		}
+
+		/// <summary>The view shown at a point in client coordinates, or null.</summary>
+		public BaseView GetViewAt( Point pt )
+		{
+			return ClientRectangle.Contains( pt ) ? MainView : null;
+		}
+
+		protected virtual void OnDataSourceChanged()
+		{
+			if( initializing ) return;
+			foreach( BaseView v in ViewCollection ) v.OnGridDataSourceChanged();
+			RefreshDisplay();
+		}
+
+		/// <summary>Rebuilds the columns and the row count of the WinForms grid from the main view.</summary>
+		internal void RefreshDisplay()
+		{
+			if( initializing ) return;
+			ColumnView v = DisplayedView;
+			syncing = true;
+			try
+			{
+				grid.Rows.Clear();
+				grid.Columns.Clear();
+				if( v == null ) return;
+				foreach( GridColumn c in v.VisibleColumns ) grid.Columns.Add( c.CreateDisplayColumn() );
+				grid.ReadOnly = !v.IsEditable;
+				grid.MultiSelect = v.IsMultiSelect;
+				if( grid.Columns.Count > 0 ) grid.RowCount = v.RowCount;
+				SyncFocusToDisplay();
+			}
+			finally { syncing = false; }
+		}
+
+		/// <summary>Redraws the cells (values changed, row count unchanged or changed).</summary>
+		internal void RefreshRows()
+		{
+			ColumnView v = DisplayedView;
+			if( v == null || grid.Columns.Count == 0 ) { RefreshDisplay(); return; }
+			syncing = true;
+			try
+			{
+				if( grid.RowCount != v.RowCount ) { grid.Rows.Clear(); grid.RowCount = v.RowCount; }
+				grid.Invalidate();
+				SyncFocusToDisplay();
+			}
+			finally { syncing = false; }
+		}
+
+		internal void SyncFocusToDisplay()
+		{
+			ColumnView v = DisplayedView;
+			if( v == null || grid.Columns.Count == 0 ) return;
+			bool old = syncing;
+			syncing = true;
+			try
+			{
+				int row = v.FocusedRowHandle;
+				if( row >= 0 && row < grid.RowCount )
+				{
+					int col = v.FocusedColumn != null ? v.VisibleColumns.IndexOf( v.FocusedColumn ) : -1;
+					if( col < 0 ) col = grid.CurrentCell != null ? grid.CurrentCell.ColumnIndex : 0;
+					if( grid.CurrentCell == null || grid.CurrentCell.RowIndex != row || grid.CurrentCell.ColumnIndex != col )
+					{
+						try { grid.CurrentCell = grid.Rows[ row ].Cells[ col ]; } catch( InvalidOperationException ) { }
+					}
+				}
+			}
+			finally { syncing = old; }
+		}
+
+		internal void SyncSelectionToDisplay( int[] rows )
+		{
+			bool old = syncing;
+			syncing = true;
+			try
+			{
+				grid.ClearSelection();
+				foreach( int r in rows ) if( r >= 0 && r < grid.RowCount ) grid.Rows[ r ].Selected = true;
+			}
+			finally { syncing = old; }
+		}
+
+		internal void RefreshRow( int rowHandle )
+		{
+			if( rowHandle >= 0 && rowHandle < grid.RowCount ) grid.InvalidateRow( rowHandle );
+		}
+
+		/// <summary>Prints the rows of the main view on the default printer.</summary>
+		public void Print() { PrintHelper.Print( TextLines(), Font, Name, false, this ); }
+
+		/// <summary>Asks for a printer and prints the rows of the main view.</summary>
+		public void PrintDialog() { PrintHelper.Print( TextLines(), Font, Name, true, this ); }
+
+		string[] TextLines() { return DisplayedView != null ? DisplayedView.GetTextLines( "\t" ) : new string[ 0 ]; }
+
+		protected override void Dispose( bool disposing )
+		{
+			if( disposing ) foreach( BaseView v in ViewCollection.ToArray() ) v.Dispose();
+			base.Dispose( disposing );
+		}
+	}
+
+	/// <summary>A level of the grid: the view shown for the rows of a relation ("" for the main level).</summary>
+	public class GridLevelNode
+	{
+		internal GridLevelNode( string relationName, BaseView levelTemplate )
+		{
+			RelationName = relationName;
+			LevelTemplate = levelTemplate;
+		}
+
+		public string RelationName { get; }
+		public BaseView LevelTemplate { get; internal set; }
+	}
+
+	/// <summary>The root level; detail levels are not shown by this grid, so every view is on the main level.</summary>
+	public class GridLevelTree : GridLevelNode
+	{
+		readonly GridControl grid;
+
+		internal GridLevelTree( GridControl grid ) : base( string.Empty, null ) { this.grid = grid; }
+
+		public GridLevelNode Find( BaseView view )
+		{
+			LevelTemplate = grid.MainView;
+			return view != null && grid.ViewCollection.Contains( view ) ? this : null;
+		}
+	}
+
+	/// <summary>The views of a grid; adding one registers it with the grid.</summary>
+	public class ViewRepositoryCollection : Collection<BaseView>
+	{
+		readonly GridControl owner;
+
+		internal ViewRepositoryCollection( GridControl owner ) { this.owner = owner; }
+
+		public void AddRange( BaseView[] views ) { foreach( BaseView v in views ) Add( v ); }
+
+		public BaseView[] ToArray() { BaseView[] a = new BaseView[ Count ]; CopyTo( a, 0 ); return a; }
+
+		protected override void InsertItem( int index, BaseView item )
+		{
+			base.InsertItem( index, item );
+			owner.AddView( item );
+		}
+	}
+}

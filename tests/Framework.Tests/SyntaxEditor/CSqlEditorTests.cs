@@ -1,0 +1,91 @@
+namespace Framework.Tests.SyntaxEditor
+{
+	using System;
+	using System.Windows.Forms;
+	using Framework.Windows.SyntaxEditor;
+	using Xunit;
+
+	[Collection( "Windows" )]
+	public class CSqlEditorTests
+	{
+		private const string Sql = "SELECT Name FROM Customer WHERE Id = @Id";
+
+		/// <summary>
+		/// Runs Test with a CSqlEditor on a shown form, so the editor has its handle as in the
+		/// database manager.
+		/// </summary>
+		private static void WithEditorOnForm( Action<CSqlEditor> Test )
+		{
+			using ( var Form = new Form() )
+			{
+				var Editor = new CSqlEditor { Dock = DockStyle.Fill };
+				Form.Controls.Add( Editor );
+				Form.Show();
+				Application.DoEvents();
+				Test( Editor );
+			}
+		}
+
+		[Fact]
+		public void SqlTextSetOnTheEditorIsShownReadBackAndRaisesTheChangeEvent()
+		{
+			WithEditorOnForm( Editor =>
+			{
+				int Changes = 0;
+				Editor.EditValueChanged += ( s, e ) => Changes++;
+
+				Editor.Text = Sql;
+
+				Assert.Equal( CSyntaxLanguage.SQL, Editor.Language );
+				Assert.Equal( Sql, Editor.Text );
+				Assert.Equal( Sql, Editor.Editor.Document.Text );
+				Assert.Equal( 1, Changes );
+				Assert.False( Editor.IsModified );
+			} );
+		}
+
+		[Fact]
+		public void TextTypedIntoTheSyntaxEditorBecomesTheModifiedEditValue()
+		{
+			WithEditorOnForm( Editor =>
+			{
+				object Sender = null;
+				Editor.EditValueChanged += ( s, e ) => Sender = s;
+
+				Editor.Editor.Document.Text = Sql;
+
+				Assert.Equal( Sql, Editor.EditValue );
+				Assert.Same( Editor, Sender );
+				Assert.True( Editor.IsModified );
+			} );
+		}
+
+		[Fact]
+		public void BreakpointMarkerStaysInTheValueButNotInTheText()
+		{
+			WithEditorOnForm( Editor =>
+			{
+				Editor.EditValue = "\uFFFC" + Sql;
+
+				Assert.Equal( Sql, Editor.Text );
+				Assert.Equal( "\uFFFC" + Sql, Editor.EditValue );
+			} );
+		}
+
+		[Fact]
+		public void ReadOnlyOfThePropertiesLocksTheDocumentAndIsReported()
+		{
+			WithEditorOnForm( Editor =>
+			{
+				int Reports = 0;
+				Editor.Properties.ReadOnlyChanged += ( s, e ) => Reports++;
+
+				Editor.Properties.ReadOnly = true;
+
+				Assert.True( Editor.Editor.Document.ReadOnly );
+				Assert.True( Editor.Properties.ReadOnly );
+				Assert.Equal( 1, Reports );
+			} );
+		}
+	}
+}

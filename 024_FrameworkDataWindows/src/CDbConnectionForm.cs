@@ -126,7 +126,7 @@ namespace Framework.Data.Windows
 		{
 			base.cmbDatabaseType_SelectedIndexChanged(sender, e);
 			this.txtDatabaseName.Enabled = (this.DatabaseType != CDatabaseType.Oracle);
-			this.txtSchemaName.Enabled = (this.DatabaseType == CDatabaseType.AccessDatabaseEngine || this.DatabaseType == CDatabaseType.Oracle);
+			this.txtSchemaName.Enabled = (this.DatabaseType == CDatabaseType.MSAccess || this.DatabaseType == CDatabaseType.Oracle);
 			this.btnChooseDatabase.Visible = CSqlHelper.IsFileBasedDatabaseType(this.DatabaseType);
 			// The database box shrinks by the button width plus an 8-pixel gap when the browse
 			// button is shown. With a 300-wide schema box and a 75-wide button it becomes 217.

@@ -57,17 +57,17 @@ namespace Framework.Data.Windows {
 		}
 		protected virtual void cmbDatabaseType_SelectedIndexChanged(object sender, EventArgs e) {
 			this.Text = string.Format(Properties.Resources.strConnectDatabase, this.DatabaseType);
-			// The trusted choice is reset only while the type can be changed. Sybase forces SQL
+			// The trusted choice is reset only while the type can be changed. Oracle forces SQL
 			// login and locks the checkbox; other types start with Windows login.
 			if(this.cmbDatabaseType.Enabled) {
-				this.chkTrustedConnection.Checked = this.DatabaseType == Sql.CDatabaseType.Sybase ? false : true;
+				this.chkTrustedConnection.Checked = this.DatabaseType == Sql.CDatabaseType.Oracle ? false : true;
 				this.chkTrustedConnection.Enabled = this.chkTrustedConnection.Checked;
 			}
-			this.lblUserName.Enabled = this.DatabaseType == Sql.CDatabaseType.Sqlite ? false : true;
+			this.lblUserName.Enabled = this.DatabaseType == Sql.CDatabaseType.SQLite ? false : true;
 			this.txtUserName.Enabled = this.lblUserName.Enabled;
 		}
 		protected virtual void btnServerAddress_Click(object sender, EventArgs e) {
-			if(this.DatabaseType == Sql.CDatabaseType.SqlServer) {
+			if(this.DatabaseType == Sql.CDatabaseType.MSSqlServer) {
 				string ServerName = CSqlServerListForm.Show();
 				if(!string.IsNullOrEmpty(ServerName)) {
 					this.txtServerAddress.Text = ServerName;

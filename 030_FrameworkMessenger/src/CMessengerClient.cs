@@ -24,6 +24,7 @@ namespace Framework.Messenger
 			MessageManager = new CMessageManagerClient { UserManager = UserManager };
 			DataTransferManager = new CDataTransferManagerClient { UserManager = UserManager };
 			PartManager = new CPartManagerClient { UserManager = UserManager };
+			LicenseManager = new CLicenseManagerClient { UserManager = UserManager };
 		}
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
@@ -49,6 +50,9 @@ namespace Framework.Messenger
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
 		public CPartManagerClient PartManager { get; }
+
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+		public CLicenseManagerClient LicenseManager { get; }
 
 		public override CMessengerConfiguration GetConfiguration()
 		{

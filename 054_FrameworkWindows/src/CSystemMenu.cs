@@ -51,7 +51,10 @@ namespace Framework.Windows {
 			if (!Form.IsDisposed) {
 				// With Reset 0 the handle refers to the window's own modifiable copy of its menu,
 				// owned by that window and not destroyed here.
-				IntPtr hSystemMenu = GetSystemMenu(Form.Handle, 0);
+				// Where user32 has no window menu (Mono on Linux) there is none to return.
+				IntPtr hSystemMenu;
+				try { hSystemMenu = GetSystemMenu(Form.Handle, 0); }
+				catch (Exception e) when (e is DllNotFoundException || e is EntryPointNotFoundException) { return null; }
 				if (hSystemMenu != IntPtr.Zero) {
 					return new CSystemMenu(hSystemMenu);
 				}

@@ -20,6 +20,15 @@ namespace Framework.Globalization
     }
 
     /// <summary>
+    /// Makes Culture the current thread's culture for formatting and for the texts it shows.
+    /// </summary>
+    public static void SetCurrentCultureAndUICulture(CultureInfo Culture)
+    {
+      System.Threading.Thread.CurrentThread.CurrentCulture = Culture;
+      System.Threading.Thread.CurrentThread.CurrentUICulture = Culture;
+    }
+
+    /// <summary>
     /// The culture with the given LCID; throws for an unknown one.
     /// </summary>
     public static CultureInfo GetCulture(int LCID)

@@ -9,8 +9,9 @@ namespace Framework.Tests.License
 
 	/// <summary>
 	/// The licence checks through the project's own code, with no stored licence, no dongle library
-	/// and the licence server stand-in (stubs/LicenseServer) on 127.0.0.1. One class, so the tests
-	/// that share CLicenseHelper's static state run one after another.
+	/// and the licence server stand-in (stubs/LicenseServer) on 127.0.0.1. In the "Windows" collection
+	/// with the wizard tests (CLicenseFormTests), so the tests that share CLicenseHelper's static
+	/// state run one after another.
 	/// </summary>
 	[Collection( "Windows" )]
 	public class CLicenseTests

@@ -24,6 +24,8 @@ namespace DevExpress.XtraEditors.Controls
 
 		public void AddRange( object[] items ) { foreach( object o in items ) Add( o ); }
 
+		public void AddRange( System.Collections.ICollection items ) { foreach( object o in items ) Add( o ); }
+
 		public void BeginUpdate() { }
 
 		public void EndUpdate() { }

@@ -75,6 +75,19 @@ namespace Framework.Utils {
             return (OnCheckCanExport == null) || OnCheckCanExport(Data);
         }
 
+        /// <summary>
+        /// Asked before data is printed or shown in a print preview, with what is about to be
+        /// printed. Not set: everything may be printed.
+        /// </summary>
+        public static Func<Object, Boolean> OnCheckCanPrint { get; set; }
+
+        /// <summary>
+        /// False when OnCheckCanPrint refuses the printing; the caller then stops.
+        /// </summary>
+        public static Boolean CheckCanPrint(Object Data = null) {
+            return (OnCheckCanPrint == null) || OnCheckCanPrint(Data);
+        }
+
         #endregion
 
         #region Null and empty values
@@ -430,6 +443,21 @@ namespace Framework.Utils {
 
         public static Boolean Contains(this IList List, Object Value, Boolean CaseSensitive = true) {
             return IndexOf(List, Value, CaseSensitive) != -1;
+        }
+
+        /// <summary>
+        /// A new list with the items of First, then the items of Second that First lacks (e.g. all
+        /// columns plus the visible ones), each item once.
+        /// </summary>
+        public static List<T> Merge<T>(this IEnumerable<T> First, IEnumerable<T> Second) {
+            List<T> Result = new List<T>();
+
+            foreach (T Item in First)
+                if (!Result.Contains(Item)) Result.Add(Item);
+            foreach (T Item in Second)
+                if (!Result.Contains(Item)) Result.Add(Item);
+
+            return Result;
         }
 
         /// <summary>

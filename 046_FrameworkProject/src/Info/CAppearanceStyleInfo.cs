@@ -8,7 +8,7 @@ namespace Framework.Project.Info
 	/// Appearance style of the project: font, colours and display format. A style can inherit
 	/// from a parent style.
 	/// </summary>
-	public class CAppearanceStyleInfo : CExplanationedObject, IImageContainer
+	public class CAppearanceStyleInfo : CExplanationedObject, IImageContainer, IParentObjectOwner<CAppearanceStyleInfo>
 	{
 		public CAppearanceStyleInfo()
 		{
@@ -19,5 +19,7 @@ namespace Framework.Project.Info
 		public Image Image { get { return ImageInfo == null ? null : ImageInfo.Image; } }
 
 		public CAppearanceStyleInfo ParentStyleInfo { get; set; }
+
+		CAppearanceStyleInfo IParentObjectOwner<CAppearanceStyleInfo>.ParentObject { get { return ParentStyleInfo; } }
 	}
 }

@@ -21,5 +21,16 @@ namespace Framework.Project.Info
 		public CObjectAccessTreeInfoList(Action OwnerCallOnLoadItems) : base(OwnerCallOnLoadItems)
 		{
 		}
+
+		/// <summary>
+		/// Clears Value, then fills it with copies of each tree owned by ObjectInfo, keeping this
+		/// list's order.
+		/// </summary>
+		public void CopyTo(TObject ObjectInfo, CObjectAccessTreeInfoList<TObject, TObjectType> Value)
+		{
+			Value.Clear(true);
+			foreach (CObjectAccessTreeInfo<TObject, TObjectType> TreeInfo in this)
+				Value.Add(TreeInfo.CopyTo(ObjectInfo, new CObjectAccessTreeInfo<TObject, TObjectType>()));
+		}
 	}
 }

@@ -23,6 +23,16 @@ namespace Framework.Project.Info
 		}
 
 		/// <summary>
+		/// Clears Value, then fills it with copies bound to PartInfo, keeping this list's order.
+		/// </summary>
+		public void CopyTo(CPartInfo PartInfo, CPartDataObjectInfoList Value)
+		{
+			Value.Clear(true);
+			foreach (CPartDataObjectInfo ObjectInfo in this)
+				Value.Add(ObjectInfo.Copy(PartInfo));
+		}
+
+		/// <summary>
 		/// Wraps this list in a generated typed container, checking its name by default.
 		/// </summary>
 		public TObject ToObject<TObject>(bool CheckName = true) where TObject : CObjectContainer<CPartDataObjectInfoList>, new()

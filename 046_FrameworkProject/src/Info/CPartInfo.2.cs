@@ -358,7 +358,7 @@ namespace Framework.Project.Info
 
 			// Runs last, once all parent links are set, to reject tables that are their own
 			// ancestors.
-			CProjectInfoHelper.CheckCircularReferences(Tables);
+			CProjectInfoHelper.CheckCircularReferences<CPartTableInfo>(Tables);
 		}
 		#endregion
 

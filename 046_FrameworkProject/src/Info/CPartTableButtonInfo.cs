@@ -34,5 +34,23 @@ namespace Framework.Project.Info
 		public override CScriptType EnabledScriptType => CScriptType.PartTableButtonEnabledExpression;
 
 		public override CScriptType VisibleScriptType => CScriptType.PartTableButtonVisibleExpression;
+
+		/// <summary>
+		/// The copy belongs to TableInfo; its order field is the field of TableInfo with the same
+		/// ID (null when TableInfo has none).
+		/// </summary>
+		public CPartTableButtonInfo CopyTo(CPartTableInfo TableInfo, CPartTableButtonInfo Value)
+		{
+			base.CopyTo(TableInfo.PartInfo, Value);
+			Value.PartTableInfo = TableInfo;
+			Value.OrderFieldInfo = OrderFieldInfo != null ? TableInfo.Fields.GetByID(OrderFieldInfo.ID, false) : null;
+			Value.DisplayWidth = DisplayWidth;
+			return Value;
+		}
+
+		public CPartTableButtonInfo Copy(CPartTableInfo TableInfo)
+		{
+			return CopyTo(TableInfo, new CPartTableButtonInfo());
+		}
 	}
 }

@@ -21,5 +21,16 @@ namespace Framework.Project.Info
 		public CPartTableButtonInfoList(Action OwnerCallOnLoadItems) : base(OwnerCallOnLoadItems)
 		{
 		}
+
+		/// <summary>
+		/// Clears Value, then fills it with copies of each button bound to TableInfo, keeping this
+		/// list's order.
+		/// </summary>
+		public void CopyTo(CPartTableInfo TableInfo, CPartTableButtonInfoList Value)
+		{
+			Value.Clear(true);
+			foreach (CPartTableButtonInfo ButtonInfo in this)
+				Value.Add(ButtonInfo.Copy(TableInfo));
+		}
 	}
 }

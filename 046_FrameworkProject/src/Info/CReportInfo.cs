@@ -342,7 +342,7 @@ namespace Framework.Project.Info
                 foreach (CReportDataObjectInfo ParentReportDataObjectInfo in DataObjects)
                     if (ReportDataObjectInfo == ParentReportDataObjectInfo.ParentDataObjectInfo)
                         ReportDataObjectInfo.ChildDataObjects.Add(ParentReportDataObjectInfo);
-            CProjectInfoHelper.CheckCircularReferences(DataObjects);
+            CProjectInfoHelper.CheckCircularReferences<CReportDataObjectInfo>(DataObjects);
         }
 
         protected void PrepareReportPartDataObjects(CReportDataObjectInfo ObjectInfo, CPartTableInfo TableInfo)

@@ -381,7 +381,7 @@ namespace Framework.Windows.GridControl.Settings
 
 		private void lvColumns_Resize(object sender, EventArgs e)
 		{			
-			CWindowsHelper.ResizeListViewColumns(lvColumns, 1);
+			CWindowsHelper.ResizeListViewColumns(lvColumns, new int[] { 1 });
 		}
 
 		private void chkAllowFilter_CheckedChanged(object sender, EventArgs e)

@@ -321,7 +321,7 @@ namespace DevExpress.XtraBars
 			int lastRow = int.MinValue;
 			foreach( Control control in Controls )
 			{
-				if( !( control is CustomBarControl strip ) || !strip.Visible ) continue;
+				if( !( control is CustomBarControl strip ) || !strip.Bar.IsShown ) continue;
 				int row = strip.Bar.DockRow;
 				Size size = strip.GetPreferredSize( Size.Empty );
 				bool wholeRow = strip.Strip.Stretch;

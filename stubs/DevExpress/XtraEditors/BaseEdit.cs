@@ -17,6 +17,7 @@ namespace DevExpress.XtraEditors
 		readonly RepositoryItem properties;
 		object editValue;
 		bool tabStop = true;
+		bool settingByUser;
 		Control inner;
 
 		public BaseEdit()
@@ -53,7 +54,10 @@ namespace DevExpress.XtraEditors
 			set { SetEditValue( value ); }
 		}
 
-		public object OldEditValue { get; private set; }
+		/// <summary>The value before the user started to change it: the value last set by code or validated.</summary>
+		public object OldEditValue => fOldEditValue;
+
+		protected object fOldEditValue;
 
 		/// <summary>True once the user changed the value and until it was validated.</summary>
 		public bool IsModified { get; set; }
@@ -96,12 +100,22 @@ namespace DevExpress.XtraEditors
 			if( e.Cancel ) return false;
 			OnValidated( EventArgs.Empty );
 			IsModified = false;
+			fOldEditValue = editValue;
 			return true;
 		}
 
 		public virtual void Reset() { EditValue = null; }
 
 		internal virtual RepositoryItem CreateRepositoryItem() { return new RepositoryItem(); }
+
+		/// <summary>The value for a typed text (e.Value); an editor that converts the text itself sets e.Handled and
+		/// returns its value.</summary>
+		protected virtual object ExtractParsedValue( ConvertEditValueEventArgs e ) { return e.Value; }
+
+		internal object ExtractParsedValueCore( ConvertEditValueEventArgs e ) { return ExtractParsedValue( e ); }
+
+		/// <summary>True when this editor's class converts typed text itself (overrides ExtractParsedValue).</summary>
+		internal bool ParsesTypedText => GetType().GetMethod( "ExtractParsedValue", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new[] { typeof( ConvertEditValueEventArgs ) }, null ).DeclaringType != typeof( BaseEdit );
 
 		/// <summary>Sets the value: EditValueChanging may cancel or replace it, then the hosted control is updated
 		/// and EditValueChanged fires.</summary>
@@ -115,8 +129,8 @@ namespace DevExpress.XtraEditors
 				UpdateInner();
 				return;
 			}
-			OldEditValue = editValue;
 			editValue = e.NewValue;
+			if( !settingByUser ) fOldEditValue = editValue;
 			UpdateInner();
 			OnEditValueChanged();
 			OnTextChanged( EventArgs.Empty );
@@ -126,7 +140,9 @@ namespace DevExpress.XtraEditors
 		internal void SetEditValueByUser( object value )
 		{
 			object before = editValue;
-			SetEditValue( value );
+			settingByUser = true;
+			try { SetEditValue( value ); }
+			finally { settingByUser = false; }
 			if( !Equals( before, editValue ) ) IsModified = true;
 		}
 

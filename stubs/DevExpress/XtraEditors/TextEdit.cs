@@ -71,12 +71,28 @@ namespace DevExpress.XtraEditors
 		internal virtual string GetEditText( object value )
 		{
 			if( value == null || value is DBNull ) return string.Empty;
-			if( value is string ) return (string)value;
+			// An editor that converts typed text itself shows the text of its value that it parses back.
+			if( value is string && !ParsesTypedText ) return (string)value;
 			return Properties.GetDisplayText( Properties.EditFormat, value );
 		}
 
 		/// <summary>The value for a text the user typed.</summary>
-		internal virtual object ParseText( string text ) { return text; }
+		internal virtual object ParseText( string text ) { return ExtractParsedValueCore( new ConvertEditValueEventArgs( text ) ); }
+
+		/// <summary>True when the last typing in the box can be undone.</summary>
+		public bool CanUndo => maskBox.CanUndo;
+
+		/// <summary>Whether Enter and Tab go into the text box.</summary>
+		protected virtual bool AcceptsReturn => maskBox.AcceptsReturn;
+
+		protected virtual bool AcceptsTab => maskBox.AcceptsTab;
+
+		/// <summary>Applies the settings to the text box; always writes each value again.</summary>
+		protected virtual void UpdateMaskBoxProperties( bool always )
+		{
+			if( always || maskBox.AcceptsReturn != AcceptsReturn ) maskBox.AcceptsReturn = AcceptsReturn;
+			if( always || maskBox.AcceptsTab != AcceptsTab ) maskBox.AcceptsTab = AcceptsTab;
+		}
 
 		internal override void UpdateInner()
 		{
@@ -102,6 +118,7 @@ namespace DevExpress.XtraEditors
 			maskBox.UseSystemPasswordChar = p.UseSystemPasswordChar;
 			maskBox.MaxLength = p.MaxLength > 0 ? p.MaxLength : 32767;
 			maskBox.Visible = !IsTextEditorHidden;
+			UpdateMaskBoxProperties( false );
 			switch( p.Appearance.TextOptions.HAlignment != Utils.HorzAlignment.Default ? p.Appearance.TextOptions.HAlignment : p.DefaultAlignment )
 			{
 				case Utils.HorzAlignment.Center: maskBox.TextAlign = HorizontalAlignment.Center; break;

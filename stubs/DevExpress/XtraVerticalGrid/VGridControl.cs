@@ -473,6 +473,16 @@ namespace DevExpress.XtraVerticalGrid
 		public void ExportToRtf( string filePath ) { throw ExportWriters.NotSupported( "RTF" ); }
 
 		public void ExportToDocx( string filePath ) { throw ExportWriters.NotSupported( "DOCX" ); }
+
+		public void ExportToText( string filePath, TextExportOptions options ) { File.WriteAllText( filePath, ExportWriters.ToSeparated( GetExportTable(), options.Separator ), options.Encoding ); }
+
+		public void ExportToHtml( string filePath, HtmlExportOptions options ) { ExportToHtml( filePath ); }
+
+		public void ExportToMht( string filePath, MhtExportOptions options ) { ExportToMht( filePath ); }
+
+		public void ExportToXls( string filePath, XlsExportOptions options ) { throw ExportWriters.NotSupported( "XLS" ); }
+
+		public void ExportToXlsx( string filePath, XlsxExportOptions options ) { throw ExportWriters.NotSupported( "XLSX" ); }
 	}
 }
 

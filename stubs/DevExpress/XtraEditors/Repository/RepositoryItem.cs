@@ -53,7 +53,8 @@ namespace DevExpress.XtraEditors.Repository
 		public FormatInfo DisplayFormat { get; } = new FormatInfo();
 		public FormatInfo EditFormat { get; } = new FormatInfo();
 		public ExportMode ExportMode { get; set; }
-		public bool AutoHeight { get; set; } = true;
+		public virtual bool AutoHeight { get { return autoHeight; } set { autoHeight = value; } }
+		bool autoHeight = true;
 		public bool AllowFocused { get; set; } = true;
 		public string AccessibleName { get; set; }
 		public string AccessibleDescription { get; set; }

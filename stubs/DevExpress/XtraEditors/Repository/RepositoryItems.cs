@@ -37,6 +37,14 @@ namespace DevExpress.XtraEditors.Repository
 
 		internal bool RaiseSpin( SpinEventArgs e ) { Spin?.Invoke( EventSender, e ); return e.Handled; }
 
+		/// <summary>Whether the editor shows its text in a one-line mask box.</summary>
+		protected virtual bool UseMaskBox => true;
+
+		/// <summary>Keys the editor handles itself instead of its container (a grid, a dialog).</summary>
+		protected virtual bool NeededKeysContains( Keys key ) { return key == Keys.Left || key == Keys.Right || key == Keys.Home || key == Keys.End; }
+
+		public virtual bool IsNeededKey( Keys keyData ) { return NeededKeysContains( keyData & Keys.KeyCode ); }
+
 		public override void Assign( RepositoryItem item )
 		{
 			BeginUpdate();

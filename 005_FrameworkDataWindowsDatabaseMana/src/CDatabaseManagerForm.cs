@@ -60,7 +60,7 @@ public class CDatabaseManagerForm : CBaseLayoutHandlerForm {
         this.Command = CDbHelper.CreateCommand(Connection, null, null);
         // Database browsing is offered only for MsSql. The table and data buttons are enabled only
         // through this button, so for other types the tree stays empty.
-        this.bbiRetrieveDatabases.Enabled = DatabaseType == CDatabaseType.MsSql;
+        this.bbiRetrieveDatabases.Enabled = DatabaseType == CDatabaseType.MSSqlServer;
         if (this.bbiRetrieveDatabases.Enabled) {
             this.RetrieveDatabases();
         }
@@ -153,7 +153,7 @@ public class CDatabaseManagerForm : CBaseLayoutHandlerForm {
                 new CSqlDataField(SchemaDataObject.Alias, "name", "schema_name")
             };
             var Joins = new[]{
-                new CSqlJoin(SchemaDataObject, CSqlJoinType.LeftJoin, new[]{
+                new CSqlJoin(SchemaDataObject, CSqlJoinType.LeftOuter, new[]{
                     new CSqlJoinCondition(new CSqlDataField(SchemaDataObject.Alias, "schema_id"), new CSqlDataField(TableDataObject.Alias, "schema_id"))
                 })
             };
@@ -194,7 +194,7 @@ public class CDatabaseManagerForm : CBaseLayoutHandlerForm {
             Name = Name.Substring(i + 1);
         }
         var Command = new CSqlSelectCommand(new CSqlDataObject(this.tlObjects.FocusedNode.ParentNode[this.colObject].ToString(), Owner, Name, null), new CSqlField[] { new CSqlAllField() });
-        Command.TopSelectionType = CSqlRecordTopSelectionType.Records;
+        Command.TopSelectionType = CSqlRecordTopSelectionType.Unit;
         // The generated select is limited to 1000 rows.
         Command.SelectionAmount = 1000;
         this.SqlEditor.Text = Command.ToSql(this.DatabaseType);

@@ -87,5 +87,14 @@ namespace Framework.Data.Sql
           return false;
       }
     }
+
+    /// <summary>
+    /// Extension form of CSqlCommand.AddParameterAndGetParameterNameOrGetSqlValue: with a parameter
+    /// list (it may be null) the value becomes a parameter, otherwise a literal.
+    /// </summary>
+    public static string AddParameterAndGetParameterNameOrGetSqlValue(this System.Collections.IList Parameters, CDatabaseType DatabaseType, object Value, System.Type Type = null)
+    {
+      return CSqlCommand.AddParameterAndGetParameterNameOrGetSqlValue(Parameters, DatabaseType, Value, Type);
+    }
   }
 }

@@ -347,7 +347,8 @@ namespace Framework.DevExpressHelper
     public enum CExcelTransferMethod
     {
         OleDb,
-        DevExpress
+        DevExpress,
+        Interop
     }
 
 }

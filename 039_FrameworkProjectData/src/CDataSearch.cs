@@ -51,12 +51,12 @@ namespace Framework.Project.Data
       IList View,
       CConditionInfo ConditionInfo,
       int Position, 
-      CSearchDirection Direction = CSearchDirection.Down
+      CSearchDirection Direction = CSearchDirection.Forward
     )
     {
       // Position -1 means no start point. When searching down only indexes at or after Position
       // are tested, and when searching up only indexes at or before it.
-      if (Direction == CSearchDirection.Down)
+      if (Direction == CSearchDirection.Forward)
       {
         // The loop walks the whole list and skips indexes before the start rather than beginning
         // at Position. A Position past the end therefore gives -1 instead of an error.
@@ -82,7 +82,7 @@ namespace Framework.Project.Data
       DataTable Table,
       CConditionInfo ConditionInfo,
       int Position,
-      CSearchDirection Direction = CSearchDirection.Down
+      CSearchDirection Direction = CSearchDirection.Forward
     )
     {
       return Search(Table.DefaultView, ConditionInfo, Position, Direction);
@@ -92,7 +92,7 @@ namespace Framework.Project.Data
     (
       IList View,
       CConditionInfo ConditionInfo,
-      CSearchDirection Direction = CSearchDirection.Down
+      CSearchDirection Direction = CSearchDirection.Forward
     )
     {
       return Search(View, ConditionInfo, -1, Direction);
@@ -102,7 +102,7 @@ namespace Framework.Project.Data
     (
       DataTable Table,
       CConditionInfo ConditionInfo,
-      CSearchDirection Direction = CSearchDirection.Down
+      CSearchDirection Direction = CSearchDirection.Forward
     )
     {
       return Search(Table.DefaultView, ConditionInfo, Direction);
@@ -115,7 +115,7 @@ namespace Framework.Project.Data
       IList<CCompareOperator> Operators,
       IList<object> Values,
       int Position, 
-      CSearchDirection Direction = CSearchDirection.Down
+      CSearchDirection Direction = CSearchDirection.Forward
     )
     {
       return Search
@@ -134,7 +134,7 @@ namespace Framework.Project.Data
       IList<CCompareOperator> Operators,
       IList<object> Values,
       int Position, 
-      CSearchDirection Direction = CSearchDirection.Down
+      CSearchDirection Direction = CSearchDirection.Forward
     )
     {
       return Search(Table.DefaultView, Fields, Operators, Values, Position, Direction);
@@ -146,7 +146,7 @@ namespace Framework.Project.Data
       IList<CFieldInfo> Fields,
       IList<CCompareOperator> Operators,
       IList<object> Values,
-      CSearchDirection Direction = CSearchDirection.Down
+      CSearchDirection Direction = CSearchDirection.Forward
     )
     {
       return Search(View, Fields, Operators, Values, -1, Direction);
@@ -158,7 +158,7 @@ namespace Framework.Project.Data
       IList<CFieldInfo> Fields,
       IList<CCompareOperator> Operators,
       IList<object> Values,
-      CSearchDirection Direction = CSearchDirection.Down
+      CSearchDirection Direction = CSearchDirection.Forward
     )
     {
       return Search(Table.DefaultView, Fields, Operators, Values, Direction);
@@ -170,7 +170,7 @@ namespace Framework.Project.Data
       IList<CFieldInfo> Fields,
       IList<object> Values,
       int Position,
-      CSearchDirection Direction = CSearchDirection.Down
+      CSearchDirection Direction = CSearchDirection.Forward
     )
     {
       return Search(View, Fields, null, Values, Position, Direction);
@@ -182,7 +182,7 @@ namespace Framework.Project.Data
       IList<CFieldInfo> Fields,
       IList<object> Values,
       int Position,
-      CSearchDirection Direction = CSearchDirection.Down
+      CSearchDirection Direction = CSearchDirection.Forward
     )
     {
       return Search(Table.DefaultView, Fields, Values, Position, Direction);
@@ -193,7 +193,7 @@ namespace Framework.Project.Data
       IList View,
       IList<CFieldInfo> Fields,
       IList<object> Values,
-      CSearchDirection Direction = CSearchDirection.Down
+      CSearchDirection Direction = CSearchDirection.Forward
     )
     {
       return Search(View, Fields, Values, -1, Direction);
@@ -204,7 +204,7 @@ namespace Framework.Project.Data
       DataTable Table,
       IList<CFieldInfo> Fields,
       IList<object> Values,
-      CSearchDirection Direction = CSearchDirection.Down
+      CSearchDirection Direction = CSearchDirection.Forward
     )
     {
       return Search(Table.DefaultView, Fields, Values, Direction);
@@ -217,7 +217,7 @@ namespace Framework.Project.Data
       IList<CCompareOperator> Operators,
       IList<object> Values,
       int Position, 
-      CSearchDirection Direction = CSearchDirection.Down
+      CSearchDirection Direction = CSearchDirection.Forward
     )
     {
       // An empty list returns -1 before View[0] is read, because the column types are taken from
@@ -255,7 +255,7 @@ namespace Framework.Project.Data
       IList<CCompareOperator> Operators,
       IList<object> Values,
       int Position, 
-      CSearchDirection Direction = CSearchDirection.Down
+      CSearchDirection Direction = CSearchDirection.Forward
     )
     {
       return Search(Table.DefaultView, Fields, Operators, Values, Position, Direction);
@@ -267,7 +267,7 @@ namespace Framework.Project.Data
       IList<string> Fields,
       IList<CCompareOperator> Operators,
       IList<object> Values,
-      CSearchDirection Direction = CSearchDirection.Down
+      CSearchDirection Direction = CSearchDirection.Forward
     )
     {
       return Search(View, Fields, Operators, Values, -1, Direction);
@@ -279,7 +279,7 @@ namespace Framework.Project.Data
       IList<string> Fields,
       IList<CCompareOperator> Operators,
       IList<object> Values,
-      CSearchDirection Direction = CSearchDirection.Down
+      CSearchDirection Direction = CSearchDirection.Forward
     )
     {
       return Search(Table.DefaultView, Fields, Operators, Values, Direction);
@@ -291,7 +291,7 @@ namespace Framework.Project.Data
       IList<string> Fields,
       IList<object> Values,
       int Position, 
-      CSearchDirection Direction = CSearchDirection.Down
+      CSearchDirection Direction = CSearchDirection.Forward
     )
     {
       return Search(View, Fields, null, Values, Position, Direction);
@@ -303,7 +303,7 @@ namespace Framework.Project.Data
       IList<string> Fields,
       IList<object> Values,
       int Position, 
-      CSearchDirection Direction = CSearchDirection.Down
+      CSearchDirection Direction = CSearchDirection.Forward
     )
     {
       return Search(Table.DefaultView, Fields, Values, Position, Direction);
@@ -314,7 +314,7 @@ namespace Framework.Project.Data
       IList View,
       IList<string> Fields,
       IList<object> Values,
-      CSearchDirection Direction = CSearchDirection.Down
+      CSearchDirection Direction = CSearchDirection.Forward
     )
     {
       return Search(View, Fields, Values, -1, Direction);
@@ -325,7 +325,7 @@ namespace Framework.Project.Data
       DataTable Table,
       IList<string> Fields,
       IList<object> Values,
-      CSearchDirection Direction = CSearchDirection.Down
+      CSearchDirection Direction = CSearchDirection.Forward
     )
     {
       return Search(Table.DefaultView, Fields, Values, Direction);
@@ -338,7 +338,7 @@ namespace Framework.Project.Data
       CCompareOperator Operator, 
       object Value,
       int Position, 
-      CSearchDirection Direction = CSearchDirection.Down
+      CSearchDirection Direction = CSearchDirection.Forward
     )
     {
       return Search(View, new CFieldInfo[] { FieldInfo }, new CCompareOperator[] { Operator }, new object[] { Value }, Position, Direction);
@@ -351,7 +351,7 @@ namespace Framework.Project.Data
       CCompareOperator Operator, 
       object Value,
       int Position, 
-      CSearchDirection Direction = CSearchDirection.Down
+      CSearchDirection Direction = CSearchDirection.Forward
     )
     {
       return Search(Table.DefaultView, FieldInfo, Operator, Value, Position, Direction);
@@ -363,7 +363,7 @@ namespace Framework.Project.Data
       CFieldInfo FieldInfo,
       CCompareOperator Operator, 
       object Value,
-      CSearchDirection Direction = CSearchDirection.Down
+      CSearchDirection Direction = CSearchDirection.Forward
     )
     {
       return Search(View, FieldInfo, Operator, Value, -1, Direction);
@@ -375,7 +375,7 @@ namespace Framework.Project.Data
       CFieldInfo FieldInfo,
       CCompareOperator Operator, 
       object Value,
-      CSearchDirection Direction = CSearchDirection.Down
+      CSearchDirection Direction = CSearchDirection.Forward
     )
     {
       return Search(Table.DefaultView, FieldInfo, Operator, Value, Direction);
@@ -387,7 +387,7 @@ namespace Framework.Project.Data
       CFieldInfo FieldInfo,
       object Value,
       int Position, 
-      CSearchDirection Direction = CSearchDirection.Down
+      CSearchDirection Direction = CSearchDirection.Forward
     )
     {
       return Search(View, new CFieldInfo[] { FieldInfo }, new object[] { Value }, Position, Direction);
@@ -399,7 +399,7 @@ namespace Framework.Project.Data
       CFieldInfo FieldInfo,
       object Value,
       int Position, 
-      CSearchDirection Direction = CSearchDirection.Down
+      CSearchDirection Direction = CSearchDirection.Forward
     )
     {
       return Search(Table.DefaultView, FieldInfo, Value, Position, Direction);
@@ -410,7 +410,7 @@ namespace Framework.Project.Data
       IList View,
       CFieldInfo FieldInfo,
       object Value,
-      CSearchDirection Direction = CSearchDirection.Down
+      CSearchDirection Direction = CSearchDirection.Forward
     )
     {
       return Search(View, FieldInfo, Value, -1, Direction);
@@ -421,7 +421,7 @@ namespace Framework.Project.Data
       DataTable Table,
       CFieldInfo FieldInfo,
       object Value,
-      CSearchDirection Direction = CSearchDirection.Down
+      CSearchDirection Direction = CSearchDirection.Forward
     )
     {
       return Search(Table.DefaultView, FieldInfo, Value, Direction);
@@ -434,7 +434,7 @@ namespace Framework.Project.Data
       CCompareOperator Operator, 
       object Value,
       int Position, 
-      CSearchDirection Direction = CSearchDirection.Down
+      CSearchDirection Direction = CSearchDirection.Forward
     )
     {
       return Search(View, new string[] { FieldName }, new CCompareOperator[] { Operator }, new object[] { Value }, Position, Direction);
@@ -447,7 +447,7 @@ namespace Framework.Project.Data
       CCompareOperator Operator, 
       object Value,
       int Position, 
-      CSearchDirection Direction = CSearchDirection.Down
+      CSearchDirection Direction = CSearchDirection.Forward
     )
     {
       return Search(Table.DefaultView, FieldName, Operator, Value, Position, Direction);
@@ -459,7 +459,7 @@ namespace Framework.Project.Data
       string FieldName,
       CCompareOperator Operator, 
       object Value,
-      CSearchDirection Direction = CSearchDirection.Down
+      CSearchDirection Direction = CSearchDirection.Forward
     )
     {
       return Search(View, FieldName, Operator, Value, -1, Direction);
@@ -471,7 +471,7 @@ namespace Framework.Project.Data
       string FieldName,
       CCompareOperator Operator, 
       object Value,
-      CSearchDirection Direction = CSearchDirection.Down
+      CSearchDirection Direction = CSearchDirection.Forward
     )
     {
       return Search(Table.DefaultView, FieldName, Operator, Value, Direction);
@@ -483,7 +483,7 @@ namespace Framework.Project.Data
       string FieldName,
       object Value,
       int Position, 
-      CSearchDirection Direction = CSearchDirection.Down
+      CSearchDirection Direction = CSearchDirection.Forward
     )
     {
       return Search(View, new string[] { FieldName }, new object[] { Value }, Position, Direction);
@@ -495,7 +495,7 @@ namespace Framework.Project.Data
       string FieldName,
       object Value,
       int Position, 
-      CSearchDirection Direction = CSearchDirection.Down
+      CSearchDirection Direction = CSearchDirection.Forward
     )
     {
       return Search(Table.DefaultView, FieldName, Value, Position, Direction);
@@ -506,7 +506,7 @@ namespace Framework.Project.Data
       IList View,
       string FieldName,
       object Value,
-      CSearchDirection Direction = CSearchDirection.Down
+      CSearchDirection Direction = CSearchDirection.Forward
     )
     {
       return Search(View, FieldName, Value, -1, Direction);
@@ -517,7 +517,7 @@ namespace Framework.Project.Data
       DataTable Table,
       string FieldName,
       object Value,
-      CSearchDirection Direction = CSearchDirection.Down
+      CSearchDirection Direction = CSearchDirection.Forward
     )
     {
       return Search(Table.DefaultView, FieldName, Value, Direction);
@@ -594,8 +594,8 @@ namespace Framework.Project.Data
         // less for Min. Ties therefore keep the earliest row, and Position reports its index in
         // the view.
         if (Position == -1 ||
-          Function == CAggregateFunction.Max && CConditionInfo.CompareValues(CCompareOperator.Gt, Type, Row[ColumnIndex], Result) ||
-          Function == CAggregateFunction.Min && CConditionInfo.CompareValues(CCompareOperator.Lt, Type, Row[ColumnIndex], Result))
+          Function == CAggregateFunction.Max && CConditionInfo.CompareValues(CCompareOperator.Great, Type, Row[ColumnIndex], Result) ||
+          Function == CAggregateFunction.Min && CConditionInfo.CompareValues(CCompareOperator.Less, Type, Row[ColumnIndex], Result))
         {
           Result = Row[FieldName];
           Position = I;

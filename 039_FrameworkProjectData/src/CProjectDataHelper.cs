@@ -374,7 +374,7 @@ namespace Framework.Project.Data
                     CFileLogger.Default.Log(Column.Table.TableName + "." + Column.ColumnName + " data type can not be changed ! Column.DataType = " + Column.DataType + ", DataType = " + FieldInfo.SystemType, true, true, true);
                 }
             }
-            if (FieldInfo.DataType == CDataType.String)
+            if (FieldInfo.DataType == CDataType.Text)
             {
                 Column.MaxLength = FieldInfo.DataSize;
             }
@@ -909,12 +909,12 @@ namespace Framework.Project.Data
                     // Only active, non-empty '=' conditions, or 'In' conditions with at least one
                     // element, are used, and they skip auto-increment columns. An 'In' condition
                     // contributes its first element.
-                    if (ConditionItemInfo.Active && ConditionItemInfo.ItemType == CConditionItemType.Condition && ConditionItemInfo.Value != null && !Row.Table.Columns[ConditionItemInfo.FieldInfo.Name].AutoIncrement)
+                    if (ConditionItemInfo.Active && ConditionItemInfo.ItemType == CConditionItemType.Normal && ConditionItemInfo.Value != null && !Row.Table.Columns[ConditionItemInfo.FieldInfo.Name].AutoIncrement)
                     {
                         object Value = ConditionItemInfo.Value;
                         if (ConditionItemInfo.IsArrayValueType)
                         {
-                            if (ConditionItemInfo.Operator != CCompareOperator.In)
+                            if (ConditionItemInfo.Operator != CCompareOperator.InList)
                             {
                                 continue;
                             }
@@ -988,9 +988,9 @@ namespace Framework.Project.Data
         {
             switch (ExecuteType)
             {
-                case CCommandExecuteType.ExecuteNonQuery:
+                case CCommandExecuteType.NonQuery:
                     return Command.ExecuteNonQuery();
-                case CCommandExecuteType.ExecuteScalar:
+                case CCommandExecuteType.Scalar:
                     return Command.ExecuteScalar();
                 default:
                     // Any execute type other than NonQuery or Scalar reads the full result into a
@@ -1026,7 +1026,7 @@ namespace Framework.Project.Data
                 CParameterItemValue Parameter = Parameters[CUtils.RemoveNail(e.CommandInfo.Parameters[0])];
                 if (Parameter == null)
                 {
-                    CParameterItemInfo ParameterItemInfo = Parameters.ParameterInfo.Items[CUtils.RemoveNail(e.CommandInfo.Parameters[0]), false];
+                    CParameterItemInfo ParameterItemInfo = Parameters.ParameterInfo[CUtils.RemoveNail(e.CommandInfo.Parameters[0]), false];
                     // A missing parameter falls back to its empty value when requested, or when
                     // the projects are not in normal mode. Otherwise it is an error.
                     if ((GetEmptyValue || !ProjectInfo.ProjectInfo.Projects.IsNormal) && ParameterItemInfo != null)

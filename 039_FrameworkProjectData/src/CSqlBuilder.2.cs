@@ -78,7 +78,7 @@ namespace Framework.Project.Data
 
         public string AddAliasToExpression(CDataObjectInfo ObjectInfo, CFieldInfo SourceField, CObjectRelationInfo RelationInfo, string Expression, string Alias, ref CFieldInfoList UsedFields)
         {
-            return this.JoinExpressionPieces(this.AddAliasToExpressionFieldNames(ObjectInfo, SourceField, RelationInfo, CUtils.SplitExpression(Expression), Alias, ref UsedFields));
+            return JoinExpressionPieces(this.AddAliasToExpressionFieldNames(ObjectInfo, SourceField, RelationInfo, CUtils.SplitExpression(Expression), Alias, ref UsedFields));
         }
 
         public string AddAliasToExpression(CDataObjectInfo ObjectInfo, CFieldInfo SourceField, CObjectRelationInfo RelationInfo, string Expression, string Alias)

@@ -98,7 +98,7 @@ namespace Framework.Project.Data
             }
             // With a non-rstAll selection type, the order fields are added to the selected fields
             // when missing.
-            if (SelectionType != CRecordSelectionType.rstAll)
+            if (SelectionType != CRecordSelectionType.All)
             {
                 if (Orders != null)
                 {
@@ -364,7 +364,7 @@ namespace Framework.Project.Data
 
         public CSqlSelectCommand GetSelect(CDataObjectInfo ObjectInfo, CFieldInfoList Fields, CConditionInfo Filter, string UnManagedFilter, COrderedFieldInfoList Orders, CRecordSelectionType? SelectionType = null, CRecordTopSelectionType? TopSelectionType = null, int? SelectionAmount = null, bool EnableLockType = false)
         {
-            return GetSelect(ObjectInfo, Fields, Filter, UnManagedFilter, null, CGroupSummaryType.gstNone, null, "", Orders, SelectionType, TopSelectionType, SelectionAmount, EnableLockType);
+            return GetSelect(ObjectInfo, Fields, Filter, UnManagedFilter, null, CGroupSummaryType.None, null, "", Orders, SelectionType, TopSelectionType, SelectionAmount, EnableLockType);
         }
 
         public CSqlSelectCommand GetSelect(CDataObjectInfo ObjectInfo, CFieldInfoList Fields, CConditionInfo Filter, string UnManagedFilter, CRecordSelectionType? SelectionType = null, CRecordTopSelectionType? TopSelectionType = null, int? SelectionAmount = null, bool EnableLockType = false)
@@ -389,7 +389,7 @@ namespace Framework.Project.Data
 
         public CSqlSelectCommand GetSelect(CDataObjectInfo ObjectInfo, CRecordSelectionType? SelectionType = null, CRecordTopSelectionType? TopSelectionType = null, int? SelectionAmount = null, bool EnableLockType = false)
         {
-            return GetSelect(ObjectInfo, null, SelectionType, TopSelectionType, SelectionAmount, EnableLockType);
+            return GetSelect(ObjectInfo, (CConditionInfo)null, SelectionType, TopSelectionType, SelectionAmount, EnableLockType);
         }
 
         public CSqlSelectCommand GetSelect(CFieldInfoList Fields, CConditionInfo Filter, string UnManagedFilter, CFieldInfoList Groups, CGroupSummaryType GroupSummaryType, CConditionInfo GroupFilter, string UnManagedGroupFilter, COrderedFieldInfoList Orders, CRecordSelectionType? SelectionType = null, CRecordTopSelectionType? TopSelectionType = null, int? SelectionAmount = null, bool EnableLockType = false)
@@ -452,7 +452,7 @@ namespace Framework.Project.Data
 
         public CSqlSelectCommand GetMaxValueSelect(CFieldInfo FieldInfo, CConditionInfo Filter)
         {
-            return GetAggregateValueSelect(FieldInfo, CAggregateFunction.afMax, Filter);
+            return GetAggregateValueSelect(FieldInfo, CAggregateFunction.Max, Filter);
         }
 
         /// <summary>
@@ -462,7 +462,7 @@ namespace Framework.Project.Data
         public CSqlSelectCommand GetCountSelect(CSqlSelectCommand Command)
         {
             CSqlField countField;
-            if (Command.SelectionType != CSqlRecordSelectionType.rstAll)
+            if (Command.SelectionType != CSqlRecordSelectionType.All)
             {
                 countField = new CSqlValueField(Command.Fields, "");
             }
@@ -470,7 +470,7 @@ namespace Framework.Project.Data
             {
                 countField = new CSqlAllField();
             }
-            var aggregateField = new CSqlAggregateField(countField, CSqlAggregateFunction.afCount, Command.SelectionType, CountFieldName);
+            var aggregateField = new CSqlAggregateField(countField, CSqlAggregateFunction.Count, Command.SelectionType, CountFieldName);
             // A command without raw SQL text is changed in place: its fields become the single
             // count field, so the caller's Command no longer returns its original columns.
             if (string.IsNullOrEmpty(Command.Sql))

@@ -354,7 +354,7 @@ namespace Framework.Project.Data {
 			// With no usable field pair a join is still emitted for a cross relation or one that
 			// has a relation filter; otherwise the relation produces no join at all.
 			if (result == null) {
-				if ((RelationInfo.RelationType == CRelationType.Cross) || (!string.IsNullOrEmpty(RelationInfo.RelationFilter))) {
+				if ((RelationInfo.RelationType == CRelationType.CrossJoin) || (!string.IsNullOrEmpty(RelationInfo.RelationFilter))) {
 					result = new CSqlJoin();
 				}
 			}

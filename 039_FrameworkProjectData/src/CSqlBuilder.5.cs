@@ -173,9 +173,9 @@ namespace Framework.Project.Data
 					"Value = " + (Value != null ? Value.ToString() : null));
 			}
 
-			CSqlCompareOperator SqlOperator = Operator.ToCompareOperator();
+			CSqlCompareOperator SqlOperator = CSqlCommandBridge.ToCompareOperator(Operator);
 
-			if (ItemType == CConditionItemType.CustomSql)
+			if (ItemType == CConditionItemType.Expression)
 			{
 				// A null value yields an empty custom SQL string instead of throwing.
 				var CustomSql = Value != null ? (CustomCommands ? SetCustomCommands(ObjectInfo.ProjectInfo, ObjectInfo, null, Value.ToString(), Parameters, null) : Value.ToString()) : "";
@@ -196,7 +196,7 @@ namespace Framework.Project.Data
 
 				return new CSqlUnManagedCondition(CustomSql, Item.Parameters);
 			}
-			else if (ItemType == CConditionItemType.List || ItemType == CConditionItemType.ExistsInList)
+			else if (ItemType == CConditionItemType.Exists || ItemType == CConditionItemType.NotExists)
 			{
 				CConditionObjectInfo Object = Value as CConditionObjectInfo;
 
@@ -228,7 +228,7 @@ namespace Framework.Project.Data
 								"ItemType = " + ItemType.ToString() + Environment.NewLine);
 						}
 
-						CConditionItemInfo.Create(ConditionInfo, CConditionItemType.Field, FieldRelation.RelationedFieldInfo, FieldRelation.RelationFieldInfo);
+						CConditionItemInfo.Create(ConditionInfo, CConditionItemType.FieldComparison, FieldRelation.RelationedFieldInfo, FieldRelation.RelationFieldInfo);
 					}
 
 					CConditionInfo OuterCondition = Object.ObjectInfo.GetFilter();
@@ -297,7 +297,7 @@ namespace Framework.Project.Data
 					}
 				}
 
-				return new CSqlExistsCondition(ItemType == CConditionItemType.List, SelectCommand);
+				return new CSqlExistsCondition(ItemType == CConditionItemType.Exists, SelectCommand);
 			}
 
 			if (!ForRowFilter && Item.FieldInfo.Virtual && !Item.FieldInfo.IsVirtualAndHasAnyDataSource)
@@ -310,22 +310,22 @@ namespace Framework.Project.Data
 
 			// This range check relies on the enum order: every operator from Like to NotContains
 			// is treated as a pattern match.
-			if (Operator >= CCompareOperator.Like && Operator <= CCompareOperator.NotContains)
+			if (Operator >= CCompareOperator.Like && Operator <= CCompareOperator.NotInclude)
 			{
 				String LikeOperator = CSqlCommand.LikeOperators[(Int32)DatabaseType];
 
-				if ((ItemType == CConditionItemType.Parameter || ItemType == CConditionItemType.ParameterInstead) && Value is String)
+				if ((ItemType == CConditionItemType.Normal || ItemType == CConditionItemType.ValueExpression) && Value is String)
 				{
 					String ValueStr = Value as String;
-					if (ItemType == CConditionItemType.Parameter)
+					if (ItemType == CConditionItemType.Normal)
 					{
 						switch (Operator)
 						{
-							case CCompareOperator.Begins:
-							case CCompareOperator.NotBegins:
+							case CCompareOperator.Begin:
+							case CCompareOperator.NotBegin:
 								// Inside this block ItemType is always Parameter, so the else
 								// branches that build concatenated SQL are never reached.
-								if (ItemType == CConditionItemType.Parameter)
+								if (ItemType == CConditionItemType.Normal)
 								{
 									// The wildcard is added to the parameter value itself.
 									// Example: "abc" with Begins becomes "abc" followed by the
@@ -337,9 +337,9 @@ namespace Framework.Project.Data
 									ValueStr += " + '" + LikeOperator + "'";
 								}
 								break;
-							case CCompareOperator.Ends:
-							case CCompareOperator.NotEnds:
-								if (ItemType == CConditionItemType.Parameter)
+							case CCompareOperator.End:
+							case CCompareOperator.NotEnd:
+								if (ItemType == CConditionItemType.Normal)
 								{
 									ValueStr = LikeOperator + ValueStr;
 								}
@@ -348,9 +348,9 @@ namespace Framework.Project.Data
 									ValueStr = "'" + LikeOperator + "' + " + ValueStr;
 								}
 								break;
-							case CCompareOperator.Contains:
-							case CCompareOperator.NotContains:
-								if (ItemType == CConditionItemType.Parameter)
+							case CCompareOperator.Include:
+							case CCompareOperator.NotInclude:
+								if (ItemType == CConditionItemType.Normal)
 								{
 									ValueStr = LikeOperator + ValueStr + LikeOperator;
 								}
@@ -371,7 +371,7 @@ namespace Framework.Project.Data
 					}
 
 					CSqlField LeftSqlField = GetField(Item.FieldInfo.Owner, Item.FieldInfo, false, false, ForRowFilter, true);
-					if (ItemType == CConditionItemType.ParameterInstead)
+					if (ItemType == CConditionItemType.ValueExpression)
 					{
 						return new CSqlCompareCondition(LeftSqlField, SqlOperator, new CSqlUnManagedValue(ValueStr), !ForRowFilter);
 					}
@@ -380,7 +380,7 @@ namespace Framework.Project.Data
 						return new CSqlCompareCondition(LeftSqlField, SqlOperator, ValueStr, !ForRowFilter);
 					}
 				}
-				else if (ItemType == CConditionItemType.Field && Value is CFieldInfo)
+				else if (ItemType == CConditionItemType.FieldComparison && Value is CFieldInfo)
 				{
 					var FieldInfo = (Value as CFieldInfo);
 					CSqlValueList SqlValue = new CSqlValueList();
@@ -391,16 +391,16 @@ namespace Framework.Project.Data
 
 					switch (Operator)
 					{
-						case CCompareOperator.Begins:
-						case CCompareOperator.NotBegins:
+						case CCompareOperator.Begin:
+						case CCompareOperator.NotBegin:
 							SqlValue.Add(new CSqlValue(new CSqlUnManagedValue(" + '" + LikeOperator + "'")));
 							break;
-						case CCompareOperator.Ends:
-						case CCompareOperator.NotEnds:
+						case CCompareOperator.End:
+						case CCompareOperator.NotEnd:
 							SqlValue.Insert(0, new CSqlValue(new CSqlUnManagedValue("'" + LikeOperator + "' + ")));
 							break;
-						case CCompareOperator.Contains:
-						case CCompareOperator.NotContains:
+						case CCompareOperator.Include:
+						case CCompareOperator.NotInclude:
 							SqlValue.Insert(0, new CSqlValue(new CSqlUnManagedValue("'" + LikeOperator + "' + ")));
 							SqlValue.Add(new CSqlValue(new CSqlUnManagedValue(" + '" + LikeOperator + "'")));
 							break;
@@ -409,7 +409,7 @@ namespace Framework.Project.Data
 					return new CSqlCompareCondition(GetField(Item.FieldInfo.Owner, Item.FieldInfo, false, false, ForRowFilter, true), SqlOperator, SqlValue, !ForRowFilter);
 				}
 			}
-			else if (Operator >= CCompareOperator.InsideAbsoluteDateRange && Operator <= CCompareOperator.OutsideDateRange)
+			else if (Operator >= CCompareOperator.Yesterday && Operator <= CCompareOperator.Last1080Days)
 			{
 				DateTime StartTime = DateTime.MinValue;
 				DateTime FinishTime = DateTime.MinValue;
@@ -417,13 +417,13 @@ namespace Framework.Project.Data
 				// Relative date operators are resolved to concrete start and finish times, then
 				// handled as an inclusive Between on the two values.
 				CConditionInfo.GetDateRange(Operator, ref StartTime, ref FinishTime);
-				return GetCondition(ObjectInfo, Item, CConditionItemType.Parameter, CCompareOperator.BetweenIncluding, new Object[] { StartTime, FinishTime }, ForRowFilter, CustomCommands);
+				return GetCondition(ObjectInfo, Item, CConditionItemType.Normal, CCompareOperator.Between, new Object[] { StartTime, FinishTime }, ForRowFilter, CustomCommands);
 			}
 			else
 			{
 				CSqlField LeftSqlField = GetField(Item.FieldInfo.Owner, Item.FieldInfo, false, false, ForRowFilter, true);
 
-				if (ItemType == CConditionItemType.Field)
+				if (ItemType == CConditionItemType.FieldComparison)
 				{
 					if (Value is Array)
 					{
@@ -455,17 +455,17 @@ namespace Framework.Project.Data
 				}
 				else if (Item.FieldInfo.IsMemo)
 				{
-					if (Operator == CCompareOperator.EqualTo)
+					if (Operator == CCompareOperator.Equal)
 					{
 						return GetCondition(ObjectInfo, Item, ItemType, CCompareOperator.Like, Value, ForRowFilter, CustomCommands);
 					}
-					else if (Operator == CCompareOperator.NotEqualTo)
+					else if (Operator == CCompareOperator.NotEqual)
 					{
 						return GetCondition(ObjectInfo, Item, ItemType, CCompareOperator.NotLike, Value, ForRowFilter, CustomCommands);
 					}
 				}
 
-				if (ItemType == CConditionItemType.ParameterInstead)
+				if (ItemType == CConditionItemType.ValueExpression)
 				{
 					if (CustomCommands)
 					{
@@ -507,7 +507,7 @@ namespace Framework.Project.Data
 				else
 				{
 					return new CSqlCompareCondition(LeftSqlField, SqlOperator,
-						(SqlOperator == CSqlCompareOperator.Empty || SqlOperator == CSqlCompareOperator.NotEmpty) ? Item.FieldInfo.GetEmptyValue(false, false) : Value,
+						(SqlOperator == CSqlCompareOperator.IsEmpty || SqlOperator == CSqlCompareOperator.IsNotEmpty) ? Item.FieldInfo.GetEmptyValue(false, false) : Value,
 						!ForRowFilter);
 				}
 			}
@@ -528,7 +528,7 @@ namespace Framework.Project.Data
 				return Conditions;
 			}
 
-			Conditions.LogicOperator = Items.LogicOperator.ToLogicOperator();
+			Conditions.LogicOperator = CSqlCommandBridge.ToLogicOperator(Items.LogicOperator);
 			foreach (var Item in Items)
 			{
 				if (Item is CConditionItemInfo)
@@ -582,7 +582,7 @@ namespace Framework.Project.Data
 		{
 			// Row filters are always rendered in Firebird syntax by the shared invariant builder,
 			// whatever database type the instance uses.
-			return InvariantSqlBuilder.GetCondition(ObjectInfo, ConditionInfo, true, CustomCommands).ToSql(CDatabaseType.Firebird);
+			return InvariantSqlBuilder.GetCondition(ObjectInfo, ConditionInfo, true, CustomCommands).ToSql(CDatabaseType.MSAccess);
 		}
 
 		public static String GetRowFilter(CConditionInfo ConditionInfo, Boolean CustomCommands = true)
@@ -615,10 +615,10 @@ namespace Framework.Project.Data
 				// keep every order.
 				if (ForSort ||
 					Order.FieldInfo.Physical ||
-					!DatabaseType.IsFileBasedDatabaseType() ||
-					(DatabaseType.IsFileBasedDatabaseType() && Order.FieldInfo.Virtual && Order.FieldInfo.HasAnyDataSource))
+					!CSqlHelper.IsFileBasedDatabaseType(DatabaseType) ||
+					(CSqlHelper.IsFileBasedDatabaseType(DatabaseType) && Order.FieldInfo.Virtual && Order.FieldInfo.HasAnyDataSource))
 				{
-					Result.Add(new CSqlOrder(GetField(Order.FieldInfo, false, false, ForSort, false), Order.OrderType.ToOrderType()));
+					Result.Add(new CSqlOrder(GetField(Order.FieldInfo, false, false, ForSort, false), CSqlCommandBridge.ToOrderType(Order.OrderType)));
 				}
 			}
 			return Result;

@@ -79,7 +79,7 @@ namespace Framework.Project.Data
 						bool xDateTime = (xValue is DateTime) && Fields[i].IsDateTime;
 						if (xDateTime)
 							xValue = new object[] { ((DateTime)xValue).Date, (DateTime)xValue + CUtils.LessThanDaySpan};
-						xResult.Add(new CConditionItemInfo(xResult, Fields[i], xDateTime ? CCompareOperator.IsInRange : CCompareOperator.Equal, xValue));
+						xResult.Add(new CConditionItemInfo(xResult, Fields[i], xDateTime ? CCompareOperator.Between : CCompareOperator.Equal, xValue));
 						}
 					}
 			return xResult;
@@ -197,7 +197,7 @@ namespace Framework.Project.Data
 				if (xResult == null)
 					xResult = new CConditionInfo(RelationInfo.RelationObjectInfo.Fields);
 				// The SQL text is inserted at position 0, so it comes before the field conditions.
-				xResult.Insert(0, new CConditionItemInfo(xResult, CConditionItemType.Sql, null, xFilter));
+				xResult.Insert(0, new CConditionItemInfo(xResult, CConditionItemType.Expression, null, xFilter));
 				}
 			return xResult;
 		}
@@ -214,7 +214,7 @@ namespace Framework.Project.Data
 					ResetAliases();
 				SqlCondition = AddAliasToExpression(ObjectInfo, null, null, SetCustomCommands(ObjectInfo.ProjectInfo, ObjectInfo, null, SqlCondition, Parameters, null), ref UsedFields);
 				}
-			Filter.Insert(0, new CConditionItemInfo(Filter, CConditionItemType.Sql, null, SqlCondition));
+			Filter.Insert(0, new CConditionItemInfo(Filter, CConditionItemType.Expression, null, SqlCondition));
 		}
 
 		public void AddObjectRelationSqlCondition(CConditionInfo Filter, CObjectRelationInfo RelationInfo, bool AddAlias, bool Reset, ref CFieldInfoList UsedFields)
@@ -234,7 +234,7 @@ namespace Framework.Project.Data
 				return;
 			// Parameters are created only for this filter and handed to the item. They are then
 			// released, so the item keeps the parameter set that was current when it was built.
-			CConditionItemInfo.Create(Filter, CConditionItemType.Sql, null, 
+			CConditionItemInfo.Create(Filter, CConditionItemType.Expression, null, 
 				SetCustomCommands(ProjectInfo, RelationInfo.SelectionObjectInfo, Object, RelationInfo.SelectionFilter, CreateParameters ? this.CreateParameters() : null, Row, ParentRow, View)).Parameters = CreateParameters ? Parameters : null;
 			if (CreateParameters)
 				DestroyParameters();
@@ -260,10 +260,10 @@ namespace Framework.Project.Data
 				CConditionInfo xCondition = new CConditionInfo(RelationObjectInfo.Fields);
 				foreach (CFieldInfo xField in RelationFields)
 					CConditionItemInfo.Create(xCondition, xField, CDataHelper.GetData(Data, xField.Name));
-				CConditionItemInfo.Create(xCondition, CConditionItemType.Sql, null, 
+				CConditionItemInfo.Create(xCondition, CConditionItemType.Expression, null, 
 					AddAliasToExpression(RelationObjectInfo, null, null, 
 						SetCustomCommands(RelationedObjectInfo.ProjectInfo, RelationedObjectInfo, null, RelationFilter, Parameters, null)));
-				CConditionItemInfo.Create(xResult, CConditionItemType.Sql, null, 
+				CConditionItemInfo.Create(xResult, CConditionItemType.Expression, null, 
 					GetSqlValue(CDataHelper.GetData(Data, RelationObjectInfo.KeyFieldInfo.Name), RelationObjectInfo.KeyFieldInfo.SystemType) + 
 					" IN (" + GetSelect(new CFieldInfoList(RelationObjectInfo.KeyFieldInfo), xCondition).ToSql(DatabaseType) + ")");				
 				}
@@ -352,7 +352,7 @@ namespace Framework.Project.Data
 			// Values are paired by position with the update relation fields.
 			CConditionInfo xResult = GetFieldsDataCondition(UpdateInfo.FieldRelations.RelationFields, Values);
 			if (!string.IsNullOrEmpty(UpdateInfo.Filter))
-				xResult.Insert(0, new CConditionItemInfo(xResult, CConditionItemType.Sql, null, 
+				xResult.Insert(0, new CConditionItemInfo(xResult, CConditionItemType.Expression, null, 
 					SetCustomCommands(UpdateInfo.TableInfo.ProjectInfo, UpdateInfo.UpdateTableInfo, null, UpdateInfo.Filter, Parameters, null)));
 			return xResult;
 		}
@@ -426,7 +426,7 @@ namespace Framework.Project.Data
 			if (FirstValue)
 				{
 				// First-value mode fetches a single row.
-				xResult.TopSelectionType = CSqlRecordTopSelectionType.Top;
+				xResult.TopSelectionType = CSqlRecordTopSelectionType.Unit;
 				xResult.SelectionAmount = 1;
 				// FirstSingleValue also puts, as the first column named CountFieldName, the count
 				// of all rows matching the same condition without the limit. The caller can then
@@ -435,7 +435,7 @@ namespace Framework.Project.Data
 					{
 					CSqlSelectCommand xSubSelect = GetObjectSelect(xUsedFields[0].Owner, xUsedFields, xCondition, false, null, null, null, true);
 					xSubSelect.Fields.Clear();
-					xSubSelect.Fields.Add(new CSqlAggregateField(null, CSqlAggregateFunction.COUNT, "COUNT"));
+					xSubSelect.Fields.Add(new CSqlAggregateField(null, CSqlAggregateFunction.Count, "COUNT"));
 					CSqlValueField xCountField = new CSqlValueField(xSubSelect, CountFieldName);
 					xResult.Fields.Insert(0, xCountField);
 					}

@@ -78,8 +78,8 @@ namespace Framework.Project.Data
 				// those fields.
 				if (UpdateInfo.UpdateRowUpdateInfo && CProjectInfoHelper.HasRecordUpdateInfo(UpdateInfo.UpdateTableInfo.Fields))
 				{
-					Result.Values.Add(GetRecordUpdate(CFieldAssignmentType.Change, UpdateInfo.UpdateTableInfo.RowUpdateTimeField, UpdateTime));
-					Result.Values.Add(GetRecordUpdate(CFieldAssignmentType.Change, UpdateInfo.UpdateTableInfo.RowUpdateUserIDField, UpdateUserID));
+					Result.Values.Add(GetRecordUpdate(CFieldAssignmentType.Equalize, UpdateInfo.UpdateTableInfo.RowUpdateTimeField, UpdateTime));
+					Result.Values.Add(GetRecordUpdate(CFieldAssignmentType.Equalize, UpdateInfo.UpdateTableInfo.RowUpdateUserIDField, UpdateUserID));
 				}
 
 				for (int	i = 0; i < UpdateInfo.FieldRelations.Count; i ++)
@@ -97,8 +97,8 @@ namespace Framework.Project.Data
 				// For Increment and Decrement the value is replaced below by a conditional
 				// expression; only Change takes Value directly, and Value must not be null because
 				// its runtime type is read.
-				Result = new CSqlUpdateValue(GetSqlField(null, TargetField), AssignmentType == CFieldAssignmentType.Change ? new CSqlValue(Value, Value.GetType()) : null);
-				if (AssignmentType != CFieldAssignmentType.Change)
+				Result = new CSqlUpdateValue(GetSqlField(null, TargetField), AssignmentType == CFieldAssignmentType.Equalize ? new CSqlValue(Value, Value.GetType()) : null);
+				if (AssignmentType != CFieldAssignmentType.Equalize)
 				{
 					CSqlConditionedField	ConditionedField;
 					CSqlConditionedFieldElseCondition	ElseCondition;
@@ -115,11 +115,11 @@ namespace Framework.Project.Data
 						// When the column is NULL the result is the default, negated for
 						// Decrement; for example, a default of 5 gives -5, converted back to the
 						// default's own type.
-						ConditionedField.Conditions.Add(new CSqlConditionedFieldCondition(new CSqlIsNullCondition(GetSqlField(TargetField)), new CSqlValue(AssignmentType == CFieldAssignmentType.Decrement ? Convert.ChangeType(Convert.ToDouble(DefaultValue) * -1, DefaultValue.GetType()) : DefaultValue, DefaultValue.GetType())));
+						ConditionedField.Conditions.Add(new CSqlConditionedFieldCondition(new CSqlIsNullCondition(GetSqlField(TargetField)), new CSqlValue(AssignmentType == CFieldAssignmentType.Decrease ? Convert.ChangeType(Convert.ToDouble(DefaultValue) * -1, DefaultValue.GetType()) : DefaultValue, DefaultValue.GetType())));
 					}
 					// Otherwise the column is combined with Value using '+' for Increment and '-'
 					// for any other non-Change type.
-					ElseCondition = new CSqlConditionedFieldElseCondition(new CSqlValue(new CSqlCommandList(GetSqlField(TargetField), new CSqlOperator(AssignmentType == CFieldAssignmentType.Increment ? '+' : '-'), new CSqlValue(Value, Value.GetType()))));
+					ElseCondition = new CSqlConditionedFieldElseCondition(new CSqlValue(new CSqlCommandList(GetSqlField(TargetField), new CSqlOperator(AssignmentType == CFieldAssignmentType.Increase ? '+' : '-'), new CSqlValue(Value, Value.GetType()))));
 					ConditionedField.Conditions.Add(ElseCondition);
 				}
 
@@ -174,7 +174,7 @@ namespace Framework.Project.Data
 
 			// Each call advances the counter by 1; a NULL counter row is seeded from
 			// VirtualAutoIncrementStartValue instead.
-			Result = GetVirtualAutoIncrementUpdate(FieldInfo, Filter, CFieldAssignmentType.Increment, 1, FieldInfo.VirtualAutoIncrementStartValue);
+			Result = GetVirtualAutoIncrementUpdate(FieldInfo, Filter, CFieldAssignmentType.Increase, 1, FieldInfo.VirtualAutoIncrementStartValue);
 			// Returns the updated counter value from the same UPDATE, so reading and advancing it
 			// need no separate select.
 			Result.Outputs = new CSqlFieldList(new CSqlUnmanagedField("INSERTED.Value"));
@@ -204,7 +204,7 @@ namespace Framework.Project.Data
 					Result.LogicOperator = CLogicOperator.Or;
 					CConditionItemInfo.Create(
 									Result, 
-									CConditionItemType.Embeded, 
+									CConditionItemType.Exists, 
 									null, 
 									new CConditionObjectInfo(ChildObjectInfo.TopLevelParentObjectFieldRelations[0].RelationFieldInfo.Owner,
 									MainObjectFilter, 
@@ -334,7 +334,7 @@ namespace Framework.Project.Data
 				// Memo fields use a special equality operator instead of a plain comparison.
 				if (FieldInfo.FieldInfo.IsMemo)
 				{
-					Operator = CSqlCompareOperator.MemoEqualToNull;
+					Operator = CSqlCompareOperator.Like;
 				}
 				Conditions.Add(new CSqlCompareCondition(GetSqlField(FieldInfo.FieldInfo), Operator, new CSqlValue(Row[FieldInfo.FieldInfo.Name], FieldInfo.FieldInfo.SystemType)));
 			}

@@ -8,7 +8,6 @@ using Framework.Data.Sql;
 using Framework.IO;
 using Framework.Logging;
 using Framework.Project.Info;
-using Framework.Project.Info.Loader.Native;
 using Framework.Utils;
 using System.Text.RegularExpressions;
 
@@ -532,11 +531,11 @@ namespace Framework.Project.Data
                             }
                         if (!Found)
                         {
-                            CFieldInfo Field = Column.GetFieldInfo();
+                            CFieldInfo Field = CProjectInfoHelper.GetFieldInfo(Column);
                             if (Field != null && Field.SourceObjectRelationGroup != null)
                             {
                                 CObjectRelationInfo ObjectRelation = Field.SourceObjectRelationGroup.Items.GetByFieldSelectionsTargetFieldName(Field.Name);
-                                if (ObjectRelation != null && ObjectRelation.RelationObjectInfo.DatabaseObject == ParentRow.Table.GetDataObjectInfo().DatabaseObject)
+                                if (ObjectRelation != null && ObjectRelation.RelationObjectInfo.DatabaseObject == CProjectInfoHelper.GetDataObjectInfo(ParentRow.Table).DatabaseObject)
                                 {
                                     CFieldInfo SourceField = ObjectRelation.GetSourceField(Field);
                                     if (SourceField != null)
@@ -550,7 +549,7 @@ namespace Framework.Project.Data
                         // With neither a row value nor a parent mapping, the column type's empty
                         // value is used so the command still produces valid SQL rather than
                         // failing.
-                        if (!Found) Value = Column.DataType.GetEmptyValue();
+                        if (!Found) Value = CUtils.GetEmptyValue(Column.DataType);
                     }
                 return CSqlCommand.AddParameterAndGetParameterNameOrGetSqlValue(e.Parameters, this.DatabaseType, Value, Column.DataType);
             }
@@ -559,7 +558,7 @@ namespace Framework.Project.Data
                 if (e.CommandInfo.Parameters.Count == 2) View = Table.DefaultView;
                 // An empty view would yield an empty list such as "IN ()", so a single empty value
                 // of the column type is emitted instead.
-                return View.Count == 0 ? CSqlCommand.AddParameterAndGetParameterNameOrGetSqlValue(e.Parameters, this.DatabaseType, View.Table.Columns[FieldName].DataType.GetEmptyValue(), View.Table.Columns[FieldName].DataType) : GetFieldValues(View, FieldName, e.Parameters, this.DatabaseType);
+                return View.Count == 0 ? CSqlCommand.AddParameterAndGetParameterNameOrGetSqlValue(e.Parameters, this.DatabaseType, CUtils.GetEmptyValue(View.Table.Columns[FieldName].DataType), View.Table.Columns[FieldName].DataType) : GetFieldValues(View, FieldName, e.Parameters, this.DatabaseType);
             }
 
             // Other commands fall through to the general handler with the row as data.

@@ -4,7 +4,6 @@ using System.Data.Common;
 using Framework.Data;
 using Framework.Data.Sql;
 using Framework.Project.Info;
-using Framework.Project.Data.Sql;
 
 namespace Framework.Project.Data.Schema
 {

@@ -225,7 +225,7 @@ namespace Framework.Project.Data.Schema
                             }
                             else if (CUtils.IsAssignableTo(Result2.GetType(), typeof(T)))
                             {
-                                Result = CUtils.ConvertValue<T>(Result2);
+                                Result = (T)CConverter.ConvertValue(Result2, typeof(T));
                             }
                         }
                     }
@@ -257,6 +257,20 @@ namespace Framework.Project.Data.Schema
         #region CreateDatabase
 
         #region CreateMSAccessDatabase
+
+        public static void CreateEmptyMSAccessDatabase(
+            CDbServerConnectionInfo ConnectionInfo,
+            IDbAccessInfo AccessInfo)
+        {
+            if (!ConnectionInfo.IsDatabaseExists(AccessInfo))
+            {
+                // Jet creates an empty .mdb through the ADOX catalog; the connection string names
+                // the new file.
+                object Catalog = Activator.CreateInstance(Type.GetTypeFromProgID("ADOX.Catalog", true));
+                Catalog.GetType().InvokeMember("Create", System.Reflection.BindingFlags.InvokeMethod, null, Catalog,
+                    new object[] { "Provider=" + CDbHelper.MSJetProviders[(int)CMSJetProvider.JetOLEDB40] + ";Data Source=" + ConnectionInfo.GetMSAccessFileName(AccessInfo.DatabaseName) });
+            }
+        }
 
         public static void CreateMSAccessDatabase(
             CDbServerConnectionInfo ConnectionInfo,
@@ -2460,7 +2474,7 @@ namespace Framework.Project.Data.Schema
                 Connection.Open();
 
                 // A null table (no listing) gives an empty array, not null.
-                DataTable DataTable = CDbSchemaChanger.ExecuteAndLogCommand<DataTable>(Connection, CDbSchemaSqlBuilder.GetMSSqlServerFileListSql(DirectoryName, true), Log, CCommandExecuteType.FillDataTable);
+                DataTable DataTable = CDbSchemaChanger.ExecuteAndLogCommand<DataTable>(Connection, CDbSchemaSqlBuilder.GetMSSqlServerFileListSql(DirectoryName, true), Log, CCommandExecuteType.Reader);
 
                 List<string> List = new List<string>();
 
@@ -2518,7 +2532,7 @@ namespace Framework.Project.Data.Schema
 
                 DirectoryName = Path.GetDirectoryName(DirectoryName);
 
-                DataTable DataTable = CDbSchemaChanger.ExecuteAndLogCommand<DataTable>(Connection, CDbSchemaSqlBuilder.GetMSSqlServerFileListSql(DirectoryName, false), Log, CCommandExecuteType.FillDataTable);
+                DataTable DataTable = CDbSchemaChanger.ExecuteAndLogCommand<DataTable>(Connection, CDbSchemaSqlBuilder.GetMSSqlServerFileListSql(DirectoryName, false), Log, CCommandExecuteType.Reader);
 
                 if (DataTable != null)
                 {
@@ -2657,7 +2671,7 @@ namespace Framework.Project.Data.Schema
                             Date = DateTime.Today.AddMonths(-BackupSettings.Interval);
                             break;
                         }
-                    case CAutoBackupPeriod.Annually:
+                    case CAutoBackupPeriod.Yearly:
                         {
                             Date = DateTime.Today.AddYears(-BackupSettings.Interval);
                             break;
@@ -2720,7 +2734,7 @@ namespace Framework.Project.Data.Schema
                 {
                     CDbSchemaChanger.BackupMSSqlServerDatabase(ConnectionInfo, AccessInfos.GetAccessInfo(DatabaseInfo, ConnectionInfo.DatabaseType, true), BackupDirectory, SuffixType, Compress, Log);
 
-                    if (DatabaseInfo.DatabaseUsageType != CDatabaseUsageType.None && !CUtils.IsNullOrEmpty(Companies))
+                    if (DatabaseInfo.DatabaseUsageType != CDatabaseUsageType.Standard && !CUtils.IsNullOrEmpty(Companies))
                     {
                         foreach (CCompanyInfo CompanyInfo in Companies)
                         {
@@ -2761,7 +2775,7 @@ namespace Framework.Project.Data.Schema
                 {
                     CDbSchemaChanger.AutoBackupMSSqlServerDatabase(ConnectionInfo, AccessInfos.GetAccessInfo(DatabaseInfo, ConnectionInfo.DatabaseType, true), Period, SuffixType, Compress, Log);
 
-                    if (DatabaseInfo.DatabaseUsageType != CDatabaseUsageType.None && !CUtils.IsNullOrEmpty(Companies))
+                    if (DatabaseInfo.DatabaseUsageType != CDatabaseUsageType.Standard && !CUtils.IsNullOrEmpty(Companies))
                     {
                         foreach (CCompanyInfo CompanyInfo in Companies)
                         {
@@ -2813,7 +2827,7 @@ namespace Framework.Project.Data.Schema
             CDbSchemaChanger.AutoBackupDatabases(ConnectionInfo, AccessInfos, Databases, Companies, CAutoBackupPeriod.Daily, SuffixType, Compress, Log);
             CDbSchemaChanger.AutoBackupDatabases(ConnectionInfo, AccessInfos, Databases, Companies, CAutoBackupPeriod.Weekly, SuffixType, Compress, Log);
             CDbSchemaChanger.AutoBackupDatabases(ConnectionInfo, AccessInfos, Databases, Companies, CAutoBackupPeriod.Monthly, SuffixType, Compress, Log);
-            CDbSchemaChanger.AutoBackupDatabases(ConnectionInfo, AccessInfos, Databases, Companies, CAutoBackupPeriod.Annually, SuffixType, Compress, Log);
+            CDbSchemaChanger.AutoBackupDatabases(ConnectionInfo, AccessInfos, Databases, Companies, CAutoBackupPeriod.Yearly, SuffixType, Compress, Log);
         }
 
         #endregion

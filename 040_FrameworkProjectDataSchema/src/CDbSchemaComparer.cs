@@ -133,7 +133,7 @@ namespace Framework.Project.Data.Schema
 				if (vExistingField != null)
 					if (((vExistingField.DataType != vField.DataType) && (!vExistingField.IsDateTime)) ||
 						(((vExistingField.IsDateTime != vField.IsDateTime) ||
-						((vExistingField.DataType == vField.DataType) && (vExistingField.DataSize != vField.DataSize) && (vExistingField.DataType == Framework.Project.Info.CDataType.Character)) ||
+						((vExistingField.DataType == vField.DataType) && (vExistingField.DataSize != vField.DataSize) && (vExistingField.DataType == Framework.Project.Info.CDataType.Text)) ||
 						((vExistingField.DataType == Framework.Project.Info.CDataType.Currency) && (vExistingField.Scale != vField.Scale)) ||
 						(vExistingField.Nullable != vField.Nullable) || (vExistingField.AutoIncrement != vField.AutoIncrement) || (vExistingField.Limited))))
 						Differences.Add(new CDbObjectDifference(CDbObjectDifferenceType.Schema, CDbObjectType.Field, vExistingField, vField));
@@ -168,7 +168,7 @@ namespace Framework.Project.Data.Schema
 					// compared only on SqlServer. A different field count is reported here and
 					// skips the per-field loop, because that loop indexes both lists by the
 					// existing count and needs the counts to be equal.
-					if ((!((vExistingIndex.IndexType == Framework.Project.Info.CIndexType.ForeignKey) && (vIndex.IndexType == Framework.Project.Info.CIndexType.NonClustered)) && (vExistingIndex.IndexType != vIndex.IndexType)) || ((DatabaseType == Framework.Data.Sql.CDatabaseType.SqlServer) && (vExistingIndex.Clustered != vIndex.Clustered)) || (vExistingIndex.Fields.Count != vIndex.Fields.Count))
+					if ((!((vExistingIndex.IndexType == Framework.Project.Info.CIndexType.Index) && (vIndex.IndexType == Framework.Project.Info.CIndexType.Index)) && (vExistingIndex.IndexType != vIndex.IndexType)) || ((DatabaseType == Framework.Data.Sql.CDatabaseType.MSSqlServer) && (vExistingIndex.Clustered != vIndex.Clustered)) || (vExistingIndex.Fields.Count != vIndex.Fields.Count))
 					{
 						Differences.Add(new CDbObjectDifference(CDbObjectDifferenceType.Schema, CDbObjectType.Index, vExistingIndex, vIndex));
 
@@ -348,7 +348,7 @@ namespace Framework.Project.Data.Schema
 			if (GetExistingObjectWithPreviousNames(DatabaseType, DatabaseInfo, new Framework.Project.Info.CNamedObjectList<Framework.Project.Info.CReNameableObject>(new Framework.Project.Info.CDatabaseInfo[] { TargetDatabaseInfo }), ref vInPreviousNames) != null && vInPreviousNames)
 				Differences.NameDifference = new CDbNameDifference(TargetDatabaseInfo.Name, DatabaseInfo.Name);
 
-			if (DatabaseType == Framework.Data.Sql.CDatabaseType.SqlServer)
+			if (DatabaseType == Framework.Data.Sql.CDatabaseType.MSSqlServer)
 			{
 				if (DatabaseInfo.RecoveryModel != TargetDatabaseInfo.RecoveryModel)
 					Differences.RecoveryModelDifference = new CDbRecoveryModelDifference(TargetDatabaseInfo.RecoveryModel, DatabaseInfo.RecoveryModel);

@@ -49,7 +49,7 @@ namespace Framework.Project.Data.Schema
 
         public static void GetTablesSchema(DbConnection Connection, IDbAccessInfo AccessInfo, CDatabaseType DatabaseType, CDatabaseInfo DatabaseInfo)
         {
-            if (DatabaseType == CDatabaseType.MsSqlServer)
+            if (DatabaseType == CDatabaseType.MSSqlServer)
             {
                 using (DataTable table = CDbHelper.FillTable(DatabaseType, Connection, CDbSchemaSqlBuilder.GetSqlServerObjectTextSql(CSqlServerObjectType.Table, AccessInfo), null))
                 {
@@ -77,7 +77,7 @@ namespace Framework.Project.Data.Schema
             string[] criteria;
             switch (DatabaseType)
             {
-                case CDatabaseType.MySqlServer:
+                case CDatabaseType.MySql:
                     criteria = new string[] { null, AccessInfo.DatabaseName };
                     break;
                 case CDatabaseType.Oracle:
@@ -90,7 +90,7 @@ namespace Framework.Project.Data.Schema
 
             foreach (DataRowView r in connection.GetSchema(collectionName, criteria).DefaultView)
             {
-                if ((DatabaseType != CDatabaseType.Access && DatabaseType != CDatabaseType.SQLite) || CUtils.InvariantCompare((string)r["TABLE_TYPE"], "TABLE"))
+                if ((DatabaseType != CDatabaseType.MSAccess && DatabaseType != CDatabaseType.SQLite) || CUtils.InvariantCompare((string)r["TABLE_TYPE"], "TABLE"))
                 {
                     string TableInfoName = r["TABLE_NAME"].ToString();
                     CTableInfo TableInfo = new CTableInfo(DatabaseInfo.ProjectInfo);
@@ -157,9 +157,9 @@ namespace Framework.Project.Data.Schema
                                             if (CProjectInfoHelper.IsGuid(dataType, length))
                                                 dataType = CDataType.Guid;
                                             int size = 0;
-                                            if (dataType == CDataType.String)
+                                            if (dataType == CDataType.Text)
                                                 size = lengthInChars;
-                                            else if (dataType == CDataType.Bytes)
+                                            else if (dataType == CDataType.Binary)
                                                 size = length;
                                             CFieldInfo fieldInfo = new CFieldInfo(ObjectInfo.Fields.GetNewID(), fieldInfoName, fieldInfoName, dataType, size, false, true, nullable, false);
                                             fieldInfo.Owner = ObjectInfo;
@@ -182,7 +182,7 @@ namespace Framework.Project.Data.Schema
                 }
             }
 
-            if (DatabaseType == CDatabaseType.MySqlServer)
+            if (DatabaseType == CDatabaseType.MySql)
             {
                 using (DataTable table = Connection.GetSchema("COLUMNS",
                     new string[] { null, AccessInfo.DatabaseName, ObjectInfo.Name }))
@@ -196,7 +196,7 @@ namespace Framework.Project.Data.Schema
                         bool nullable = !CUtils.InvariantCompare((string)r["IS_NULLABLE"], "NO");
                         bool isIdentity = CUtils.InvariantCompare((string)r["EXTRA"], "auto_increment");
 
-                        CDataType dataType = GetDataType(CDatabaseType.MySqlServer, dataTypeString);
+                        CDataType dataType = GetDataType(CDatabaseType.MySql, dataTypeString);
 						if (CProjectInfoHelper.IsGuid(dataType, characterMaximumLength))
                             dataType = CDataType.Guid;
 
@@ -285,7 +285,7 @@ namespace Framework.Project.Data.Schema
                                     // A Currency parameter type overrides the type taken from the
                                     // CLR column type, so money columns are kept distinct.
                                     if (p.DbType == DbType.Currency)
-                                        fieldInfo.DataType = CDataType.Money;
+                                        fieldInfo.DataType = CDataType.Currency;
                                     if (fieldInfo.DataType == CDataType.Currency && p != null)
                                     {
                                         fieldInfo.Precision = p.Precision;
@@ -303,7 +303,7 @@ namespace Framework.Project.Data.Schema
                                             fieldInfo.Limited = true;
                                         }
                                         else if (msSqlp.SqlDbType == System.Data.SqlDbType.Binary)
-                                            fieldInfo.DataType = CDataType.Bytes;
+                                            fieldInfo.DataType = CDataType.Binary;
                                     }
                                 }
                             }
@@ -313,7 +313,7 @@ namespace Framework.Project.Data.Schema
                             // (2^30 − 1) becomes Memo. For example, MaxLength 2147483647 gives
                             // Memo, and 20000 gives BigString.
                             if (column.DataType == typeof(string) && column.MaxLength > 10000)
-                                fieldInfo.DataType = column.MaxLength > 1073741823 ? CDataType.Memo : CDataType.BigString;
+                                fieldInfo.DataType = column.MaxLength > 1073741823 ? CDataType.Memo : CDataType.Memo;
                             fieldInfo.CorrectName();
                             ObjectInfo.AddField(fieldInfo);
                         }
@@ -323,7 +323,7 @@ namespace Framework.Project.Data.Schema
             // Access needs a second pass over the provider's column schema. FillSchema does not
             // give the nullability used here, and auto-increment columns are forced to Integer.
             // Columns not already added by the pass above are ignored.
-            if (DatabaseType == CDatabaseType.Access)
+            if (DatabaseType == CDatabaseType.MSAccess)
             {
                 using (DataTable table = Connection.GetSchema("COLUMNS", new string[] { null, null, ObjectInfo.Name }))
                 {
@@ -334,7 +334,7 @@ namespace Framework.Project.Data.Schema
                         {
                             fieldInfo.Nullable = (bool)r["IS_NULLABLE"];
                             if (fieldInfo.AutoIncrement)
-                                fieldInfo.DataType = CDataType.Integer;
+                                fieldInfo.DataType = CDataType.Int;
                         }
                     }
                     return;
@@ -344,7 +344,7 @@ namespace Framework.Project.Data.Schema
 
         public static void GetIndexesSchema(DbConnection Connection, IDbAccessInfo AccessInfo, CDatabaseType DatabaseType, CTableInfo TableInfo)
         {
-            if (DatabaseType == CDatabaseType.MsSqlServer)
+            if (DatabaseType == CDatabaseType.MSSqlServer)
             {
                 using (DataTable table = CDbHelper.FillTable(DatabaseType, Connection, "sp_helpindex [" +
                     CDbSchemaSqlBuilder.GetSqlTable(TableInfo.Name, AccessInfo).ToSql(DatabaseType) + "]", null))
@@ -368,7 +368,7 @@ namespace Framework.Project.Data.Schema
                         if (indexDescription.IndexOf("primary key") != -1)
                             indexInfo.IndexType = CIndexType.PrimaryKey;
                         else if (indexDescription.IndexOf("unique key") != -1)
-                            indexInfo.IndexType = CIndexType.UniqueKey;
+                            indexInfo.IndexType = CIndexType.UniqueConstraint;
                         else if (indexDescription.IndexOf("unique") != -1)
                             indexInfo.IndexType = CIndexType.UniqueIndex;
                         else
@@ -387,7 +387,7 @@ namespace Framework.Project.Data.Schema
                             if (i != -1)
                                 fieldInfoName = fieldInfoName.Substring(0, i);
                             CFieldInfo fieldInfo = TableInfo[fieldInfoName, false];
-                            COrderType orderType = (i == -1) ? COrderType.Asc : COrderType.Desc;
+                            COrderType orderType = (i == -1) ? COrderType.Ascending : COrderType.Descending;
                             indexInfo.Fields.Add(new COrderedFieldInfo(fieldInfo, orderType));
                         }
                         indexInfo.CorrectName();
@@ -395,7 +395,7 @@ namespace Framework.Project.Data.Schema
                     }
                 }
             }
-            else if (DatabaseType == CDatabaseType.Access)
+            else if (DatabaseType == CDatabaseType.MSAccess)
             {
                 using (DataTable table = Connection.GetSchema("Indexes",
                     new string[] { null, null, null, null, TableInfo.Name }))
@@ -432,7 +432,7 @@ namespace Framework.Project.Data.Schema
                         {
                             CFieldInfo fieldInfo = TableInfo[r["COLUMN_NAME"].ToString(), false];
                             indexInfo.Fields.Add(new COrderedFieldInfo(fieldInfo,
-                                (Convert.ToInt32(r["COLLATION"]) == 1) ? COrderType.Asc : COrderType.Desc));
+                                (Convert.ToInt32(r["COLLATION"]) == 1) ? COrderType.Ascending : COrderType.Descending));
                         }
                     }
                 }
@@ -463,7 +463,7 @@ namespace Framework.Project.Data.Schema
                         indexInfo.ID = TableInfo.Indexes.GetNewID();
                         indexInfo.Name = (string)r["CONSTRAINT_NAME"];
                         indexInfo.CulturalCaptions.Value = (string)r["CONSTRAINT_NAME"];
-                        indexInfo.IndexType = CIndexType.UniqueKey;
+                        indexInfo.IndexType = CIndexType.UniqueConstraint;
                         indexInfo.CorrectName();
                         TableInfo.Indexes.Add(indexInfo);
                     }
@@ -504,12 +504,12 @@ namespace Framework.Project.Data.Schema
                             CFieldInfo fieldInfo = TableInfo[r["COLUMN_NAME"].ToString(), false];
                             // Only a DESCEND value of exactly "ASC" maps to ascending; any other
                             // value is treated as descending.
-                            indexInfo.Fields.Add(new COrderedFieldInfo(fieldInfo, CUtils.InvariantCompare((string)r["DESCEND"], "ASC") ? COrderType.Asc : COrderType.Desc));
+                            indexInfo.Fields.Add(new COrderedFieldInfo(fieldInfo, CUtils.InvariantCompare((string)r["DESCEND"], "ASC") ? COrderType.Ascending : COrderType.Descending));
                         }
                     }
                 }
             }
-            else if (DatabaseType == CDatabaseType.MySqlServer)
+            else if (DatabaseType == CDatabaseType.MySql)
             {
                 using (DataTable table = Connection.GetSchema("Indexes",
                     new string[] { null, AccessInfo.DatabaseName, TableInfo.Name }))
@@ -541,7 +541,7 @@ namespace Framework.Project.Data.Schema
                             foreach (DataRowView r in table1.DefaultView)
                             {
                                 CFieldInfo fieldInfo = TableInfo[r["COLUMN_NAME"].ToString(), false];
-                                indexInfo.Fields.Add(new COrderedFieldInfo(fieldInfo, ((string)r["SORT_ORDER"] == "A") ? COrderType.Asc : COrderType.Desc));
+                                indexInfo.Fields.Add(new COrderedFieldInfo(fieldInfo, ((string)r["SORT_ORDER"] == "A") ? COrderType.Ascending : COrderType.Descending));
                             }
                             // MySQL always names its primary key "PRIMARY", which would be
                             // identical in every table. It is renamed to "PK_" plus the table
@@ -582,7 +582,7 @@ namespace Framework.Project.Data.Schema
                             foreach (DataRowView r in table1.DefaultView)
                             {
                                 CFieldInfo fieldInfo = TableInfo[r["COLUMN_NAME"].ToString(), false];
-                                indexInfo.Fields.Add(new COrderedFieldInfo(fieldInfo, ((string)r["SORT_MODE"] == "ASC") ? COrderType.Asc : COrderType.Desc));
+                                indexInfo.Fields.Add(new COrderedFieldInfo(fieldInfo, ((string)r["SORT_MODE"] == "ASC") ? COrderType.Ascending : COrderType.Descending));
                             }
                             // SQLite's provider reports the primary key under a "sqlite_master_"
                             // prefix. The prefix is removed so the name matches the table's own
@@ -614,7 +614,7 @@ namespace Framework.Project.Data.Schema
         public static void GetDefaultValuesAndForeignKeysSchema(DbConnection Connection, IDbAccessInfo AccessInfo,
             CDatabaseType DatabaseType, CTableInfo TableInfo)
         {
-            if (DatabaseType == CDatabaseType.MsSqlServer)
+            if (DatabaseType == CDatabaseType.MSSqlServer)
             {
                 using (DataSet dataSet = CDbHelper.FillData(DatabaseType, Connection, "sp_helpconstraint [" +
                     CDbSchemaSqlBuilder.GetSqlTable(TableInfo.Name, AccessInfo).ToSql(DatabaseType) + "]", null))
@@ -746,7 +746,7 @@ namespace Framework.Project.Data.Schema
 
         public static void GetTriggersSchema(DbConnection Connection, IDbAccessInfo AccessInfo, CDatabaseType DatabaseType, CTableInfo TableInfo)
         {
-            if (DatabaseType == CDatabaseType.MsSqlServer)
+            if (DatabaseType == CDatabaseType.MSSqlServer)
             {
                 using (DataTable table = CDbHelper.FillTable(DatabaseType, Connection, CDbSchemaSqlBuilder.GetSqlServerObjectTextSql(
                     CSqlServerObjectType.Trigger, AccessInfo, "sysobjects.deltrig = object_id('" + EscapeSqlString(TableInfo.Name) + "')"), null))
@@ -793,7 +793,7 @@ namespace Framework.Project.Data.Schema
 
         public static void GetViewsSchema(DbConnection Connection, IDbAccessInfo AccessInfo, CDatabaseType DatabaseType, CDatabaseInfo DatabaseInfo)
         {
-            if (DatabaseType == CDatabaseType.MsSqlServer)
+            if (DatabaseType == CDatabaseType.MSSqlServer)
             {
                 using (DataTable table = CDbHelper.FillTable(DatabaseType, Connection,
                     CDbSchemaSqlBuilder.GetSqlServerObjectTextSql(CSqlServerObjectType.View, AccessInfo), null))
@@ -814,7 +814,7 @@ namespace Framework.Project.Data.Schema
                     }
                 }
             }
-            else if (DatabaseType == CDatabaseType.Access)
+            else if (DatabaseType == CDatabaseType.MSAccess)
             {
                 using (DataTable table = Connection.GetSchema("Views"))
                 {
@@ -858,7 +858,7 @@ namespace Framework.Project.Data.Schema
 
         public static void GetProceduresSchema(DbConnection Connection, IDbAccessInfo AccessInfo, CDatabaseType DatabaseType, CDatabaseInfo DatabaseInfo)
         {
-            if (DatabaseType == CDatabaseType.MsSqlServer)
+            if (DatabaseType == CDatabaseType.MSSqlServer)
             {
                 using (DataTable table = CDbHelper.FillTable(DatabaseType, Connection, CDbSchemaSqlBuilder.GetSqlServerObjectTextSql(CSqlServerObjectType.Procedure, AccessInfo), null))
                 {
@@ -873,7 +873,7 @@ namespace Framework.Project.Data.Schema
                         procedureInfo.Command = r["text"].ToString();
                         // Type "P" is a plain stored procedure. Every other object type returned
                         // by this query is treated as a function.
-                        procedureInfo.ProcedureType = CUtils.InvariantCompare(r["type"].ToString().Trim(), "P") ? CProcedureType.Plain : CProcedureType.Function;
+                        procedureInfo.ProcedureType = CUtils.InvariantCompare(r["type"].ToString().Trim(), "P") ? CProcedureType.Procedure : CProcedureType.Function;
                         procedureInfo.DatabaseInfo = DatabaseInfo;
                         procedureInfo.CorrectName();
                         DatabaseInfo.Procedures.Add(procedureInfo);
@@ -882,7 +882,7 @@ namespace Framework.Project.Data.Schema
                 }
                 return;
             }
-            else if (DatabaseType == CDatabaseType.Access)
+            else if (DatabaseType == CDatabaseType.MSAccess)
             {
                 using (DataTable table = Connection.GetSchema("Procedures"))
                 {
@@ -912,7 +912,7 @@ namespace Framework.Project.Data.Schema
                         procedureInfo.ID = DatabaseInfo.ProjectInfo.Procedures.GetNewID();
                         procedureInfo.Name = ProcedureInfoName;
                         procedureInfo.CulturalCaptions.Value = ProcedureInfoName;
-                        procedureInfo.ProcedureType = CProcedureType.Plain;
+                        procedureInfo.ProcedureType = CProcedureType.Procedure;
                         procedureInfo.DatabaseInfo = DatabaseInfo;
                         procedureInfo.CorrectName();
                         DatabaseInfo.Procedures.Add(procedureInfo);
@@ -1007,7 +1007,7 @@ namespace Framework.Project.Data.Schema
 
             // Recovery model and compatibility levels are read only for SQL Server. The database's
             // current level becomes the minimum, and the server's level becomes the maximum.
-            if (DatabaseType == CDatabaseType.MsSqlServer)
+            if (DatabaseType == CDatabaseType.MSSqlServer)
             {
                 DatabaseInfo.RecoveryModel = GetDatabaseRecoveryModel(Connection, AccessInfo, DatabaseType);
                 DatabaseInfo.MinimumCompatibilityLevel = GetDatabaseCompatibilityLevel(Connection, AccessInfo, DatabaseType);
@@ -1030,9 +1030,9 @@ namespace Framework.Project.Data.Schema
             // IDs and names come from the target model if one is given, otherwise from the access
             // info's own model, otherwise zeros and empty names. The database name from AccessInfo
             // wins whenever AccessInfo is present.
-            var sourceDatabaseInfo = TargetDatabaseInfo == null ? new CDatabaseInfo(new CProjectInfo(new CProjectInfoList(CProjectInfoState.Finalised), projectInfo == null ? 0 : projectInfo.ID, projectInfo == null ? "" : projectInfo.Name),
+            var sourceDatabaseInfo = TargetDatabaseInfo == null ? new CDatabaseInfo(new CProjectInfo(new CProjectInfoList(CProjectInfoState.Normal), projectInfo == null ? 0 : projectInfo.ID, projectInfo == null ? "" : projectInfo.Name),
                      databaseInfo == null ? 0 : databaseInfo.ID, AccessInfo == null ? null : AccessInfo.DatabaseName) :
-                new CDatabaseInfo(new CProjectInfo(new CProjectInfoList(CProjectInfoState.Finalised), TargetDatabaseInfo.ProjectInfo.ID, TargetDatabaseInfo.ProjectInfo.Name), TargetDatabaseInfo.ID, AccessInfo == null ? TargetDatabaseInfo.Name : AccessInfo.DatabaseName);
+                new CDatabaseInfo(new CProjectInfo(new CProjectInfoList(CProjectInfoState.Normal), TargetDatabaseInfo.ProjectInfo.ID, TargetDatabaseInfo.ProjectInfo.Name), TargetDatabaseInfo.ID, AccessInfo == null ? TargetDatabaseInfo.Name : AccessInfo.DatabaseName);
             sourceDatabaseInfo.ProjectInfo.Databases.AddIfNotContains(sourceDatabaseInfo);
             sourceDatabaseInfo.ProjectInfo.Projects.AddIfNotContains(sourceDatabaseInfo.ProjectInfo);
             GetDatabaseSchema(Connection, AccessInfo, DatabaseType, OnlyTableDataStructures, sourceDatabaseInfo, TargetDatabaseInfo);
@@ -1088,14 +1088,14 @@ namespace Framework.Project.Data.Schema
         /// </summary>
         public static int GetSuitableDatabaseServerCompatibilityLevel(DbConnection Connection, CDatabaseType DatabaseType, CDatabaseInfo DatabaseInfo)
         {
-            if (DatabaseType == CDatabaseType.MsSqlServer)
+            if (DatabaseType == CDatabaseType.MSSqlServer)
                 return GetSuitableDatabaseServerCompatibilityLevel(GetDatabaseServerCompatibilityLevel(Connection, DatabaseType), DatabaseInfo);
             return 0;
         }
 
         public static int GetSuitableDatabaseServerCompatibilityLevel(CDbServerConnectionInfo ConnectionInfo, CDatabaseInfo DatabaseInfo)
         {
-            if (ConnectionInfo.DatabaseType == CDatabaseType.MsSqlServer)
+            if (ConnectionInfo.DatabaseType == CDatabaseType.MSSqlServer)
                 using (DbConnection Connection = ConnectionInfo.CreateConnectionWithoutPool(null, true))
                 {
                     Connection.Open();

@@ -248,7 +248,7 @@ namespace Framework.Project.Data.Schema
 			}
 			// Commands not handled above are passed to the project. Without database info they
 			// resolve to null.
-			return DatabaseInfo == null ? null : DatabaseInfo.ProjectInfo.GetCustomCommandValue(e);
+			return DatabaseInfo == null ? null : DatabaseInfo.ProjectInfo.GetCustomCommandValue(e, null);
 		}
 
 		public static CSqlTable GetSqlTable(string ObjectName, IDbAccessInfo AccessInfo)
@@ -268,16 +268,16 @@ namespace Framework.Project.Data.Schema
 		{
 			// Callers pass AutoIncrement false to leave the identity attribute out of the column
 			// definition.
-			return new CSqlFieldSchema(FieldInfo.Name, FieldInfo.DataType.ToDataType(), FieldInfo.DataSize, FieldInfo.Precision, FieldInfo.Scale,
+			return new CSqlFieldSchema(FieldInfo.Name, CSqlCommandBridge.ToDataType(FieldInfo.DataType), FieldInfo.DataSize, FieldInfo.Precision, FieldInfo.Scale,
 				FieldInfo.Nullable, AutoIncrement ? FieldInfo.AutoIncrement : false, FieldInfo.DatabaseDefaultValue);
 		}
 
 		public static CSqlIndexSchema GetIndexSchema(CIndexInfo IndexInfo)
 		{
-			CSqlIndexSchema Result = new CSqlIndexSchema(IndexInfo.Name, IndexInfo.IndexType.ToIndexType(), IndexInfo.Clustered);
+			CSqlIndexSchema Result = new CSqlIndexSchema(IndexInfo.Name, CSqlCommandBridge.ToIndexType(IndexInfo.IndexType), IndexInfo.Clustered);
 			foreach (COrderedFieldInfo FieldInfo in IndexInfo.Fields)
 				Result.Add(new CSqlOrder(
-					new CSqlDataField(FieldInfo.FieldInfo.Name), FieldInfo.OrderType.ToOrderType()));
+					new CSqlDataField(FieldInfo.FieldInfo.Name), CSqlCommandBridge.ToOrderType(FieldInfo.OrderType)));
 			return Result;
 		}
 
@@ -294,7 +294,7 @@ namespace Framework.Project.Data.Schema
 				GetSqlTable(ForeignKeyInfo.TableInfo.Name, AccessInfo),
 				GetSqlTable(ForeignKeyInfo.RelationedTableInfo.Name, AccessInfo),
 				ForeignKeyInfo.CheckExistingData, ForeignKeyInfo.EnforceForeignKeyConstraint, ForeignKeyInfo.EnforceForReplication,
-				ForeignKeyInfo.UpdateRule.ToForeignKeyRule(), ForeignKeyInfo.DeleteRule.ToForeignKeyRule());
+				CSqlCommandBridge.ToForeignKeyRule(ForeignKeyInfo.UpdateRule), CSqlCommandBridge.ToForeignKeyRule(ForeignKeyInfo.DeleteRule));
 			foreach (CFieldRelationInfo FieldInfo in ForeignKeyInfo.FieldRelations)
 				Result.Add(new CSqlFieldRelation(new CSqlDataField(FieldInfo.RelationedFieldInfo.Name),
 					new CSqlDataField(FieldInfo.RelationFieldInfo.Name)));
@@ -303,7 +303,7 @@ namespace Framework.Project.Data.Schema
 
 		public static CSqlSequenceSchema GetSequenceSchema(CSequenceInfo SequenceInfo, IDbAccessInfo AccessInfo)
 		{
-			return new CSqlSequenceSchema(GetSqlDataObject(SequenceInfo.Name, AccessInfo), SequenceInfo.DataType.ToDataType(),
+			return new CSqlSequenceSchema(GetSqlDataObject(SequenceInfo.Name, AccessInfo), CSqlCommandBridge.ToDataType(SequenceInfo.DataType),
 				SequenceInfo.StartValue, SequenceInfo.IncrementValue, SequenceInfo.MinimumValue, SequenceInfo.MaximumValue,
 				SequenceInfo.Cache);
 		}
@@ -556,7 +556,7 @@ namespace Framework.Project.Data.Schema
 		#region Drop Procedure
 		public static CSqlDropProcedureCommand GetDropProcedure(CProcedureInfo ProcedureInfo, IDbAccessInfo AccessInfo)
 		{
-			return new CSqlDropProcedureCommand(ProcedureInfo.ProcedureType, GetSqlDataObject(ProcedureInfo.Name, AccessInfo));
+			return new CSqlDropProcedureCommand((CSqlProcedureType)ProcedureInfo.ProcedureType, GetSqlDataObject(ProcedureInfo.Name, AccessInfo));
 		}
 
 		public static string GetDropProcedureSql(CProcedureInfo ProcedureInfo, IDbAccessInfo AccessInfo, CDatabaseType DatabaseType)
@@ -742,8 +742,8 @@ namespace Framework.Project.Data.Schema
 			// Suffix types other than Date and DateTime give no suffix.
 			switch (SuffixType)
 			{
-				case CBackupFileNameSuffixType.Date: return Time.GetDateFormattedAsFileName();
-				case CBackupFileNameSuffixType.DateTime: return Time.GetDateTimeFormattedAsFileName();
+				case CBackupFileNameSuffixType.Date: return CIOHelper.GetDateFormattedAsFileName(Time);
+				case CBackupFileNameSuffixType.DateTime: return CIOHelper.GetDateTimeFormattedAsFileName(Time);
 				default: return null;
 			}
 		}

@@ -249,11 +249,11 @@ namespace Framework.Project.Data.Schema
                                 bool Convertible = (CUtils.IsAssignableTo(Field.SystemType, TargetField.SystemType))
                                     && (Field.DataType != CDataType.Binary) && (TargetField.DataType != CDataType.Binary) ||
                                     (Field.SystemType == typeof(bool) && TargetField.IsNumeric) || (Field.IsNumeric && TargetField.SystemType == typeof(bool)) ||
-                                    Field.IsNumeric && TargetField.DataType == CDataType.String;
+                                    Field.IsNumeric && TargetField.DataType == CDataType.Text;
                                 // Numeric or bool columns can move into a Blob only by an explicit
                                 // conversion, so this case is kept apart from plain copying.
                                 bool BlobBooleanConvertible = (Convertible == false) &&
-                                    ((Field.IsNumeric && TargetField.DataType == CDataType.Blob) || (Field.SystemType == typeof(bool) && TargetField.DataType == CDataType.Blob));
+                                    ((Field.IsNumeric && TargetField.DataType == CDataType.Binary) || (Field.SystemType == typeof(bool) && TargetField.DataType == CDataType.Binary));
                                 // The column is rebuilt instead of altered when it gains
                                 // auto-increment, when its data type changes in a way that can't
                                 // be converted or that crosses the blob boundary, or when a
@@ -295,7 +295,7 @@ namespace Framework.Project.Data.Schema
                                             {
                                                 // A Blob target is converted as String. Other
                                                 // targets are converted to their own data type.
-                                                CDataType DataType = TargetField.DataType == CDataType.Blob ? CDataType.String : TargetField.DataType;
+                                                CDataType DataType = TargetField.DataType == CDataType.Binary ? CDataType.Text : TargetField.DataType;
                                                 CDbSchemaChanger.ConvertAndEqualizeColumnValues(Connection, AccessInfo, DatabaseType, TargetField.Owner as CTableInfo,
                                                     TargetField.Name, CSqlCommandBridge.ToDataType(DataType), TempColumn, Log);
                                             }

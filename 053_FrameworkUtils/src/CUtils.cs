@@ -134,7 +134,7 @@ namespace Framework.Utils {
         /// <summary>
         /// Null and DBNull give an empty string; with Trim the text is trimmed.
         /// </summary>
-        public static String GetNotNullStringValue(Object Value, Boolean Trim = false) {
+        public static String GetNotNullStringValue(this Object Value, Boolean Trim = false) {
             String Result = IsNull(Value) ? String.Empty : Value.ToString();
 
             return Trim ? Result.Trim() : Result;
@@ -148,6 +148,20 @@ namespace Framework.Utils {
             if (IsNull(Value)) return DateTime.MinValue;
 
             return Convert ? System.Convert.ToDateTime(Value) : (DateTime)Value;
+        }
+
+        /// <summary>
+        /// Null and DBNull give 0; other values go through Convert.ToInt32.
+        /// </summary>
+        public static Int32 GetNotNullIntValue(Object Value) {
+            return IsNull(Value) ? 0 : System.Convert.ToInt32(Value);
+        }
+
+        /// <summary>
+        /// Null and DBNull give 0; other values go through Convert.ToInt64.
+        /// </summary>
+        public static Int64 GetNotNullLongValue(Object Value) {
+            return IsNull(Value) ? 0 : System.Convert.ToInt64(Value);
         }
 
         /// <summary>
@@ -212,6 +226,16 @@ namespace Framework.Utils {
         }
 
         /// <summary>
+        /// Replaces every occurrence of OldValue in Value, with the letters compared case-insensitively
+        /// in the invariant culture. A null Value stays null.
+        /// </summary>
+        public static String InvariantReplace(String Value, String OldValue, String NewValue) {
+            if (Value == null || String.IsNullOrEmpty(OldValue)) return Value;
+
+            return Regex.Replace(Value, Regex.Escape(OldValue), (NewValue ?? String.Empty).Replace("$", "$$"), RegexOptions.IgnoreCase | RegexOptions.CultureInvariant);
+        }
+
+        /// <summary>
         /// StartsWith and EndsWith, case-insensitive under the invariant culture.
         /// </summary>
         public static Boolean InvariantStartsWith(this String Value, String Part) {
@@ -233,6 +257,24 @@ namespace Framework.Utils {
             String Result = Regex.Replace(Name.Replace('_', ' '), @"(?<=[\p{Ll}\d])(?=\p{Lu})|(?<=\p{Lu})(?=\p{Lu}\p{Ll})", " ");
 
             return Regex.Replace(Result, @"\s+", " ").Trim();
+        }
+
+        /// <summary>
+        /// A space before every upper-case letter that does not start the text or follow a space
+        /// ("CustomerName" gives "Customer Name").
+        /// </summary>
+        public static String InsertSpacesBeforeUpperLetter(this String Value) {
+            if (String.IsNullOrEmpty(Value)) return Value;
+
+            return Regex.Replace(Value, @"(?<=\S)(?=\p{Lu})", " ");
+        }
+
+        /// <summary>
+        /// True in a designer: the control's own DesignMode, or a designer-time licence context
+        /// (which also covers controls nested in a designed control).
+        /// </summary>
+        public static Boolean IsDesignMode(Boolean DesignMode) {
+            return DesignMode || System.ComponentModel.LicenseManager.UsageMode == System.ComponentModel.LicenseUsageMode.Designtime;
         }
 
         public static Boolean InvariantContains(this String Value, String Part) {

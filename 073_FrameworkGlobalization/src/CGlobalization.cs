@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Globalization;
+using System.Linq;
 
 namespace Framework.Globalization
 {
@@ -12,7 +14,7 @@ namespace Framework.Globalization
     /// The text of a stored value (see CMultiCulturalText) for the current UI culture. A plain
     /// text holds one text for every culture, so it is its own current-culture text.
     /// </summary>
-    public static string GetCurrentCultureText(string Value)
+    public static string GetCurrentCultureText(this string Value)
     {
       if (!CMultiCulturalText.IsMultiCulturalText(Value))
         return Value;
@@ -96,6 +98,131 @@ namespace Framework.Globalization
       if (Multiplier == 0)
         Multiplier = GetCulturalWidthMultiplier();
       return (int)Math.Round(Width * Multiplier);
+    }
+
+    private static CultureInfo[] FAllCultures;
+
+    /// <summary>
+    /// Every culture the system knows (neutral and specific ones and the invariant culture), by
+    /// display name.
+    /// </summary>
+    public static CultureInfo[] AllCultures
+    {
+      get
+      {
+        if (FAllCultures == null)
+          FAllCultures = CultureInfo.GetCultures(CultureTypes.AllCultures).OrderBy(C => C.DisplayName, StringComparer.CurrentCultureIgnoreCase).ToArray();
+        return FAllCultures;
+      }
+    }
+
+    /// <summary>
+    /// The culture names of the list, joined by ';' (the form the culture lists are stored in).
+    /// </summary>
+    public static string GetCultureNames(IEnumerable<CultureInfo> Cultures)
+    {
+      return string.Join(";", Cultures.Select(C => C.Name));
+    }
+
+    /// <summary>
+    /// Fills the list with the cultures of a ';'-joined name list (see GetCultureNames); unknown
+    /// names are skipped.
+    /// </summary>
+    public static void SetCultures(IList<CultureInfo> Cultures, string Names)
+    {
+      Cultures.Clear();
+      if (string.IsNullOrEmpty(Names))
+        return;
+      foreach (string Name in Names.Split(';'))
+      {
+        CultureInfo Culture = GetCulture(Name.Trim(), null, true);
+        if (Culture != null && !Cultures.Contains(Culture))
+          Cultures.Add(Culture);
+      }
+    }
+
+    /// <summary>
+    /// The cultures with their display names, keyed by the culture itself.
+    /// </summary>
+    public static Dictionary<object, string> GetCultures(CultureInfo[] Cultures)
+    {
+      return GetCultures(Cultures, CCultureValueType.Native, false);
+    }
+
+    /// <summary>
+    /// The cultures with their display names, keyed by the value ValueType says a culture is
+    /// stored as; AddNone puts the empty choice (CLanguageHelper.None, keyed DBNull) first.
+    /// </summary>
+    public static Dictionary<object, string> GetCultures(CultureInfo[] Cultures, CCultureValueType ValueType, bool AddNone)
+    {
+      Dictionary<object, string> Result = new Dictionary<object, string>();
+      if (AddNone)
+        Result.Add(DBNull.Value, CLanguageHelper.None);
+      foreach (CultureInfo Culture in Cultures)
+      {
+        object Key;
+        switch (ValueType)
+        {
+          case CCultureValueType.Name:
+            Key = Culture.DisplayName;
+            break;
+          case CCultureValueType.CultureName:
+            Key = Culture.Name;
+            break;
+          case CCultureValueType.FullCultureName:
+            Key = GetFullCultureName(Culture);
+            break;
+          default:
+            Key = Culture;
+            break;
+        }
+        if (!Result.ContainsKey(Key))
+          Result.Add(Key, Culture.DisplayName);
+      }
+      return Result;
+    }
+
+    /// <summary>
+    /// The display name with the native name, e.g. "German (Germany) - Deutsch (Deutschland)".
+    /// </summary>
+    public static string GetFullCultureName(CultureInfo Culture)
+    {
+      return Culture.DisplayName + " - " + Culture.NativeName;
+    }
+
+    /// <summary>
+    /// The culture a text of Culture is translated as: the invariant culture stands for
+    /// DefaultCulture, and a translation is by language, so the result is the neutral culture
+    /// ("de" for "de-AT"). Null when there is no language to translate.
+    /// </summary>
+    public static CultureInfo GetCorrectCultureForTranslation(CultureInfo Culture, CultureInfo DefaultCulture)
+    {
+      if (Culture == null || string.IsNullOrEmpty(Culture.Name))
+        Culture = DefaultCulture;
+      while (Culture != null && !string.IsNullOrEmpty(Culture.Name) && !Culture.IsNeutralCulture)
+        Culture = Culture.Parent;
+      if (Culture == null || string.IsNullOrEmpty(Culture.Name))
+        return null;
+      return Culture;
+    }
+
+    /// <summary>
+    /// A text translated from one culture to another. This code base reaches no translation
+    /// service, so a text is translated only to its own language, which is the text itself; for
+    /// any other target the source text is returned for the user to translate.
+    /// </summary>
+    public static string Translate(string Text, CultureInfo SourceCulture, CultureInfo TargetCulture)
+    {
+      return Text;
+    }
+
+    /// <summary>
+    /// The text shown for a binary value: its size, not its bytes.
+    /// </summary>
+    public static string GetBinaryDisplayValue(object Value)
+    {
+      byte[] Bytes = Value as byte[];
+      return Bytes == null ? "" : "<Binary: " + Bytes.Length + " Bytes>";
     }
   }
 }

@@ -141,6 +141,45 @@ namespace Framework.Globalization
     }
 
     /// <summary>
+    /// Removes the entry of the culture (the invariant one for null), if there is one.
+    /// </summary>
+    public void Remove(CultureInfo Culture)
+    {
+      CCulturalText Text = Find(Culture == null ? "" : Culture.Name);
+      if (Text != null)
+        FItems.Remove(Text);
+    }
+
+    /// <summary>
+    /// True when the entry of Culture says nothing new: it has a text, and that text equals the
+    /// text of BaseCulture or the text Culture would show without its own entry (its parent
+    /// culture's, else the invariant one). The entry of BaseCulture itself is never unnecessary.
+    /// </summary>
+    public bool IsUnNecessary(CultureInfo BaseCulture, CultureInfo Culture, bool IgnoreCase = false)
+    {
+      string BaseName = BaseCulture == null ? "" : BaseCulture.Name;
+      string Name = Culture == null ? "" : Culture.Name;
+      if (string.Equals(BaseName, Name, StringComparison.OrdinalIgnoreCase))
+        return false;
+      CCulturalText Text = Find(Name);
+      if (Text == null || string.IsNullOrEmpty(Text.Value))
+        return false;
+      StringComparison Comparison = IgnoreCase ? StringComparison.CurrentCultureIgnoreCase : StringComparison.CurrentCulture;
+      CCulturalText BaseText = Find(BaseName);
+      if (BaseText != null && string.Equals(BaseText.Value, Text.Value, Comparison))
+        return true;
+      if (Culture == null || string.IsNullOrEmpty(Name) || Single)
+        return false;
+      for (CultureInfo C = Culture.Parent; C != null; C = string.IsNullOrEmpty(C.Name) ? null : C.Parent)
+      {
+        CCulturalText FallbackText = Find(C.Name);
+        if (FallbackText != null && !string.IsNullOrEmpty(FallbackText.Value))
+          return string.Equals(FallbackText.Value, Text.Value, Comparison);
+      }
+      return false;
+    }
+
+    /// <summary>
     /// Replaces all entries by the given stored form. Returns true when the value was the XML form;
     /// any other text (also XML that does not parse) becomes the invariant entry and gives false.
     /// </summary>

@@ -94,5 +94,20 @@ namespace Framework.Web
 		{
 			return "<color=" + Color + ">" + Text + "</color>";
 		}
+
+		/// <summary>
+		/// The value of the parameter Name in Parameters (a query string or form), converted to T;
+		/// default(T) when the parameter is missing.
+		/// </summary>
+		public static T GetParameter<T>( System.Collections.Specialized.NameValueCollection Parameters, string Name )
+		{
+			string Value = Parameters[Name];
+			if( Value == null )
+			{
+				return default( T );
+			}
+
+			return (T)Convert.ChangeType( Value, typeof( T ), System.Globalization.CultureInfo.InvariantCulture );
+		}
 	}
 }

@@ -95,6 +95,15 @@ namespace Framework.Drawing {
 			return new Bitmap( Image, 16, 16 );
 		}
 
+		/// <summary>
+		/// The size Image takes when scaled to fit Bounds with its aspect ratio kept: one side
+		/// equals the bounds' side, the other is no larger.
+		/// </summary>
+		public static SizeF GetIsotrophicImageSize( Image Image, SizeF Bounds ) {
+			float Scale = Math.Min( Bounds.Width / Image.Width, Bounds.Height / Image.Height );
+			return new SizeF( Image.Width * Scale, Image.Height * Scale );
+		}
+
 		private static byte[] GetPngData( Image Image ) {
 			using ( MemoryStream Stream = new MemoryStream() ) {
 				Image.Save( Stream, ImageFormat.Png );

@@ -22,7 +22,7 @@ namespace DevExpress.Utils.Mdi { public sealed class UtilsMdiNamespacePlaceholde
 namespace DevExpress.Utils.Paint { public sealed class UtilsPaintNamespacePlaceholder { } }
 namespace DevExpress.Utils.Registrator { public sealed class UtilsRegistratorNamespacePlaceholder { } }
 namespace DevExpress.Utils.Text { public sealed class UtilsTextNamespacePlaceholder { } }
-namespace DevExpress.Utils.DPI { public static class ScaleHelper { } }
+namespace DevExpress.Utils.DPI { public class ScaleHelper { } }
 namespace DevExpress.Utils.Design { public interface IDXObjectWrapper { } }
 namespace DevExpress.XtraEditors.BaseEditStyleHelpers { public sealed class XtraEditorsBaseEditStyleHelpersNamespacePlaceholder { } }
 namespace DevExpress.XtraEditors.ButtonPanel { public sealed class XtraEditorsButtonPanelNamespacePlaceholder { } }

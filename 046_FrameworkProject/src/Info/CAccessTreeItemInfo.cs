@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Drawing;
 using Framework.Utils;
 
@@ -8,10 +9,12 @@ namespace Framework.Project.Info
 	/// An item of an access tree (menu): it opens ObjectInfo, or only groups its child items
 	/// when no object is set.
 	/// </summary>
-	public abstract class CAccessTreeItemInfo : CVisibleObject, IStyleContainer, IImageContainer
+	public abstract class CAccessTreeItemInfo : CVisibleObject, IStyleContainer, IImageContainer, IFieldRelatedObject, IParentObjectOwner<CAccessTreeItemInfo>
 	{
 		protected CAccessTreeItemInfo()
 		{
+			EnabledExpression = CExpressionInfo.Empty;
+			VisibleExpression = CExpressionInfo.Empty;
 		}
 
 		protected CAccessTreeItemInfo(CAccessTreeInfo TreeInfo)
@@ -28,9 +31,48 @@ namespace Framework.Project.Info
 
 		public CDataObjectInfo DataObjectInfo { get; set; }
 
+		/// <summary>
+		/// Stable identity of the item; item keys are built from it.
+		/// </summary>
+		public Guid UID { get; set; }
+
+		/// <summary>
+		/// ID of the parent item in the same tree, 0 for a root item; Prepare resolves it into
+		/// ParentItemInfo.
+		/// </summary>
+		public int ParentItemID { get; set; }
+
 		public CAccessTreeItemInfo ParentItemInfo { get; set; }
 
+		CAccessTreeItemInfo IParentObjectOwner<CAccessTreeItemInfo>.ParentObject { get { return ParentItemInfo; } }
+
+		public bool Expanded { get; set; }
+
+		public CPartOpenType PartOpenType { get; set; }
+
+		public bool RequiresConfirmation { get; set; }
+
 		public bool Validate { get; set; }
+
+		public CExpressionInfo EnabledExpression { get; set; }
+
+		public bool HasEnabledExpression { get { return CExpressionInfo.HasExpression(EnabledExpression); } }
+
+		public CExpressionInfo VisibleExpression { get; set; }
+
+		public bool HasVisibleExpression { get { return CExpressionInfo.HasExpression(VisibleExpression); } }
+
+		/// <summary>
+		/// The name parts are joined with the "۰" character, like the buttons'.
+		/// </summary>
+		public string ExpressionMethodNamePrefix
+		{
+			get { return GetCorrectedTypeName() + "۰" + (TreeInfo != null ? TreeInfo.Name : null) + "۰" + Name + "۰"; }
+		}
+
+		public string EnabledExpressionMethodName { get { return ExpressionMethodNamePrefix + CEnabledVisibleExpressionContainerObjectInfo.EnabledExpressionName; } }
+
+		public string VisibleExpressionMethodName { get { return ExpressionMethodNamePrefix + CEnabledVisibleExpressionContainerObjectInfo.VisibleExpressionName; } }
 
 		public CAppearanceStyleInfo StyleInfo { get; set; }
 
@@ -43,7 +85,129 @@ namespace Framework.Project.Info
 
 		public CImageInfo LargeImageInfo { get; set; }
 
+		public CSvgImageInfo SvgImageInfo { get; set; }
+
 		public Image Image { get { return ImageInfo == null ? null : ImageInfo.Image; } }
+
+		/// <summary>
+		/// Fields the item's expressions can refer to: those of its data object, none without one.
+		/// </summary>
+		public CFieldInfoList GetFields()
+		{
+			return DataObjectInfo != null ? DataObjectInfo.Fields : null;
+		}
+
+		/// <summary>
+		/// Reads the columns the project, part and part-manager item tables share. ProjectInfo (via
+		/// TreeInfo) must be set, because style and image IDs are resolved against it; Owner is the
+		/// object whose script class holds the item's expressions. 0 means "not set" for every ID.
+		/// </summary>
+		public void LoadFromRow(DataRowView RowView, ICompileableObject Owner)
+		{
+			base.LoadFromRow(RowView);
+			ID = (int)RowView["ItemID"];
+			Name = (String)RowView["ItemName"];
+			CulturalCaptions.Value = (String)RowView["Caption"];
+			CulturalExplanations.Value = (String)RowView["Explanation"];
+			UID = (Guid)RowView["UID"];
+			ParentItemID = (int)RowView["ParentItemID"];
+			Expanded = (bool)RowView["Expanded"];
+			PartOpenType = (CPartOpenType)(byte)RowView["PartOpenType"];
+			RequiresConfirmation = (bool)RowView["RequiresConfirmation"];
+			if ((int)RowView["StyleID"] != 0)
+			{
+				StyleInfo = ProjectInfo.AppearanceStyles.GetByID((int)RowView["StyleID"], false);
+				if (StyleInfo == null)
+					throw new CProjectException(Properties.Resources.strAppearanceStyleNotFound + Environment.NewLine + GetLoadMessage()
+						+ Environment.NewLine + "StyleID = " + RowView["StyleID"]);
+			}
+			if ((int)RowView["ImageID"] != 0)
+			{
+				ImageInfo = ProjectInfo.Images.GetByID((int)RowView["ImageID"], false);
+				if (ImageInfo == null)
+					throw new CProjectException(Properties.Resources.strAccessTreeItemsImageNotFound + Environment.NewLine + GetLoadMessage()
+						+ Environment.NewLine + "ImageID = " + RowView["ImageID"]);
+			}
+			if ((int)RowView["LargeImageID"] != 0)
+			{
+				LargeImageInfo = ProjectInfo.Images.GetByID((int)RowView["LargeImageID"], false);
+				if (LargeImageInfo == null)
+					throw new CProjectException(Properties.Resources.strAccessTreeItemsImageNotFound + Environment.NewLine + GetLoadMessage()
+						+ Environment.NewLine + "LargeImageID = " + RowView["LargeImageID"]);
+			}
+			if ((int)RowView["SvgImageID"] != 0)
+			{
+				SvgImageInfo = ProjectInfo.SvgImages.GetByID((int)RowView["SvgImageID"], false);
+				if (SvgImageInfo == null)
+					throw new CProjectException(Properties.Resources.strAccessTreeItemsSvgImageNotFound + Environment.NewLine + GetLoadMessage()
+						+ Environment.NewLine + "SvgImageID = " + RowView["SvgImageID"]);
+			}
+			EnabledExpression = CExpressionInfo.GetExpressionInfo(Owner, (String)RowView["EnabledExpression"], EnabledExpressionMethodName);
+			VisibleExpression = CExpressionInfo.GetExpressionInfo(Owner, (String)RowView["VisibleExpression"], VisibleExpressionMethodName);
+		}
+
+		private string GetLoadMessage()
+		{
+			return ProjectInfo.GetIdentifierMessage() + Environment.NewLine + "TreeName = " + (TreeInfo != null ? TreeInfo.Name : null)
+				+ Environment.NewLine + "ItemName = " + Name;
+		}
+
+		/// <summary>
+		/// Resolves ParentItemID against the items of the tree; an ID that is not there stops the
+		/// preparation.
+		/// </summary>
+		public void Prepare()
+		{
+			ParentItemInfo = null;
+			if (ParentItemID == 0)
+				return;
+			foreach (CAccessTreeItemInfo ItemInfo in TreeInfo.ItemArray)
+				if (ItemInfo.ID == ParentItemID)
+				{
+					ParentItemInfo = ItemInfo;
+					return;
+				}
+			throw new CProjectException(Properties.Resources.strParentAccessTreeItemNotFound + Environment.NewLine + ProjectInfo.GetIdentifierMessage()
+				+ Environment.NewLine + "TreeName = " + TreeInfo.Name + Environment.NewLine + "ItemName = " + Name + Environment.NewLine + "ParentItemID = " + ParentItemID);
+		}
+
+		/// <summary>
+		/// An item without an image of its own shows the image of the object it opens, when that
+		/// object has one; with WithLargeImage the large image is taken the same way.
+		/// </summary>
+		public void PrepareImage(bool WithLargeImage)
+		{
+			if (ImageInfo == null && ObjectInfo is IImageContainer)
+				ImageInfo = (ObjectInfo as IImageContainer).ImageInfo;
+			if (WithLargeImage && LargeImageInfo == null && ObjectInfo is ILargeImageContainer)
+				LargeImageInfo = (ObjectInfo as ILargeImageContainer).LargeImageInfo;
+		}
+
+		/// <summary>
+		/// Like the buttons: with Test each set expression is only checked and null is returned;
+		/// otherwise the enabled function comes first, then the visible one.
+		/// </summary>
+		public CScript GetScript(bool Test = false)
+		{
+			CScript Result = null;
+			if (HasEnabledExpression)
+			{
+				if (Test)
+					CScriptHelper.Default.TestMethod(EnabledExpression);
+				else
+					Result += (CScript)(ProjectInfo.GetFunctionScript(EnabledExpressionMethodName,
+						CScriptHelper.ConvertScript(ProjectInfo, this, CScriptType.AccessTreeItemEnabledExpression, EnabledExpression.Expression, EnabledExpressionMethodName)) + Environment.NewLine);
+			}
+			if (HasVisibleExpression)
+			{
+				if (Test)
+					CScriptHelper.Default.TestMethod(VisibleExpression);
+				else
+					Result += (CScript)(ProjectInfo.GetFunctionScript(VisibleExpressionMethodName,
+						CScriptHelper.ConvertScript(ProjectInfo, this, CScriptType.AccessTreeItemVisibleExpression, VisibleExpression.Expression, VisibleExpressionMethodName)) + Environment.NewLine);
+			}
+			return Result;
+		}
 	}
 
 	public class CAccessTreeItemInfo<TObjectType> : CAccessTreeItemInfo
@@ -67,11 +231,19 @@ namespace Framework.Project.Info
 			Value.ObjectInfo = ObjectInfo;
 			Value.DataObjectInfo = DataObjectInfo;
 			Value.ObjectType = ObjectType;
+			Value.UID = UID;
+			Value.ParentItemID = ParentItemID;
 			Value.ParentItemInfo = ParentItemInfo;
+			Value.Expanded = Expanded;
+			Value.PartOpenType = PartOpenType;
+			Value.RequiresConfirmation = RequiresConfirmation;
 			Value.Validate = Validate;
+			Value.EnabledExpression = EnabledExpression;
+			Value.VisibleExpression = VisibleExpression;
 			Value.StyleInfo = StyleInfo;
 			Value.ImageInfo = ImageInfo;
 			Value.LargeImageInfo = LargeImageInfo;
+			Value.SvgImageInfo = SvgImageInfo;
 			return Value;
 		}
 	}

@@ -135,6 +135,34 @@ namespace Framework.Project.Info
 		{
 			return Create(ConditionInfo, null, FieldInfo, CCompareOperator.Equal, Value);
 		}
+
+		/// <summary>
+		/// Adds to the top level of ConditionInfo an item of the given type (a field comparison, an
+		/// SQL expression, an exists object …) holding Value.
+		/// </summary>
+		public static CConditionItemInfo Create(CConditionInfo ConditionInfo, CConditionItemType ItemType, CFieldInfo FieldInfo, object Value)
+		{
+			CConditionItemInfo Result = new CConditionItemInfo(ConditionInfo, ItemType, FieldInfo, Value);
+			ConditionInfo.Add(Result);
+			return Result;
+		}
+
+		/// <summary>
+		/// Adds to the top level of ConditionInfo an Exists item whose value is the exists object
+		/// leading from ParentObject down to Object (CConditionObjectInfo.CreateExists).
+		/// </summary>
+		public static CConditionItemInfo CreateExists<TObjectInfo, TRelationInfo>(CConditionInfo ConditionInfo
+			, IParentDataObjectOwner<TObjectInfo, TRelationInfo> Object
+			, IParentDataObjectOwner<TObjectInfo, TRelationInfo> ParentObject
+			, CConditionInfo ObjectConditionInfo = null)
+			where TObjectInfo : IParentDataObjectOwner<TObjectInfo, TRelationInfo>
+			where TRelationInfo : CFieldRelationInfo
+		{
+			CConditionItemInfo Result = new CConditionItemInfo(ConditionInfo, CConditionItemType.Exists, null,
+				CConditionObjectInfo.CreateExists<TObjectInfo, TRelationInfo>(Object, ParentObject, ObjectConditionInfo));
+			ConditionInfo.Add(Result);
+			return Result;
+		}
 		#endregion
 	}
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using Framework.Utils;
 
 namespace Framework.Project.Info
@@ -39,6 +40,105 @@ namespace Framework.Project.Info
 						return Item;
 			}
 			return null;
+		}
+
+		/// <summary>
+		/// String-typed fields store the value's name, other types its number (like
+		/// CConstantValue.GetValueByType); null when no value matches.
+		/// </summary>
+		public CConstantValue GetByType(object Value, Type Type)
+		{
+			if (Value == null || Value is DBNull)
+				return null;
+			if (Type == typeof(String))
+				return this[Convert.ToString(Value), false];
+			return GetByValue(Convert.ToDouble(Value));
+		}
+
+		/// <summary>
+		/// Name of the value with this number; empty when there is none.
+		/// </summary>
+		public string GetName(double Value)
+		{
+			CConstantValue Item = GetByValue(Value);
+			return Item != null ? Item.Name : "";
+		}
+
+		/// <summary>
+		/// Caption (or explanation) of the value given by its number, or by its name when ByName;
+		/// empty when there is none.
+		/// </summary>
+		public string GetCaption(object Value, bool ByName = false, bool Explanation = false)
+		{
+			CConstantValue Item = GetByType(Value, ByName ? typeof(String) : typeof(double));
+			if (Item == null)
+				return "";
+			return Explanation ? Item.Explanation : Item.Caption;
+		}
+
+		/// <summary>
+		/// Number of the value with this name; 0 when there is none.
+		/// </summary>
+		public double GetValue(string Name)
+		{
+			CConstantValue Item = this[Name, false];
+			return Item != null ? Item.Value : 0;
+		}
+
+		/// <summary>
+		/// Image of the value with this number; null when there is none.
+		/// </summary>
+		public Image GetImage(object Value)
+		{
+			CConstantValue Item = GetByType(Value, typeof(double));
+			return Item != null ? Item.Image : null;
+		}
+
+		/// <summary>
+		/// The selectable values (CConstantValue.IsSelectable) in a new list of the same constant;
+		/// the values themselves are shared.
+		/// </summary>
+		public CConstantValueList GetValues(bool Visible, bool Active, Func<CConstantValue, bool> IsSelectable)
+		{
+			CConstantValueList Result = new CConstantValueList(ConstantInfo);
+			foreach (CConstantValue Item in this)
+				if (Item.IsSelectable(Visible, Active, IsSelectable))
+					Result.Add(Item);
+			return Result;
+		}
+
+		/// <summary>
+		/// Like GetValues, but the values are copies owned by the new list.
+		/// </summary>
+		public CConstantValueList Copy(bool Visible, bool Active, Func<CConstantValue, bool> IsSelectable)
+		{
+			CConstantValueList Result = new CConstantValueList(ConstantInfo);
+			foreach (CConstantValue Item in this)
+				if (Item.IsSelectable(Visible, Active, IsSelectable))
+					Result.Add(Item.Copy(Result));
+			return Result;
+		}
+
+		/// <summary>
+		/// The numbers of the values, converted to ValueType when it is set.
+		/// </summary>
+		public object[] GetValues()
+		{
+			List<object> Result = new List<object>();
+			foreach (CConstantValue Item in this)
+				Result.Add(ValueType != null ? Item.GetValueByType(ValueType) : (object)Item.Value);
+			return Result.ToArray();
+		}
+
+		/// <summary>
+		/// The names of the values, in list order.
+		/// </summary>
+		public object[] GetNames()
+		{
+			List<object> Result = new List<object>();
+			foreach (CConstantValue Item in this)
+				Result.Add(Item.Name);
+			return Result.ToArray();
 		}
 	}
 }

@@ -27,6 +27,11 @@ namespace Framework.Project.Info
 
 		public CDataObjectInfo ObjectInfo { get; set; }
 
+		/// <summary>
+		/// Kind of the related report; with its project and ID it finds ReportInfo.
+		/// </summary>
+		public CReportKind ReportKind { get; set; }
+
 		public CReportInfo ReportInfo { get; set; }
 
 		public CAutoLoadList<CDataObjectRelationedReportFieldRelationInfo> FieldRelations { get; } = new CAutoLoadList<CDataObjectRelationedReportFieldRelationInfo>();
@@ -53,6 +58,7 @@ namespace Framework.Project.Info
 			Value.Container = Container;
 			Value.ObjectType = ObjectType;
 			Value.ObjectInfo = ObjectInfo;
+			Value.ReportKind = ReportKind;
 			Value.ReportInfo = ReportInfo;
 			Value.FieldRelations.Clear(true);
 			Value.FieldRelations.AddRange(FieldRelations);

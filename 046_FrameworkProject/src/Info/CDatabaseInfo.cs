@@ -127,6 +127,33 @@ namespace Framework.Project.Info
 			return Owner == OtherOwner;
 		}
 
+		/// <summary>
+		/// The database whose data files hold this one: DataFileOwnerDatabase, or this database
+		/// when it has its own files.
+		/// </summary>
+		public CDatabaseInfo GetDataFileOwnerDatabase()
+		{
+			return DataFileOwnerDatabase ?? this;
+		}
+
+		/// <summary>
+		/// A database that lives in another database's data files is backed up with that owner, so
+		/// only a database with its own files and CanBackup set is backed up by itself.
+		/// </summary>
+		public bool GetCanBackup()
+		{
+			return CanBackup && GetDataFileOwnerDatabase() == this;
+		}
+
+		/// <summary>
+		/// The required version is compared with this database's own Version. The two resource
+		/// texts cover the greater and the lesser case.
+		/// </summary>
+		public string GetCheckVersionMessage(Version Version)
+		{
+			return CProjectInfoHelper.GetCheckVersionMessage(Version, this.Version, Name, Properties.Resources.strDatabaseVersionGreaterThanRequiredVersion, Properties.Resources.strDatabaseVersionLessThanRequiredVersion);
+		}
+
 		public bool IsProjectDesignerDatabase()
 		{
 			return IsProjectDesignerDatabase(CProjectInfoHelper.ProjectDesignerDatabaseName);

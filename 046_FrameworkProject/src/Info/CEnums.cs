@@ -1509,7 +1509,8 @@ namespace Framework.Project.Info
         Html,
         Media,
         Web,
-        LinkedHelp
+        LinkedHelp,
+        Text
     }
 
     public enum CLogProcessType

@@ -18,5 +18,27 @@ namespace Framework.Project.Info
 		public int FieldID { get; set; }
 
 		public CFieldInfo FieldInfo { get; set; }
+
+		/// <summary>
+		/// False for the functions that take the whole row (COUNT(*), COUNT_BIG(*), CHECKSUM(*),
+		/// BINARY_CHECKSUM(*)) and for None; every other function is applied to FieldInfo.
+		/// </summary>
+		public bool FieldRequired
+		{
+			get
+			{
+				switch (Function)
+				{
+					case CAggregateFunction.None:
+					case CAggregateFunction.CountRow:
+					case CAggregateFunction.CountBigRow:
+					case CAggregateFunction.CheckSumRow:
+					case CAggregateFunction.BinaryCheckSumRow:
+						return false;
+					default:
+						return true;
+				}
+			}
+		}
 	}
 }

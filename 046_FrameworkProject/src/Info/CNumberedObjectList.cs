@@ -79,6 +79,51 @@ namespace Framework.Project.Info
 		}
 
 		/// <summary>
+		/// Null (default) when no item has the ID.
+		/// </summary>
+		public T TryToGetByID(int ID)
+		{
+			return GetByID(ID, false);
+		}
+
+		/// <summary>
+		/// True when at least one of Items is in this list.
+		/// </summary>
+		public bool ContainsAny(IEnumerable<T> Items)
+		{
+			foreach (T Item in Items)
+				if (Contains(Item))
+					return true;
+			return false;
+		}
+
+		/// <summary>
+		/// The items of Items that are not in this list, in their order.
+		/// </summary>
+		public List<T> GetNotContainedItems(IEnumerable<T> Items)
+		{
+			List<T> Result = new List<T>();
+			foreach (T Item in Items)
+				if (!Contains(Item))
+					Result.Add(Item);
+			return Result;
+		}
+
+		/// <summary>
+		/// The IDs of the items, in list order.
+		/// </summary>
+		public int[] GetIDs()
+		{
+			List<int> Result = new List<int>();
+			lock (SyncRoot)
+			{
+				foreach (T Item in this)
+					Result.Add(Item.ID);
+			}
+			return Result.ToArray();
+		}
+
+		/// <summary>
 		/// 0 for an empty list, so GetMaxID() + 1 numbers the first item 1.
 		/// </summary>
 		public int GetMaxID()

@@ -30,6 +30,12 @@ namespace Framework.Project.Info
 		public bool CanOpen { get; set; }
 
 		/// <summary>
+		/// How the relation field is compared with the relationed field when the relation is
+		/// joined.
+		/// </summary>
+		public CRelationOperator Operator { get; set; }
+
+		/// <summary>
 		/// The relationed field is looked up in the relation's owner and the relation field in the
 		/// related object; either one missing stops the load.
 		/// </summary>
@@ -65,6 +71,7 @@ namespace Framework.Project.Info
 			Value.CanChoose = CanChoose;
 			Value.CanCancel = CanCancel;
 			Value.CanOpen = CanOpen;
+			Value.Operator = Operator;
 			return Value;
 		}
 

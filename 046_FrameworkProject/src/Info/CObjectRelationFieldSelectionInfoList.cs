@@ -65,6 +65,37 @@ namespace Framework.Project.Info
 			}
 		}
 
+		protected CFieldInfoList FUseAsFieldRelationSourceFields;
+
+		/// <summary>
+		/// Source fields of the selections that also link the records like a field relation.
+		/// </summary>
+		public CFieldInfoList UseAsFieldRelationSourceFields
+		{
+			get
+			{
+				if (FUseAsFieldRelationSourceFields == null)
+					FUseAsFieldRelationSourceFields = new CFieldInfoList(LoadUseAsFieldRelationSourceFields);
+				return FUseAsFieldRelationSourceFields;
+			}
+		}
+
+		protected CFieldInfoList FUseAsFieldRelationTargetFields;
+
+		/// <summary>
+		/// Target fields of the selections that also link the records like a field relation, in the
+		/// order of UseAsFieldRelationSourceFields.
+		/// </summary>
+		public CFieldInfoList UseAsFieldRelationTargetFields
+		{
+			get
+			{
+				if (FUseAsFieldRelationTargetFields == null)
+					FUseAsFieldRelationTargetFields = new CFieldInfoList(LoadUseAsFieldRelationTargetFields);
+				return FUseAsFieldRelationTargetFields;
+			}
+		}
+
 		public CObjectRelationFieldSelectionInfo GetBySourceFieldName(string FieldName)
 		{
 			foreach (CObjectRelationFieldSelectionInfo Info in this)
@@ -103,6 +134,22 @@ namespace Framework.Project.Info
 					FUseAsSelectionFilterTargetFields.Add(Info.TargetFieldInfo);
 		}
 
+		protected void LoadUseAsFieldRelationSourceFields(object Sender, EventArgs e)
+		{
+			FUseAsFieldRelationSourceFields.Clear();
+			foreach (CObjectRelationFieldSelectionInfo Info in this)
+				if (Info.UseAsFieldRelation)
+					FUseAsFieldRelationSourceFields.Add(Info.SourceFieldInfo);
+		}
+
+		protected void LoadUseAsFieldRelationTargetFields(object Sender, EventArgs e)
+		{
+			FUseAsFieldRelationTargetFields.Clear();
+			foreach (CObjectRelationFieldSelectionInfo Info in this)
+				if (Info.UseAsFieldRelation)
+					FUseAsFieldRelationTargetFields.Add(Info.TargetFieldInfo);
+		}
+
 		/// <summary>
 		/// The field caches are emptied with the items, so they are built again from the new
 		/// items.
@@ -115,6 +162,10 @@ namespace Framework.Project.Info
 				FTargetFields.Clear();
 			if (FUseAsSelectionFilterTargetFields != null)
 				FUseAsSelectionFilterTargetFields.Clear();
+			if (FUseAsFieldRelationSourceFields != null)
+				FUseAsFieldRelationSourceFields.Clear();
+			if (FUseAsFieldRelationTargetFields != null)
+				FUseAsFieldRelationTargetFields.Clear();
 			base.OnClear();
 		}
 	}

@@ -42,5 +42,23 @@ namespace Framework.Project.Info
 		{
 			get { return CProjectInfoHelper.GetProjectUniqueName(this); }
 		}
+
+		/// <summary>
+		/// The project objects the procedure uses; the schema changer creates them before the
+		/// procedure. Created empty on first access.
+		/// </summary>
+		public CAutoLoadList<CReNameableObject> ObjectDependencies
+		{
+			get
+			{
+				if (FObjectDependencies == null)
+				{
+					FObjectDependencies = new CAutoLoadList<CReNameableObject>();
+				}
+				return FObjectDependencies;
+			}
+		}
+
+		protected CAutoLoadList<CReNameableObject> FObjectDependencies;
 	}
 }

@@ -288,20 +288,21 @@ namespace Framework.Project.Info
 
 		/// <summary>
 		/// This is indexed by (int)CReportType. The empty first entry belongs to enum value 0, so
-		/// the filter for that entry reads "*.".
+		/// the filter for that entry reads "*."; Data reports (last) have no layout file either.
 		/// </summary>
-		public static readonly string[] ReportTypeFileExtensions = { "", "repx", "snx", "xml", "xlsx" };
+		public static readonly string[] ReportTypeFileExtensions = { "", "repx", "snx", "xml", "xlsx", "" };
 
 		/// <summary>
-		/// This is indexed by (int)CHelpContentType. The last content type has no field, hence the
-		/// empty name.
+		/// This is indexed by (int)CHelpContentType. LinkedHelp has no field, hence the empty name;
+		/// Text content is the PlainText string (quick helps have no text column).
 		/// </summary>
 		public static readonly string[] HelpContentFieldNames =
 		{
 			"Html",
 			"Media",
 			"Url",
-			""
+			"",
+			"PlainText"
 		};
 
 		public static readonly string[] QuickHelpContentFieldNames =
@@ -309,6 +310,7 @@ namespace Framework.Project.Info
 			"QuickHelpHtml",
 			"QuickHelpMedia",
 			"QuickHelpUrl",
+			"",
 			""
 		};
 

@@ -49,7 +49,7 @@ namespace Framework.Windows.TreeList.Helper
               {
                 // Names the preview after the data table resolved from DataSource and DataMember,
                 // so the preview caption follows the bound table.
-                CDevExpressWindowsHelper.PrintPreviewComponent(Tree, ReportPrefix: CDataHelper.GetDataTableNameFromDataSource(Tree.DataSource, Tree.DataMember));
+                CDevExpressWindowsHelper.PrintPreviewComponent(Tree, Name: CDataHelper.GetDataTableNameFromDataSource(Tree.DataSource, Tree.DataMember));
               }
             finally
               {
@@ -184,7 +184,7 @@ namespace Framework.Windows.TreeList.Helper
                       }
                     // Runs only after a successful write, since an export exception jumps to the
                     // catch first; failures there are shown the same way.
-                    CWindowsHelper.OpenFileWithAssiciatedProgram(FileName, true, WindowInterface: Tree);
+                    CWindowsHelper.OpenFileWithAssiciatedProgram(FileName, true, Owner: Tree);
                   }
                 catch (System.Exception E)
                   {
@@ -232,7 +232,7 @@ namespace Framework.Windows.TreeList.Helper
                         AfterExport?.Invoke(Tree, Tree);
                         CWindowsHelper.SetPreviousCursor();
                       }
-                    CWindowsHelper.OpenFileWithAssiciatedProgram(FileName, true, WindowInterface: Tree);
+                    CWindowsHelper.OpenFileWithAssiciatedProgram(FileName, true, Owner: Tree);
                   }
                 catch (System.Exception E)
                   {
@@ -273,7 +273,7 @@ namespace Framework.Windows.TreeList.Helper
                         AfterExport?.Invoke(Tree, Tree);
                         CWindowsHelper.SetPreviousCursor();
                       }
-                    CWindowsHelper.OpenFileWithAssiciatedProgram(FileName, true, WindowInterface: Tree);
+                    CWindowsHelper.OpenFileWithAssiciatedProgram(FileName, true, Owner: Tree);
                   }
                 catch (System.Exception E)
                   {
@@ -320,7 +320,7 @@ namespace Framework.Windows.TreeList.Helper
                         AfterExport?.Invoke(Tree, Tree);
                         CWindowsHelper.SetPreviousCursor();
                       }
-                    CWindowsHelper.OpenFileWithAssiciatedProgram(FileName, true, WindowInterface: Tree);
+                    CWindowsHelper.OpenFileWithAssiciatedProgram(FileName, true, Owner: Tree);
                   }
                 catch (System.Exception E)
                   {
@@ -374,7 +374,7 @@ namespace Framework.Windows.TreeList.Helper
                         AfterExport?.Invoke(Tree, Tree);
                         CWindowsHelper.SetPreviousCursor();
                       }
-                    CWindowsHelper.OpenFileWithAssiciatedProgram(FileName, true, WindowInterface: Tree);
+                    CWindowsHelper.OpenFileWithAssiciatedProgram(FileName, true, Owner: Tree);
                   }
                 catch (System.Exception E)
                   {
@@ -432,7 +432,7 @@ namespace Framework.Windows.TreeList.Helper
                         AfterExport?.Invoke(Tree, Tree);
                         CWindowsHelper.SetPreviousCursor();
                       }
-                    CWindowsHelper.OpenFileWithAssiciatedProgram(FileName, true, WindowInterface: Tree);
+                    CWindowsHelper.OpenFileWithAssiciatedProgram(FileName, true, Owner: Tree);
                   }
                 catch (System.Exception E)
                   {
@@ -488,7 +488,7 @@ namespace Framework.Windows.TreeList.Helper
                         AfterExport?.Invoke(Tree, Tree);
                         CWindowsHelper.SetPreviousCursor();
                       }
-                    CWindowsHelper.OpenFileWithAssiciatedProgram(FileName, true, WindowInterface: Tree);
+                    CWindowsHelper.OpenFileWithAssiciatedProgram(FileName, true, Owner: Tree);
                   }
                 catch (System.Exception E)
                   {
@@ -533,7 +533,7 @@ namespace Framework.Windows.TreeList.Helper
                         AfterExport?.Invoke(Tree, Tree);
                         CWindowsHelper.SetPreviousCursor();
                       }
-                    CWindowsHelper.OpenFileWithAssiciatedProgram(FileName, true, WindowInterface: Tree);
+                    CWindowsHelper.OpenFileWithAssiciatedProgram(FileName, true, Owner: Tree);
                   }
                 catch (System.Exception E)
                   {
@@ -574,7 +574,7 @@ namespace Framework.Windows.TreeList.Helper
                         AfterExport?.Invoke(Tree, Tree);
                         CWindowsHelper.SetPreviousCursor();
                       }
-                    CWindowsHelper.OpenFileWithAssiciatedProgram(FileName, true, WindowInterface: Tree);
+                    CWindowsHelper.OpenFileWithAssiciatedProgram(FileName, true, Owner: Tree);
                   }
                 catch (System.Exception E)
                   {
@@ -621,7 +621,7 @@ namespace Framework.Windows.TreeList.Helper
                         AfterExport?.Invoke(Tree, Tree);
                         CWindowsHelper.SetPreviousCursor();
                       }
-                    CWindowsHelper.OpenFileWithAssiciatedProgram(FileName, true, WindowInterface: Tree);
+                    CWindowsHelper.OpenFileWithAssiciatedProgram(FileName, true, Owner: Tree);
                   }
                 catch (System.Exception E)
                   {

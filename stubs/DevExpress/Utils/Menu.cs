@@ -74,6 +74,6 @@ namespace DevExpress.Utils.Menu
 	{
 		public DXPopupMenu() { }
 
-		public DXPopupMenu( EventHandler beforePopup ) { }
+		public DXPopupMenu( DevExpress.Utils.DPI.ScaleHelper scaleHelper ) { }
 	}
 }

@@ -124,6 +124,8 @@ namespace DevExpress.XtraGrid
 			set { value = value ?? string.Empty; if( dataMember == value ) return; dataMember = value; OnDataSourceChanged(); }
 		}
 
+		public DevExpress.Utils.Menu.IDXMenuManager MenuManager { get; set; }
+
 		/// <summary>The view shown; a GridView is created when none was set.</summary>
 		public BaseView MainView
 		{
@@ -181,6 +183,9 @@ namespace DevExpress.XtraGrid
 			view.SetGridControl( this );
 			RegisterView( view );
 		}
+
+		/// <summary>Reads the rows of the data source again (after it was changed outside the grid).</summary>
+		public void RefreshDataSource() { OnDataSourceChanged(); }
 
 		/// <summary>The view shown at a point in client coordinates, or null.</summary>
 		public BaseView GetViewAt( Point pt )

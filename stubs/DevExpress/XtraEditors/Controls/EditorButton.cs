@@ -71,6 +71,16 @@ namespace DevExpress.XtraEditors.Controls
 			ImageOptions.EnableTransparency = enableImageTransparency;
 		}
 
+		/// <summary>The designer's form: the image settings, and the appearance of the normal state (the hovered,
+		/// pressed and disabled ones are not drawn apart by this stand-in).</summary>
+		public EditorButton( ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, EditorButtonImageOptions imageOptions, KeyShortcut shortcut,
+			SerializableAppearanceObject appearance, SerializableAppearanceObject appearanceHovered, SerializableAppearanceObject appearancePressed, SerializableAppearanceObject appearanceDisabled,
+			string toolTip, object tag, SuperToolTip superTip, ToolTipAnchor toolTipAnchor )
+			: this( kind, caption, width, enabled, visible, isLeft, imageOptions == null ? ImageLocation.Default : imageOptions.Location, imageOptions == null ? null : imageOptions.Image, shortcut,
+				appearance, toolTip, tag, superTip, imageOptions != null && imageOptions.EnableTransparency )
+		{
+		}
+
 		public event EventHandler Click;
 
 		public ButtonPredefines Kind { get { return kind; } set { kind = value; OnChanged(); } }

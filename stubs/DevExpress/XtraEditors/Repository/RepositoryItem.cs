@@ -56,6 +56,7 @@ namespace DevExpress.XtraEditors.Repository
 		public virtual bool AutoHeight { get { return autoHeight; } set { autoHeight = value; } }
 		bool autoHeight = true;
 		public bool AllowFocused { get; set; } = true;
+		public BorderStyles BorderStyle { get; set; }
 		public string AccessibleName { get; set; }
 		public string AccessibleDescription { get; set; }
 		public string NullText { get { return nullText; } set { nullText = value ?? string.Empty; OnPropertiesChanged(); } }

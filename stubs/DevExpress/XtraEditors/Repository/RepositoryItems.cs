@@ -127,6 +127,7 @@ namespace DevExpress.XtraEditors.Repository
 		public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
 		public virtual TextEditStyles TextEditStyle { get { return textEditStyle; } set { textEditStyle = value; OnPropertiesChanged(); } }
 		public BorderStyles ButtonsStyle { get; set; }
+		public BorderStyles BorderStyle { get; set; }
 
 		public override void Assign( RepositoryItem item )
 		{
@@ -470,7 +471,6 @@ namespace DevExpress.XtraEditors.Repository
 
 		public override string EditorTypeName => "HyperLinkEdit";
 
-		public BorderStyles BorderStyle { get; set; }
 		public bool SingleClick { get; set; }
 
 		internal bool RaiseOpenLink( OpenLinkEventArgs e ) { OpenLink?.Invoke( EventSender, e ); return e.Handled; }

@@ -1,0 +1,84 @@
+using System.Globalization;
+using System.Threading;
+using Framework.Globalization;
+using Framework.Windows.CulturalEditor;
+using Xunit;
+
+namespace Framework.Tests.CulturalEditor
+{
+	[Collection("Windows")]
+	public class CCulturalEditorTests
+	{
+		static string TwoCultures()
+		{
+			CMultiCulturalText Text = new CMultiCulturalText();
+			Text["en-US"].Value = "Hello";
+			Text["de-DE"].Value = "Hallo";
+			return Text.Value;
+		}
+
+		[Fact]
+		public void TypingChangesOnlyTheEditCulturesTextAndTheCurrentCultureShowsItsOwn()
+		{
+			CultureInfo Before = Thread.CurrentThread.CurrentUICulture;
+			try
+			{
+				using (CCulturalEditor Editor = new CCulturalEditor())
+				{
+					Editor.EditCultureName = "de-DE";
+					Editor.EditValue = TwoCultures();
+					// The box shows the edit culture's text, not the stored form.
+					Assert.Equal("Hallo", Editor.Text);
+
+					Editor.MaskBox.Text = "Servus";
+
+					CMultiCulturalText Stored = new CMultiCulturalText((string)Editor.EditValue);
+					Assert.Equal("Hello", Stored["en-US"].Value);
+					Assert.Equal("Servus", Stored["de-DE"].Value);
+					Thread.CurrentThread.CurrentUICulture = CultureInfo.GetCultureInfo("en-US");
+					Assert.Equal("Hello", CGlobalization.GetCurrentCultureText((string)Editor.EditValue));
+					Thread.CurrentThread.CurrentUICulture = CultureInfo.GetCultureInfo("de-DE");
+					Assert.Equal("Servus", CGlobalization.GetCurrentCultureText((string)Editor.EditValue));
+				}
+			}
+			finally
+			{
+				Thread.CurrentThread.CurrentUICulture = Before;
+			}
+		}
+
+		[Fact]
+		public void PlainTextTypedIntoAnEmptyEditorBecomesTheEditCulturesText()
+		{
+			using (CCulturalEditor Editor = new CCulturalEditor())
+			{
+				Editor.EditCultureName = "fr-FR";
+				Editor.MaskBox.Text = "Bonjour";
+
+				CMultiCulturalText Stored = new CMultiCulturalText((string)Editor.EditValue);
+				Assert.Equal(1, Stored.Count);
+				Assert.Equal("Bonjour", Stored["fr-FR"].Value);
+			}
+		}
+
+		[Fact]
+		public void TextEditorShowsTheCurrentUICulturesText()
+		{
+			CultureInfo Before = Thread.CurrentThread.CurrentUICulture;
+			try
+			{
+				using (CCulturalTextEditor Editor = new CCulturalTextEditor())
+				{
+					Thread.CurrentThread.CurrentUICulture = CultureInfo.GetCultureInfo("de-DE");
+					Assert.Equal("Hallo", Editor.Properties.GetDisplayText(TwoCultures()));
+					Thread.CurrentThread.CurrentUICulture = CultureInfo.GetCultureInfo("en-US");
+					Assert.Equal("Hello", Editor.Properties.GetDisplayText(TwoCultures()));
+				}
+			}
+			finally
+			{
+				Thread.CurrentThread.CurrentUICulture = Before;
+			}
+		}
+	}
+}

@@ -887,6 +887,16 @@ namespace Framework.Utils {
         #region Processes
 
         /// <summary>
+        /// Start info that runs FileName through the shell; with RunAs the shell asks for
+        /// administrator rights (the "runas" verb) before starting it.
+        /// </summary>
+        public static ProcessStartInfo GetRunAsProcessStartInfo(String FileName, Boolean RunAs) {
+            ProcessStartInfo StartInfo = new ProcessStartInfo(FileName) { UseShellExecute = true };
+            if (RunAs) StartInfo.Verb = "runas";
+            return StartInfo;
+        }
+
+        /// <summary>
         /// UseShellExecute overrides the start info's setting when given. Output and error
         /// handlers redirect and read that stream asynchronously. With Wait the call blocks until
         /// the process ends, or at most MilliSeconds when that is above 0.

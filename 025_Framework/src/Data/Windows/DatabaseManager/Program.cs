@@ -2,11 +2,9 @@ using System;
 using System.Security.Permissions;
 using System.Windows.Forms;
 
-using Framework.Data.SqlClient;
 using Framework.Installer.ClickOnce;
 using Framework.Utils;
 using Framework.Win32.Security;
-using Framework.Windows.Forms;
 using Framework.Windows.SyntaxEditor;
 
 namespace Framework.Data.Windows.DatabaseManager

@@ -1,0 +1,46 @@
+namespace Framework.Tests.Project
+{
+	using System.Data;
+	using Framework.Project.Info;
+	using Framework.Project.Objects;
+	using Xunit;
+
+	public class CColumnObjectContainerTests
+	{
+		private static DataTable CreateTable( string Name )
+		{
+			var Table = new DataTable( Name );
+			Table.Columns.Add( "RowID", typeof( long ) );
+			Table.Columns.Add( "UserID", typeof( int ) );
+			Table.Columns.Add( "Day", typeof( byte ) );
+			return Table;
+		}
+
+		[Fact]
+		public void GeneratedAccessorReturnsTheColumnOfItsTable()
+		{
+			DataTable Table = CreateTable( "UserForbiddenDays" );
+
+			var Columns = Table.Columns.ToObject<CProjectDesigner_Tables_UserForbiddenDays_Columns>();
+
+			Assert.Same( Table.Columns[ "Day" ], Columns.Day );
+			Assert.Equal( "UserForbiddenDays", Columns.Name );
+		}
+
+		[Fact]
+		public void MissingColumnYieldsNull()
+		{
+			var Columns = CreateTable( "UserForbiddenDays" ).Columns.ToObject<CProjectDesigner_Tables_UserForbiddenDays_Columns>();
+
+			Assert.Null( Columns.Status );
+		}
+
+		[Fact]
+		public void ColumnsOfAnotherTableAreRejected()
+		{
+			DataTable Table = CreateTable( "UserAllowedDays" );
+
+			Assert.Throws<CProjectException>( () => Table.Columns.ToObject<CProjectDesigner_Tables_UserForbiddenDays_Columns>() );
+		}
+	}
+}

@@ -295,7 +295,7 @@ namespace Framework.Data
         #endregion
 
         #region GetDataColumn
-        public static DataRow GetDataRow(object Data, bool ThrowException = true)
+        public static DataRow GetDataRow(this object Data, bool ThrowException = true)
         {
             if (Data is DataRow)
                 return Data as DataRow;
@@ -309,7 +309,7 @@ namespace Framework.Data
             }
         }
 
-        public static DataColumn GetDataColumn(object Data, string ColumnName)
+        public static DataColumn GetDataColumn(this object Data, string ColumnName)
         {
             return GetDataRow(Data, true).Table.Columns[ColumnName];
         }
@@ -402,7 +402,7 @@ namespace Framework.Data
         #endregion
 
         #region GetData
-        public static object GetData(object Data, string ColumnName,
+        public static object GetData(this object Data, string ColumnName,
             DataRowVersion Version = DataRowVersion.Default, DataColumnChangeEventArgs e = null, bool ThrowException = true)
         {
             if (Data is DataRow)
@@ -433,7 +433,7 @@ namespace Framework.Data
             }
         }
 
-        public static object GetData(object Data, int Index, DataRowVersion Version = DataRowVersion.Default,
+        public static object GetData(this object Data, int Index, DataRowVersion Version = DataRowVersion.Default,
                 DataColumnChangeEventArgs e = null, bool ThrowException = true)
         {
             if (Data is DataRow)
@@ -508,7 +508,7 @@ namespace Framework.Data
         #endregion
 
         #region SetData
-        public static bool SetData(object Data, string ColumnName, object Value,
+        public static bool SetData(this object Data, string ColumnName, object Value,
             bool IfDifferent = true, bool ThrowException = true)
         {
             // The value is compared before null is turned into DBNull, and CheckNulls treats the
@@ -529,7 +529,7 @@ namespace Framework.Data
             return true;
         }
 
-        public static bool SetData(object Data, int Index, object Value,
+        public static bool SetData(this object Data, int Index, object Value,
             bool IfDifferent = true, bool ThrowException = true)
         {
             if (IfDifferent && CompareValues(Value, GetData(Data, Index), true))
@@ -1290,7 +1290,7 @@ namespace Framework.Data
         #region ClearExtendedProperties
 
         #region IsAllColumnsExists
-        public static bool IsAllColumnsExists(DataTable Table, params string[] Columns)
+        public static bool IsAllColumnsExists(this DataTable Table, params string[] Columns)
         {
             foreach (string ColumnName in Columns)
             {
@@ -1597,14 +1597,14 @@ namespace Framework.Data
         #endregion
 
         #region IsMainTable
-        public static bool IsMainTable(DataTable Table)
+        public static bool IsMainTable(this DataTable Table)
         {
             return Table.ParentRelations.Count == 0;
         }
         #endregion
 
         #region IsUsedInParentTableRelations
-        public static bool IsUsedInParentTableRelations(DataTable Table, DataColumn Column)
+        public static bool IsUsedInParentTableRelations(this DataTable Table, DataColumn Column)
         {
             foreach (DataRelation Relation in Table.ParentRelations)
             {
@@ -1617,7 +1617,7 @@ namespace Framework.Data
             return false;
         }
 
-        public static bool IsUsedInParentTableRelations(DataTable Table, string ColumnName)
+        public static bool IsUsedInParentTableRelations(this DataTable Table, string ColumnName)
         {
             DataColumn Column = Table.Columns[ColumnName];
 
@@ -1626,7 +1626,7 @@ namespace Framework.Data
         #endregion
 
         #region IsUsedInChildTableRelations
-        public static bool IsUsedInChildTableRelations(DataTable Table, DataColumn Column)
+        public static bool IsUsedInChildTableRelations(this DataTable Table, DataColumn Column)
         {
             foreach (DataRelation Relation in Table.ChildRelations)
             {
@@ -1639,7 +1639,7 @@ namespace Framework.Data
             return false;
         }
 
-        public static bool IsUsedInChildTableRelations(DataTable Table, string ColumnName)
+        public static bool IsUsedInChildTableRelations(this DataTable Table, string ColumnName)
         {
             DataColumn Column = Table.Columns[ColumnName];
 

@@ -64,7 +64,7 @@ namespace Framework.Data.Windows {
 				this.chkTrustedConnection.Enabled = this.chkTrustedConnection.Checked;
 			}
 			this.lblUserName.Enabled = this.DatabaseType == Sql.CDatabaseType.SQLite ? false : true;
-			this.txtUserName.Enabled = this.lblUserName.Enabled;
+			this.txtUserName.Enabled = this.DatabaseType == Sql.CDatabaseType.SQLite ? false : true;
 		}
 		protected virtual void btnServerAddress_Click(object sender, EventArgs e) {
 			if(this.DatabaseType == Sql.CDatabaseType.MSSqlServer) {

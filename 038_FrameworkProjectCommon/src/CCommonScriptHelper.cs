@@ -950,7 +950,7 @@ namespace Framework.Project.Common
             CDataObjectBase _DataObject = CheckAndGetObject<CDataObjectBase>(Object, true, true);
             CPartBase _Part = CProjectHelper.GetPart(_DataObject.Table, false);
             // A table with no part reports CPartState.None instead of throwing.
-            return _Part == null ? CPartState.None : _Part.State;
+            return _Part == null ? CPartState.Idle : _Part.State;
         }
 
         #endregion

@@ -36,7 +36,7 @@ namespace Framework.Project.Common
         {
             // A code that is already present is skipped, so repeated imports never add duplicate
             // rows.
-            if (CDataSearch.Search(Target, "CurrencyCode", Code, CSearchDirection.DEFAULT) != -1)
+            if (CDataSearch.Search(Target, "CurrencyCode", Code, CSearchDirection.Forward) != -1)
                 return;
             var row = Target.AddNew();
             // New IDs are the current maximum plus one, computed before the row is committed. This
@@ -73,7 +73,7 @@ namespace Framework.Project.Common
         {
             foreach (DataRowView RowView in Source)
             {
-                var Position = CDataSearch.Search(Target, "CurrencyCode", RowView["CurrencyCode"], CSearchDirection.DEFAULT);
+                var Position = CDataSearch.Search(Target, "CurrencyCode", RowView["CurrencyCode"], CSearchDirection.Forward);
                 if (Position != -1)
                 {
                     Target[Position]["BuyPrice"] = CUtils.GetNotNullDoubleValue(RowView["BuyPrice"], true);
@@ -194,7 +194,7 @@ namespace Framework.Project.Common
 
         public static int GetCurrencyPosition(DataView View, int CurrencyID)
         {
-            return CDataSearch.Search(View, "CurrencyID", CurrencyID, CSearchDirection.DEFAULT);
+            return CDataSearch.Search(View, "CurrencyID", CurrencyID, CSearchDirection.Forward);
         }
 
         /// <summary>

@@ -16,7 +16,6 @@ using System.Activities;
 using System.Activities.Statements;
 
 using Framework;
-using Framework.Exception;
 using Framework.Globalization;
 using Framework.Messenger;
 using Framework.Drawing;

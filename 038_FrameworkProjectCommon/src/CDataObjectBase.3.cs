@@ -4,14 +4,11 @@ using System.Data;
 using System.Windows.Forms;
 
 using Framework.Utils;
-using Framework.Utils.Collections;
-using Framework.Utils.Messages;
 using Framework.Data;
 using Framework.Net.Sockets;
 using Framework.Globalization;
 
 using Framework.Project.Data;
-using Framework.Project.DevExpress;
 using Framework.Project.Info;
 using Framework.Project.Info.Security;
 

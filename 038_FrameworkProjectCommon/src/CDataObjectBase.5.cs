@@ -192,7 +192,6 @@ public int SavePosition()
 SavedPosition=Position;
 return SavedPosition;
 }
-delegate void CSetPositionDelegate(int Position);
 public void SetPosition(int Position)
 {
 CUtils.SynchronizeMethod(new CSetPositionDelegate(SynchronizedSetPosition), Position);
@@ -540,15 +539,15 @@ return Result;
 }
 public bool MoveRowFirst()
 {
-return MoveRow(false, GetMoveRowCount(CMoveRowType.Home));
+return MoveRow(false, GetMoveRowCount(CMoveRowType.First));
 }
 public bool MoveRowUp100()
 {
-return MoveRow(false, GetMoveRowCount(CMoveRowType.PgUp));
+return MoveRow(false, GetMoveRowCount(CMoveRowType.Up100));
 }
 public bool MoveRowUp10()
 {
-return MoveRow(false, GetMoveRowCount(CMoveRowType.Ctrl_PgUp));
+return MoveRow(false, GetMoveRowCount(CMoveRowType.Up10));
 }
 public bool MoveRowUp()
 {
@@ -560,15 +559,15 @@ return MoveRow(true);
 }
 public bool MoveRowDown10()
 {
-return MoveRow(true, GetMoveRowCount(CMoveRowType.Ctrl_PgDown));
+return MoveRow(true, GetMoveRowCount(CMoveRowType.Down10));
 }
 public bool MoveRowDown100()
 {
-return MoveRow(true, GetMoveRowCount(CMoveRowType.PgDown));
+return MoveRow(true, GetMoveRowCount(CMoveRowType.Down100));
 }
 public bool MoveRowLast()
 {
-return MoveRow(true, GetMoveRowCount(CMoveRowType.End));
+return MoveRow(true, GetMoveRowCount(CMoveRowType.Last));
 }
 public int GetMoveRowCount(CMoveRowType Type)
 {
@@ -576,12 +575,12 @@ switch (Type)
 {
 // Home moves as many steps as rows above and including the current one; End moves as many as rows
 // below it. PgUp and PgDown cap these at 100, the Ctrl variants at 10.
-case CMoveRowType.Home: return Position+1;
-case CMoveRowType.PgUp: return Math.Min(GetMoveRowCount(CMoveRowType.Home), 100);
-case CMoveRowType.Ctrl_PgUp: return Math.Min(GetMoveRowCount(CMoveRowType.Home), 10);
-case CMoveRowType.Ctrl_PgDown: return Math.Min(GetMoveRowCount(CMoveRowType.End), 10);
-case CMoveRowType.PgDown: return Math.Min(GetMoveRowCount(CMoveRowType.End), 100);
-case CMoveRowType.End: return ActiveCount-(Position+1);
+case CMoveRowType.First: return Position+1;
+case CMoveRowType.Up100: return Math.Min(GetMoveRowCount(CMoveRowType.First), 100);
+case CMoveRowType.Up10: return Math.Min(GetMoveRowCount(CMoveRowType.First), 10);
+case CMoveRowType.Down10: return Math.Min(GetMoveRowCount(CMoveRowType.Last), 10);
+case CMoveRowType.Down100: return Math.Min(GetMoveRowCount(CMoveRowType.Last), 100);
+case CMoveRowType.Last: return ActiveCount-(Position+1);
 default: return 0;
 }
 }
@@ -589,14 +588,14 @@ public bool MoveRow(CMoveRowType Type)
 {
 switch (Type)
 {
-case CMoveRowType.Home: return MoveRowFirst();
-case CMoveRowType.PgUp: return MoveRowUp100();
-case CMoveRowType.Ctrl_PgUp: return MoveRowUp10();
+case CMoveRowType.First: return MoveRowFirst();
+case CMoveRowType.Up100: return MoveRowUp100();
+case CMoveRowType.Up10: return MoveRowUp10();
 case CMoveRowType.Up: return MoveRowUp();
 case CMoveRowType.Down: return MoveRowDown();
-case CMoveRowType.Ctrl_PgDown: return MoveRowDown10();
-case CMoveRowType.PgDown: return MoveRowDown100();
-case CMoveRowType.End: return MoveRowLast();
+case CMoveRowType.Down10: return MoveRowDown10();
+case CMoveRowType.Down100: return MoveRowDown100();
+case CMoveRowType.Last: return MoveRowLast();
 default: return false;
 }
 }
@@ -648,15 +647,15 @@ return Result;
 }
 public bool MoveRowFirstAndUpdate()
 {
-return MoveRowAndUpdate(false, GetMoveRowCount(CMoveRowType.Home));
+return MoveRowAndUpdate(false, GetMoveRowCount(CMoveRowType.First));
 }
 public bool MoveRowUp100AndUpdate()
 {
-return MoveRowAndUpdate(false, GetMoveRowCount(CMoveRowType.PgUp));
+return MoveRowAndUpdate(false, GetMoveRowCount(CMoveRowType.Up100));
 }
 public bool MoveRowUp10AndUpdate()
 {
-return MoveRowAndUpdate(false, GetMoveRowCount(CMoveRowType.Ctrl_PgUp));
+return MoveRowAndUpdate(false, GetMoveRowCount(CMoveRowType.Up10));
 }
 public bool MoveRowUpAndUpdate()
 {
@@ -668,28 +667,28 @@ return MoveRowAndUpdate(true);
 }
 public bool MoveRowDown10AndUpdate()
 {
-return MoveRowAndUpdate(true, GetMoveRowCount(CMoveRowType.Ctrl_PgDown));
+return MoveRowAndUpdate(true, GetMoveRowCount(CMoveRowType.Down10));
 }
 public bool MoveRowDown100AndUpdate()
 {
-return MoveRowAndUpdate(true, GetMoveRowCount(CMoveRowType.PgDown));
+return MoveRowAndUpdate(true, GetMoveRowCount(CMoveRowType.Down100));
 }
 public bool MoveRowLastAndUpdate()
 {
-return MoveRowAndUpdate(true, GetMoveRowCount(CMoveRowType.End));
+return MoveRowAndUpdate(true, GetMoveRowCount(CMoveRowType.Last));
 }
 public bool MoveRowAndUpdate(CMoveRowType Type)
 {
 switch (Type)
 {
-case CMoveRowType.Home: return MoveRowFirstAndUpdate();
-case CMoveRowType.PgUp: return MoveRowUp100AndUpdate();
-case CMoveRowType.Ctrl_PgUp: return MoveRowUp10AndUpdate();
+case CMoveRowType.First: return MoveRowFirstAndUpdate();
+case CMoveRowType.Up100: return MoveRowUp100AndUpdate();
+case CMoveRowType.Up10: return MoveRowUp10AndUpdate();
 case CMoveRowType.Up: return MoveRowUpAndUpdate();
 case CMoveRowType.Down: return MoveRowDownAndUpdate();
-case CMoveRowType.Ctrl_PgDown: return MoveRowDown10AndUpdate();
-case CMoveRowType.PgDown: return MoveRowDown100AndUpdate();
-case CMoveRowType.End: return MoveRowLastAndUpdate();
+case CMoveRowType.Down10: return MoveRowDown10AndUpdate();
+case CMoveRowType.Down100: return MoveRowDown100AndUpdate();
+case CMoveRowType.Last: return MoveRowLastAndUpdate();
 default: return false;
 }
 }

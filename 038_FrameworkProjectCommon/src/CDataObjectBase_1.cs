@@ -4,15 +4,11 @@ using System.Collections.Generic;
 using System.Web.Caching;
 
 using Framework.Data;
-using Framework.Data.Cooperation;
 using Framework.Data.Sql;
 using Framework.Globalization;
 using Framework.Logging;
 using Framework.Project.Info;
 using Framework.Project.Data;
-using Framework.Project.Filter;
-using Framework.Project.Interface;
-using Framework.Project.Rendering;
 using Framework.Utils;
 using System.Linq.Expressions;
 
@@ -548,7 +544,7 @@ namespace Framework.Project.Common
 		{
 			// ViewSelectedRowInsert is numerically above ViewInsertEdit, so it has to be allowed
 			// by name. It grants adding without editing.
-			get { return AccessLevel == CListAccessLevel.ViewSelectedRowInsert || AccessLevel <= CListAccessLevel.ViewInsertEdit; }
+			get { return AccessLevel == CListAccessLevel.ViewSelectedRowInsert || AccessLevel <= CListAccessLevel.ViewAddEdit; }
 		}
 
 		#endregion
@@ -641,7 +637,7 @@ namespace Framework.Project.Common
 
 		public bool HasAddEditRight
 		{
-			get { return AccessLevel == CListAccessLevel.ViewInsertEdit; }
+			get { return AccessLevel == CListAccessLevel.ViewAddEdit; }
 		}
 
 		#endregion
@@ -659,7 +655,7 @@ namespace Framework.Project.Common
 
 		public bool HasFullRight
 		{
-			get { return AccessLevel == CListAccessLevel.FullRight; }
+			get { return AccessLevel == CListAccessLevel.ViewAddEditDelete; }
 		}
 
 		#endregion

@@ -298,7 +298,7 @@ namespace Framework.Project.Common
 			if (Level == null)
 				Level = Settings.GetDefaultDataFileProtectionLevel(ProjectAdapter.ProjectInfo.DataFileProtectionLevel);
 			// Level None means no password, and Excel files are then written or read unprotected.
-			if (Level == CDefaultDataFileProtectionLevel.None)
+			if (Level == CDefaultDataFileProtectionLevel.Unprotected)
 				return null;
 			else
 				return CProjectHelper.GetPassword(GetDataFileProtectionLevelPasswordSuffix(Level.Value));
@@ -315,7 +315,7 @@ namespace Framework.Project.Common
 		{
 			if (FileType == CDataTransferFileType.Xml)
 			{
-				if (Level == null || Level == CDefaultDataFileProtectionLevel.None)
+				if (Level == null || Level == CDefaultDataFileProtectionLevel.Unprotected)
 					Table.WriteXml(Stream);
 				else
 				{
@@ -344,7 +344,7 @@ namespace Framework.Project.Common
 		{
 			if (FileType == CDataTransferFileType.Xml)
 			{
-				if (Level == null || Level == CDefaultDataFileProtectionLevel.None)
+				if (Level == null || Level == CDefaultDataFileProtectionLevel.Unprotected)
 					Table.ReadXml(Stream);
 				else
 				{

@@ -1,8 +1,9 @@
+extern alias FrameworkException;
 using System;
 using System.IO;
 using System.Security;
 using Framework.Cryptography;
-using Framework.Exception;
+using FrameworkException::Framework.Exception;
 using Framework.IO;
 using Framework.Project.Objects;
 using Framework.Utils;

@@ -11,7 +11,6 @@ using Framework.IO;
 using Framework.Logging;
 using Framework.Misc.Exchange;
 using Framework.Project.Data;
-using Framework.Project.DevExpress;
 using Framework.Project.Info;
 using Framework.Utils;
 
@@ -162,7 +161,7 @@ namespace Framework.Project.Common {
 											if (String.IsNullOrEmpty(Extension)) {
 												if (FieldInfo.FileType == CFileType.Data)
 													Extension = ".dat";
-												else if (FieldInfo.FileType == CFileType.Picture)
+												else if (FieldInfo.FileType == CFileType.Image)
 													Extension = CImageFormatFileExtension.FromData(Buffer).Extension;
 												else
 													Extension = "." + FieldInfo.FileType;
@@ -182,7 +181,7 @@ namespace Framework.Project.Common {
 											// detection, so the sniffing sees the stored bytes.
 											if (FieldInfo.Operation == CCompressionOperation.Compress)
 												Buffer = CCompression.Compress(Buffer);
-											else if (FieldInfo.Operation == CCompressionOperation.DeCompress)
+											else if (FieldInfo.Operation == CCompressionOperation.Decompress)
 												Buffer = CCompression.DeCompress(Buffer);
 											
 											// Priority is the caller's directory, then the field's

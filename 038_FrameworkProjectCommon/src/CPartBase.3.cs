@@ -483,10 +483,10 @@ namespace Framework.Project.Common {
         // On save, AfterDelete expressions are skipped, OnlyInsert runs only for new rows and
         // OnlyUpdate only for existing ones. Outside save, only AfterDelete expressions run.
         if ((!OnSave ||
-          (ExpressionInfo.ExpressionTime != CTableExpressionTime.AfterDelete &&
-          (ExpressionInfo.ExpressionTime != CTableExpressionTime.OnlyInsert || IsNewRow)) &&
-          (ExpressionInfo.ExpressionTime != CTableExpressionTime.OnlyUpdate || !IsNewRow)) &&
-        (OnSave || ExpressionInfo.ExpressionTime == CTableExpressionTime.AfterDelete))
+          (ExpressionInfo.ExpressionTime != CTableExpressionTime.OnDelete &&
+          (ExpressionInfo.ExpressionTime != CTableExpressionTime.OnCreate || IsNewRow)) &&
+          (ExpressionInfo.ExpressionTime != CTableExpressionTime.OnUpdate || !IsNewRow)) &&
+        (OnSave || ExpressionInfo.ExpressionTime == CTableExpressionTime.OnDelete))
           if (ExpressionInfo.HasExpression &&
             Tables[TableInfo.TableIndex].ControlCondition(ExpressionInfo.Expression, Data)) {
             bool LimitAdded = false;

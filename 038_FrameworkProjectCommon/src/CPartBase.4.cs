@@ -49,7 +49,7 @@ namespace Framework.Project.Common {
 		/// field, so such rows never count as duplicates.
 		/// </summary>
 		public bool IsUniqueIndexIgnorableRow(CIndexInfo IndexInfo, DataRow Row) {
-			return IndexInfo.IndexType == CIndexType.Unique && IndexInfo.IgnoreEmptyValues &&
+			return IndexInfo.IndexType == CIndexType.UniqueIndex && IndexInfo.IgnoreEmptyValues &&
 				CProjectDataHelper.IsAnyFieldEmpty(IndexInfo.Fields.Fields, Row);
 		}
 		/// <summary>
@@ -123,7 +123,7 @@ namespace Framework.Project.Common {
 		/// per row; OnAfterLoadRecord resumes it.
 		/// </summary>
 		public override bool OnBeforeLoadRecord() {
-			State = CPartState.LoadRecord;
+			State = CPartState.Loading;
 			TrySavePositions();
 			SuspendIntegration();
 			ResetLastError();
@@ -151,7 +151,7 @@ namespace Framework.Project.Common {
 			LoadDataObjectRecords();
 			TryToCancelAutomaticSaveIfNeeded();
 			SelectedRows = null;
-			State = CPartState.None;
+			State = CPartState.Idle;
 			return true;
 		}
 		public bool LoadRecord(CRecordDirection Direction) {
@@ -187,9 +187,9 @@ namespace Framework.Project.Common {
 							bool Ending = j == OrderLists.Count - 1 - i;
 							if((Direction == CRecordDirection.Next && OrderLists[j].OrderType == COrderType.Ascending) ||
 									(Direction == CRecordDirection.Previous && OrderLists[j].OrderType == COrderType.Descending))
-								Operator = Ending ? CCompareOperator.Greater : CCompareOperator.GreaterOrEqual;
+								Operator = Ending ? CCompareOperator.Great : CCompareOperator.GreatEqual;
 							else
-								Operator = Ending ? CCompareOperator.Less : CCompareOperator.LessOrEqual;
+								Operator = Ending ? CCompareOperator.Less : CCompareOperator.LessEqual;
 							CConditionItemInfo.Create(Condition, GroupInfo, OrderLists[j].FieldInfo, Operator,
 								MainTable.ActiveView[0][OrderLists[j].FieldInfo.Name]);
 						}
@@ -296,7 +296,7 @@ namespace Framework.Project.Common {
 			foreach(CPartTableInfo Child in FieldInfo.Owner.ChildTables) {
 				// Child rows that use this field in a choose grid filter are deleted when the
 				// field changes, but never during data loading or for detached rows.
-				if(State != CPartState.LoadData && Row.RowState != DataRowState.Detached &&
+				if(State != CPartState.Loading && Row.RowState != DataRowState.Detached &&
 				   CProjectHelper.IsUsedInChooseGridFilter(this, Child, FieldInfo, Row)) {
 					DataRow[] Children = GetChildRows(Row, Child, DataRowVersion.Default);
 					if(!CUtils.IsNullOrEmpty(Children))
@@ -335,7 +335,7 @@ namespace Framework.Project.Common {
 			if(Suspend) {
 				// During record loading only binding is suspended, since integration is already
 				// suspended by OnBeforeLoadRecord.
-				if(State == CPartState.LoadRecord)
+				if(State == CPartState.Loading)
 					SuspendBinding();
 				else
 					SuspendAll();
@@ -346,7 +346,7 @@ namespace Framework.Project.Common {
 			}finally {
 				// Resume runs even when Suspend was false, so callers passing false must have
 				// suspended themselves.
-				if(State == CPartState.LoadRecord)
+				if(State == CPartState.Loading)
 					ResumeBinding();
 				else
 					ResumeAll();
@@ -457,7 +457,7 @@ namespace Framework.Project.Common {
 					// CancelNewRecord.
 					if(!Result)
 						CancelNewRecord();
-					State = CPartState.None;
+					State = CPartState.Idle;
 				}
 			}
 			return Result;
@@ -536,7 +536,7 @@ namespace Framework.Project.Common {
 			// Pending edits are committed first so validation and saving see the latest values.
 			EndEditAllTables();
 			if(CanSaveRecord()) {
-				State = CPartState.SaveRecord;
+				State = CPartState.Saving;
 				try {
 					if(OnBeforeSaveRecord()) {
 						if(OnSaveRecord() && OnAfterSaveRecord()) {
@@ -551,7 +551,7 @@ namespace Framework.Project.Common {
 					if(!EventArgs.Handled)
 						throw;
 				}finally {
-					State = CPartState.None;
+					State = CPartState.Idle;
 				}
 			}
 			return Result;
@@ -635,7 +635,7 @@ namespace Framework.Project.Common {
 		public override bool DeleteRecord() {
 			bool Result = false;
 			if(CanDeleteRecord()) {
-				State = CPartState.DeleteRecord;
+				State = CPartState.Deleting;
 				try {
 					if(OnBeforeDeleteRecord()) {
 						if(OnDeleteRecord() && OnAfterDeleteRecord()) {
@@ -650,7 +650,7 @@ namespace Framework.Project.Common {
 					if(!EventArgs.Handled)
 						throw;
 				}finally {
-					State = CPartState.None;
+					State = CPartState.Idle;
 				}
 			}
 			return Result;

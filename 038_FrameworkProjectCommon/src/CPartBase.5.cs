@@ -167,7 +167,7 @@ namespace Framework.Project.Common
                     }
                     else
                     {
-                        if (RelationInfo.RelationControlType != CRelationControlType.None)
+                        if (RelationInfo.RelationControlType != CRelationControlType.NoControl)
                         {
                             CProjectHelper.GetDataObject(Row.Table, true).SetObjectRelationRelationedAndTargetFieldsEmptyValues(RelationInfo, Row, true, true, true);
                         }
@@ -386,7 +386,7 @@ namespace Framework.Project.Common
                 // applied on a new part when the relation asks to default after a source field
                 // change and that behaviour is not suspended.
                 if (RelationInfo.FirstValueSelectionType != CFirstValueSelectionType.None ||
-                    this.State == CPartState.New && !this.SetDefaultValueIfSourceObjectRelationFieldChangedSuspended &&
+                    this.State == CPartState.NewRecord && !this.SetDefaultValueIfSourceObjectRelationFieldChangedSuspended &&
                     RelationInfo.SetDefaultValueIfSourceObjectRelationFieldChanged)
                 {
                     // Relations whose relationed fields are currently suspended are left

@@ -101,7 +101,7 @@ public abstract partial class CPartBase<TTable, TDataObject> : CPartBase where T
                 {
                     // Relations with control type None or SaveWithParentTable do not count as
                     // usage.
-                    if (RelationInfo.RelationControlType != CRelationControlType.None && RelationInfo.RelationControlType != CRelationControlType.SaveWithParentTable && IsInternalTableUsedInRelation(TableInfo, RelationInfo.RelationObjectInfo, RelationInfo.FieldRelations.RelationFields, RelationInfo.FieldRelations.RelationedFields, null, System.Data.DataViewRowState.CurrentRows | System.Data.DataViewRowState.OriginalRows, true, false, false))
+                    if (RelationInfo.RelationControlType != CRelationControlType.NoControl && RelationInfo.RelationControlType != CRelationControlType.SaveWithParentTable && IsInternalTableUsedInRelation(TableInfo, RelationInfo.RelationObjectInfo, RelationInfo.FieldRelations.RelationFields, RelationInfo.FieldRelations.RelationedFields, null, System.Data.DataViewRowState.CurrentRows | System.Data.DataViewRowState.OriginalRows, true, false, false))
                     {
                         if (!ChildRows)
                         {
@@ -370,7 +370,7 @@ public abstract partial class CPartBase<TTable, TDataObject> : CPartBase where T
                         {
                             SummaryValue += Value;
                         }
-                        else if (SummaryInfo.SummaryType == CSummaryItemType.Minimum || SummaryInfo.SummaryType == CSummaryItemType.Maximum)
+                        else if (SummaryInfo.SummaryType == CSummaryItemType.Min || SummaryInfo.SummaryType == CSummaryItemType.Max)
                         {
                             // Index counts every row in the array, not only rows that pass the
                             // condition, so if the first row is filtered out the starting value
@@ -380,7 +380,7 @@ public abstract partial class CPartBase<TTable, TDataObject> : CPartBase where T
                             {
                                 SummaryValue = Value;
                             }
-                            else if (SummaryInfo.SummaryType == CSummaryItemType.Minimum && Value < SummaryValue || SummaryInfo.SummaryType == CSummaryItemType.Maximum && Value > SummaryValue)
+                            else if (SummaryInfo.SummaryType == CSummaryItemType.Min && Value < SummaryValue || SummaryInfo.SummaryType == CSummaryItemType.Max && Value > SummaryValue)
                             {
                                 SummaryValue = Value;
                             }
@@ -482,7 +482,7 @@ public abstract partial class CPartBase<TTable, TDataObject> : CPartBase where T
         // the positions are saved first and restored in finally, even if a calculation throws.
         // This happens only when no positions are already saved, so an outer save is not
         // overwritten.
-        if (State == CPartState.New || State == CPartState.InsertPrepare)
+        if (State == CPartState.NewRecord || State == CPartState.InsertPrepare)
         {
             if (!MainTable.PositionSaved)
             {
@@ -567,7 +567,7 @@ public abstract partial class CPartBase<TTable, TDataObject> : CPartBase where T
 
         foreach (CFieldSummaryInfo SummaryInfo in FieldInfo.Owner.FieldSummaries)
         {
-            if (PassiveSummariesSuspended || SummaryInfo.Status == CItemStatus.Normal)
+            if (PassiveSummariesSuspended || SummaryInfo.Status == CItemStatus.Active)
             {
                 if (SummaryInfo.HasCondition)
                 {
@@ -590,7 +590,7 @@ public abstract partial class CPartBase<TTable, TDataObject> : CPartBase where T
 
         foreach (CFieldSummaryInfo SummaryInfo in FieldInfo.Owner.FieldSummaries)
         {
-            if (PassiveSummariesSuspended || SummaryInfo.Status == CItemStatus.Normal)
+            if (PassiveSummariesSuspended || SummaryInfo.Status == CItemStatus.Active)
             {
                 if (SummaryInfo.FieldInfo == FieldInfo)
                 {
@@ -609,7 +609,7 @@ public abstract partial class CPartBase<TTable, TDataObject> : CPartBase where T
 
         foreach (CFieldSummaryInfo SummaryInfo in TableInfo.FieldSummaries)
         {
-            if (PassiveSummariesSuspended || SummaryInfo.Status == CItemStatus.Normal)
+            if (PassiveSummariesSuspended || SummaryInfo.Status == CItemStatus.Active)
             {
                 if (CUtils.IsNullOrEmpty(ExcludedRows))
                 {

@@ -502,7 +502,7 @@ namespace Framework.Project.Common
                     {
                         // Writing to the parent row can move the current positions, so they are
                         // saved and restored unless an add or edit is already under way.
-                        if (State == CPartState.None)
+                        if (State == CPartState.Idle)
                         {
                             SavePositions();
                         }
@@ -512,7 +512,7 @@ namespace Framework.Project.Common
                         }
                         finally
                         {
-                            if (State == CPartState.None)
+                            if (State == CPartState.Idle)
                             {
                                 LoadPositions();
                             }
@@ -805,7 +805,7 @@ namespace Framework.Project.Common
 
             if (e.Action == DataRowAction.Add)
             {
-                CalculateSummaries(tableInfo, e.Row, CSummaryItemType.Avg);
+                CalculateSummaries(tableInfo, e.Row, CSummaryItemType.Average);
             }
 
             CallDataRowChangedEvent(sender, e);

@@ -19,7 +19,6 @@ using Framework.Project.Info;
 using Framework.Project.Data;
 using Framework.Utils;
 using Framework.Web;
-using Framework.Exception;
 using Framework.IO;
 using Framework.Misc.Exchange;
 using Framework.Project.Common.Properties;
@@ -309,7 +308,7 @@ namespace Framework.Project.Common
             // An explicit Level overrides the protection level from the settings. Non-XML output
             // and level None are exported unencrypted.
             CDefaultDataFileProtectionLevel level = Level.HasValue ? Level.Value : PartInfo.GetRealDataFileProtectionLevel(CDataHolder.Settings.DataFileProtectionLevel);
-            if (FileType != CDataTransferFileType.Xml || level == CDefaultDataFileProtectionLevel.None)
+            if (FileType != CDataTransferFileType.Xml || level == CDefaultDataFileProtectionLevel.Unprotected)
             {
                 base.Export(Stream, FileType, level);
                 return;
@@ -360,7 +359,7 @@ namespace Framework.Project.Common
                     try
                     {
                         CDefaultDataFileProtectionLevel level = PartInfo.GetRealDataFileProtectionLevel(CDataHolder.Settings.DataFileProtectionLevel);
-                        if (FileType != CDataTransferFileType.Xml || level == CDefaultDataFileProtectionLevel.None)
+                        if (FileType != CDataTransferFileType.Xml || level == CDefaultDataFileProtectionLevel.Unprotected)
                         {
                             base.Import(Stream, FileType, level);
                         }

@@ -13,7 +13,6 @@ using Framework.Project.Info;
 using Framework.Project.Data;
 using Framework.Project.Common;
 using Framework.Project.Common.SupporterService;
-using Framework.Project.Common.Validation;
 using Framework.Messenger;
 using Framework.Misc.Exchange;
 using Framework.Project.Common.Properties;
@@ -107,7 +106,7 @@ namespace Framework.Project.Common
             // rows are added; the finally block restores the idle state and resumes them even if
             // copying fails.
             SuspendAll();
-            State = CPartState.UserInideCopyData;
+            State = CPartState.Copying;
 
             try
             {
@@ -140,7 +139,7 @@ namespace Framework.Project.Common
             ExpressionsSuspended = true;
             SummariesSuspended = true;
 
-            State = CPartState.UserInideCopyData;
+            State = CPartState.Copying;
 
             try
             {
@@ -352,7 +351,7 @@ namespace Framework.Project.Common
                 ObjectRelationsSuspended = true;
 
             CPartState eState = State;
-            State = CPartState.UserInideCopyRow;
+            State = CPartState.CopyingRow;
 
             try
             {
@@ -1054,13 +1053,13 @@ namespace Framework.Project.Common
                 // than Edit or Delete is labeled as a new record.
                 if (
                     (oEMailInfo.NewRecord && ProcessType == CPartProcessType.New) ||
-                    (oEMailInfo.UpdateRecord && ProcessType == CPartProcessType.Edit) ||
+                    (oEMailInfo.UpdateRecord && ProcessType == CPartProcessType.Update) ||
                     (oEMailInfo.DeleteRecord && ProcessType == CPartProcessType.Delete)
                 )
                 {
                     string sCompanyName = ProjectAdapter.GetPublishingName();
                     string sProcess = (
-                        ProcessType == CPartProcessType.Edit ? Resources.strUpdateRecord :
+                        ProcessType == CPartProcessType.Update ? Resources.strUpdateRecord :
                         ProcessType == CPartProcessType.Delete ? Resources.strDeleteRecord :
                             Resources.strNewRecord
                     );

@@ -487,13 +487,13 @@ namespace Framework.Project.Common
 		public string GetDataFileProtectionLevelPasswordSuffix(IProjectContainer Object, CDefaultDataFileProtectionLevel Level)
 		{
 			string Result = "";
-			if (Level >= CDefaultDataFileProtectionLevel.Project)
+			if (Level >= CDefaultDataFileProtectionLevel.EncryptionWithProjectID)
 				Result = Object.ProjectInfo.ID.ToString();
-			if (Level >= CDefaultDataFileProtectionLevel.Information)
+			if (Level >= CDefaultDataFileProtectionLevel.EncryptionWithProjectIDAndObjectID)
 				Result += "_" + Object.ID.ToString();
-			if (Level >= CDefaultDataFileProtectionLevel.Application)
+			if (Level >= CDefaultDataFileProtectionLevel.EncryptionWithProjectIDAndObjectIDAndLicenseID)
 				Result += "_" + string.Join("_", CApplicationSettings.Default.RealSerialIDs);
-			if (Level >= CDefaultDataFileProtectionLevel.User)
+			if (Level >= CDefaultDataFileProtectionLevel.EncryptionWithProjectIDAndObjectIDAndLicenseIDAndUserID)
 				Result += "_" + UserInfo.ID.ToString();
 			return Result;
 		}
@@ -772,7 +772,7 @@ namespace Framework.Project.Common
 		public CListAccessLevel GetAccessLevel(CPartInfo PartInfo, bool ForUserAccess = true, List<CRightAssignmentInfo> Assignments = null)
 		{
 			if (IsRightUnDependentOrAllAccessible(PartInfo, Assignments))
-				return CListAccessLevel.Full;
+				return CListAccessLevel.ViewAddEditDelete;
 			else
 				return PartInfo.GetAccessLevel(UserInfo, CompanyInfo, PeriodInfo, ForUserAccess, Assignments);
 		}
@@ -784,10 +784,10 @@ namespace Framework.Project.Common
 		public CControlAccessLevel GetAccessLevel(CPartTableButtonInfo ButtonInfo, bool ForUserAccess = true, List<CRightAssignmentInfo> Assignments = null)
 		{
 			if (IsRightUnDependentOrAllAccessible(ButtonInfo, Assignments))
-				return CControlAccessLevel.Full;
+				return CControlAccessLevel.Accessible;
 			CControlAccessLevel Result = ButtonInfo.GetAccessLevel(UserInfo, CompanyInfo, PeriodInfo, ForUserAccess, Assignments);
-			if (Result == CControlAccessLevel.Full && ButtonInfo.ObjectInfo != null)
-				Result = IsAccessible(ButtonInfo.ObjectInfo, ButtonInfo.PartOpenType, ForUserAccess, Assignments) ? CControlAccessLevel.Full : CControlAccessLevel.Disabled;
+			if (Result == CControlAccessLevel.Accessible && ButtonInfo.ObjectInfo != null)
+				Result = IsAccessible(ButtonInfo.ObjectInfo, ButtonInfo.PartOpenType, ForUserAccess, Assignments) ? CControlAccessLevel.Accessible : CControlAccessLevel.View;
 			return Result;
 		}
 
@@ -799,7 +799,7 @@ namespace Framework.Project.Common
 		public CControlAccessLevel GetAccessLevel(CPartFormInfo FormInfo, bool ForUserAccess = true, List<CRightAssignmentInfo> Assignments = null)
 		{
 			if (IsRightUnDependentOrAllAccessible(FormInfo, Assignments))
-				return CControlAccessLevel.Full;
+				return CControlAccessLevel.Accessible;
 			else
 				return FormInfo.GetAccessLevel(UserInfo, CompanyInfo, PeriodInfo, ForUserAccess, Assignments);
 		}
@@ -820,7 +820,7 @@ namespace Framework.Project.Common
 		public bool IsAccessible(INumberedObject ObjectInfo, CPartOpenType PartOpenType, bool ForUserAccess = true, List<CRightAssignmentInfo> Assignments = null)
 		{
 			if (PartOpenType != CPartOpenType.Normal && ObjectInfo is CPartInfo)
-				return IsAccessible(ObjectInfo, CListAccessLevel.Preview, ForUserAccess, Assignments);
+				return IsAccessible(ObjectInfo, CListAccessLevel.View, ForUserAccess, Assignments);
 			else
 				return IsAccessible(ObjectInfo, ForUserAccess, Assignments);
 		}
@@ -828,10 +828,10 @@ namespace Framework.Project.Common
 		public CControlAccessLevel GetAccessLevel(CPartFormButtonInfo ButtonInfo, bool ForUserAccess = true, List<CRightAssignmentInfo> Assignments = null)
 		{
 			if (IsRightUnDependentOrAllAccessible(ButtonInfo, Assignments))
-				return CControlAccessLevel.Full;
+				return CControlAccessLevel.Accessible;
 			CControlAccessLevel Result = ButtonInfo.GetAccessLevel(UserInfo, CompanyInfo, PeriodInfo, ForUserAccess, Assignments);
-			if (Result == CControlAccessLevel.Full && ButtonInfo.ObjectInfo != null)
-				Result = IsAccessible(ButtonInfo.ObjectInfo, ButtonInfo.PartOpenType, ForUserAccess, Assignments) ? CControlAccessLevel.Full : CControlAccessLevel.Disabled;
+			if (Result == CControlAccessLevel.Accessible && ButtonInfo.ObjectInfo != null)
+				Result = IsAccessible(ButtonInfo.ObjectInfo, ButtonInfo.PartOpenType, ForUserAccess, Assignments) ? CControlAccessLevel.Accessible : CControlAccessLevel.View;
 			return Result;
 		}
 		
@@ -860,7 +860,7 @@ namespace Framework.Project.Common
 		public CListAccessLevel GetAccessLevel(CPartTableInfo TableInfo, bool ForUserAccess = true, List<CRightAssignmentInfo> Assignments = null)
 		{
 			if (IsRightUnDependentOrAllAccessible(TableInfo, Assignments))
-				return CListAccessLevel.Full;
+				return CListAccessLevel.ViewAddEditDelete;
 			else
 				return TableInfo.GetAccessLevel(UserInfo, CompanyInfo, PeriodInfo, ForUserAccess, Assignments);
 		}
@@ -868,7 +868,7 @@ namespace Framework.Project.Common
 		public CListAccessLevel GetAccessLevel(CPartManagerInfo ManagerInfo, bool ForUserAccess = true, List<CRightAssignmentInfo> Assignments = null)
 		{
 			if (IsRightUnDependentOrAllAccessible(ManagerInfo, Assignments))
-				return CListAccessLevel.Full;
+				return CListAccessLevel.ViewAddEditDelete;
 			else
 				return ManagerInfo.GetAccessLevel(UserInfo, CompanyInfo, PeriodInfo, ForUserAccess, Assignments);
 		}
@@ -892,7 +892,7 @@ namespace Framework.Project.Common
 		public CListAccessLevel GetAccessLevel(CDataObjectInfo ObjectInfo, bool ForUserAccess = true, List<CRightAssignmentInfo> Assignments = null)
 		{
 			if (IsRightUnDependentOrAllAccessible(ObjectInfo, Assignments))
-				return CListAccessLevel.Full;
+				return CListAccessLevel.ViewAddEditDelete;
 			else
 				return ObjectInfo.GetAccessLevel(UserInfo, CompanyInfo, PeriodInfo, ForUserAccess, Assignments);
 		}
@@ -900,7 +900,7 @@ namespace Framework.Project.Common
 		public CFieldAccessLevel GetAccessLevel(CFieldInfo FieldInfo, List<CRightAssignmentInfo> Assignments = null)
 		{
 			if (IsRightUnDependentOrAllAccessible(FieldInfo, Assignments))
-				return CFieldAccessLevel.Full;
+				return CFieldAccessLevel.ViewAddEdit;
 			else
 				return FieldInfo.GetAccessLevel(UserInfo, CompanyInfo, PeriodInfo, Assignments);
 		}
@@ -937,19 +937,19 @@ namespace Framework.Project.Common
 			else if (Object is CReportInfo)
 				return IsAccessible(Object as CReportInfo, ForUserAccess, Assignments);
 			else if (Object is CPartInfo)
-				return GetAccessLevel(Object as CPartInfo, ForUserAccess, Assignments) < CListAccessLevel.AccessDenied;
+				return GetAccessLevel(Object as CPartInfo, ForUserAccess, Assignments) < CListAccessLevel.InAccessible;
 			else if (Object is CPartTableButtonInfo)
-				return GetAccessLevel(Object as CPartTableButtonInfo, ForUserAccess, Assignments) < CControlAccessLevel.Hidden;
+				return GetAccessLevel(Object as CPartTableButtonInfo, ForUserAccess, Assignments) < CControlAccessLevel.InAccessible;
 			else if (Object is CPartDataObjectInfo)
 				return IsAccessible(Object as CPartDataObjectInfo, ForUserAccess, Assignments);
 			else if (Object is CPartFormInfo)
-				return GetAccessLevel(Object as CPartFormInfo, ForUserAccess, Assignments) < CControlAccessLevel.Hidden;
+				return GetAccessLevel(Object as CPartFormInfo, ForUserAccess, Assignments) < CControlAccessLevel.InAccessible;
 			else if (Object is CPartFormDataObjectInfo)
 				return IsAccessible(Object as CPartFormDataObjectInfo, ForUserAccess, Assignments);
 			else if (Object is CPartFormChildFormInfo)
 				return IsAccessible(Object as CPartFormChildFormInfo, ForUserAccess, Assignments);
 			else if (Object is CPartFormButtonInfo)
-				return GetAccessLevel(Object as CPartFormButtonInfo, ForUserAccess, Assignments) < CControlAccessLevel.Hidden;
+				return GetAccessLevel(Object as CPartFormButtonInfo, ForUserAccess, Assignments) < CControlAccessLevel.InAccessible;
 			else if (Object is CAccessTreeItemInfo)
 				return IsAccessible(Object as CAccessTreeItemInfo, ForUserAccess, Assignments);
 			else if (Object is CPartWorkflowInfo)
@@ -957,17 +957,17 @@ namespace Framework.Project.Common
 			else if (Object is CPartCommandInfo)
 				return IsAccessible(Object as CPartCommandInfo, ForUserAccess, Assignments);
 			else if (Object is CPartManagerInfo)
-				return GetAccessLevel(Object as CPartManagerInfo, ForUserAccess, Assignments) < CListAccessLevel.AccessDenied;
+				return GetAccessLevel(Object as CPartManagerInfo, ForUserAccess, Assignments) < CListAccessLevel.InAccessible;
 			else if (Object is CPartManagerWorkflowInfo)
 				return IsAccessible(Object as CPartManagerWorkflowInfo, ForUserAccess, Assignments);
 			else if (Object is CPartManagerCommandInfo)
 				return IsAccessible(Object as CPartManagerCommandInfo, ForUserAccess, Assignments);
 			else if (Object is CDataObjectInfo)
-				return GetAccessLevel(Object as CDataObjectInfo, ForUserAccess, Assignments) < CListAccessLevel.AccessDenied;
+				return GetAccessLevel(Object as CDataObjectInfo, ForUserAccess, Assignments) < CListAccessLevel.InAccessible;
 			else if (Object is CFieldInfo)
-				return GetAccessLevel(Object as CFieldInfo, Assignments) < CFieldAccessLevel.Hidden;
+				return GetAccessLevel(Object as CFieldInfo, Assignments) < CFieldAccessLevel.InAccessible;
 			else if (Object is CConstantValue)
-				return GetAccessible(Object as CConstantValue, ForUserAccess, Assignments) < CObjectAccessible.Hidden;
+				return GetAccessible(Object as CConstantValue, ForUserAccess, Assignments) < CObjectAccessible.InAccessible;
 			else if (Object is CRoleInfo)
 				return UserInfo.HasRole(Object as CRoleInfo, Assignments);
 			else
@@ -986,7 +986,7 @@ namespace Framework.Project.Common
 		public CListAccessLevel GetAccessLevel(INumberedObject Object, bool ForUserAccess = true, List<CRightAssignmentInfo> Assignments = null)
 		{
 			if (!ProjectInfo.DesignerProjectAvailable || IsRightUnDependentOrAllAccessible(Object, Assignments))
-				return CListAccessLevel.Full;
+				return CListAccessLevel.ViewAddEditDelete;
 			else if (Object is CPartInfo)
 				return GetAccessLevel(Object as CPartInfo, ForUserAccess, Assignments);
 			else if (Object is CPartTableInfo)
@@ -1000,7 +1000,7 @@ namespace Framework.Project.Common
 			else if (Object is CPartFormButtonInfo && (Object as CPartFormButtonInfo).ObjectInfo != null)
 				return GetAccessLevel((Object as CPartFormButtonInfo).ObjectInfo, ForUserAccess, Assignments);
 			else
-				return CListAccessLevel.Full;
+				return CListAccessLevel.ViewAddEditDelete;
 		}
 
 		/// <summary>
@@ -1020,7 +1020,7 @@ namespace Framework.Project.Common
 		
 		public void CheckIsAccessible(INumberedObject Object, CListAccessLevel AccessLevel)
 		{
-			BaseCheckIsAccessible(Object, (AccessLevel < CListAccessLevel.AccessDenied));
+			BaseCheckIsAccessible(Object, (AccessLevel < CListAccessLevel.InAccessible));
 		}
 		
 		public void CheckAccessLevel(INumberedObject Object, CListAccessLevel RequiredAccessLevel, bool ForUserAccess = true, List<CRightAssignmentInfo> Assignments = null)
@@ -1369,45 +1369,45 @@ namespace Framework.Project.Common
 		public abstract bool CommitTransaction();
 		public abstract bool RollbackTransaction();
 
-		public abstract DataTable LoadDataObject(CDataObjectInfo ObjectInfo, CFieldInfoList Fields, CConditionInfo Filter, COrderedFieldInfoList OrderedFields, CParameterItemValueList Parameters, int From = 0, int To = 0, int CachingDuration = 0, bool ForCaching = false, byte[] HashCode = null, CRecordSelectionType SelectionType = CRecordSelectionType.AllRecords, int SelectionAmount = 0);
-		public DataTable LoadDataObject(CDataObjectInfo ObjectInfo, CFieldInfoList Fields, CConditionInfo Filter, COrderedFieldInfoList OrderedFields, int From = 0, int To = 0, int CachingDuration = 0, bool ForCaching = false, byte[] HashCode = null, CRecordSelectionType SelectionType = CRecordSelectionType.AllRecords, int SelectionAmount = 0)
+		public abstract DataTable LoadDataObject(CDataObjectInfo ObjectInfo, CFieldInfoList Fields, CConditionInfo Filter, COrderedFieldInfoList OrderedFields, CParameterItemValueList Parameters, int From = 0, int To = 0, int CachingDuration = 0, bool ForCaching = false, byte[] HashCode = null, CRecordSelectionType SelectionType = CRecordSelectionType.All, int SelectionAmount = 0);
+		public DataTable LoadDataObject(CDataObjectInfo ObjectInfo, CFieldInfoList Fields, CConditionInfo Filter, COrderedFieldInfoList OrderedFields, int From = 0, int To = 0, int CachingDuration = 0, bool ForCaching = false, byte[] HashCode = null, CRecordSelectionType SelectionType = CRecordSelectionType.All, int SelectionAmount = 0)
 		{
 			return LoadDataObject(ObjectInfo, Fields, Filter, OrderedFields, null, From, To, CachingDuration, ForCaching, HashCode, SelectionType, SelectionAmount);
 		}
-		public DataTable LoadDataObject(CDataObjectInfo ObjectInfo, CFieldInfoList Fields, CConditionInfo Filter, CParameterItemValueList Parameters, int From = 0, int To = 0, int CachingDuration = 0, bool ForCaching = false, byte[] HashCode = null, CRecordSelectionType SelectionType = CRecordSelectionType.AllRecords, int SelectionAmount = 0)
+		public DataTable LoadDataObject(CDataObjectInfo ObjectInfo, CFieldInfoList Fields, CConditionInfo Filter, CParameterItemValueList Parameters, int From = 0, int To = 0, int CachingDuration = 0, bool ForCaching = false, byte[] HashCode = null, CRecordSelectionType SelectionType = CRecordSelectionType.All, int SelectionAmount = 0)
 		{
 			return LoadDataObject(ObjectInfo, Fields, Filter, null, Parameters, From, To, CachingDuration, ForCaching, HashCode, SelectionType, SelectionAmount);
 		}
-		public DataTable LoadDataObject(CDataObjectInfo ObjectInfo, CFieldInfoList Fields, CConditionInfo Filter, int From = 0, int To = 0, int CachingDuration = 0, bool ForCaching = false, byte[] HashCode = null, CRecordSelectionType SelectionType = CRecordSelectionType.AllRecords, int SelectionAmount = 0)
+		public DataTable LoadDataObject(CDataObjectInfo ObjectInfo, CFieldInfoList Fields, CConditionInfo Filter, int From = 0, int To = 0, int CachingDuration = 0, bool ForCaching = false, byte[] HashCode = null, CRecordSelectionType SelectionType = CRecordSelectionType.All, int SelectionAmount = 0)
 		{
 			return LoadDataObject(ObjectInfo, Fields, Filter, null, null, From, To, CachingDuration, ForCaching, HashCode, SelectionType, SelectionAmount);
 		}
-		public DataTable LoadDataObject(CDataObjectInfo ObjectInfo, CFieldInfoList Fields, int From = 0, int To = 0, int CachingDuration = 0, bool ForCaching = false, byte[] HashCode = null, CRecordSelectionType SelectionType = CRecordSelectionType.AllRecords, int SelectionAmount = 0)
+		public DataTable LoadDataObject(CDataObjectInfo ObjectInfo, CFieldInfoList Fields, int From = 0, int To = 0, int CachingDuration = 0, bool ForCaching = false, byte[] HashCode = null, CRecordSelectionType SelectionType = CRecordSelectionType.All, int SelectionAmount = 0)
 		{
 			return LoadDataObject(ObjectInfo, Fields, null, From, To, CachingDuration, ForCaching, HashCode, SelectionType, SelectionAmount);
 		}
 		
-		public DataTable LoadDataObject(CDataObjectInfo ObjectInfo, CConditionInfo Filter, COrderedFieldInfoList OrderedFields, CParameterItemValueList Parameters, int From = 0, int To = 0, int CachingDuration = 0, bool ForCaching = false, byte[] HashCode = null, CRecordSelectionType SelectionType = CRecordSelectionType.AllRecords, int SelectionAmount = 0)
+		public DataTable LoadDataObject(CDataObjectInfo ObjectInfo, CConditionInfo Filter, COrderedFieldInfoList OrderedFields, CParameterItemValueList Parameters, int From = 0, int To = 0, int CachingDuration = 0, bool ForCaching = false, byte[] HashCode = null, CRecordSelectionType SelectionType = CRecordSelectionType.All, int SelectionAmount = 0)
 		{
 			return LoadDataObject(ObjectInfo, ObjectInfo.Fields, Filter, OrderedFields, Parameters, From, To, CachingDuration, ForCaching, HashCode, SelectionType, SelectionAmount);
 		}
-		public DataTable LoadDataObject(CDataObjectInfo ObjectInfo, CConditionInfo Filter, COrderedFieldInfoList OrderedFields, int From = 0, int To = 0, int CachingDuration = 0, bool ForCaching = false, byte[] HashCode = null, CRecordSelectionType SelectionType = CRecordSelectionType.AllRecords, int SelectionAmount = 0)
+		public DataTable LoadDataObject(CDataObjectInfo ObjectInfo, CConditionInfo Filter, COrderedFieldInfoList OrderedFields, int From = 0, int To = 0, int CachingDuration = 0, bool ForCaching = false, byte[] HashCode = null, CRecordSelectionType SelectionType = CRecordSelectionType.All, int SelectionAmount = 0)
 		{
 			return LoadDataObject(ObjectInfo, Filter, OrderedFields, null, From, To, CachingDuration, ForCaching, HashCode, SelectionType, SelectionAmount);
 		}
-		public DataTable LoadDataObject(CDataObjectInfo ObjectInfo, CConditionInfo Filter, CParameterItemValueList Parameters, int From = 0, int To = 0, int CachingDuration = 0, bool ForCaching = false, byte[] HashCode = null, CRecordSelectionType SelectionType = CRecordSelectionType.AllRecords, int SelectionAmount = 0)
+		public DataTable LoadDataObject(CDataObjectInfo ObjectInfo, CConditionInfo Filter, CParameterItemValueList Parameters, int From = 0, int To = 0, int CachingDuration = 0, bool ForCaching = false, byte[] HashCode = null, CRecordSelectionType SelectionType = CRecordSelectionType.All, int SelectionAmount = 0)
 		{
 			return LoadDataObject(ObjectInfo, Filter, null, Parameters, From, To, CachingDuration, ForCaching, HashCode, SelectionType, SelectionAmount);
 		}
-		public DataTable LoadDataObject(CDataObjectInfo ObjectInfo, CConditionInfo Filter, int From = 0, int To = 0, int CachingDuration = 0, bool ForCaching = false, byte[] HashCode = null, CRecordSelectionType SelectionType = CRecordSelectionType.AllRecords, int SelectionAmount = 0)
+		public DataTable LoadDataObject(CDataObjectInfo ObjectInfo, CConditionInfo Filter, int From = 0, int To = 0, int CachingDuration = 0, bool ForCaching = false, byte[] HashCode = null, CRecordSelectionType SelectionType = CRecordSelectionType.All, int SelectionAmount = 0)
 		{
 			return LoadDataObject(ObjectInfo, Filter, null, null, From, To, CachingDuration, ForCaching, HashCode, SelectionType, SelectionAmount);
 		}
-		public DataTable LoadDataObject(CDataObjectInfo ObjectInfo, COrderedFieldInfoList OrderedFields, int From = 0, int To = 0, int CachingDuration = 0, bool ForCaching = false, byte[] HashCode = null, CRecordSelectionType SelectionType = CRecordSelectionType.AllRecords, int SelectionAmount = 0)
+		public DataTable LoadDataObject(CDataObjectInfo ObjectInfo, COrderedFieldInfoList OrderedFields, int From = 0, int To = 0, int CachingDuration = 0, bool ForCaching = false, byte[] HashCode = null, CRecordSelectionType SelectionType = CRecordSelectionType.All, int SelectionAmount = 0)
 		{
 			return LoadDataObject(ObjectInfo, null, OrderedFields, From, To, CachingDuration, ForCaching, HashCode, SelectionType, SelectionAmount);
 		}
-		public DataTable LoadDataObject(CDataObjectInfo ObjectInfo, int From = 0, int To = 0, int CachingDuration = 0, bool ForCaching = false, byte[] HashCode = null, CRecordSelectionType SelectionType = CRecordSelectionType.AllRecords, int SelectionAmount = 0)
+		public DataTable LoadDataObject(CDataObjectInfo ObjectInfo, int From = 0, int To = 0, int CachingDuration = 0, bool ForCaching = false, byte[] HashCode = null, CRecordSelectionType SelectionType = CRecordSelectionType.All, int SelectionAmount = 0)
 		{
 			return LoadDataObject(ObjectInfo, null, null, null, null, From, To, CachingDuration, ForCaching, HashCode, SelectionType, SelectionAmount);
 		}
@@ -1552,7 +1552,7 @@ namespace Framework.Project.Common
 		}
 		public void AddScheduledObjectToLogs(CScheduledObjectInfo ObjectInfo)
 		{
-			AddToLogs(CLogProcessType.Other, CLogCustomProcessType.Schedule, ProjectInfo.ID, "", "Calling scheduled object..." + Environment.NewLine + ObjectInfo + Environment.NewLine + ObjectInfo.ObjectInfo);
+			AddToLogs(CLogProcessType.Custom, CLogCustomProcessType.ScheduledObject, ProjectInfo.ID, "", "Calling scheduled object..." + Environment.NewLine + ObjectInfo + Environment.NewLine + ObjectInfo.ObjectInfo);
 		}
 		
 		

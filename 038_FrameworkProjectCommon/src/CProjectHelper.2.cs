@@ -243,8 +243,8 @@ namespace Framework.Project.Common
             // Selectively required relations apply only when none of the relation's fields
             // excluded from selection filtering is empty in the row.
             return
-                RelationInfo.RelationControlType == CRelationControlType.Required ||
-                RelationInfo.RelationControlType == CRelationControlType.Selectively && !CProjectDataHelper.IsAnyFieldEmpty(RelationInfo.NotUseForSelectionFilterRelationedFields, Row);
+                RelationInfo.RelationControlType == CRelationControlType.MustExist ||
+                RelationInfo.RelationControlType == CRelationControlType.IfFilledMustExist && !CProjectDataHelper.IsAnyFieldEmpty(RelationInfo.NotUseForSelectionFilterRelationedFields, Row);
         }
 
         public static CDataObjectBase GetDataObject(DataTable Table, bool ThrowException = true)

@@ -11,7 +11,6 @@ using Framework.Net;
 using Framework.Net.Mail;
 using Framework.Project.Common.Properties;
 using Framework.Project.Data;
-using Framework.Project.DevExpress;
 using Framework.Project.Info;
 using Framework.Utils;
 
@@ -382,7 +381,7 @@ namespace Framework.Project.Common {
 				case CRecordListFormStandardCommandType.Copy:
 					return RecordList.CanAdd && RowExists;
 				case CRecordListFormStandardCommandType.EditPrior:
-					return RecordList.CanEdit && GetRecordListFormStandartCommandEnabled(CRecordListFormStandardCommandType.Prior, RecordList, Count, Position, RowExists);
+					return RecordList.CanEdit && GetRecordListFormStandartCommandEnabled(CRecordListFormStandardCommandType.Previous, RecordList, Count, Position, RowExists);
 				case CRecordListFormStandardCommandType.ViewPrior:
 				case CRecordListFormStandardCommandType.ViewFirst:
 				case CRecordListFormStandardCommandType.EditFirst:
@@ -397,7 +396,7 @@ namespace Framework.Project.Common {
 					// First is disabled at Position 0 and Last at Count - 1; with Count 5, Last is
 					// disabled at Position 4.
 					return RowExists && Position != 0;
-				case CRecordListFormStandardCommandType.Prior:
+				case CRecordListFormStandardCommandType.Previous:
 					return CDataHelper.HasNextRow(Count, Position, false);
 				case CRecordListFormStandardCommandType.Next:
 					return CDataHelper.HasNextRow(Count, Position, true);
@@ -511,7 +510,7 @@ namespace Framework.Project.Common {
 					// data, since moving among main records does not depend on the local Position;
 					// on detail tables they are disabled when already at the first or last row.
 					return Table.HasViewRight && ((Part.RealData && IsMainTable) || (!IsMainTable && RowExists && Position != 0));
-				case CPartFormStandardCommandType.Prior:
+				case CPartFormStandardCommandType.Previous:
 					// For the main table Prior and Next are blocked only for a new, unsaved row.
 					return Table.HasViewRight && ((Part.RealData && IsMainTable && !NewRow) || CDataHelper.HasNextRow(Count, Position, false));
 				case CPartFormStandardCommandType.Next:
@@ -558,16 +557,16 @@ namespace Framework.Project.Common {
 		/// downgraded.
 		/// </summary>
 		public static CPartTableReadOnlyType CalculatePartTableReadOnly<TObjectInfo>(CPartTableInfo TableInfo, CDataObjectBase<TObjectInfo> Table, CDataObjectBase<TObjectInfo> ParentTable) where TObjectInfo : CDataObjectInfo {
-			CPartTableReadOnlyType Result = TableInfo.ReadOnly ? CPartTableReadOnlyType.Permanent : CPartTableReadOnlyType.Flow;
+			CPartTableReadOnlyType Result = TableInfo.ReadOnly ? CPartTableReadOnlyType.Table : CPartTableReadOnlyType.None;
 			// The parent expression is checked only when a parent table is given and has an active
 			// row; with no parent row it is skipped and the table stays Flow at this step.
-			if (Result == CPartTableReadOnlyType.Flow && ParentTable != null && TableInfo.HasParentTableReadOnlyExpression && ParentTable.ActiveRowView != null) {
-				Result = ParentTable.ControlCondition(TableInfo.ParentTableReadOnlyExpression, ParentTable.ActiveRowView, true) ? CPartTableReadOnlyType.Permanent : CPartTableReadOnlyType.Flow;
+			if (Result == CPartTableReadOnlyType.None && ParentTable != null && TableInfo.HasParentTableReadOnlyExpression && ParentTable.ActiveRowView != null) {
+				Result = ParentTable.ControlCondition(TableInfo.ParentTableReadOnlyExpression, ParentTable.ActiveRowView, true) ? CPartTableReadOnlyType.Table : CPartTableReadOnlyType.None;
 			}
 			// A match on the table's own expression gives Temporary, not Permanent, because it
 			// depends on the current row of this table and can change as the row moves.
-			if (Result == CPartTableReadOnlyType.Flow && Table != null && TableInfo.HasReadOnlyExpression && Table.ActiveRowView != null) {
-				Result = Table.ControlCondition(TableInfo.ReadOnlyExpression, Table.ActiveRowView, true) ? CPartTableReadOnlyType.Temporary : CPartTableReadOnlyType.Flow;
+			if (Result == CPartTableReadOnlyType.None && Table != null && TableInfo.HasReadOnlyExpression && Table.ActiveRowView != null) {
+				Result = Table.ControlCondition(TableInfo.ReadOnlyExpression, Table.ActiveRowView, true) ? CPartTableReadOnlyType.Row : CPartTableReadOnlyType.None;
 			}
 			return Result;
 		}

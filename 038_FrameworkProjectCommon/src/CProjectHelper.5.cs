@@ -6,19 +6,12 @@ using System.Linq;
 using Framework.Data;
 using Framework.Globalization;
 using Framework.Project.Data;
-using Framework.Project.Data.Exchange;
-using Framework.Project.Data.Reporting;
 using Framework.Project.Info;
 using Framework.Project.Info.Loader;
-using Framework.Project.Info.SchemaGenerator;
-using Framework.Project.Info.Upgrades;
 using Framework.Project.Objects;
-using Framework.Project.Objects.Filter;
-using Framework.Project.Objects.Standard;
 using Framework.Misc.Exchange;
 using Framework.Utils;
 using System.Linq.Expressions;
-using Framework.Project.Data.Common;
 
 namespace Framework.Project.Common
 {

@@ -1,3 +1,4 @@
+extern alias FrameworkException;
 using System;
 using System.Collections.Generic;
 
@@ -20,7 +21,7 @@ using System.Windows.Forms;
 
 using Framework.Data;
 using Framework.Drawing;
-using Framework.Exception;
+using FrameworkException::Framework.Exception;
 using Framework.IO;
 using Framework.Net;
 using Framework.Net.Sockets;

@@ -273,7 +273,7 @@ namespace Framework.Project.Common
         {
             // The defaults are only seen if a branch is taken; every path that does not set both
             // values throws.
-            ObjectType = CCompileableObjectType.Projects;
+            ObjectType = CCompileableObjectType.Project;
             ObjectID = 0;
 
             // Scripts parts are treated as Projects: both read the ProjectID column. Part names
@@ -281,49 +281,49 @@ namespace Framework.Project.Common
             // defaults set above.
             if (CUtils.InvariantCompare(PartInfo.Name, "Projects") || CUtils.InvariantCompare(PartInfo.Name, "Scripts"))
             {
-                ObjectType = CCompileableObjectType.Projects;
+                ObjectType = CCompileableObjectType.Project;
                 // The unboxing cast requires the column to hold an int; a DBNull or another
                 // numeric type throws InvalidCastException.
                 ObjectID = (int)RowView["ProjectID"];
             }
             else if (CUtils.InvariantCompare(PartInfo.Name, "Tables"))
             {
-                ObjectType = CCompileableObjectType.Tables;
+                ObjectType = CCompileableObjectType.Table;
                 ObjectID = (int)RowView["TableID"];
             }
             else if (CUtils.InvariantCompare(PartInfo.Name, "Views"))
             {
-                ObjectType = CCompileableObjectType.Views;
+                ObjectType = CCompileableObjectType.View;
                 ObjectID = (int)RowView["ViewID"];
             }
             else if (CUtils.InvariantCompare(PartInfo.Name, "ManagedViews"))
             {
-                ObjectType = CCompileableObjectType.ManagedViews;
+                ObjectType = CCompileableObjectType.ManagedView;
                 ObjectID = (int)RowView["ViewID"];
             }
             else if (CUtils.InvariantCompare(PartInfo.Name, "UnManagedViews"))
             {
-                ObjectType = CCompileableObjectType.UnManagedViews;
+                ObjectType = CCompileableObjectType.UnManagedView;
                 ObjectID = (int)RowView["ViewID"];
             }
             else if (CUtils.InvariantCompare(PartInfo.Name, "UnitedViews"))
             {
-                ObjectType = CCompileableObjectType.UnitedViews;
+                ObjectType = CCompileableObjectType.UnitedView;
                 ObjectID = (int)RowView["ViewID"];
             }
             else if (CUtils.InvariantCompare(PartInfo.Name, "Procedures"))
             {
-                ObjectType = CCompileableObjectType.Procedures;
+                ObjectType = CCompileableObjectType.Procedure;
                 ObjectID = (int)RowView["ProcedureID"];
             }
             else if (CUtils.InvariantCompare(PartInfo.Name, "Parts"))
             {
-                ObjectType = CCompileableObjectType.Parts;
+                ObjectType = CCompileableObjectType.Part;
                 ObjectID = (int)RowView["PartID"];
             }
             else if (CUtils.InvariantCompare(PartInfo.Name, "PartManagers"))
             {
-                ObjectType = CCompileableObjectType.PartManagers;
+                ObjectType = CCompileableObjectType.PartManager;
                 ObjectID = (int)RowView["ManagerID"];
             }
             else
@@ -341,31 +341,31 @@ namespace Framework.Project.Common
             // below, as does an ID not found in the chosen collection.
             switch (ObjectType)
             {
-                case CCompileableObjectType.Projects:
+                case CCompileableObjectType.Project:
                     Result = ProjectInfo.Projects.GetByID(ObjectID, false);
                     break;
-                case CCompileableObjectType.Tables:
+                case CCompileableObjectType.Table:
                     Result = ProjectInfo.Tables.GetByID(ObjectID, false);
                     break;
-                case CCompileableObjectType.Views:
+                case CCompileableObjectType.View:
                     Result = ProjectInfo.Views.GetByID(ObjectID, false);
                     break;
-                case CCompileableObjectType.ManagedViews:
+                case CCompileableObjectType.ManagedView:
                     Result = ProjectInfo.ManagedViews.GetByID(ObjectID, false);
                     break;
-                case CCompileableObjectType.UnManagedViews:
+                case CCompileableObjectType.UnManagedView:
                     Result = ProjectInfo.UnManagedViews.GetByID(ObjectID, false);
                     break;
-                case CCompileableObjectType.UnitedViews:
+                case CCompileableObjectType.UnitedView:
                     Result = ProjectInfo.UnitedViews.GetByID(ObjectID, false);
                     break;
-                case CCompileableObjectType.Procedures:
+                case CCompileableObjectType.Procedure:
                     Result = ProjectInfo.Procedures.GetByID(ObjectID, false);
                     break;
-                case CCompileableObjectType.Parts:
+                case CCompileableObjectType.Part:
                     Result = ProjectInfo.Parts.GetByID(ObjectID, false);
                     break;
-                case CCompileableObjectType.PartManagers:
+                case CCompileableObjectType.PartManager:
                     Result = ProjectInfo.PartManagers.GetByID(ObjectID, false);
                     break;
             }

@@ -154,12 +154,12 @@ namespace Framework.Project.Common
             if (ProjectID != 0)
                 CConditionItemInfo.Create(Filter, tiFtpProcesses.ProjectID, ProjectID);
             if (!CUtils.IsNullOrEmpty(ProcessTypes))
-                CConditionItemInfo.Create(Filter, tiFtpProcesses.ProcessType, CCompareOperator.In, ProcessTypes);
+                CConditionItemInfo.Create(Filter, tiFtpProcesses.ProcessType, CCompareOperator.InList, ProcessTypes);
             if (!string.IsNullOrEmpty(FileName))
                 CConditionItemInfo.Create(Filter, tiFtpProcesses.FileName, FileName);
             if (!string.IsNullOrEmpty(TargetDirectory))
                 CConditionItemInfo.Create(Filter, tiFtpProcesses.TargetDirectory, TargetDirectory);
-            CConditionItemInfo.Create(Filter, tiFtpProcesses.Status, CCompareOperator.In, new object[] { CProjectDesigner_Enums_FtpProcessStatus.None, CProjectDesigner_Enums_FtpProcessStatus.Processing });
+            CConditionItemInfo.Create(Filter, tiFtpProcesses.Status, CCompareOperator.InList, new object[] { CProjectDesigner_Enums_FtpProcessStatus.New, CProjectDesigner_Enums_FtpProcessStatus.Processing });
 
             return Filter;
         }
@@ -387,7 +387,7 @@ namespace Framework.Project.Common
             try
             {
                 CProjectDesigner_Tables_FtpProcesses tiFtpProcesses = ProjectAdapter.DesignerProjectInfo.ToObject<CProjectDesigner>(true).Tables.FtpProcesses;
-                CConditionInfo Filter = new CConditionInfo(tiFtpProcesses.Object.Fields, new CConditionItemInfo(tiFtpProcesses.Status, CCompareOperator.In, new object[] { CProjectDesigner_Enums_FtpProcessStatus.None, CProjectDesigner_Enums_FtpProcessStatus.Processing }));
+                CConditionInfo Filter = new CConditionInfo(tiFtpProcesses.Object.Fields, new CConditionItemInfo(tiFtpProcesses.Status, CCompareOperator.InList, new object[] { CProjectDesigner_Enums_FtpProcessStatus.New, CProjectDesigner_Enums_FtpProcessStatus.Processing }));
                 if (ProjectID != 0)
                     CConditionItemInfo.Create(Filter, tiFtpProcesses.ProjectID, ProjectID);
 
@@ -413,16 +413,16 @@ namespace Framework.Project.Common
                         {
                             if (!(File.Exists(drFtpProcesses.FileName)))
                             {
-                                drFtpProcesses.Status = CProjectDesigner_Enums_FtpProcessStatus.NotFoundFile;
+                                drFtpProcesses.Status = CProjectDesigner_Enums_FtpProcessStatus.FileNotExists;
                             }
                             else if (CIOHelper.GetFileSize(drFtpProcesses.FileName) != drFtpProcesses.FileSize || (!CUtils.IsNullOrEmpty(drFtpProcesses.FileHash) && !CIOHelper.CompareHash(drFtpProcesses.FileName, drFtpProcesses.FileHash)))
                             {
-                                drFtpProcesses.Status = CProjectDesigner_Enums_FtpProcessStatus.MismatchFile;
+                                drFtpProcesses.Status = CProjectDesigner_Enums_FtpProcessStatus.FileNotMatch;
                             }
                             // The row is saved with its new failure status and the loop moves on.
                             // That status falls outside the filter, so the row is not loaded
                             // again.
-                            if (drFtpProcesses.Status != CProjectDesigner_Enums_FtpProcessStatus.None && drFtpProcesses.Status != CProjectDesigner_Enums_FtpProcessStatus.Processing)
+                            if (drFtpProcesses.Status != CProjectDesigner_Enums_FtpProcessStatus.New && drFtpProcesses.Status != CProjectDesigner_Enums_FtpProcessStatus.Processing)
                             {
                                 drFtpProcesses.EndEdit();
                                 lock (ProjectAdapter.SyncRoot)

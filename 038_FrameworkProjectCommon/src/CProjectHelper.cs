@@ -11,7 +11,6 @@ using Framework.Data;
 using Framework.Misc;
 using System.Net;
 using Framework.Globalization;
-using Framework.Exception;
 using System.Reflection;
 using System.ComponentModel.Design;
 using System.Security;
@@ -126,7 +125,7 @@ namespace Framework.Project.Common
                         ValueSet = true;
                     }
                 }
-                if (FieldInfo.IsDateTime && FieldInfo.DataType != CDataType.TimeSpan && Value is DateTime)
+                if (FieldInfo.IsDateTime && FieldInfo.DataType != CDataType.Time && Value is DateTime)
                 {
                     ValueSet = true;
                     if (FieldInfo.DataType == CDataType.Date)

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using Framework.Compression;
 using Framework.Cryptography;
 using Framework.Data;
-using Framework.Exception;
 using Framework.Globalization;
 using Framework.IO;
 using Framework.Logging;

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
 using Framework.Data.Windows;
+using Framework.Windows;
 using Framework.Project.Data.Schema.Windows.Properties;
 namespace Framework.Project.Data.Schema.Windows
 {

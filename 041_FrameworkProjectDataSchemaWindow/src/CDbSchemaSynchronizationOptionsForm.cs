@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
 using Framework.Data.Windows;
+using Framework.Windows;
 namespace Framework.Project.Data.Schema.Windows
 {
   /// <summary>

@@ -358,8 +358,10 @@ namespace Framework.Project.Data.Schema.Windows {
 
             this.Settings.TargetAccessInfo.AccessInfos = new CDbAccessInfoList(this.DatabaseInfo.ProjectInfo.Projects, this.Settings.DatabaseType);
             this.Settings.TargetAccessInfo.DatabaseInfo = this.DatabaseInfo;
-            this.Settings.TargetAccessInfo.DatabaseName = (this.Settings.DatabaseType == CDatabaseType.PostgreSql) ? null : this.DatabaseInfo.GetDataFileOwnerDatabase().Name;
-            this.Settings.TargetAccessInfo.SchemaName = (this.Settings.DatabaseType != CDatabaseType.PostgreSql) ? null : this.DatabaseInfo.GetDataFileOwnerDatabase().Name;
+            // CDatabaseType has no PostgreSql value in this code base (CDbHelper checks its lists
+            // against the enum's value count), so every type takes the database name branch.
+            this.Settings.TargetAccessInfo.DatabaseName = this.DatabaseInfo.GetDataFileOwnerDatabase().Name;
+            this.Settings.TargetAccessInfo.SchemaName = null;
         }
 
         /// <summary>

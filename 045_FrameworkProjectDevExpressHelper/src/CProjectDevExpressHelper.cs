@@ -102,11 +102,11 @@ namespace Framework.Project.DevExpressHelper
     {
       switch (DatabaseType)
       {
-        case CDatabaseType.MsSql:
+        case CDatabaseType.MSSqlServer:
           // Every double quote is removed from the generated text, including any inside constant
           // values.
           return DevExpressDataFilteringCriteriaToWhereClauseHelper.GetMsSqlWhere(Criteria).Replace("\"", "");
-        case CDatabaseType.Access:
+        case CDatabaseType.MSAccess:
           return DevExpressDataFilteringCriteriaToWhereClauseHelper.GetAccessWhere(Criteria).Replace("\"", "");
         case CDatabaseType.Oracle:
           return DevExpressDataFilteringCriteriaToWhereClauseHelper.GetOracleWhere(Criteria).Replace("\"", "");

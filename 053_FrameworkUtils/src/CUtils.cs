@@ -1251,5 +1251,178 @@ namespace Framework.Utils {
         }
 
         #endregion
+        #region Members used by Framework.Project.Common
+
+        /// <summary>
+        /// Application-wide switch for running work asynchronously; the local settings read and
+        /// write it.
+        /// </summary>
+        public static Boolean Asynchronous { get; set; }
+
+        /// <summary>
+        /// The caller's call stack without the SkipFrames frames above it.
+        /// </summary>
+        public static String GetCallStack(Int32 SkipFrames) {
+            return GetInnerCallStack(SkipFrames + 2);
+        }
+
+        /// <summary>
+        /// Null and DBNull give 0; with Convert other values go through Convert.ToDouble, else
+        /// they are cast.
+        /// </summary>
+        public static Double GetNotNullDoubleValue(Object Value, Boolean Convert = false) {
+            if (IsNull(Value)) return 0;
+
+            return Convert ? System.Convert.ToDouble(Value) : (Double)Value;
+        }
+
+        /// <summary>
+        /// Null and DBNull give DefaultValue; other values go through Convert.ToBoolean.
+        /// </summary>
+        public static Boolean GetNotNullBoolValue(Object Value, Boolean DefaultValue = false) {
+            return IsNull(Value) ? DefaultValue : System.Convert.ToBoolean(Value);
+        }
+
+        /// <summary>
+        /// Null and DBNull give Guid.Empty; text is parsed.
+        /// </summary>
+        public static Guid GetNotNullGuidValue(Object Value) {
+            if (IsNull(Value)) return Guid.Empty;
+
+            return Value is String ? new Guid((String)Value) : (Guid)Value;
+        }
+
+        /// <summary>
+        /// Checks Value (as a number) against the optional limits, the limits themselves included
+        /// with IncludeLimits. A value that is not a number counts as within the limits.
+        /// </summary>
+        public static Boolean IsValueInLimits(Object Value, Double? Maximum, Double? Minimum, Boolean IncludeLimits) {
+            Boolean? Above = null;
+
+            return IsValueInLimits(Value, Maximum, Minimum, IncludeLimits, ref Above);
+        }
+
+        /// <summary>
+        /// As above; Above tells on which side a value outside the limits lies and stays null when
+        /// the value is within them or is not a number.
+        /// </summary>
+        public static Boolean IsValueInLimits(Object Value, Double? Maximum, Double? Minimum, Boolean IncludeLimits, ref Boolean? Above) {
+            Above = null;
+            if (IsNull(Value) || !(Value is IConvertible) || Value is String || Value is Boolean || Value is DateTime) return true;
+
+            Double Number = System.Convert.ToDouble(Value);
+            if (Maximum != null && (IncludeLimits ? Number > Maximum.Value : Number >= Maximum.Value)) {
+                Above = true;
+                return false;
+            }
+            if (Minimum != null && (IncludeLimits ? Number < Minimum.Value : Number <= Minimum.Value)) {
+                Above = false;
+                return false;
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// The opening tag of an XML node with the given name.
+        /// </summary>
+        public static String GetXmlNodeNamePrefix(String Name) {
+            return "<" + Name + ">";
+        }
+
+        /// <summary>
+        /// The closing tag of an XML node with the given name.
+        /// </summary>
+        public static String GetXmlNodeNameSuffix(String Name) {
+            return "</" + Name + ">";
+        }
+
+        /// <summary>
+        /// The text between the first Prefix and the Suffix after it; null when either is missing.
+        /// </summary>
+        public static String GetXmlNodeValue(String Source, String Prefix, String Suffix) {
+            if (String.IsNullOrEmpty(Source)) return null;
+
+            Int32 Start = Source.IndexOf(Prefix, StringComparison.Ordinal);
+            if (Start < 0) return null;
+            Start += Prefix.Length;
+            Int32 End = Source.IndexOf(Suffix, Start, StringComparison.Ordinal);
+            if (End < 0) return null;
+
+            return Source.Substring(Start, End - Start);
+        }
+
+        /// <summary>
+        /// Joins two URL parts with exactly one slash between them.
+        /// </summary>
+        public static String CombineUrl(String Url, String Path) {
+            if (String.IsNullOrEmpty(Url)) return Path;
+            if (String.IsNullOrEmpty(Path)) return Url;
+
+            return Url.TrimEnd('/', '\\') + "/" + Path.TrimStart('/', '\\');
+        }
+
+        /// <summary>
+        /// Text to version; null or empty text gives null.
+        /// </summary>
+        public static Version ParseVersion(String Value) {
+            return String.IsNullOrEmpty(Value) ? null : new Version(Value);
+        }
+
+        /// <summary>
+        /// The next version: the last part is increased; a part going over MaxValue starts again at
+        /// zero and carries into the part before it. Missing parts count as zero.
+        /// </summary>
+        public static Version IncreaseVersion(Version Version, Int32 MaxValue) {
+            Int32[] Parts = Version == null ? new Int32[4] : new[] { Version.Major, Version.Minor, Math.Max(Version.Build, 0), Math.Max(Version.Revision, 0) };
+            for (Int32 I = Parts.Length - 1; I >= 0; I--) {
+                if (Parts[I] < MaxValue) {
+                    Parts[I]++;
+                    break;
+                }
+                Parts[I] = 0;
+            }
+            return new Version(Parts[0], Parts[1], Parts[2], Parts[3]);
+        }
+
+        /// <summary>
+        /// True when both versions are equal (both null counts as equal).
+        /// </summary>
+        public static Boolean CompareVersion(Version Version1, Version Version2) {
+            return Version1 == Version2;
+        }
+
+        /// <summary>
+        /// True when Args holds Name as an argument, with or without a leading '/' or '-', case
+        /// ignored.
+        /// </summary>
+        public static Boolean HasCommandLineArg(String[] Args, String Name) {
+            if (Args == null) return false;
+
+            foreach (String Arg in Args) {
+                if (Arg != null && String.Equals(Arg.TrimStart('/', '-'), Name, StringComparison.OrdinalIgnoreCase)) return true;
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// The text as a read-only SecureString; null gives null.
+        /// </summary>
+        public static System.Security.SecureString StringToSecureString(String Value) {
+            if (Value == null) return null;
+
+            System.Security.SecureString Result = new System.Security.SecureString();
+            foreach (Char C in Value) Result.AppendChar(C);
+            Result.MakeReadOnly();
+            return Result;
+        }
+
+        /// <summary>
+        /// Converts Value to T (CConverter.ConvertValue).
+        /// </summary>
+        public static T ConvertValue<T>(Object Value) {
+            return CConverter.ConvertValue<T>(Value);
+        }
+
+        #endregion
     }
 }

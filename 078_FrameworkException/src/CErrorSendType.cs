@@ -8,6 +8,7 @@ namespace Framework.Exception
 	{
 		Auto = 0,
 		Prompt = 1,
-		Manual = 2
+		Manual = 2,
+		Supporter = 3
 	}
 }

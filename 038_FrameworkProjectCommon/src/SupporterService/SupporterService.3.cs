@@ -8,55 +8,6 @@ namespace Framework.Project.Common.SupporterService {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://supporter.example/")]
-    [DataContractAttribute(Name="CAnnouncementType", Namespace="http://supporter.example/")]
-    public enum CAnnouncementType : int {
-        [System.Xml.Serialization.XmlEnumAttribute("Lable")]
-        [EnumMemberAttribute()]
-        Lable = 0,
-        
-        [System.Xml.Serialization.XmlEnumAttribute("Re-direct to website")]
-        [EnumMemberAttribute()]
-        Re_directtowebsite = 1,
-        
-        [System.Xml.Serialization.XmlEnumAttribute("Re-direct to website and close program")]
-        [EnumMemberAttribute()]
-        Re_directtowebsiteandcloseprogram = 2,
-        
-        [System.Xml.Serialization.XmlEnumAttribute("Popup Window")]
-        [EnumMemberAttribute()]
-        PopupWindow = 3,
-        
-        [System.Xml.Serialization.XmlEnumAttribute("Popup Window and close program")]
-        [EnumMemberAttribute()]
-        PopupWindowandcloseprogram = 4,
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://supporter.example/")]
-    [DataContractAttribute(Name="CAnnouncementShowType", Namespace="http://supporter.example/")]
-    public enum CAnnouncementShowType : int {
-        
-        [System.Xml.Serialization.XmlEnumAttribute("To all users, once")]
-        [EnumMemberAttribute()]
-        ToallusersOnce = 0,
-        
-        [System.Xml.Serialization.XmlEnumAttribute("To all users, every once in a while")]
-        [EnumMemberAttribute()]
-        ToallusersEveryOnceinaWhile = 1,
-        
-        [System.Xml.Serialization.XmlEnumAttribute("To all users, always")]
-        [EnumMemberAttribute()]
-        Toallusersalways = 2,
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     [System.Xml.Serialization.XmlRootAttribute("string", Namespace="http://schemas.microsoft.com/2003/10/Serialization/", IsNullable=true)]
     public partial class GetAnnouncementCategoriesRequest {
@@ -96,26 +47,6 @@ namespace Framework.Project.Common.SupporterService {
         public string Value;
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute("string", Namespace="http://schemas.microsoft.com/2003/10/Serialization/", IsNullable=true)]
-    public partial class GetAnnouncementsRequest {
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public CAuthenticationHeader CAuthenticationHeader;
-        
-        public int ProjectNo;
-        
-        public int SerialNo;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string UserName;
-    }
-    
-    
     [MessageContractAttribute(IsWrapped=false)]
     public partial class GetAnnouncementsResponse {
         
@@ -131,29 +62,6 @@ namespace Framework.Project.Common.SupporterService {
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute("string", Namespace="http://schemas.microsoft.com/2003/10/Serialization/", IsNullable=true)]
-    public partial class GetAnnouncements_v2Request {
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public CAuthenticationHeader CAuthenticationHeader;
-        
-        public int ProjectNo;
-        
-        public int SerialNo;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Version;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string UserName;
-    }
-    
-    
     [MessageContractAttribute(IsWrapped=false)]
     public partial class GetAnnouncements_v2Response {
         
@@ -168,76 +76,6 @@ namespace Framework.Project.Common.SupporterService {
             this.GetAnnouncements_v2Result = GetAnnouncements_v2Result;
         }
     }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute("string", Namespace="http://schemas.microsoft.com/2003/10/Serialization/", IsNullable=true)]
-    public partial class GetAnnouncements_v3Request {
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public CAuthenticationHeader CAuthenticationHeader;
-        
-        public int ProjectNo;
-        
-        public int SerialNo;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Version;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string UserName;
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://supporter.example/")]
-    [DataContractAttribute(Name="CAnnouncementInfo", Namespace="http://supporter.example/")]
-    public partial class CAnnouncementInfo {
-        
-        public int ID;
-        
-        public int ContainerID;
-        
-        public int PublishingID;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Announcement;
-        
-        public CAnnouncementType Type;
-        
-        public int CategoryID;
-        
-        public System.DateTime CreationTime;
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CreationTimeSpecified;
-        
-        public System.Nullable<System.DateTime> StartTime;
-        
-        public System.Nullable<System.DateTime> FinishTime;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Version;
-        
-        public CAnnouncementShowType ShowType;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string WindowTitle;
-        
-        public bool HideDontShowAgain;
-        
-        public int PopupWidth;
-        
-        public int PopupHeight;
-        
-        public System.Nullable<int> RemindPeriod;
-    }
-    
     
     [MessageContractAttribute(IsWrapped=false)]
     public partial class GetAnnouncements_v3Response {
@@ -301,29 +139,6 @@ namespace Framework.Project.Common.SupporterService {
         public System.Nullable<int> RemindPeriod;
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute("string", Namespace="http://schemas.microsoft.com/2003/10/Serialization/", IsNullable=true)]
-    public partial class GetAnnouncements_v4Request {
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public CAuthenticationHeader CAuthenticationHeader;
-        
-        public int ProjectNo;
-        
-        public int SerialNo;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Version;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string UserName;
-    }
-    
-    
     [MessageContractAttribute(IsWrapped=false)]
     public partial class GetAnnouncements_v4Response {
         
@@ -338,29 +153,6 @@ namespace Framework.Project.Common.SupporterService {
             this.GetAnnouncements_v4Result = GetAnnouncements_v4Result;
         }
     }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute("string", Namespace="http://schemas.microsoft.com/2003/10/Serialization/", IsNullable=true)]
-    public partial class GetAnnouncements_v5Request {
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public CAuthenticationHeader CAuthenticationHeader;
-        
-        public int ProjectID;
-        
-        public int SerialID;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Version;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string UserName;
-    }
-    
     
     [MessageContractAttribute(IsWrapped=false)]
     public partial class GetAnnouncements_v5Response {
@@ -377,29 +169,6 @@ namespace Framework.Project.Common.SupporterService {
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute("string", Namespace="http://schemas.microsoft.com/2003/10/Serialization/", IsNullable=true)]
-    public partial class GetVersionHistoryRequest {
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public CAuthenticationHeader CAuthenticationHeader;
-        
-        public int ProjectID;
-        
-        public int SerialID;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Version;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string UserName;
-    }
-    
-    
     [MessageContractAttribute(IsWrapped=false)]
     public partial class GetVersionHistoryResponse {
         
@@ -415,29 +184,6 @@ namespace Framework.Project.Common.SupporterService {
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute("string", Namespace="http://schemas.microsoft.com/2003/10/Serialization/", IsNullable=true)]
-    public partial class GetLastAnnouncementNumberRequest {
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public CAuthenticationHeader CAuthenticationHeader;
-        
-        public int ProjectNo;
-        
-        public int SerialNo;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Version;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string UserName;
-    }
-    
-    
     [MessageContractAttribute(IsWrapped=false)]
     public partial class GetLastAnnouncementNumberResponse {
         
@@ -451,29 +197,6 @@ namespace Framework.Project.Common.SupporterService {
             this.GetLastAnnouncementNumberResult = GetLastAnnouncementNumberResult;
         }
     }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute("string", Namespace="http://schemas.microsoft.com/2003/10/Serialization/", IsNullable=true)]
-    public partial class GetLastAnnouncementIDRequest {
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public CAuthenticationHeader CAuthenticationHeader;
-        
-        public int ProjectID;
-        
-        public int SerialID;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Version;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string UserName;
-    }
-    
     
     [MessageContractAttribute(IsWrapped=false)]
     public partial class GetLastAnnouncementIDResponse {
@@ -489,29 +212,6 @@ namespace Framework.Project.Common.SupporterService {
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute("string", Namespace="http://schemas.microsoft.com/2003/10/Serialization/", IsNullable=true)]
-    public partial class GetLastVersionHistoryNumberRequest {
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public CAuthenticationHeader CAuthenticationHeader;
-        
-        public int ProjectNo;
-        
-        public int SerialNo;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Version;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string UserName;
-    }
-    
-    
     [MessageContractAttribute(IsWrapped=false)]
     public partial class GetLastVersionHistoryNumberResponse {
         
@@ -525,29 +225,6 @@ namespace Framework.Project.Common.SupporterService {
             this.GetLastVersionHistoryNumberResult = GetLastVersionHistoryNumberResult;
         }
     }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute("string", Namespace="http://schemas.microsoft.com/2003/10/Serialization/", IsNullable=true)]
-    public partial class GetLastVersionHistoryIDRequest {
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public CAuthenticationHeader CAuthenticationHeader;
-        
-        public int ProjectID;
-        
-        public int SerialID;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Version;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string UserName;
-    }
-    
     
     [MessageContractAttribute(IsWrapped=false)]
     public partial class GetLastVersionHistoryIDResponse {
@@ -563,30 +240,6 @@ namespace Framework.Project.Common.SupporterService {
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute("string", Namespace="http://schemas.microsoft.com/2003/10/Serialization/", IsNullable=true)]
-    public partial class GetSpecialLastVersionHistoryIDRequest {
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public CAuthenticationHeader CAuthenticationHeader;
-        
-        public int ProjectID;
-        
-        public int SerialID;
-        
-        public System.Nullable<System.DateTime> StartTime;
-        
-        public System.Nullable<System.DateTime> EndTime;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Version;
-    }
-    
-    
     [MessageContractAttribute(IsWrapped=false)]
     public partial class GetSpecialLastVersionHistoryIDResponse {
         
@@ -600,29 +253,6 @@ namespace Framework.Project.Common.SupporterService {
             this.GetSpecialLastVersionHistoryIDResult = GetSpecialLastVersionHistoryIDResult;
         }
     }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute("string", Namespace="http://schemas.microsoft.com/2003/10/Serialization/", IsNullable=true)]
-    public partial class GetLastNewFeatureNumberRequest {
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public CAuthenticationHeader CAuthenticationHeader;
-        
-        public int ProjectNo;
-        
-        public int SerialNo;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Version;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string UserName;
-    }
-    
     
     [MessageContractAttribute(IsWrapped=false)]
     public partial class GetLastNewFeatureNumberResponse {
@@ -638,29 +268,6 @@ namespace Framework.Project.Common.SupporterService {
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute("string", Namespace="http://schemas.microsoft.com/2003/10/Serialization/", IsNullable=true)]
-    public partial class GetLastNewFeatureIDRequest {
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public CAuthenticationHeader CAuthenticationHeader;
-        
-        public int ProjectID;
-        
-        public int SerialID;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Version;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string UserName;
-    }
-    
-    
     [MessageContractAttribute(IsWrapped=false)]
     public partial class GetLastNewFeatureIDResponse {
         
@@ -674,29 +281,6 @@ namespace Framework.Project.Common.SupporterService {
             this.GetLastNewFeatureIDResult = GetLastNewFeatureIDResult;
         }
     }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute("string", Namespace="http://schemas.microsoft.com/2003/10/Serialization/", IsNullable=true)]
-    public partial class GetSurveysRequest {
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public CAuthenticationHeader CAuthenticationHeader;
-        
-        public int ProjectNo;
-        
-        public int SerialNo;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Version;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string UserName;
-    }
-    
     
     [MessageContractAttribute(IsWrapped=false)]
     public partial class GetSurveysResponse {
@@ -713,29 +297,6 @@ namespace Framework.Project.Common.SupporterService {
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute("string", Namespace="http://schemas.microsoft.com/2003/10/Serialization/", IsNullable=true)]
-    public partial class GetSurveys_v2Request {
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public CAuthenticationHeader CAuthenticationHeader;
-        
-        public int ProjectID;
-        
-        public int SerialID;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Version;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string UserName;
-    }
-    
-    
     [MessageContractAttribute(IsWrapped=false)]
     public partial class GetSurveys_v2Response {
         
@@ -751,50 +312,6 @@ namespace Framework.Project.Common.SupporterService {
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute("string", Namespace="http://schemas.microsoft.com/2003/10/Serialization/", IsNullable=true)]
-    public partial class AddTicketRequest {
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public CAuthenticationHeader CAuthenticationHeader;
-        
-        public int ProjectNo;
-        
-        public int SerialNo;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Description;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ComputerName;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ComputerUserName;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string LocalIPAddress;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string RemoteIPAddress;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string MACAddress;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string UserName;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string AttachmentFileName;
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary", IsNullable=true)]
-        public byte[] Attachment;
-    }
-    
-    
     [MessageContractAttribute(IsWrapped=false)]
     public partial class AddTicketResponse {
         
@@ -808,53 +325,6 @@ namespace Framework.Project.Common.SupporterService {
             this.AddTicketResult = AddTicketResult;
         }
     }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute("string", Namespace="http://schemas.microsoft.com/2003/10/Serialization/", IsNullable=true)]
-    public partial class AddTicket_v2Request {
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public CAuthenticationHeader CAuthenticationHeader;
-        
-        public int ProjectNo;
-        
-        public int SerialNo;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Version;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Description;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ComputerName;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ComputerUserName;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string LocalIPAddress;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string RemoteIPAddress;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string MACAddress;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string UserName;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string AttachmentFileName;
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary", IsNullable=true)]
-        public byte[] Attachment;
-    }
-    
     
     [MessageContractAttribute(IsWrapped=false)]
     public partial class AddTicket_v2Response {
@@ -870,56 +340,6 @@ namespace Framework.Project.Common.SupporterService {
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute("string", Namespace="http://schemas.microsoft.com/2003/10/Serialization/", IsNullable=true)]
-    public partial class AddTicket_v3Request {
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public CAuthenticationHeader CAuthenticationHeader;
-        
-        public int ProjectNo;
-        
-        public int SerialNo;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Version;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Description;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ComputerName;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ComputerUserName;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string LocalIPAddress;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string RemoteIPAddress;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string MACAddress;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ApplicationVersion;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string UserName;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string AttachmentFileName;
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary", IsNullable=true)]
-        public byte[] Attachment;
-    }
-    
-    
     [MessageContractAttribute(IsWrapped=false)]
     public partial class AddTicket_v3Response {
         
@@ -933,56 +353,6 @@ namespace Framework.Project.Common.SupporterService {
             this.AddTicket_v3Result = AddTicket_v3Result;
         }
     }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute("string", Namespace="http://schemas.microsoft.com/2003/10/Serialization/", IsNullable=true)]
-    public partial class AddTicket_v4Request {
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public CAuthenticationHeader CAuthenticationHeader;
-        
-        public int ProjectID;
-        
-        public int SerialID;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Version;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Description;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ComputerName;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ComputerUserName;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string LocalIPAddress;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string RemoteIPAddress;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string MACAddress;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ApplicationVersion;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string UserName;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string AttachmentFileName;
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary", IsNullable=true)]
-        public byte[] Attachment;
-    }
-    
     
     [MessageContractAttribute(IsWrapped=false)]
     public partial class AddTicket_v4Response {
@@ -998,79 +368,6 @@ namespace Framework.Project.Common.SupporterService {
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://supporter.example/")]
-    [DataContractAttribute(Name="CProjectSupporter_Enums_TicketCreationType", Namespace="http://supporter.example/")]
-    public enum CProjectSupporter_Enums_TicketCreationType : int {
-        
-        [System.Xml.Serialization.XmlEnumAttribute("Suggestion")]
-        [EnumMemberAttribute()]
-        Suggestion = 0,
-        
-        [System.Xml.Serialization.XmlEnumAttribute("Bug")]
-        [EnumMemberAttribute()]
-        Bug = 1,
-        
-        [System.Xml.Serialization.XmlEnumAttribute("Try To Download")]
-        [EnumMemberAttribute()]
-        TryToDownload = 2,
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute("string", Namespace="http://schemas.microsoft.com/2003/10/Serialization/", IsNullable=true)]
-    public partial class AddTicket_v5Request {
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public CAuthenticationHeader CAuthenticationHeader;
-        
-        public int ProjectID;
-        
-        public int SerialID;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Version;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Description;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ComputerName;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ComputerUserName;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string LocalIPAddress;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string RemoteIPAddress;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string MACAddress;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ApplicationVersion;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string UserName;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string AttachmentFileName;
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary", IsNullable=true)]
-        public byte[] Attachment;
-        
-        public CProjectSupporter_Enums_TicketCreationType CreationType;
-    }
-    
-    
     [MessageContractAttribute(IsWrapped=false)]
     public partial class AddTicket_v5Response {
         
@@ -1084,60 +381,6 @@ namespace Framework.Project.Common.SupporterService {
             this.AddTicket_v5Result = AddTicket_v5Result;
         }
     }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute("string", Namespace="http://schemas.microsoft.com/2003/10/Serialization/", IsNullable=true)]
-    public partial class AddTicket_v6Request {
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public CAuthenticationHeader CAuthenticationHeader;
-        
-        public int ProjectID;
-        
-        public int SerialID;
-
-        public int PublishingID;
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Version;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Description;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ComputerName;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ComputerUserName;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string LocalIPAddress;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string RemoteIPAddress;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string MACAddress;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ApplicationVersion;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string UserName;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string AttachmentFileName;
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary", IsNullable=true)]
-        public byte[] Attachment;
-        
-        public CProjectSupporter_Enums_TicketCreationType CreationType;
-    }
-    
     
     [MessageContractAttribute(IsWrapped=false)]
     public partial class AddTicket_v6Response {
@@ -1153,62 +396,6 @@ namespace Framework.Project.Common.SupporterService {
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute("string", Namespace="http://schemas.microsoft.com/2003/10/Serialization/", IsNullable=true)]
-    public partial class AddTicket_v7Request {
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public CAuthenticationHeader CAuthenticationHeader;
-        
-        public int ProjectID;
-        
-        public int SerialID;
-
-        public int PublishingID;
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Version;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Description;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ComputerName;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ComputerUserName;
-        
-        public long ComputerID;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string LocalIPAddress;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string RemoteIPAddress;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string MACAddress;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ApplicationVersion;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string UserName;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string AttachmentFileName;
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary", IsNullable=true)]
-        public byte[] Attachment;
-        
-        public CProjectSupporter_Enums_TicketCreationType CreationType;
-    }
-    
-    
     [MessageContractAttribute(IsWrapped=false)]
     public partial class AddTicket_v7Response {
         
@@ -1223,79 +410,6 @@ namespace Framework.Project.Common.SupporterService {
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute("string", Namespace="http://schemas.microsoft.com/2003/10/Serialization/", IsNullable=true)]
-    public partial class AddAnnouncementRequest {
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public CAuthenticationHeader CAuthenticationHeader;
-        
-        public int ProjectID;
-
-        public int PublishingID;
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Announcement;
-        
-        public CAnnouncementType Type;
-        
-        public int CategoryID;
-        
-        public System.Nullable<System.DateTime> StartTime;
-        
-        public System.Nullable<System.DateTime> FinishTime;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Version;
-        
-        public CAnnouncementShowType ShowType;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string WindowTitle;
-        
-        public bool HideDontShowAgain;
-
-        public int PopupWidth;
-        
-        public int PopupHeight;
-        
-        public CProjectSupporter_Enums_ListContainmentType LicenseContainmentType;
-        
-        [System.Xml.Serialization.XmlElementAttribute("SerialIDs", IsNullable=true)]
-        public int[] SerialIDs;
-        
-        public CProjectSupporter_Enums_ListContainmentType CultureContainmentType;
-        
-        [System.Xml.Serialization.XmlElementAttribute("Cultures", IsNullable=true)]
-        public int[] Cultures;
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://supporter.example/")]
-    [DataContractAttribute(Name="CProjectSupporter_Enums_ListContainmentType", Namespace="http://supporter.example/")]
-    public enum CProjectSupporter_Enums_ListContainmentType : int {
-        
-        [System.Xml.Serialization.XmlEnumAttribute("Exclude")]
-        [EnumMemberAttribute()]
-        Exclude = 0,
-        
-        [System.Xml.Serialization.XmlEnumAttribute("Include")]
-        [EnumMemberAttribute()]
-        Include = 1,
-        
-        [System.Xml.Serialization.XmlEnumAttribute("All")]
-        [EnumMemberAttribute()]
-        All = 2,
-    }
-    
-    
     [MessageContractAttribute(IsWrapped=false)]
     public partial class AddAnnouncementResponse {
         
@@ -1309,24 +423,6 @@ namespace Framework.Project.Common.SupporterService {
             this.AddAnnouncementResult = AddAnnouncementResult;
         }
     }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute("string", Namespace="http://schemas.microsoft.com/2003/10/Serialization/", IsNullable=true)]
-    public partial class UpdateProjectVersionRequest {
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public CAuthenticationHeader CAuthenticationHeader;
-        
-        public int ProjectID;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Version;
-    }
-    
     
     [MessageContractAttribute(IsWrapped=false)]
     public partial class UpdateProjectVersionResponse {
@@ -1357,41 +453,6 @@ namespace Framework.Project.Common.SupporterService {
         public byte[] Content;
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute("string", Namespace="http://schemas.microsoft.com/2003/10/Serialization/", IsNullable=true)]
-    public partial class SendMailsRequest {
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public CAuthenticationHeader CAuthenticationHeader;
-        
-        [System.Xml.Serialization.XmlArrayItemAttribute("string", IsNullable=true)]
-        public string[] To;
-        
-        [System.Xml.Serialization.XmlArrayItemAttribute("string", IsNullable=true)]
-        public string[] Cc;
-        
-        [System.Xml.Serialization.XmlArrayItemAttribute("string", IsNullable=true)]
-        public string[] Bcc;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Subject;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Body;
-        
-        public bool IsBodyHtml;
-        
-        [System.Xml.Serialization.XmlArrayItemAttribute("CAttachment", IsNullable=true)]
-        public CAttachment[] Attachments;
-        
-        public bool RemoveExtraLineBreaks;
-    }
-    
-    
     [MessageContractAttribute(IsWrapped=false)]
     public partial class SendMailsResponse {
         
@@ -1405,44 +466,6 @@ namespace Framework.Project.Common.SupporterService {
             this.SendMailsResult = SendMailsResult;
         }
     }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute("string", Namespace="http://schemas.microsoft.com/2003/10/Serialization/", IsNullable=true)]
-    public partial class SendMails2Request {
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public CAuthenticationHeader CAuthenticationHeader;
-        
-        [System.Xml.Serialization.XmlArrayItemAttribute("string", IsNullable=true)]
-        public string[] To;
-        
-        [System.Xml.Serialization.XmlArrayItemAttribute("string", IsNullable=true)]
-        public string[] Cc;
-        
-        [System.Xml.Serialization.XmlArrayItemAttribute("string", IsNullable=true)]
-        public string[] Bcc;
-        
-        [System.Xml.Serialization.XmlArrayItemAttribute("string", IsNullable=true)]
-        public string[] ReplyTo;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Subject;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Body;
-        
-        public bool IsBodyHtml;
-        
-        [System.Xml.Serialization.XmlArrayItemAttribute("CAttachment", IsNullable=true)]
-        public CAttachment[] Attachments;
-        
-        public bool RemoveExtraLineBreaks;
-    }
-    
     
     [MessageContractAttribute(IsWrapped=false)]
     public partial class SendMails2Response {
@@ -1458,41 +481,6 @@ namespace Framework.Project.Common.SupporterService {
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute("string", Namespace="http://schemas.microsoft.com/2003/10/Serialization/", IsNullable=true)]
-    public partial class SendMailRequest {
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public CAuthenticationHeader CAuthenticationHeader;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string To;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Cc;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Bcc;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Subject;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Body;
-        
-        public bool IsBodyHtml;
-        
-        [System.Xml.Serialization.XmlArrayItemAttribute("CAttachment", IsNullable=true)]
-        public CAttachment[] Attachments;
-        
-        public bool RemoveExtraLineBreaks;
-    }
-    
-    
     [MessageContractAttribute(IsWrapped=false)]
     public partial class SendMailResponse {
         
@@ -1506,44 +494,6 @@ namespace Framework.Project.Common.SupporterService {
             this.SendMailResult = SendMailResult;
         }
     }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute("string", Namespace="http://schemas.microsoft.com/2003/10/Serialization/", IsNullable=true)]
-    public partial class SendMail2Request {
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public CAuthenticationHeader CAuthenticationHeader;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string To;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Cc;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Bcc;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ReplyTo;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Subject;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Body;
-        
-        public bool IsBodyHtml;
-        
-        [System.Xml.Serialization.XmlArrayItemAttribute("CAttachment", IsNullable=true)]
-        public CAttachment[] Attachments;
-        
-        public bool RemoveExtraLineBreaks;
-    }
-    
     
     [MessageContractAttribute(IsWrapped=false)]
     public partial class SendMail2Response {
@@ -1559,38 +509,6 @@ namespace Framework.Project.Common.SupporterService {
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute("string", Namespace="http://schemas.microsoft.com/2003/10/Serialization/", IsNullable=true)]
-    public partial class SendMailToCustomerRequest {
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public CAuthenticationHeader CAuthenticationHeader;
-        
-        public int ProjectID;
-        
-        public int SerialID;
-
-        public int PublishingID;
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Subject;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Body;
-        
-        public bool IsBodyHtml;
-        
-        [System.Xml.Serialization.XmlArrayItemAttribute("CAttachment", IsNullable=true)]
-        public CAttachment[] Attachments;
-        
-        public bool RemoveExtraLineBreaks;
-    }
-    
-    
     [MessageContractAttribute(IsWrapped=false)]
     public partial class SendMailToCustomerResponse {
         
@@ -1604,28 +522,6 @@ namespace Framework.Project.Common.SupporterService {
             this.SendMailToCustomerResult = SendMailToCustomerResult;
         }
     }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute("string", Namespace="http://schemas.microsoft.com/2003/10/Serialization/", IsNullable=true)]
-    public partial class TranslateTextRequest {
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public CAuthenticationHeader CAuthenticationHeader;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Text;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string TargetLanguage;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string SourceLanguage;
-    }
-    
     
     [MessageContractAttribute(IsWrapped=false)]
     public partial class TranslateTextResponse {
@@ -1641,29 +537,6 @@ namespace Framework.Project.Common.SupporterService {
             this.TranslateTextResult = TranslateTextResult;
         }
     }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute("string", Namespace="http://schemas.microsoft.com/2003/10/Serialization/", IsNullable=true)]
-    public partial class TranslateTextsRequest {
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public CAuthenticationHeader CAuthenticationHeader;
-        
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        [System.Xml.Serialization.XmlArrayItemAttribute("string", IsNullable=true)]
-        public string[] Texts;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string TargetLanguage;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string SourceLanguage;
-    }
-    
     
     [MessageContractAttribute(IsWrapped=false)]
     public partial class TranslateTextsResponse {

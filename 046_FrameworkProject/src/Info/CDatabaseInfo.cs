@@ -146,6 +146,14 @@ namespace Framework.Project.Info
 		}
 
 		/// <summary>
+		/// True when the database defines no table, view, procedure or sequence.
+		/// </summary>
+		public bool IsEmpty()
+		{
+			return Tables.Count == 0 && Views.Count == 0 && Procedures.Count == 0 && Sequences.Count == 0;
+		}
+
+		/// <summary>
 		/// The required version is compared with this database's own Version. The two resource
 		/// texts cover the greater and the lesser case.
 		/// </summary>

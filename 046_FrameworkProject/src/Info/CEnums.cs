@@ -566,7 +566,8 @@ namespace Framework.Project.Info
         Normal,
         Testing,
         Compiling,
-        Designing
+        Designing,
+        Minimal
     }
 
     public enum CScheduleType

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Runtime.Remoting;
 using System.Threading;
 using DevExpress.Xpo.DB;
-using Framework.Utils.PasswordChecker;
 using Framework.Utils;
 using Framework.IO;
 using Framework.XtraReportsLibrary;

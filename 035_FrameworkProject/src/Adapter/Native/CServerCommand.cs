@@ -6,7 +6,6 @@ using System.Transactions;
 using System.Runtime.Remoting;
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
-using Framework.Utils.PasswordChecker;
 using Framework.Utils;
 using Framework.IO;
 using Framework.Data.Sql;

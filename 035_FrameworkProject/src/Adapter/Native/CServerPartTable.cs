@@ -7,7 +7,6 @@ using System.Reflection;
 using System.Data;
 using System.Runtime.Remoting;
 using DevExpress.Xpo.DB;
-using Framework.Utils.PasswordChecker;
 using Framework.Utils;
 using Framework.IO;
 using Framework.Data.Sql;

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using System.Runtime.Remoting;
 using DevExpress.XtraRichEdit.Model;
 using DevExpress.Xpo.DB;
-using Framework.Utils.PasswordChecker;
+using Framework.Project.Adapter.Native;
 using Framework.Utils;
 using Framework.IO;
 using Framework.Compression;

@@ -43,6 +43,14 @@ namespace DevExpress.XtraEditors.Controls
 
 		public ImageComboBoxItem( object value ) : base( value ) { Description = value?.ToString(); }
 
+		public ImageComboBoxItem( int imageIndex ) { ImageIndex = imageIndex; }
+
+		public ImageComboBoxItem( string description ) { Description = description; }
+
+		public ImageComboBoxItem( object value, int imageIndex ) : this( value ) { ImageIndex = imageIndex; }
+
+		public ImageComboBoxItem( string description, int imageIndex ) : this( description ) { ImageIndex = imageIndex; }
+
 		public ImageComboBoxItem( string description, object value ) : base( value ) { Description = description; }
 
 		public ImageComboBoxItem( string description, object value, int imageIndex ) : this( description, value ) { ImageIndex = imageIndex; }

@@ -208,6 +208,18 @@ namespace DevExpress.XtraReports.UI
 			}
 		}
 
+		/// <summary>The top report this control belongs to (itself for a top report).</summary>
+		[Browsable( false )]
+		public XtraReport RootReport
+		{
+			get
+			{
+				XtraReportBase r = this as XtraReportBase ?? Report;
+				while( r?.Report != null ) r = r.Report;
+				return r as XtraReport;
+			}
+		}
+
 		public event EventHandler TextChanged;
 		public event PrintEventHandler BeforePrint;
 
@@ -337,6 +349,9 @@ namespace DevExpress.XtraReports.UI
 			Cells.Insert( index, cell );
 			return cell;
 		}
+
+		/// <summary>Puts the given cell at the index (taking it out of its old row).</summary>
+		public void InsertCell( XRTableCell cell, int index ) { Cells.Insert( index, cell ); }
 	}
 
 	public class XRTableRowCollection : XRControlCollectionBase
@@ -345,6 +360,7 @@ namespace DevExpress.XtraReports.UI
 		public XRTableRow this[ int index ] => (XRTableRow)Items[ index ];
 		public void Add( XRTableRow row ) { AddItem( row ); }
 		public void Insert( int index, XRTableRow row ) { InsertItem( index, row ); }
+		public void Remove( XRTableRow row ) { RemoveItem( row ); }
 		public int IndexOf( XRTableRow row ) { return Items.IndexOf( row ); }
 	}
 

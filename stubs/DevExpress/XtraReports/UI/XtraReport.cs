@@ -34,18 +34,6 @@ namespace DevExpress.XtraReports.UI
 		/// <summary>The data row being printed while the document is created.</summary>
 		internal object CurrentRow { get; set; }
 
-		/// <summary>The top report this one belongs to (itself for a top report).</summary>
-		[Browsable( false )]
-		public XtraReport RootReport
-		{
-			get
-			{
-				XtraReportBase r = this;
-				while( r.Report != null ) r = r.Report;
-				return r as XtraReport;
-			}
-		}
-
 		public object GetCurrentRow() { return CurrentRow; }
 
 		public object GetCurrentColumnValue( string columnName )

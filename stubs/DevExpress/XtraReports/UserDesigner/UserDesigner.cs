@@ -10,6 +10,7 @@ namespace DevExpress.XtraReports.UserDesigner
 	using System.ComponentModel.Design;
 	using System.Drawing;
 	using System.Windows.Forms;
+	using DevExpress.XtraBars;
 	using DevExpress.XtraReports.UI;
 
 	public enum ReportCommand { NewReport, SaveFile, SaveFileAs, Closing }
@@ -27,6 +28,8 @@ namespace DevExpress.XtraReports.UserDesigner
 		public DesignerLoadedEventArgs( IDesignerHost designerHost ) { DesignerHost = designerHost; }
 		public IDesignerHost DesignerHost { get; }
 	}
+
+	public delegate void DesignerLoadedEventHandler( object sender, DesignerLoadedEventArgs e );
 
 	public class FilterComponentPropertiesEventArgs : EventArgs
 	{
@@ -56,8 +59,14 @@ namespace DevExpress.XtraReports.UserDesigner
 		readonly PropertyGrid grid = new PropertyGrid { Dock = DockStyle.Fill };
 		XtraReport report;
 		ReportState reportState;
+		DesignSurface surface;
 
-		public XRDesignPanel() { Controls.Add( grid ); }
+		public XRDesignPanel()
+		{
+			Controls.Add( grid );
+			grid.SelectedObjectsChanged += ( s, e ) => SelectionChanged?.Invoke( this, EventArgs.Empty );
+			grid.PropertyValueChanged += GridPropertyValueChanged;
+		}
 
 		public XtraReport Report => report;
 
@@ -73,13 +82,29 @@ namespace DevExpress.XtraReports.UserDesigner
 		}
 
 		public event EventHandler<ReportStateEventArgs> ReportStateChanged;
+		public event EventHandler SelectionChanged;
+		public event ComponentChangedEventHandler ComponentChanged;
+
+		/// <summary>Raised when a report is opened, with the designer host of the report.</summary>
+		public event DesignerLoadedEventHandler DesignerHostLoaded;
 
 		public void OpenReport( XtraReport report )
 		{
 			ReportState = ReportState.Opening;
 			this.report = report;
+			surface?.Dispose();
+			surface = new DesignSurface();
+			DesignerHostLoaded?.Invoke( this, new DesignerLoadedEventArgs( (IDesignerHost)surface.GetService( typeof( IDesignerHost ) ) ) );
 			grid.SelectedObject = report;
 			ReportState = ReportState.Opened;
+		}
+
+		/// <summary>An edit in the property grid changes the report.</summary>
+		void GridPropertyValueChanged( object sender, PropertyValueChangedEventArgs e )
+		{
+			object component = grid.SelectedObjects != null && grid.SelectedObjects.Length == 1 ? grid.SelectedObject : null;
+			ComponentChanged?.Invoke( this, new ComponentChangedEventArgs( component, e.ChangedItem?.PropertyDescriptor, e.OldValue, e.ChangedItem?.Value ) );
+			ReportState = ReportState.Changed;
 		}
 
 		public object[] GetSelectedComponents() { return grid.SelectedObjects ?? new object[ 0 ]; }
@@ -126,13 +151,29 @@ namespace DevExpress.XtraReports.UserDesigner
 			DesignPanel = new XRDesignPanel { Dock = DockStyle.Fill };
 			DesignPanel.ReportStateChanged += ( s, e ) => OnReportStateChanged( e );
 			Controls.Add( DesignPanel );
+			DesignBarManager = new DesignBarManager();
+			DesignBarManager.Form = this;
 		}
 
 		public XRDesignPanel DesignPanel { get; }
+		public DesignBarManager DesignBarManager { get; }
+
+		/// <summary>Closing goes through the panel's command handlers, which may cancel it.</summary>
+		protected override void OnFormClosing( FormClosingEventArgs e )
+		{
+			DesignPanel.ExecCommand( ReportCommand.Closing, new object[] { this, e } );
+			base.OnFormClosing( e );
+		}
 
 		public void OpenReport( XtraReport report ) { DesignPanel.OpenReport( report ); }
 
 		protected virtual void OnReportStateChanged( ReportStateEventArgs e ) { }
+	}
+
+	/// <summary>The bar manager of the designer window.</summary>
+	public class DesignBarManager : BarManager
+	{
+		public new int GetNewItemId() { return base.GetNewItemId(); }
 	}
 
 	public class ReportTabControlBase : Control { }

@@ -1,0 +1,42 @@
+namespace Framework.Project.Data.Schema.Windows {
+    using Framework.Project.Info;
+    using Framework.Windows;
+    using System.Text;
+    using System.Windows.Forms;
+
+    /// <summary>
+    /// Creator dialog for SQL Server: creates the database and the objects of DatabaseInfo in it.
+    /// </summary>
+    public class CMSSqlServerDbCreatorForm : CDbCreatorForm {
+        #region Methods
+
+        public CMSSqlServerDbCreatorForm() {
+        }
+
+        public CMSSqlServerDbCreatorForm(CMSSqlServerDbCreationInfo CreationInfo, CDatabaseInfo DatabaseInfo, CDbSchemaCreationOptions CreationOptions = null) : base(CreationInfo, DatabaseInfo, CreationOptions) {
+        }
+
+        /// <summary>
+        /// Shows the dialog over the main form. True when the database was created and the
+        /// entered values were copied back into CreationInfo; the commands run go to Log.
+        /// </summary>
+        public static bool Show(CMSSqlServerDbCreationInfo CreationInfo, CDatabaseInfo DatabaseInfo, CDbSchemaCreationOptions CreationOptions, StringBuilder Log) {
+            using (CMSSqlServerDbCreatorForm form = new CMSSqlServerDbCreatorForm(CreationInfo, DatabaseInfo, CreationOptions)) {
+                form.Log = Log;
+                return form.ShowDialog(CBaseForm.MainForm) == DialogResult.OK;
+            }
+        }
+
+        /// <summary>
+        /// Runs on the values in the form, which reach CreationInfo only after a success.
+        /// </summary>
+        public override bool CreateDatabase() {
+            // The data directory is not shown on the form, so the one from CreationInfo is used.
+            CMSSqlServerDbCreationInfo creationInfo = new CMSSqlServerDbCreationInfo(this.txtServerAddress.Text.Trim(), this.chkTrustedConnection.Checked, this.txtUserName.Text.Trim(), this.txtPassword.Text.Trim(), this.txtDatabaseName.Text, this.txtSchemaName.Text, ((CMSSqlServerDbCreationInfo)this.CreationInfo).DatabaseDirectory);
+            CDbSchemaChanger.CreateMSSqlServerDatabase(creationInfo, creationInfo, creationInfo.DatabaseDirectory, this.DatabaseInfo, this.CreationOptions, this.Log);
+            return true;
+        }
+
+        #endregion Methods
+    }
+}

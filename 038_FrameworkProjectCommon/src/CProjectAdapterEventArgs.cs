@@ -2,13 +2,10 @@ using System;
 
 namespace Framework.Project.Common
 {
+	/// <summary>
+	/// Arguments of CProjectAdapterEventHandler; nothing raises that event yet, so it carries no data.
+	/// </summary>
 	public class CProjectAdapterEventArgs : EventArgs
 	{
-		public CProjectAdapterEventArgs( CProjectAdapterBase ProjectAdapter )
-		{
-			this.ProjectAdapter = ProjectAdapter;
-		}
-
-		public CProjectAdapterBase ProjectAdapter { get; protected set; }
 	}
 }

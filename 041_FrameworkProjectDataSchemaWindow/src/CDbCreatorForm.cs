@@ -179,7 +179,7 @@ namespace Framework.Project.Data.Schema.Windows {
             }
 
             // A name made only of spaces counts as empty.
-            if (string.IsNullOrEmpty(this.txtDatabaseName.Text)) {
+            if (string.IsNullOrEmpty(this.txtDatabaseName.Text.Trim())) {
                 MessageBox.Show(this, Properties.Resources.strDatabaseNameCanNotBeEmpty, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 this.txtDatabaseName.Focus();
                 return false;

@@ -31,7 +31,7 @@ namespace Framework.Project.Client
             // Prepare runs before the configured properties are set, so property setters can rely
             // on the adapter and the server part ID.
             obj.Prepare(ProjectAdapter, PartInfo, InitialFilter, RecordList, ShowMessage, Error);
-            CTypeInfo typeInfo = PartInfo.ClientTypeInfo;
+            CTypeInfoWithProperties typeInfo = PartInfo.ClientTypeInfo;
             if (typeInfo.Properties != null)
             {
                 CProjectInfoHelper.SetProperties(obj, typeInfo.Properties, PartInfo, PartInfo.ClientMethodNamePrefix, true, 0);
@@ -97,7 +97,7 @@ namespace Framework.Project.Client
             CClientPartTable tbl = CAssemblyHelper.CreateObject((CTypeInfo)TableInfo.ClientTypeInfo, type) as CClientPartTable;
             tbl.Part = this;
             tbl.Offline = true;
-            CTypeInfo typeInfo = TableInfo.ClientTypeInfo;
+            CTypeInfoWithProperties typeInfo = TableInfo.ClientTypeInfo;
             if (typeInfo.Properties != null)
             {
                 CProjectInfoHelper.SetProperties(tbl, typeInfo.Properties, TableInfo, TableInfo.ClientMethodNamePrefix, true, 0);

@@ -1,7 +1,8 @@
+extern alias FrameworkException;
 using System;
 using System.Windows.Forms;
 
-using Framework.Exception;
+using FrameworkException::Framework.Exception;
 using Framework.IO;
 using Framework.Logging;
 using Framework.Project.Common;

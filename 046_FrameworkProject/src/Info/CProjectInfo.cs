@@ -116,6 +116,12 @@ namespace Framework.Project.Info
         /// </summary>
         public string[] GetAllScriptAssemblies(CScriptObjectGroup Group, bool ThrowExceptionIfAssemblyNotFound = true) { return CScriptHelper.GetAllScriptAssemblies(Group, Assemblies, ScriptAssemblies, ThrowExceptionIfAssemblyNotFound); }
         /// <summary>
+        /// Source code integrity check of one configured type: its assembly and type must be found, and (with
+        /// CheckBaseType) the type must derive from BaseType; otherwise a CProjectException is thrown. An empty
+        /// TypeInfo stands for BaseType itself and passes.
+        /// </summary>
+        public void CheckType(CTypeInfo TypeInfo, Type BaseType, bool CheckBaseType = true) { CAssemblyHelper.GetType(TypeInfo, BaseType, true, CheckBaseType); }
+        /// <summary>
         /// Combines the group with the project's script language and ScriptNamespaces.
         /// ScriptNamespaces may still be null if it was never set.
         /// </summary>

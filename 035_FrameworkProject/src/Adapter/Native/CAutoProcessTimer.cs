@@ -4,16 +4,13 @@ using System;
 using System.Windows.Forms;
 using System.Runtime.Remoting;
 using System.Threading;
-using DevExpress.Xpo.DB;
 using Framework.Utils;
 using Framework.IO;
-using Framework.XtraReportsLibrary;
 using Framework.Project.Info;
 using Framework.Logging;
 using Framework.License;
 using Framework.License.Web.Client;
 using Framework.Project.Common;
-using Framework.Utils.NamedAPIClient.Client;
 using Framework.Data.Sql;
 
 #endregion

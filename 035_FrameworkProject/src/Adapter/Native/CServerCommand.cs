@@ -4,13 +4,10 @@ using System;
 using System.Windows.Forms;
 using System.Transactions;
 using System.Runtime.Remoting;
-using DevExpress.Xpo;
-using DevExpress.Xpo.DB;
 using Framework.Utils;
 using Framework.IO;
 using Framework.Data.Sql;
 using Framework.Project.Info;
-using Framework.Data.Exceptions;
 using Framework.Project.Common;
 
 #endregion

@@ -4,13 +4,9 @@ using System;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Runtime.Remoting;
-using DevExpress.Xpo.DB;
 using Framework.Utils;
 using Framework.IO;
 using Framework.Data.Sql;
-using Framework.Project.Domain;
-using Framework.Project.Commands;
-using Framework.Data.Exceptions;
 using Framework.Project.Info;
 using Framework.Project.Common;
 

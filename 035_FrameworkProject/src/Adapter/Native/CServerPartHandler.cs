@@ -2,7 +2,6 @@
 
 using System.Windows.Forms;
 using System.Runtime.Remoting;
-using DevExpress.Xpo.DB;
 using Framework.Utils;
 using Framework.IO;
 using Framework.Data.Sql;

@@ -4,13 +4,11 @@ using System;
 using System.Windows.Forms;
 using System.IO;
 using System.Runtime.Remoting;
-using DevExpress.Xpo.DB;
 using Framework.Utils;
 using Framework.IO;
 using Framework.Data.Sql;
 using Framework.Project.Info;
 using Framework.Project.Common;
-using Framework.Project.Domain;
 
 #endregion
 

@@ -6,7 +6,6 @@ using System.ComponentModel;
 using System.Reflection;
 using System.Data;
 using System.Runtime.Remoting;
-using DevExpress.Xpo.DB;
 using Framework.Utils;
 using Framework.IO;
 using Framework.Data.Sql;

@@ -8,7 +8,6 @@ using DevExpress.Data;
 using DevExpress.XtraEditors;
 using Framework.Utils;
 using Framework.Project.Info;
-using Framework.Project.Connection;
 using Framework.Project.Common;
 
 #endregion

@@ -3,7 +3,6 @@
 using System;
 using System.Windows.Forms;
 using System.Runtime.Remoting;
-using DevExpress.Xpo.DB;
 using Framework.Utils;
 using Framework.IO;
 using Framework.Data.Sql;

@@ -3,12 +3,10 @@
 using System;
 using System.Windows.Forms;
 using System.Runtime.Remoting;
-using DevExpress.Xpo.DB;
 using Framework.Utils;
 using Framework.IO;
 using Framework.Data.Sql;
 using Framework.Project.Info;
-using Framework.Project.Domain;
 using Framework.Project.Common;
 
 #endregion

@@ -4,7 +4,6 @@ using Framework.Data;
 using Framework.Project.Data;
 using Framework.Project.Info;
 using Framework.Project.Adapter.Native;
-using Framework.Project.Domains;
 
 namespace Framework.Project.Objects.Server
 {

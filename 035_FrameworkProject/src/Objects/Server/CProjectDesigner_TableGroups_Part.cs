@@ -1,7 +1,6 @@
 using System;
 
 using Framework.Data;
-using Framework.Project.Domains;
 using Framework.Project.Info;
 using Framework.Project.Adapter.Native;
 

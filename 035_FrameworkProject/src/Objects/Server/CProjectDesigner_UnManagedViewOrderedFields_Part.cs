@@ -4,7 +4,6 @@ using System;
 using System.Windows.Forms;
 using System.Runtime.Remoting;
 using DevExpress.XtraRichEdit.Model;
-using DevExpress.Xpo.DB;
 using Framework.Project.Adapter.Native;
 using Framework.Utils;
 using Framework.IO;

@@ -377,7 +377,7 @@ namespace Framework.Project.Common
             // A style qualifies in three cases. A Bold style qualifies when it is preferred or
             // AllowAll is set. Any style qualifies when it lists this field, or when it lists a
             // group the field belongs to. Otherwise the condition is not evaluated.
-            if ((AllowAll || StyleInfo.Preferred) && StyleInfo.Type == CConditionalAppearanceStyleType.Bold
+            if ((AllowAll || StyleInfo.Preferred) && StyleInfo.Type == CConditionalAppearanceStyleType.AllFields
                 || !CUtils.IsNullOrEmpty(StyleInfo.Fields) && StyleInfo.Fields[FieldName, false] != null
                 || !CUtils.IsNullOrEmpty(StyleInfo.Groups) && (fieldInfo = ObjectInfo[FieldName, false]) != null && fieldInfo.HasGroups(StyleInfo.Groups))
             {

@@ -348,7 +348,7 @@ namespace Framework.Project.Common
             {
                 if (FilterItem == null)
                 {
-                    FilterItem = CConditionItemInfo.Create(DataObject.UserFilter, CConditionItemType.Condition, null, null);
+                    FilterItem = CConditionItemInfo.Create(DataObject.UserFilter, CConditionItemType.Expression, null, null);
                 }
             }
 

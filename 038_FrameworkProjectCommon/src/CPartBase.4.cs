@@ -258,7 +258,7 @@ namespace Framework.Project.Common {
 			if(!string.IsNullOrEmpty(ObjectInfo.Filter)) {
 				if(Condition == null)
 					Condition = new CConditionInfo(ObjectInfo.ObjectInfo.Fields);
-				CConditionItemInfo.Create(Condition, CConditionItemType.SqlExpression, null, SqlBuilder.SetCustomCommands(ObjectInfo.ObjectInfo.ProjectInfo,
+				CConditionItemInfo.Create(Condition, CConditionItemType.Expression, null, SqlBuilder.SetCustomCommands(ObjectInfo.ObjectInfo.ProjectInfo,
 					ObjectInfo.ObjectInfo, Table, ObjectInfo.Filter, SqlBuilder.CreateParameters(), Table.ActiveRowView != null ? Table.ActiveRowView.Row : null, null,
 					null)).Parameters = SqlBuilder.Parameters;
 				// Parameters were created only to build this filter expression and are released

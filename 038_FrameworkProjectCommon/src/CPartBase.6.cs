@@ -127,7 +127,7 @@ public abstract partial class CPartBase<TTable, TDataObject> : CPartBase where T
                         CConditionInfo Condition = CSqlBuilder.GetFieldsDataCondition(RelationInfo.FieldRelations.RelationedFields, RelationInfo.FieldRelations.RelationFields, Data);
                         if (!string.IsNullOrEmpty(RelationInfo.SqlCondition))
                         {
-                            CConditionItemInfo.Create(Condition, CConditionItemType.SqlCriteria, SqlCriteria: RelationInfo.SqlCondition);
+                            CConditionItemInfo.Create(Condition, CConditionItemType.Expression, null, RelationInfo.SqlCondition);
                         }
 
                         DataRow[] IntersectRows = CDataSearch.SelectRows(Table.Table, Condition);
@@ -222,7 +222,7 @@ public abstract partial class CPartBase<TTable, TDataObject> : CPartBase where T
         // Eğer Objectler arası şart varsa
         if (!string.IsNullOrEmpty(RelationInfo.SqlCondition))
         {
-            CConditionItemInfo.Create(Condition, CConditionItemType.SqlCriteria, SqlCriteria: RelationInfo.SqlCondition);
+            CConditionItemInfo.Create(Condition, CConditionItemType.Expression, null, RelationInfo.SqlCondition);
         }
 
         CDataObjectBase DataObject = (CDataObjectBase)CProjectHelper.GetDataObject(Table.Table, true);

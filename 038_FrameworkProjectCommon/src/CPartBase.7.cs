@@ -147,7 +147,7 @@ namespace Framework.Project.Common
                     // returns the stored maximum plus one.
                     value = CProjectInfoHelper.UseVirtualAutoIncrementCounters
                         ? ProjectAdapter.GetVirtualAutoIncrementValue(field, false, condition,
-                            State == CPartState.Add && !IfExists, exists)
+                            State == CPartState.NewRecord && !IfExists, exists)
                         : ProjectAdapter.GetIncreasedMaxValue(field, condition);
                 }
                 else

@@ -614,7 +614,7 @@ namespace Framework.Project.Common
 							UserLoader = CProjectLoaderFactory.CreateUserProjectLoader(Configuration.UserLoaderConfiguration);
 							UserLoader.Initialize();
 						}
-						Projects = new CProjectInfoList(Configuration.ProjectID, Loader, UserLoader, null, CProjectInfoState.LoadedForAll);
+						Projects = new CProjectInfoList(Configuration.ProjectID, Loader, UserLoader, null, CProjectInfoState.Normal);
 						// Compile errors are raised as exceptions, so a failed debug compile stops
 						// Prepare.
 						Projects.AfterCompileError += delegate(object sender, CCompileErrorEventArgs e)
@@ -819,7 +819,7 @@ namespace Framework.Project.Common
 		/// </summary>
 		public bool IsAccessible(INumberedObject ObjectInfo, CPartOpenType PartOpenType, bool ForUserAccess = true, List<CRightAssignmentInfo> Assignments = null)
 		{
-			if (PartOpenType != CPartOpenType.Normal && ObjectInfo is CPartInfo)
+			if (PartOpenType != CPartOpenType.List && ObjectInfo is CPartInfo)
 				return IsAccessible(ObjectInfo, CListAccessLevel.View, ForUserAccess, Assignments);
 			else
 				return IsAccessible(ObjectInfo, ForUserAccess, Assignments);

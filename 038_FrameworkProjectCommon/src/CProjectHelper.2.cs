@@ -499,9 +499,9 @@ namespace Framework.Project.Common
                     // Detail-record collections always qualify. A single detail record qualifies
                     // only for a single-record view, and a detail record list only for a
                     // record-list view.
-                    if (RelationedObject.RelationedObjectType == CPartRelationedObjectType.DetailRecords ||
-                        !RecordList && RelationedObject.RelationedObjectType == CPartRelationedObjectType.DetailRecord ||
-                        RecordList && RelationedObject.RelationedObjectType == CPartRelationedObjectType.DetailRecordList)
+                    if (RelationedObject.RelationedObjectType == CPartRelationedObjectType.PartAndRecordList ||
+                        !RecordList && RelationedObject.RelationedObjectType == CPartRelationedObjectType.Part ||
+                        RecordList && RelationedObject.RelationedObjectType == CPartRelationedObjectType.RecordList)
                         RelationedObjects.Add(RelationedObject);
                 }
             }

@@ -26,8 +26,8 @@ namespace Framework.Project.Common {
 			CNamedObjectList<CPartCommandInfo> PartCommands = new CNamedObjectList<CPartCommandInfo>();
 			foreach (CPartCommandInfo PartCommandInfo in PartInfo.Commands) {
 				if (object.ReferenceEquals(PartCommandInfo.PartTableInfo, TableInfo)) {
-					if (PartCommandInfo.CommandType == CPartCommandType.Common ||
-						(!RecordList && PartCommandInfo.CommandType == CPartCommandType.Record) ||
+					if (PartCommandInfo.CommandType == CPartCommandType.PartAndRecordList ||
+						(!RecordList && PartCommandInfo.CommandType == CPartCommandType.Part) ||
 						(RecordList && PartCommandInfo.CommandType == CPartCommandType.RecordList)) {
 						PartCommands.Add(PartCommandInfo);
 					}

@@ -24,7 +24,7 @@ namespace Framework.Project.Common
             CConditionInfo Conditions = new CConditionInfo(Table.Object.Fields);
             CreateRequiredFilterItemsAndDefaultValues(ProjectAdapter, Table.Object.ProjectInfo, Table.Object, Table.Object.Fields, Conditions, null);
             // Only the first settings row is passed on. With no rows the method returns false.
-            DataTable Data = ProjectAdapter.LoadDataObject(Table.Object, Conditions, 0, 0, 0, false, null, CRecordSelectionType.UseFilter, 0);
+            DataTable Data = ProjectAdapter.LoadDataObject(Table.Object, Conditions, 0, 0, 0, false, null, CRecordSelectionType.All, 0);
             if (Data.DefaultView.Count > 0)
                 Result = LoadCustomVersion(Data.DefaultView[0].ToObject<CProjectDesigner_Tables_Settings_Data>(true));
             return Result;
@@ -43,7 +43,7 @@ namespace Framework.Project.Common
             // Unlike the custom-version load, this passes the project ID into the required filter
             // items.
             CreateRequiredFilterItemsAndDefaultValues(ProjectAdapter, Table.Object.ProjectInfo, Table.Object, Table.Object.Fields, Conditions, null, ProjectAdapter.ProjectInfo.ID);
-            DataTable Data = ProjectAdapter.LoadDataObject(Table.Object, Conditions, 0, 0, 0, false, null, CRecordSelectionType.UseFilter, 0);
+            DataTable Data = ProjectAdapter.LoadDataObject(Table.Object, Conditions, 0, 0, 0, false, null, CRecordSelectionType.All, 0);
             // Only the first row of the default view is used. Any further rows are ignored.
             if (Data.DefaultView.Count > 0)
             {
@@ -87,7 +87,7 @@ namespace Framework.Project.Common
             CProjectDesigner_Tables_FtpSettings Table = ProjectAdapter.DesignerProjectInfo.ToObject<CProjectDesigner>(true).Tables.FtpSettings;
             CConditionInfo Conditions = new CConditionInfo(Table.Object.Fields);
             CreateRequiredFilterItemsAndDefaultValues(ProjectAdapter, Table.Object.ProjectInfo, Table.Object, Table.Object.Fields, Conditions, null, ProjectAdapter.ProjectInfo.ID);
-            DataTable Data = ProjectAdapter.LoadDataObject(Table.Object, Conditions, 0, 0, 0, false, null, CRecordSelectionType.UseFilter, 0);
+            DataTable Data = ProjectAdapter.LoadDataObject(Table.Object, Conditions, 0, 0, 0, false, null, CRecordSelectionType.All, 0);
             if (Data.DefaultView.Count > 0)
             {
                 CProjectDesigner_Tables_FtpSettings_Data Item = Data.DefaultView[0].ToObject<CProjectDesigner_Tables_FtpSettings_Data>(true);
@@ -136,7 +136,7 @@ namespace Framework.Project.Common
             CProjectDesigner_Tables_ActiveUsers Table = ProjectAdapter.DesignerProjectInfo.ToObject<CProjectDesigner>(true).Tables.ActiveUsers;
             CConditionInfo Conditions = new CConditionInfo(Table.Object.Fields);
             CreateRequiredFilterItemsAndDefaultValues(ProjectAdapter, Table.Object.ProjectInfo, Table.Object, Table.Object.Fields, Conditions, null, ProjectAdapter.ProjectInfo.ID);
-            foreach (DataRowView Item in ProjectAdapter.LoadDataObject(Table.Object, new CFieldInfoList(Table.RowID, Table.UserName), Conditions, 0, 0, 0, false, null, CRecordSelectionType.UseFilter, 0).DefaultView)
+            foreach (DataRowView Item in ProjectAdapter.LoadDataObject(Table.Object, new CFieldInfoList(Table.RowID, Table.UserName), Conditions, 0, 0, 0, false, null, CRecordSelectionType.All, 0).DefaultView)
                 Result.Add(Item.ToObject<CProjectDesigner_Tables_ActiveUsers_Data>(true).UserName);
             return Result.ToArray();
         }
@@ -234,7 +234,7 @@ namespace Framework.Project.Common
                     // Parameters are created for the script, attached to the new condition item,
                     // and then released on the builder. Keep that order, or the item would hold
                     // parameters that were already destroyed.
-                    CConditionItemInfo.Create(Result, CConditionItemType.Script, null, Part.ProjectAdapter.SqlBuilder.SetCustomCommands(Part.PartInfo.ProjectInfo, ParentObjectRelation.SelectionObjectInfo, Part.GetTable(TableInfo), ParentObjectRelation.SelectionFilter, Part.SqlBuilder.CreateParameters(), ParentTable.ActiveRowView.Row, null, null)).Parameters = Part.SqlBuilder.Parameters;
+                    CConditionItemInfo.Create(Result, CConditionItemType.Expression, null, Part.ProjectAdapter.SqlBuilder.SetCustomCommands(Part.PartInfo.ProjectInfo, ParentObjectRelation.SelectionObjectInfo, Part.GetTable(TableInfo), ParentObjectRelation.SelectionFilter, Part.SqlBuilder.CreateParameters(), ParentTable.ActiveRowView.Row, null, null)).Parameters = Part.SqlBuilder.Parameters;
                     Part.SqlBuilder.DestroyParameters();
                 }
             }

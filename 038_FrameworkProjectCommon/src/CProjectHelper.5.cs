@@ -373,8 +373,8 @@ namespace Framework.Project.Common
 			if (!string.IsNullOrEmpty(RelationInfo.RelationFilter))
 			{
 				string RelationFilterString = DataObject.SqlBuilder.SetCustomCommands(DataObject.ObjectInfo.ProjectInfo, RelationInfo.RelationObjectInfo, View.Table.GetDataObject(true), RelationInfo.RelationFilter, DataObject.SqlBuilder.CreateParameters(), Row, null, View);
-				CConditionItemInfo.Create(Condition, CConditionItemType.ItemString, null, RelationFilterString).Parameters = DataObject.SqlBuilder.Parameters;
-				CConditionItemInfo.Create(DataObject.InitialFilter, CConditionItemType.ItemString, null, RelationFilterString).Parameters = DataObject.SqlBuilder.Parameters;
+				CConditionItemInfo.Create(Condition, CConditionItemType.Expression, null, RelationFilterString).Parameters = DataObject.SqlBuilder.Parameters;
+				CConditionItemInfo.Create(DataObject.InitialFilter, CConditionItemType.Expression, null, RelationFilterString).Parameters = DataObject.SqlBuilder.Parameters;
 				DataObject.SqlBuilder.DestroyParameters();
 			}
 			return Condition;

@@ -348,7 +348,7 @@ namespace Framework.Project.Common
                 ProjectHelpLoader.Initialize();
             }
 
-            CProjectInfoList ProjectInfoList = new CProjectInfoList(ApplicationSettings.ProjectID, ProjectLoader, null, ProjectHelpLoader, State ?? CProjectInfoState.Finished);
+            CProjectInfoList ProjectInfoList = new CProjectInfoList(ApplicationSettings.ProjectID, ProjectLoader, null, ProjectHelpLoader, State ?? CProjectInfoState.Normal);
 
             if (Simple)
             {

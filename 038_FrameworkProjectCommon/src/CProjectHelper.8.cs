@@ -274,7 +274,7 @@ namespace Framework.Project.Common
 					if(!TableInfo.Virtual && TableInfo["ProjectID"] != null)
 					{
 						//--------------------------------------------------------
-						DataTable DataTable = SuspendAll(ProjectAdapter.LoadDataObject(TableInfo, new CConditionInfo(TableInfo.Fields, new CConditionItemInfo(TableInfo["ProjectID"], ProjectID)), 0, 0, 0, false, null, CRecordSelectionType.VisibleNew, 0), true, false);
+						DataTable DataTable = SuspendAll(ProjectAdapter.LoadDataObject(TableInfo, new CConditionInfo(TableInfo.Fields, new CConditionItemInfo(TableInfo["ProjectID"], ProjectID)), 0, 0, 0, false, null, CRecordSelectionType.All, 0), true, false);
 						foreach(DataRowView RowView in DataTable.DefaultView)
 						{
 							RowView["ProjectID"] = TargetProjectID;

@@ -56,7 +56,7 @@ namespace Framework.Project.Common
                         0,
                         false,
                         null,
-                        CRecordSelectionType.BySearchConditions,
+                        CRecordSelectionType.All,
                         0);
 
                 if (dt != null && dt.DefaultView.Count > 0)
@@ -430,7 +430,7 @@ namespace Framework.Project.Common
             return SuspendAll(ProjectAdapter.LoadDataObject(TableInfo,
                 new CFieldInfoList(TableInfo.KeyFieldInfo, TableInfo["Version"]),
                 new CConditionInfo(TableInfo.Fields,
-                    new CConditionItemInfo(TableInfo["ProjectID"], ProjectID)), 0, 0, 0, false, null, CRecordSelectionType.BySearchConditions, 0));
+                    new CConditionItemInfo(TableInfo["ProjectID"], ProjectID)), 0, 0, 0, false, null, CRecordSelectionType.All, 0));
         }
 
         public static DataTable GetHelpVersionAsTable(CProjectAdapterBase ProjectAdapter, int ProjectID)
@@ -445,7 +445,7 @@ namespace Framework.Project.Common
             return SuspendAll(ProjectAdapter.LoadDataObject(TableInfo,
                 new CFieldInfoList(TableInfo.KeyFieldInfo, TableInfo["HelpVersion"]),
                 new CConditionInfo(TableInfo.Fields,
-                    new CConditionItemInfo(TableInfo["ProjectID"], ProjectID)), 0, 0, 0, false, null, CRecordSelectionType.BySearchConditions, 0));
+                    new CConditionItemInfo(TableInfo["ProjectID"], ProjectID)), 0, 0, 0, false, null, CRecordSelectionType.All, 0));
         }
 
         public static DataTable GetDatabaseVersionAsTable(CProjectAdapterBase ProjectAdapter, int ProjectID, int DatabaseID)
@@ -461,7 +461,7 @@ namespace Framework.Project.Common
                 new CFieldInfoList(TableInfo.KeyFieldInfo, TableInfo["Version"]),
                 new CConditionInfo(TableInfo.Fields,
                     new CConditionItemInfo(TableInfo["ProjectID"], ProjectID),
-                    new CConditionItemInfo(TableInfo["DatabaseID"], DatabaseID)), 0, 0, 0, false, null, CRecordSelectionType.BySearchConditions, 0));
+                    new CConditionItemInfo(TableInfo["DatabaseID"], DatabaseID)), 0, 0, 0, false, null, CRecordSelectionType.All, 0));
         }
 
         public static Version GetProjectVersion(CProjectAdapterBase ProjectAdapter, int ProjectID)

@@ -201,7 +201,7 @@ namespace Framework.Project.Common
                             // collides; for a virtual owner the check is skipped and the in-memory
                             // maximum always applies.
                             if (FieldInfo.Owner.Virtual || CDataSearch.Search(Tables[partTableInfo.TableIndex].Table,
-                                condition1, CSearchDirection.AfterCurrent) != -1)
+                                condition1, CSearchDirection.Forward) != -1)
                             {
                                 double value1 =
                                     (double)

@@ -89,7 +89,7 @@ namespace Framework.Project.Client
 					{
 						// The image is created inside the using block and the stream is then
 						// disposed.
-						CLocalSettings.Default.BackgroundImage = Drawing.Image.FromStream(memoryStream);
+						CLocalSettings.Default.BackgroundImage = System.Drawing.Image.FromStream(memoryStream);
 					}
 				}
 				catch (System.Exception ex)

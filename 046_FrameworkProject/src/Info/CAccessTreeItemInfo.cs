@@ -52,6 +52,14 @@ namespace Framework.Project.Info
 
 		public bool RequiresConfirmation { get; set; }
 
+		public bool RequiresAuthentication { get; set; }
+
+		public CAccessTreeItemDisplayType DisplayType { get; set; }
+
+		public CRecordRequireType RecordRequireType { get; set; }
+
+		public bool RequiresRecord { get { return RecordRequireType != CRecordRequireType.None; } }
+
 		public bool Validate { get; set; }
 
 		public CExpressionInfo EnabledExpression { get; set; }

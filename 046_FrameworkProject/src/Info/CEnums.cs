@@ -38,7 +38,8 @@ namespace Framework.Project.Info
         None,
         Project,
         Database,
-        Help
+        Help,
+        Server
     }
 
     public enum CHorzAlignment
@@ -325,7 +326,9 @@ namespace Framework.Project.Info
     {
         None,
         Unique,
-        UniqueInAllTables
+        UniqueInAllTables,
+        SelectFirst,
+        SelectFirstByFieldDataOwner
     }
 
     public enum CObjectRelationSelectionObjectOwnerObjectType
@@ -349,7 +352,8 @@ namespace Framework.Project.Info
     {
         List,
         NewRecord,
-        SingleRecord
+        SingleRecord,
+        FilteredRecords
     }
 
     public enum CPartMode
@@ -464,7 +468,29 @@ namespace Framework.Project.Info
         MoveDown10,
         MoveUp100,
         MoveDown100,
-        BatchCopy
+        BatchCopy,
+        View,
+        Edit,
+        Remove,
+        RefreshAll,
+        RefreshAndNew,
+        CopyToNewTable,
+        AddFirst,
+        AddPrior,
+        AddNext,
+        AddLast,
+        AddUnder,
+        InsertFirst,
+        InsertPrior,
+        InsertNext,
+        InsertLast,
+        InsertUnder,
+        NewPrior,
+        NewNext,
+        RespondIn,
+        RespondInAll,
+        RespondedListIn,
+        RespondedFormIn
     }
 
     public enum CFormMode
@@ -535,7 +561,23 @@ namespace Framework.Project.Info
         MoveUp100,
         MoveDown100,
         BatchCopy,
-        BatchDelete
+        BatchDelete,
+        Edit,
+        Remove,
+        Cancel,
+        Restore,
+        SaveAndClose,
+        Reset,
+        Post,
+        PostAndClose,
+        ViewFirst,
+        ViewPrior,
+        ViewNext,
+        ViewLast,
+        EditFirst,
+        EditPrior,
+        EditNext,
+        EditLast
     }
 
     public enum CMoveRowType
@@ -558,7 +600,10 @@ namespace Framework.Project.Info
         Saving,
         Deleting,
         Copying,
-        CopyingRow
+        CopyingRow,
+        Closed,
+        Editing,
+        InsertPrepare
     }
 
     public enum CProjectInfoState
@@ -801,7 +846,8 @@ namespace Framework.Project.Info
         View,
         InAccessible,
         Null,
-        ForUserPasswordChangeRight
+        ForUserPasswordChangeRight,
+        ViewSelectedRowInsert
     }
 
     public enum CFieldAccessLevel
@@ -935,7 +981,9 @@ namespace Framework.Project.Info
     public enum CErrorProcessType
     {
         Stop,
-        Continue
+        Continue,
+        SuspendOrOmit,
+        SuspendAndAdvice
     }
 
     public enum CReNameableObjectType
@@ -959,7 +1007,8 @@ namespace Framework.Project.Info
         NoControl,
         MustExist,
         IfFilledMustExist,
-        OlnlyNoExistanceControl
+        OlnlyNoExistanceControl,
+        SaveWithParentTable
     }
 
     /// <summary>
@@ -1002,7 +1051,10 @@ namespace Framework.Project.Info
     {
         OneToMany,
         OneToOne,
-        ManyToOne
+        ManyToOne,
+        None,
+        FieldRelation,
+        Native
     }
     public enum CIndexType
     {
@@ -1036,14 +1088,17 @@ namespace Framework.Project.Info
         None,
         FirstValue,
         FirstSingleValue,
-        NecessaryFirstValueSelectionType
+        NecessaryFirstValueSelectionType,
+        LastValue
     }
 
     public enum CRecordUpdateType
     {
         Field,
         Row,
-        Join
+        Join,
+        Assignment,
+        Delete
     }
 
     public enum CConditionItemType
@@ -1101,7 +1156,8 @@ namespace Framework.Project.Info
         NoControl,
         MustExist,
         IfFilledMustExist,
-        MustCreateIfNotExist
+        MustCreateIfNotExist,
+        Reload
     }
 
     public enum CFieldOwnerObjectType
@@ -1113,7 +1169,8 @@ namespace Framework.Project.Info
         UnitedView,
         Procedure,
         PartTable,
-        PartManager
+        PartManager,
+        None
     }
 
     /// <summary>
@@ -1428,6 +1485,8 @@ namespace Framework.Project.Info
         PartWorkflow,
         PartManagerWorkflow,
         Schedule,
+        TopicGroup,
+        MenuItem,
         Unkown = -1
     }
 
@@ -1602,7 +1661,8 @@ namespace Framework.Project.Info
     {
         Accessible,
         AccessibleOnlyFromOwnProject,
-        InAccessible
+        InAccessible,
+        Independent
     }
 
     public enum CPartButtonObjectType

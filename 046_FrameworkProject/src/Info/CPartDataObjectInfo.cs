@@ -103,6 +103,15 @@ namespace Framework.Project.Info
 		}
 
 		/// <summary>
+		/// The fields the part's data object loads: the fields chosen for the part, or all fields of ObjectInfo
+		/// when none were chosen.
+		/// </summary>
+		public CFieldInfoList GetObjectFields()
+		{
+			return Fields.Count > 0 ? Fields : GetFields();
+		}
+
+		/// <summary>
 		/// With Test the condition is only checked and null is returned; otherwise its function
 		/// script plus a new line. Without a condition the result is null.
 		/// </summary>

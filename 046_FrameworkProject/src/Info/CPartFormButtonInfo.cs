@@ -182,6 +182,8 @@ namespace Framework.Project.Info
 
         public CPartFormInfo FormInfo { get; set; }
 
+        public CRecordRequireType RecordRequireType { get; set; }
+
         /// <summary>
         /// The part table the button works on; required when loading.
         /// </summary>

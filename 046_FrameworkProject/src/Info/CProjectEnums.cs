@@ -26,7 +26,9 @@ namespace Framework.Project.Info
         Standard,
         Caption,
         CaptionInMenu,
-        CaptionGlyph
+        CaptionGlyph,
+        Group,
+        SomeObject
     }
 
     public enum CAccessTreeItemObjectType

@@ -461,7 +461,29 @@ namespace Framework.Project.Info
 						Properties.Resources.strMoveDown10,
 						Properties.Resources.strMoveUp100,
 						Properties.Resources.strMoveDown100,
-						Properties.Resources.strBatchCopy
+						Properties.Resources.strBatchCopy,
+						Properties.Resources.strView,
+						Properties.Resources.strEdit,
+						Properties.Resources.strRemove,
+						Properties.Resources.strRefreshAll,
+						Properties.Resources.strRefreshAndNew,
+						Properties.Resources.strCopyToNewTable,
+						Properties.Resources.strAddFirst,
+						Properties.Resources.strAddPrior,
+						Properties.Resources.strAddNext,
+						Properties.Resources.strAddLast,
+						Properties.Resources.strAddUnder,
+						Properties.Resources.strInsertFirst,
+						Properties.Resources.strInsertPrior,
+						Properties.Resources.strInsertNext,
+						Properties.Resources.strInsertLast,
+						Properties.Resources.strInsertUnder,
+						Properties.Resources.strNewPrior,
+						Properties.Resources.strNewNext,
+						Properties.Resources.strRespondIn,
+						Properties.Resources.strRespondInAll,
+						Properties.Resources.strRespondedListIn,
+						Properties.Resources.strRespondedFormIn
 					};
 				}
 				return FPartFormStandardCommandCaptions;

@@ -10,7 +10,7 @@ namespace Framework.Project.Adapter.Native
       public CCompaniesPart() : base()
       {
          // Connection info is for company databases; the saved row fills it before the check runs.
-         Info.UsageType = CDatabaseUsageType.Companies;
+         Info.UsageType = CDatabaseUsageType.Company;
       }
 
       public override bool OnAfterSaveRecord()

@@ -302,7 +302,7 @@ namespace Framework.Project.Adapter.Native
             if (CheckConnectionDropped)
                 CConditionItemInfo.Create(Filter, ActiveUserCount.ConnectionDropped, false);
             if (GroupID != 0)
-                CConditionItemInfo.Create(Filter, ActiveUserCount.UserGroups, CCompareOperator.Contains, CProjectInfoHelper.GetIDText(GroupID));
+                CConditionItemInfo.Create(Filter, ActiveUserCount.UserGroups, CCompareOperator.Include, CProjectInfoHelper.GetIDText(GroupID));
             var Data = LoadDataObject(ActiveUserCount.Object, Filter);
             if (Data.DefaultView.Count > 0)
                 return CUtils.GetNotNullIntValue(Data.DefaultView[0][ActiveUserCount.UserCount.Name]);
@@ -958,17 +958,17 @@ namespace Framework.Project.Adapter.Native
                     var RowView = Data.DefaultView[0];
                     var UserType = (CUserType)(byte)RowView["UserType"];
                     var SystemConnectionSessionID =
-                        UserType == CUserType.Normal && CProjectInfoHelper.IsSystemUser(UserName) &&
+                        UserType == CUserType.System && CProjectInfoHelper.IsSystemUser(UserName) &&
                         CApplicationSettings.Default.LicenseEnabled &&
                         CApplicationSettings.Default.LicenseInfo.GenerateEncryptedSerial() == Password;
-                    if (UserType == CUserType.Normal && CheckPassword &&
+                    if (UserType == CUserType.System && CheckPassword &&
                         CUtils.IsNullOrEmptyString(RowView["Password"]) && CUtils.IsNullOrEmptyString(RowView["GeneratedPassword"]) &&
                         !CUtils.IsNullOrEmptyString(RowView["EMail"]) && ForgotPassword((string)RowView["EMail"]) == CForgotPasswordResult.Successfull)
                     {
                         Result.Result = CAuthenticationResult.MustChangeForgottenPassword;
                         return Result;
                     }
-                    var PasswordOK = SystemConnectionSessionID || CheckPassword && (UserType == CUserType.Normal ?
+                    var PasswordOK = SystemConnectionSessionID || CheckPassword && (UserType == CUserType.System ?
                         (string)RowView["Password"] == GetHashedPassword(UserName, Password, CheckPassword ? (string)RowView["Password"] : null) ||
                         (string)RowView["GeneratedPassword"] == GetHashedPassword(UserName, Password, CheckPassword ? (string)RowView["GeneratedPassword"] : null)
                         : TryToValidateCredentials(UserName, Password, ref ErrorMessage));
@@ -977,11 +977,11 @@ namespace Framework.Project.Adapter.Native
                     else if (!CheckPassword || PasswordOK)
                     {
                         Result.UserID = (int)RowView["UserID"];
-                        if (!AuthenticateOnly && (byte)RowView["Status"] == (byte)CItemStatus.Normal)
+                        if (!AuthenticateOnly && (byte)RowView["Status"] == (byte)CItemStatus.Active)
                         {
                             CDataHelper.SetData(RowView, "LastAuthenticationTime", GetTime());
                             CDataHelper.SetData(RowView, "WrongPasswordEntryCount", 0);
-                            if (UserType == CUserType.Normal && PasswordOK)
+                            if (UserType == CUserType.System && PasswordOK)
                             {
                                 CDataHelper.SetData(RowView, "Password", GetHashedPassword(UserName, Password));
                                 CDataHelper.SetData(RowView, "GeneratedPassword", "");
@@ -997,7 +997,7 @@ namespace Framework.Project.Adapter.Native
                             CDataHelper.SetData(Data.DefaultView[0],
                                 "WrongPasswordEntryCount", (short)Data.DefaultView[0]["WrongPasswordEntryCount"] + 1);
                             if ((short)Data.DefaultView[0]["WrongPasswordEntryCount"] >= ProjectInfo.AllowedWrongPasswordEntryCount)
-                                CDataHelper.SetData(Data.DefaultView[0], "Status", (byte)CItemStatus.Disconnected);
+                                CDataHelper.SetData(Data.DefaultView[0], "Status", (byte)CItemStatus.Passive);
                             Data.DefaultView[0].EndEdit();
                             UpdateTable(UserTableInfo, Data, false);
                         }
@@ -1057,16 +1057,16 @@ namespace Framework.Project.Adapter.Native
 
                     Result.Result = CAuthenticationResult.Successfull;
 
-                    if (UserInfo.Status == CItemStatus.Disconnected)
+                    if (UserInfo.Status == CItemStatus.Passive)
                         Result.Result = CAuthenticationResult.Disconnected;
                     else if (CProjectInfoHelper.IsExpired(UserInfo.NeverExpires, UserInfo.ExpireTime, GetTime()))
                         Result.Result = CAuthenticationResult.Expired;
                     else
                     {
-                        if (UserInfo.UserType == CUserType.Normal && !UserInfo.PasswordNeverExpires &&
+                        if (UserInfo.UserType == CUserType.System && !UserInfo.PasswordNeverExpires &&
                             UserInfo.PasswordExpireTime < GetTime())
                             Result.Result = CAuthenticationResult.MustChangeExpiredPassword;
-                        else if (UserInfo.UserType == CUserType.Normal &&
+                        else if (UserInfo.UserType == CUserType.System &&
                             !AuthenticateOnly && UserInfo.MustChangePasswordAtFirstLogon)
                             Result.Result = CAuthenticationResult.MustChangePasswordAtFirstLogon;
                         else if (CheckActiveUsersEnabled() && UserInfo.SingleSignOn && IsUserActive())
@@ -1102,8 +1102,8 @@ namespace Framework.Project.Adapter.Native
                 LogEnabled = LastLogEnabled;
                 if (CheckLogEnabled())
                     if (Result.Result == CAuthenticationResult.Successfull)
-                        AddToLogs(CLogProcessType.Login, "", "");
-                    else AddToLogs(CLogProcessType.LoginFail, "", Result.Result + " - " + UserName);
+                        AddToLogs(CLogProcessType.Authenticate, "", "");
+                    else AddToLogs(CLogProcessType.AuthenticateError, "", Result.Result + " - " + UserName);
 
                 CommonCommand.Transaction = null;
                 AllAccessible = LastAllAccessible;
@@ -1160,9 +1160,9 @@ namespace Framework.Project.Adapter.Native
                     Part.LoadRecords();
 
                     if (Part.MainTable.IsEmpty) return Result = CChangePasswordResult.UnexpectedUpdateError;
-                    if ((byte)Part.ActiveRowView["UserType"] != (byte)CUserType.Normal)
+                    if ((byte)Part.ActiveRowView["UserType"] != (byte)CUserType.System)
                         return Result = CChangePasswordResult.NotPermittedToChange;
-                    if ((byte)Part.ActiveRowView["Status"] == (byte)CItemStatus.Disconnected) return Result = CChangePasswordResult.Disconnected;
+                    if ((byte)Part.ActiveRowView["Status"] == (byte)CItemStatus.Passive) return Result = CChangePasswordResult.Disconnected;
 
                     var LastHashedPassword = GetHashedPassword(UserName, Password, (string)Part.ActiveRowView["Password"]);
                     var NewHashedPassword = GetHashedPassword(UserName, NewPassword);
@@ -1192,7 +1192,7 @@ namespace Framework.Project.Adapter.Native
                 if (CheckLogEnabled())
                     if (Result == CChangePasswordResult.Successfull)
                         AddToLogs(CLogProcessType.ChangePassword, "", "");
-                    else AddToLogs(CLogProcessType.ChangePasswordFail, "", Result.ToString());
+                    else AddToLogs(CLogProcessType.ChangePasswordError, "", Result.ToString());
             }
         }
 
@@ -1217,8 +1217,8 @@ namespace Framework.Project.Adapter.Native
                     Part.SetAllAccessLevel(CListAccessLevel.Editable);
                     Part.LoadRecords();
                     if (Part.MainTable.IsEmpty) return Result = CForgotPasswordResult.NotFound;
-                    if ((byte)Part.ActiveRowView["UserType"] != (byte)CUserType.Normal) return Result = CForgotPasswordResult.NotPermittedToChange;
-                    if ((byte)Part.ActiveRowView["Status"] == (byte)CItemStatus.Disconnected) return Result = CForgotPasswordResult.Disconnected;
+                    if ((byte)Part.ActiveRowView["UserType"] != (byte)CUserType.System) return Result = CForgotPasswordResult.NotPermittedToChange;
+                    if ((byte)Part.ActiveRowView["Status"] == (byte)CItemStatus.Passive) return Result = CForgotPasswordResult.Disconnected;
                     if (CProjectInfoHelper.IsExpired((bool)Part.ActiveRowView["NeverExpires"],
                         CUtils.GetNullIfDBNull(Part.ActiveRowView["ExpireTime"]) as DateTime?, GetTime())) return Result = CForgotPasswordResult.Expired;
                     if (CUtils.IsNullOrEmptyString(Part.ActiveRowView["EMail"]))
@@ -1257,7 +1257,7 @@ namespace Framework.Project.Adapter.Native
                 if (CheckLogEnabled())
                     if (Result == CForgotPasswordResult.Successfull)
                         AddToLogs(CLogProcessType.ForgotPassword, "", "");
-                    else AddToLogs(CLogProcessType.ForgotPasswordFail, "", Result.ToString());
+                    else AddToLogs(CLogProcessType.ForgotPasswordError, "", Result.ToString());
             }
         }
 
@@ -1297,7 +1297,7 @@ namespace Framework.Project.Adapter.Native
                 RowView.NeverExpires = (CProjectAdapterBase.Settings.DemoUserValidDayCount <= 0);
                 RowView.ExpireTime = GetTime().AddDays(CProjectAdapterBase.Settings.DemoUserValidDayCount);
                 RowView.Statusß = CProjectAdapterBase.Settings.AutoEnableNewDemoUser ?
-                    CProjectDesigner_Enums_ItemStatus.Normal : CProjectDesigner_Enums_ItemStatus.Disconnected;
+                    CProjectDesigner_Enums_ItemStatus.Active : CProjectDesigner_Enums_ItemStatus.Passive;
                 RowView.EndEdit();
                 var Result = new CCreateDemoUserResult();
                 Result.Result = Part.SaveRecord();
@@ -1468,7 +1468,7 @@ namespace Framework.Project.Adapter.Native
         {
             lock (SyncRoot)
             {
-                if (DatabaseType == CDatabaseType.MsAccess && Level != IsolationLevel.ReadCommitted) Level = IsolationLevel.ReadCommitted;
+                if (DatabaseType == CDatabaseType.MSAccess && Level != IsolationLevel.ReadCommitted) Level = IsolationLevel.ReadCommitted;
                 TransactionCounter++;
                 if (CLocalSettings.Default.LogDatabaseTransactionCounts)
                     CConsoleLogger.Log(GetType().Name + "-" + GetHashCode() + "-Transaction Beginning-" + GetTransactionCounterText(), true, true);
@@ -1566,7 +1566,7 @@ namespace Framework.Project.Adapter.Native
 
         public override DataTable LoadDataObject(CDataObjectInfo ObjectInfo, CFieldInfoList Fields,
             CConditionInfo Filter, COrderedFieldInfoList OrderedFields, CParameterItemValueList Parameters, int From = 0, int To = 0,
-            int CachingDuration = 0, bool ForCaching = false, byte[] HashCode = null, CRecordSelectionType SelectionType = CRecordSelectionType.AllRecord, int SelectionAmount = 0)
+            int CachingDuration = 0, bool ForCaching = false, byte[] HashCode = null, CRecordSelectionType SelectionType = CRecordSelectionType.All, int SelectionAmount = 0)
         {
             OpenConnection();
             try
@@ -1621,7 +1621,7 @@ namespace Framework.Project.Adapter.Native
             ServerDataObject.HashCode = EventArgs.HashCode;
             ServerDataObject.SelectionType = EventArgs.SelectionType;
             ServerDataObject.SelectionAmount = EventArgs.SelectionAmount;
-            var LastSelectAllFields = EventArgs.SelectionType == CRecordSelectionType.AllRecord &&
+            var LastSelectAllFields = EventArgs.SelectionType == CRecordSelectionType.All &&
                 SqlBuilder.GetAnSetSelectAllFields(EventArgs.ObjectInfo, EventArgs.Filter);
             try
             {
@@ -1637,7 +1637,7 @@ namespace Framework.Project.Adapter.Native
         public override object LoadScalar(CDataObjectInfo ObjectInfo, CFieldInfo FieldInfo = null, CConditionInfo Filter = null, COrderedFieldInfoList OrderedFields = null)
         {
             return ExecuteScalar(SqlBuilder.GetObjectSelect(ObjectInfo, FieldInfo != null ? new CFieldInfoList(FieldInfo) : null,
-                Filter, OrderedFields ?? ObjectInfo.OrderedFields, true, CRecordSelectionType.AllRecord, CRecordTopSelectionType.Record, 1));
+                Filter, OrderedFields ?? ObjectInfo.OrderedFields, true, CRecordSelectionType.All, CRecordTopSelectionType.Unit, 1));
         }
 
         public override int GetRecordCount(CDataObjectInfo ObjectInfo, CConditionInfo Filter = null, CParameterItemValueList Parameters = null)
@@ -1839,7 +1839,7 @@ namespace Framework.Project.Adapter.Native
                 using (MemoryStream Stream = new MemoryStream(Encoding.UTF8.GetBytes(Xml)))
                 {
                     Part.IsBackground = true;
-                    Part.Import(Stream, CDataTransferFileType.XML, true, false);
+                    Part.Import(Stream, CDataTransferFileType.Xml, true, false);
                     if (Part.SaveRecord())
                         return Part.ActiveKeyValue;
                     else throw new CProjectException(Part.GetLastError());
@@ -1870,7 +1870,7 @@ namespace Framework.Project.Adapter.Native
                         "KeyValue = " + KeyValue);
                     using (var Stream = new MemoryStream(Encoding.UTF8.GetBytes(Xml)))
                     {
-                        Part.Merge(Stream, CDataTransferFileType.XML, true, false);
+                        Part.Merge(Stream, CDataTransferFileType.Xml, true, false);
                         if (Part.SaveRecord())
                             return Part.ActiveKeyValue;
                         else throw new CProjectException(Part.GetLastError());
@@ -2247,7 +2247,7 @@ namespace Framework.Project.Adapter.Native
         public void DeleteInActiveUsers()
         {
             ExecuteNonQuery(new CSqlDeleteCommand(SqlBuilder.GetSqlTable(Projects.ActiveUsersTable),
-                new CSqlCompareCondition(SqlBuilder.GetSqlField(Projects.ActiveUsersTable["LastAccessTime"]), CSqlCompareOperator.LessThan, GetTime().AddTicks(-1 * CProjectInfoHelper.SessionTimeout.Ticks))), true, false);
+                new CSqlCompareCondition(SqlBuilder.GetSqlField(Projects.ActiveUsersTable["LastAccessTime"]), CSqlCompareOperator.Less, GetTime().AddTicks(-1 * CProjectInfoHelper.SessionTimeout.Ticks))), true, false);
             DeleteInActiveRecords();
         }
 
@@ -2356,7 +2356,7 @@ namespace Framework.Project.Adapter.Native
             {
                 var Table = DesignerProjectInfo.Tables["CurrencyPrices"];
                 var Filter = new CConditionInfo(Table.Fields,
-                    new CConditionItemInfo(Table["PriceTime"], CCompareOperator.LessThan, DateTime.Today.AddDays(1)));
+                    new CConditionItemInfo(Table["PriceTime"], CCompareOperator.Less, DateTime.Today.AddDays(1)));
                 CProjectHelper.CreateProjectIDFilterItemAndDefaultValue(this, Table.ProjectInfo, Table, Table.Fields, Filter, null);
                 var Data = LoadDataObject(Table, new CFieldInfoList(Table["PriceTime"]), Filter,
                     new COrderedFieldInfoList(new COrderedFieldInfo(Table["PriceTime"], COrderType.Descending)), 0, 1);
@@ -2389,7 +2389,7 @@ namespace Framework.Project.Adapter.Native
                     {
                         Part.IsBackground = true;
                         CProjectHelper.CreateRequiredFilterItemsAndDefaultValues(Part.MainTable, Configuration.ProjectID);
-                        CConditionItemInfo.Create(Part.MainTable.Filter, PartInfo.MainTableInfo["PriceTime"], CCompareOperator.GreaterThanEqual, (object)null);
+                        CConditionItemInfo.Create(Part.MainTable.Filter, PartInfo.MainTableInfo["PriceTime"], CCompareOperator.GreatEqual, (object)null);
                         Part.LoadRecords();
                         var CurrencyTableInfo = DesignerProjectInfo.Tables["Currencies"];
                         var Data = LoadDataObject(CurrencyTableInfo,

@@ -9,7 +9,7 @@ namespace Framework.Project.Adapter.Native
    {
       public CPeriodsPart() : base()
       {
-         Info.UsageType = CDatabaseUsageType.Periods;
+         Info.UsageType = CDatabaseUsageType.Period;
       }
 
       public override bool OnAfterSaveRecord()

@@ -603,7 +603,7 @@ namespace Framework.Project.Adapter.Native
                     ProjectAdapter.AddOrSetToActiveRecords(this, RecordOwnerUserName);
                 }
                 if (ProjectAdapter.CheckLogEnabled() && !PartInfo.IsActiveUsersOrLogs && ActiveRowView != null)
-                    ProjectAdapter.AddToLogs(CLogProcessType.Select, PartInfo.ProjectInfo.ID, CProjectObjectType.Part, PartInfo.ID, 0,
+                    ProjectAdapter.AddToLogs(CLogProcessType.LoadPart, PartInfo.ProjectInfo.ID, CProjectObjectType.Part, PartInfo.ID, 0,
                         ActiveKeyValue != null ? Convert.ToString(ActiveKeyValue) : "", "", Filter != null && Filter.IsUsable() ? Filter.GetAsString() : "", "",
                         new byte[0]);
             }
@@ -732,7 +732,7 @@ namespace Framework.Project.Adapter.Native
                 if (ProjectAdapter.CheckActiveRecordsEnabled(PartInfo))
                     ProjectAdapter.AddOrSetToActiveRecords(this, null);
                 if (ProjectAdapter.CheckLogEnabled() && !PartInfo.IsActiveUsersOrLogs)
-                    ProjectAdapter.AddToLogs(CLogProcessType.Save, PartInfo.ProjectInfo.ID, CProjectObjectType.Part, PartInfo.ID, 0, ActiveKeyValue != null ? Convert.ToString(ActiveKeyValue) : "",
+                    ProjectAdapter.AddToLogs(CLogProcessType.SavePart, PartInfo.ProjectInfo.ID, CProjectObjectType.Part, PartInfo.ID, 0, ActiveKeyValue != null ? Convert.ToString(ActiveKeyValue) : "",
                         "", "", "", CDataHolder.Settings.GetSavePartDataLogEnabled(PartInfo.SavePartDataLogEnabled, PartInfo.ProjectInfo.SavePartDataLogEnabled) ?
                         CCompression.Compress(CDataHelper.GetXmlData(Data, XmlWriteMode.IgnoreSchema)) : new byte[0]);
                 SendNotificationEMail(Inserting ? CPartProcessType.New : CPartProcessType.Save, ActiveKeyValue);
@@ -766,7 +766,7 @@ namespace Framework.Project.Adapter.Native
             if (Result && ProjectAdapter.CheckActiveRecordsEnabled(PartInfo))
                 ProjectAdapter.DeleteActiveRecord(this);
             if (Result && ProjectAdapter.CheckLogEnabled() && !PartInfo.IsActiveUsersOrLogs)
-                ProjectAdapter.AddToLogs(CLogProcessType.Delete, PartInfo.ProjectInfo.ID, CProjectObjectType.Part, PartInfo.ID, 0, LogActiveKeyValue != null ? Convert.ToString(LogActiveKeyValue) : "",
+                ProjectAdapter.AddToLogs(CLogProcessType.DeletePart, PartInfo.ProjectInfo.ID, CProjectObjectType.Part, PartInfo.ID, 0, LogActiveKeyValue != null ? Convert.ToString(LogActiveKeyValue) : "",
                     "", "", "", CDataHolder.Settings.GetDeletePartDataLogEnabled(PartInfo.DeletePartDataLogEnabled, PartInfo.ProjectInfo.DeletePartDataLogEnabled) ?
                     CCompression.Compress(CDataHelper.GetXmlData(LogData, XmlWriteMode.IgnoreSchema)) : new byte[0]);
             if (Result)

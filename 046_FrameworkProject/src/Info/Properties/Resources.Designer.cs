@@ -437,6 +437,174 @@ namespace Framework.Project.Info.Properties {
             }
         }
 
+        public static string strEdit
+        {
+            get
+            {
+                return ResourceManager.GetString("strEdit", resourceCulture);
+            }
+        }
+
+        public static string strRemove
+        {
+            get
+            {
+                return ResourceManager.GetString("strRemove", resourceCulture);
+            }
+        }
+
+        public static string strRefreshAll
+        {
+            get
+            {
+                return ResourceManager.GetString("strRefreshAll", resourceCulture);
+            }
+        }
+
+        public static string strRefreshAndNew
+        {
+            get
+            {
+                return ResourceManager.GetString("strRefreshAndNew", resourceCulture);
+            }
+        }
+
+        public static string strCopyToNewTable
+        {
+            get
+            {
+                return ResourceManager.GetString("strCopyToNewTable", resourceCulture);
+            }
+        }
+
+        public static string strAddFirst
+        {
+            get
+            {
+                return ResourceManager.GetString("strAddFirst", resourceCulture);
+            }
+        }
+
+        public static string strAddPrior
+        {
+            get
+            {
+                return ResourceManager.GetString("strAddPrior", resourceCulture);
+            }
+        }
+
+        public static string strAddNext
+        {
+            get
+            {
+                return ResourceManager.GetString("strAddNext", resourceCulture);
+            }
+        }
+
+        public static string strAddLast
+        {
+            get
+            {
+                return ResourceManager.GetString("strAddLast", resourceCulture);
+            }
+        }
+
+        public static string strAddUnder
+        {
+            get
+            {
+                return ResourceManager.GetString("strAddUnder", resourceCulture);
+            }
+        }
+
+        public static string strInsertFirst
+        {
+            get
+            {
+                return ResourceManager.GetString("strInsertFirst", resourceCulture);
+            }
+        }
+
+        public static string strInsertPrior
+        {
+            get
+            {
+                return ResourceManager.GetString("strInsertPrior", resourceCulture);
+            }
+        }
+
+        public static string strInsertNext
+        {
+            get
+            {
+                return ResourceManager.GetString("strInsertNext", resourceCulture);
+            }
+        }
+
+        public static string strInsertLast
+        {
+            get
+            {
+                return ResourceManager.GetString("strInsertLast", resourceCulture);
+            }
+        }
+
+        public static string strInsertUnder
+        {
+            get
+            {
+                return ResourceManager.GetString("strInsertUnder", resourceCulture);
+            }
+        }
+
+        public static string strNewPrior
+        {
+            get
+            {
+                return ResourceManager.GetString("strNewPrior", resourceCulture);
+            }
+        }
+
+        public static string strNewNext
+        {
+            get
+            {
+                return ResourceManager.GetString("strNewNext", resourceCulture);
+            }
+        }
+
+        public static string strRespondIn
+        {
+            get
+            {
+                return ResourceManager.GetString("strRespondIn", resourceCulture);
+            }
+        }
+
+        public static string strRespondInAll
+        {
+            get
+            {
+                return ResourceManager.GetString("strRespondInAll", resourceCulture);
+            }
+        }
+
+        public static string strRespondedListIn
+        {
+            get
+            {
+                return ResourceManager.GetString("strRespondedListIn", resourceCulture);
+            }
+        }
+
+        public static string strRespondedFormIn
+        {
+            get
+            {
+                return ResourceManager.GetString("strRespondedFormIn", resourceCulture);
+            }
+        }
+
         public static string strBatchCopy
         {
             get

@@ -268,7 +268,7 @@ namespace Framework.Project.Common
                     {
                         foreach (CFieldInfo FieldInfo in RelationInfo.FieldRelations.RelationedFields)
                         {
-                            if (object.Equals(FieldInfo.GetEmptyValue().GetDBNullIfNull(), Row[FieldInfo.Name]))
+                            if (object.Equals(CUtils.GetDBNullIfNull(FieldInfo.GetEmptyValue()), Row[FieldInfo.Name]))
                             {
                                 break;
                             }
@@ -289,7 +289,7 @@ namespace Framework.Project.Common
                         }
 
                         CConditionItemInfo.Create(Info, FieldSelectionInfo.SourceFieldInfo,
-                            Row[FieldSelectionInfo.TargetFieldInfo.Name].GetNotNullValue(FieldSelectionInfo.SourceFieldInfo.SystemType));
+                            CUtils.GetNotNullValue(Row[FieldSelectionInfo.TargetFieldInfo.Name], FieldSelectionInfo.SourceFieldInfo.SystemType));
                     }
                 }
 

@@ -247,7 +247,7 @@ namespace Framework.Project.Common
                 RelationInfo.RelationControlType == CRelationControlType.IfFilledMustExist && !CProjectDataHelper.IsAnyFieldEmpty(RelationInfo.NotUseForSelectionFilterRelationedFields, Row);
         }
 
-        public static CDataObjectBase GetDataObject(DataTable Table, bool ThrowException = true)
+        public static CDataObjectBase GetDataObject(this DataTable Table, bool ThrowException = true)
         {
             // The data object is found through the table's "DataObject" extended property. A table
             // without it returns null, or throws when ThrowException is true.
@@ -334,7 +334,7 @@ namespace Framework.Project.Common
         /// resuming. Keep the two calls paired with matching flags, or events stay detached or get
         /// attached twice.
         /// </summary>
-        public static DataTable SuspendAll(DataTable Table, bool RemoveEvents = true, bool ThrowException = false)
+        public static DataTable SuspendAll(this DataTable Table, bool RemoveEvents = true, bool ThrowException = false)
         {
             // ThrowException defaults to false, so tables without a data object are skipped
             // silently. This lets whole DataSets be processed even when some of their tables have

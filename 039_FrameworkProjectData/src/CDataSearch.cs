@@ -1009,7 +1009,7 @@ namespace Framework.Project.Data
 
     public static DataRow[] SelectRows
     (
-      DataTable Table,
+      this DataTable Table,
       CConditionInfo ConditionInfo,
       DataViewRowState RowState
     )
@@ -1021,7 +1021,7 @@ namespace Framework.Project.Data
 
     public static DataRow[] SelectRows
     (
-      DataTable Table,
+      this DataTable Table,
       CConditionInfo ConditionInfo
     )
     {

@@ -158,6 +158,16 @@ namespace Framework.Utils {
         }
 
         /// <summary>
+        /// Null and DBNull give 0; with Convert other values go through Convert.ToInt32, else they
+        /// are cast.
+        /// </summary>
+        public static Int32 GetNotNullIntValue(Object Value, Boolean Convert) {
+            if (IsNull(Value)) return 0;
+
+            return Convert ? System.Convert.ToInt32(Value) : (Int32)Value;
+        }
+
+        /// <summary>
         /// Null and DBNull give 0; other values go through Convert.ToInt64.
         /// </summary>
         public static Int64 GetNotNullLongValue(Object Value) {

@@ -3954,7 +3954,7 @@ namespace Framework.Project.Info
 			return Object;
 		}
 
-		public static CDataObjectInfo GetDataObjectInfo(DataTable Table, bool ThrowException = true)
+		public static CDataObjectInfo GetDataObjectInfo(this DataTable Table, bool ThrowException = true)
 		{
 			CDataObjectInfo ObjectInfo = Table.ExtendedProperties[DataObjectInfoPropertyName] as CDataObjectInfo;
 			if (ObjectInfo == null && ThrowException)

@@ -20,14 +20,11 @@ namespace Framework.Project.Windows {
 	using Framework.Project.Common;
 	using Framework.Project.Adapter.Native;
 	using Framework.Project.Client;
-	using Framework.Data.Sql.Builders;
 	using Framework.Project.Data.Schema;
 	using Framework.License.Web.Client;
 	using Framework.Exception.Windows;
 	using Framework.Windows;
 	using Framework.Windows.FileEditor;
-	using Framework.Windows.DevExpressHelper.Extension;
-	using Framework.Windows.DevExpressHelper.Theming;
 	using Framework.Windows.DevExpressHelper;
 	using Framework.Data.Windows;
 	using Framework.License.Windows;

@@ -13,10 +13,6 @@ using DevExpress.XtraTreeList.Nodes;
 using Framework.IO;
 using Framework.Net;
 using Framework.Project.Info;
-using Framework.Messenger.Common;
-using Framework.Messenger.Client;
-using Framework.XtraReports.Windows;
-using Framework.XtraReports.Info;
 using Framework.Windows;
 
 

@@ -4,11 +4,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using Framework.DevExpress;
 using Framework.Project.Info;
 using Framework.Project.Windows;
 using Framework.Windows;
-using Framework.Windows.DevExpress;
 
 namespace Framework.Project.Windows {
 public class CConditionDesignerRoot : CUserControl {

@@ -11,7 +11,6 @@ using DevExpress.XtraEditors.Registrator;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.ViewInfo;
 using System.Data;
-using Framework.Project.Windows.FormHandler;
 
 namespace Framework.Project.Windows
 {

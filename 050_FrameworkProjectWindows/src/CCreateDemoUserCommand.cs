@@ -2,7 +2,6 @@ namespace Framework.Project.Windows
 {
     using System;
     using System.Windows.Forms;
-    using Framework.Exceptions;
     using Framework.Project.Adapter.Native;
     using Framework.Project.Info.Security;
     using Framework.Windows.DevExpressHelper;

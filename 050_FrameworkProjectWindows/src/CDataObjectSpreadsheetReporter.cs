@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
 using Framework;
-using Framework.DevExpress;
 using Framework.Project.Info;
 using Framework.Utils;
 using Framework.Windows;

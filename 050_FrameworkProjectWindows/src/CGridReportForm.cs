@@ -23,11 +23,7 @@ using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraTab;
 using DevExpress.XtraGrid.Views.Card;
 using Framework.Project.Windows.Properties;
-using Framework.Misc.Messenger.Client;
-using Framework.Project.Client.Services;
 using DevExpress.XtraReports;
-using Framework.Exceptions.Project;
-using Framework.Delegates;
 
 namespace Framework.Project.Windows
 {

@@ -13,8 +13,6 @@ namespace Framework.Project.Windows
     using Framework.Win32;
     using Framework.Win32.Security;
     using Framework.Data;
-    using Framework.Exceptions;
-    using Framework.DevExpress;
     using Framework.IO;
     using Framework.Project.Data.Windows;
     using Framework.Project.Info;

@@ -9,7 +9,6 @@ namespace Framework.Project.Windows
     using Framework.Project.Info.Security;
     using Framework.Project.Objects;
     using Framework.Utils;
-    using Framework.Project.Info.Objects;
     using Framework.Windows.DevExpressHelper;
 
     public class CListRoleOwnerUsersCommand : CWindowsPartCommand

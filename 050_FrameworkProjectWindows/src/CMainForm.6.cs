@@ -19,7 +19,6 @@ using Framework.Net.Downloader;
 using Framework.Project.Adapter.Wcf;
 using Framework.Project.Client;
 using Framework.Project.Info;
-using Framework.Project.Windows.GUI;
 using Framework.Utils;
 using Framework.Windows.LayoutHandler.DevExpress;
 
@@ -28,7 +27,6 @@ using DevExpress.XtraPdfViewer;
 using DevExpress.XtraRichEdit;
 using Framework.IO;
 using Framework.Misc.ExternalTool;
-using Framework.Project.Data.Windows.Factory;
 using Framework.Windows.LayoutHandler;
 using Framework.Windows.Snap;
 using DevExpress.XtraBars.Docking2010.Views.Tabbed;

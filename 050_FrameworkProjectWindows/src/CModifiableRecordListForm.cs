@@ -9,11 +9,7 @@ namespace Framework.Project.Windows
   using DevExpress.XtraTreeList;
   using Framework.Project.Client;
   using Framework.Project.Data;
-  using Framework.Project.Data.Query;
-  using Framework.Project.DownloadUpload.Schema;
-  using Framework.Project.ExportDataSchema;
   using Framework.Project.Info;
-  using Framework.Project.ServerConnection;
   using Framework.Windows;
   using Framework.Windows.DevExpressHelper;
 

@@ -8,7 +8,6 @@ using DevExpress.XtraEditors.Registrator;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors;
 using Framework.Utils;
-using Framework.DevExpress;
 using Framework.Drawing;
 using Framework.Windows;
 using Framework.Windows.FileEditor;

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using Framework.DevExpress;
 using Framework.Project.Info;
 using Framework.Windows;
 

@@ -7,10 +7,7 @@ using Framework.Utils;
 using Framework.Globalization;
 using Framework.Data;
 using Framework.Project.Info;
-using Framework.DevExpress;
 using Framework.Windows.DevExpressHelper;
-using Framework.Windows.GridHelper;
-using Framework.Windows.DevExpress;
 using Framework.Windows.XtraReports;
 
 using DevExpress.Office.Utils;

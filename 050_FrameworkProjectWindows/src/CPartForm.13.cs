@@ -13,7 +13,6 @@ using Framework.Project.Client;
 using Framework.Project.Data;
 using Framework.Project.Info;
 using Framework.Utils;
-using Framework.Project.Windows.CommandLine;
 using Framework.Windows.DevExpressHelper;
 
 namespace Framework.Project.Windows

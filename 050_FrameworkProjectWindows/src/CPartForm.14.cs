@@ -41,7 +41,6 @@ namespace Framework.Project.Windows
 	using Framework.Windows.GridControl;
 	using Framework.Windows.VGridControl;
 	using Framework.Windows.XtraReports;
-	using Framework.Windows.DevExpress;
 	using Framework.Windows.LayoutHandler;
 	using Framework.Windows.LayoutHandler.DevExpress;
 	using Framework.Windows.FileEditor;
@@ -49,7 +48,6 @@ namespace Framework.Project.Windows
 	using Framework.Project.Client;
 	using Framework.Project.Info;
 	using Framework.Project.Data.Windows;
-	using Framework.Project.Info.Xml;
 	
 	using Framework.Windows.CulturalEditor;
 	

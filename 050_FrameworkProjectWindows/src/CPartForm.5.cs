@@ -13,7 +13,6 @@ namespace Framework.Project.Windows
 	using Framework.Utils;
 	using Framework.Windows;
 	using Framework.Windows.CulturalEditor;
-	using Framework.Windows.DashboardHandler;
 	using Framework.Windows.DevExpressHelper;
 	using Framework.Windows.FileEditor;
 	using System;

@@ -30,7 +30,6 @@ using E = System.Environment;
 
 using Framework;
 using Framework.Data;
-using Framework.DevExpress;
 using Framework.IO;
 using Framework.Project.Common;
 using Framework.Project.Info;

@@ -24,30 +24,20 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraReports.Parameters;
 
 using Framework;
-using Framework.Configuration;
 using Framework.Data;
-using Framework.DevExpress;
 using Framework.Globalization;
 using Framework.IO;
 using Framework.Messenger.Windows.Client;
-using Framework.Printing;
 using Framework.Project.Common;
-using Framework.Project.Clients;
 using Framework.Project.Data;
 using Framework.Project.Data.Schema;
 using Framework.Project.Data.Windows;
-using Framework.Project.DevExpress;
 using Framework.Project.Info;
-using Framework.Project.Info.Printing;
 using Framework.Project.Info.Properties;
-using Framework.Project.Info.Reporting;
 using Framework.Windows.DevExpressHelper;
 using Framework.Project.Info.Security;
 using Framework.Utils;
-using Framework.Utils.RuntimeHelpers;
 using Framework.Windows;
-using Framework.Windows.DevExpress;
-using Framework.Windows.GridControlHelper;
 
 using DevExpress.XtraScheduler;
 

@@ -17,7 +17,6 @@ using Framework.Project.Common;
 using Framework.Project.Info;
 using Framework.Project.Data;
 using Framework.Project.Info.Security;
-using Framework.Project.Data.Windows.Common;
 using Framework.Windows.DevExpressHelper;
 
 using DevExpress.Data;
@@ -29,12 +28,10 @@ using DevExpress.XtraNavBar;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraVerticalGrid;
 using DevExpress.XtraVerticalGrid.Rows;
-using Framework.Windows.Messenger;
 using Framework.Windows.VGridControl;
 using Framework.Project.Adapter.Native;
 using Framework.Exception;
 using Framework.Windows.GridControl;
-using Framework.Project.Info.Grid;
 using DevExpress.XtraGrid;
 
 namespace Framework.Project.Windows

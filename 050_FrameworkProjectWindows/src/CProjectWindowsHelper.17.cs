@@ -14,7 +14,6 @@ using Framework.Project.Windows.Properties;
 using Framework.Utils;
 using Framework.Web;
 using Framework.Windows;
-using Framework.Windows.DevExpress;
 using Framework.XtraReports;
 using System;
 using System.Collections.Generic;

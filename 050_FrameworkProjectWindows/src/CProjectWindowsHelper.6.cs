@@ -4,17 +4,12 @@ using Framework;
 using Framework.Project;
 using Framework.Project.Info;
 using Framework.Project.Data;
-using Framework.Project.Partitioning;
 using Framework.Project.Objects;
-using Framework.DevExpress.XtraEditors;
-using Framework.Project.Visualization;
 using System.Windows.Forms;
-using Framework.Project.Schema;
 using Framework.Exception;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.Utils;
-using Framework.Project.Attributes;
 using Framework.IO;
 
 namespace Framework.Project.Windows

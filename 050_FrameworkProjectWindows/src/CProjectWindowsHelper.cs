@@ -1,6 +1,4 @@
 using Framework.Data;
-using Framework.DevExpress;
-using Framework.Exceptions;
 using Framework.Globalization;
 using Framework.IO;
 using Framework.Logging;
@@ -35,7 +33,6 @@ using Framework.Windows.Snap;
 using Framework.Windows.Dashboard;
 using Framework.Windows.Spreadsheet;
 using Framework.Project.Windows.Properties;
-using AxWMPLib;
 using DevExpress.LookAndFeel;
 using DevExpress.RichEdit.Utils;
 using DevExpress.Utils;
@@ -72,7 +69,6 @@ using System.Net;
 using System.Security.Cryptography;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using UIAutomation = System.Windows.Automation;
 
 // 1591 - missing comment
 #pragma warning disable 1591

@@ -35,7 +35,6 @@ using Framework.Windows.LayoutHandler.DevExpress;
 using Framework.Windows.GridControl.Menu;
 using Framework.Windows.TreeList.Menu;
 using Framework.Windows.VGridControl.Menu;
-using Framework.Windows.DevExpress;
 
 namespace Framework.Project.Windows
 {

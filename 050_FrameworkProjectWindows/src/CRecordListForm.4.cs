@@ -9,29 +9,20 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraTreeList.Nodes;
 using Framework.Project.Client;
 using Framework.Project.Data;
-using Framework.Project.Enums;
 using Framework.Project.Info;
-using Framework.Project.Messages;
 using Framework.Project.Objects;
-using Framework.Project.WorkItems;
-using Framework.Query;
-using Framework.Resources;
 using Framework.Utils;
 
 using DevExpress.XtraPrinting;
 using Framework.Project.Common;
-using Framework.Windows.DevExpress;
 using Framework.Windows.DevExpressHelper;
-using Framework.Project.Printing;
 using Framework.Windows.Snap;
 
-using Framework.DevExpress;
 
 using Framework.Windows.GridControl;
 using Framework.Windows.TreeList;
 using Framework.Windows.VGridControl;
 using Framework.Windows.FileEditor;
-using Framework.Debugger;
 
 namespace Framework.Project.Windows
 {

@@ -13,16 +13,8 @@ using DevExpress.XtraGrid.Menu;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraVerticalGrid;
 using DevExpress.XtraVerticalGrid.ViewInfo;
-using Framework.Project.Domains;
-using Framework.Project.Forms;
-using Framework.Project.FormState;
-using Framework.Project.Records;
 using Framework.Utils;
-using Framework.Windows.Extensions;
-using Framework.Windows.Handlers;
 using DevExpress.Utils.Commands;
-using Framework.Project.GridOptions;
-using Framework.Project.Domains.Reports;
 
 namespace Framework.Project.Windows
 {

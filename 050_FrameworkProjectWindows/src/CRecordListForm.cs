@@ -33,7 +33,6 @@ using Framework.Windows.GridControl;
 
 using Framework.Utils;
 using Framework.Data;
-using Framework.Windows.DevExpress;
 using Framework.Messenger.Windows.Client;
 
 using Framework.Misc.Webcam;
@@ -49,7 +48,6 @@ using Framework.IO;
 using DevExpress.XtraPdfViewer;
 using System.Drawing.Printing;
 using DevExpress.Printing.ExportHelpers;
-using System.Windows.Automation;
 using DevExpress.XtraEditors.DXErrorProvider;
 
 

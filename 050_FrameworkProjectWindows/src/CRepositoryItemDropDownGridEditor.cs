@@ -13,7 +13,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.Xpo.DB;
 
 using Framework.Project.Data;
-using Framework.DevExpress;
 using Framework.Windows;
 using Framework.Windows.DevExpressHelper;
 using Framework.Utils;

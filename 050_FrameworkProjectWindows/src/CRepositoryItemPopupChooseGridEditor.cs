@@ -11,7 +11,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
-using Framework.Tools.WindowsApi;
 using Framework.Windows;
 using Framework.Windows.DevExpressHelper;
 using Framework.Windows.GridControl;

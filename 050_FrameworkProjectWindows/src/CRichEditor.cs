@@ -8,10 +8,7 @@ using DevExpress.XtraRichEdit.Export;
 using DevExpress.XtraRichEdit.Model;
 using DevExpress.XtraRichEdit.Model.History;
 using Framework.Project;
-using Framework.Project.Domain;
-using Framework.Project.LogicHandler;
 using Framework.Project.Windows;
-using Framework.Windows.Utils;
 
 namespace Framework.Project.Windows
 {

@@ -1,6 +1,5 @@
 using DevExpress.XtraRichEdit;
 using Framework.Project.Info;
-using Framework.Windows.Extensions;
 using Framework.Windows.DevExpressHelper;
 
 namespace Framework.Project.Windows

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using DevExpress.XtraReports.UI;
-using Framework.DevExpress;
 using Framework.Project.Info;
 using Framework.XtraReports;
 using Framework.Windows.Spreadsheet;

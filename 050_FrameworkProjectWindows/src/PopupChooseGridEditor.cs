@@ -10,7 +10,6 @@ using DevExpress.XtraEditors.Drawing;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
 
-using Framework.Tools.WindowsApi;
 
 using Framework.Project.Common;
 using Framework.Project.Windows;

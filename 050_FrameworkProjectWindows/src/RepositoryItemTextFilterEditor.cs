@@ -19,7 +19,6 @@ using DevExpress.Utils.Helpers;
 using DevExpress.Data;
 
 using Framework.Utils;
-using Framework.Project.Domain;
 using Framework.Project.Info;
 using Framework.Windows.CulturalEditor;
 using Framework.Windows.DevExpressHelper;

@@ -32,21 +32,6 @@ namespace Framework.Project.Windows
 {
 	public partial class CPartForm : CBaseForm
 	{
-		public CClientPart Part;
-		public CPartFormInfo FormInfo;
-		public CPartTableInfo TableInfo;
-		public CClientPartTable Table;
-		public bool Copying;
-
-		public CFormProgressViewer ProgressViewer = null;
-		public LayoutControl LayoutControl = null;
-		public LayoutControlGroup Root = null;
-		/// <summary>
-		/// Скрывать форму после загрузки записи, если нет данных
-		/// </summary>
-		public bool CloseAfterLoadIfTableIsEmpty { get; set; }
-		public bool IsLayoutDesignMode { get { return LayoutControl == null || LayoutControl.OptionsView.DesignTimeGroupOutlines; } }
-
 		// Устанавливает LayoutItem'ам CustomizationText и т.п.
 		public void SetLayoutItemCaptions(bool Current)
 		{

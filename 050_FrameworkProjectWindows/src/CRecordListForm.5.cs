@@ -20,13 +20,6 @@ namespace Framework.Project.Windows
 {
     public partial class CRecordListForm : CBaseForm
     {
-        /// <summary>
-        /// A new object equals only itself, so this value can serve as a key that nothing else can
-        /// match. Because it is static and readonly, every form shares this same instance for the
-        /// life of the program.
-        /// </summary>
-        private static readonly object EditorCreatedEventKey = new object();
-
         #region Properties
 
         /// <summary>

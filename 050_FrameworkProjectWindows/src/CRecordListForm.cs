@@ -285,7 +285,7 @@ namespace Framework.Project.Windows
             InitializeComponent();
 
             // Registering in CBaseForm.Forms is what makes the form findable through GetForm.
-            CBaseForm.Forms.Add(this);
+            CRecordListForm.Forms.Add(this);
             // The list image is added first, so it takes index 0 and the report images follow it.
             ilReports.Images.Add(Framework.Project.Common.Properties.Resources.application_view_list);
             CBaseForm.Helper.FillReportImages(ilReports);

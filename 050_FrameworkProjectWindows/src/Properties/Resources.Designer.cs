@@ -47,6 +47,7 @@ namespace Framework.Project.Windows.Properties {
             set {
                 resourceCulture = value;
             }
+        }
         
         public static System.Drawing.Bitmap Action_AboutInfo {
             get {

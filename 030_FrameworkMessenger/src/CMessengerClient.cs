@@ -85,6 +85,23 @@ namespace Framework.Messenger
 		}
 
 		/// <summary>
+		/// Screen bounds of a windowed application, for screen shots; null outside windows.
+		/// </summary>
+		[Browsable(false)]
+		public Func<Rectangle[]> GetAllScreenBounds { get; set; }
+
+		/// <summary>
+		/// Names the user's application after the windowed program and keeps its screen bounds
+		/// provider; runs after Prepare.
+		/// </summary>
+		public void PrepareForWindows(string ProductName, Func<Rectangle[]> GetAllScreenBounds)
+		{
+			if (!string.IsNullOrEmpty(ProductName))
+				UserManager.User.ApplicationName = ProductName;
+			this.GetAllScreenBounds = GetAllScreenBounds;
+		}
+
+		/// <summary>
 		/// Connects when the connection is down and then logs in; when connected but not logged in,
 		/// logs in again unless the last attempt was less than ten seconds ago. A failed connect
 		/// is logged and leaves the client disconnected.

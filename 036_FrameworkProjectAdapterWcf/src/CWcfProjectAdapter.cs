@@ -355,7 +355,7 @@ namespace Framework.Project.Adapter.Wcf {
 				else {
 					CFieldOwnerObjectType FieldOwnerObjectType = CFieldOwnerObjectType.Table;
 					Int32 FieldOwnerObjectID = 0, DesignerFieldOwnerObjectID = 0;
-					CProjectInfoHelper.GetFieldOwnerObjectInfo(ObjectInfo, out FieldOwnerObjectType, out FieldOwnerObjectID, out DesignerFieldOwnerObjectID);
+					CProjectInfoHelper.GetFieldOwnerObjectInfo(ObjectInfo, ref FieldOwnerObjectType, ref FieldOwnerObjectID, ref DesignerFieldOwnerObjectID);
 					Int32[] FieldIDs = null;
 					// Field IDs are sent only when a subset of fields is asked for. Null means all
 					// fields, for example 3 of 10 fields sends three IDs and 10 of 10 sends none.
@@ -385,7 +385,7 @@ namespace Framework.Project.Adapter.Wcf {
 		private void LoadDataObjectByCacheHandler(object sender, CLoadDataObjectEventArgs e) {
 			CFieldOwnerObjectType FieldOwnerObjectType = CFieldOwnerObjectType.Table;
 			Int32 FieldOwnerObjectID = 0, DesignerFieldOwnerObjectID = 0;
-			CProjectInfoHelper.GetFieldOwnerObjectInfo(e.ObjectInfo, out FieldOwnerObjectType, out FieldOwnerObjectID, out DesignerFieldOwnerObjectID);
+			CProjectInfoHelper.GetFieldOwnerObjectInfo(e.ObjectInfo, ref FieldOwnerObjectType, ref FieldOwnerObjectID, ref DesignerFieldOwnerObjectID);
 			e.Result = Client.LoadDataObject(e.ObjectInfo.ProjectInfo.ID, FieldOwnerObjectType, FieldOwnerObjectID, DesignerFieldOwnerObjectID, null, null, null, null, 0, 0, ProjectInfo.CachingEnabled && e.CachingDuration != 0, e.HashCode, e.SelectionType, e.SelectionAmount);
 			CProjectDataHelper.SetTableProperties(e.ObjectInfo, e.Result);
 		}
@@ -395,7 +395,7 @@ namespace Framework.Project.Adapter.Wcf {
 			try {
 				CFieldOwnerObjectType FieldOwnerObjectType = CFieldOwnerObjectType.Table;
 				Int32 FieldOwnerObjectID = 0, DesignerFieldOwnerObjectID = 0;
-				CProjectInfoHelper.GetFieldOwnerObjectInfo(ObjectInfo, out FieldOwnerObjectType, out FieldOwnerObjectID, out DesignerFieldOwnerObjectID);
+				CProjectInfoHelper.GetFieldOwnerObjectInfo(ObjectInfo, ref FieldOwnerObjectType, ref FieldOwnerObjectID, ref DesignerFieldOwnerObjectID);
 				return Client.LoadScalar(ObjectInfo.ProjectInfo.ID, FieldOwnerObjectType, FieldOwnerObjectID, DesignerFieldOwnerObjectID, (FieldInfo != null) ? FieldInfo.ID : 0, (Filter != null) ? Filter.GetAsString() : null, (OrderedFields != null) ? OrderedFields.ToOrderedFields() : null);
 			}
 			finally {
@@ -408,7 +408,7 @@ namespace Framework.Project.Adapter.Wcf {
 			try {
 				CFieldOwnerObjectType FieldOwnerObjectType = CFieldOwnerObjectType.Table;
 				Int32 FieldOwnerObjectID = 0, DesignerFieldOwnerObjectID = 0;
-				CProjectInfoHelper.GetFieldOwnerObjectInfo(ObjectInfo, out FieldOwnerObjectType, out FieldOwnerObjectID, out DesignerFieldOwnerObjectID);
+				CProjectInfoHelper.GetFieldOwnerObjectInfo(ObjectInfo, ref FieldOwnerObjectType, ref FieldOwnerObjectID, ref DesignerFieldOwnerObjectID);
 				return Client.GetRecordCount(ObjectInfo.ProjectInfo.ID, FieldOwnerObjectType, FieldOwnerObjectID, DesignerFieldOwnerObjectID, (Filter != null) ? Filter.GetAsString() : null, (Parameters != null) ? Parameters.GetAsString() : null);
 			}
 			finally {
@@ -593,7 +593,7 @@ namespace Framework.Project.Adapter.Wcf {
 				else {
 					CFieldOwnerObjectType FieldOwnerObjectType = CFieldOwnerObjectType.Table;
 					Int32 FieldOwnerObjectID = 0, DesignerFieldOwnerObjectID = 0;
-					CProjectInfoHelper.GetFieldOwnerObjectInfo(RelationInfo.Owner, out FieldOwnerObjectType, out FieldOwnerObjectID, out DesignerFieldOwnerObjectID);
+					CProjectInfoHelper.GetFieldOwnerObjectInfo(RelationInfo.Owner, ref FieldOwnerObjectType, ref FieldOwnerObjectID, ref DesignerFieldOwnerObjectID);
 					// Only the given row is sent. An empty clone of its table is filled with that
 					// single row, so the other rows of the source table never go over the wire.
 					DataTable DataToSend = CDataHelper.PrepareForSerialization(Data.Table.Clone());
@@ -614,7 +614,7 @@ namespace Framework.Project.Adapter.Wcf {
 				else {
 					CFieldOwnerObjectType FieldOwnerObjectType = CFieldOwnerObjectType.Table;
 					Int32 FieldOwnerObjectID = 0, DesignerFieldOwnerObjectID = 0;
-					CProjectInfoHelper.GetFieldOwnerObjectInfo(RelationInfo.Owner, out FieldOwnerObjectType, out FieldOwnerObjectID, out DesignerFieldOwnerObjectID);
+					CProjectInfoHelper.GetFieldOwnerObjectInfo(RelationInfo.Owner, ref FieldOwnerObjectType, ref FieldOwnerObjectID, ref DesignerFieldOwnerObjectID);
 					DataTable DataToSend = CDataHelper.PrepareForSerialization(Data.Table.Clone());
 					DataToSend.Rows.Add(Data.ItemArray);
 					return Client.GetObjectRelationFirstData(RelationInfo.Owner.ProjectInfo.ID, FieldOwnerObjectType, FieldOwnerObjectID, DesignerFieldOwnerObjectID, RelationInfo.ID, Filter != null ? Filter.GetAsString() : null, DataToSend, NotCreateRelationFilterItems, FirstSingleValue);
@@ -630,7 +630,7 @@ namespace Framework.Project.Adapter.Wcf {
 			try {
 				CFieldOwnerObjectType FieldOwnerObjectType = CFieldOwnerObjectType.Table;
 				Int32 FieldOwnerObjectID = 0, DesignerFieldOwnerObjectID = 0;
-				CProjectInfoHelper.GetFieldOwnerObjectInfo(FieldInfo.Owner, out FieldOwnerObjectType, out FieldOwnerObjectID, out DesignerFieldOwnerObjectID);
+				CProjectInfoHelper.GetFieldOwnerObjectInfo(FieldInfo.Owner, ref FieldOwnerObjectType, ref FieldOwnerObjectID, ref DesignerFieldOwnerObjectID);
 				return Client.GetMaxValue(FieldInfo.Owner.ProjectInfo.ID, FieldOwnerObjectType, FieldOwnerObjectID, DesignerFieldOwnerObjectID, FieldInfo.ID, (Filter != null) ? Filter.GetAsString() : null);
 			}
 			finally {
@@ -643,7 +643,7 @@ namespace Framework.Project.Adapter.Wcf {
 			try {
 				CFieldOwnerObjectType FieldOwnerObjectType = CFieldOwnerObjectType.Table;
 				Int32 FieldOwnerObjectID = 0, DesignerFieldOwnerObjectID = 0;
-				CProjectInfoHelper.GetFieldOwnerObjectInfo(FieldInfo.Owner, out FieldOwnerObjectType, out FieldOwnerObjectID, out DesignerFieldOwnerObjectID);
+				CProjectInfoHelper.GetFieldOwnerObjectInfo(FieldInfo.Owner, ref FieldOwnerObjectType, ref FieldOwnerObjectID, ref DesignerFieldOwnerObjectID);
 				return Client.GetVirtualAutoIncrementValue(FieldInfo.Owner.ProjectInfo.ID, FieldOwnerObjectType, FieldOwnerObjectID, DesignerFieldOwnerObjectID, FieldInfo.ID, Temporary, (Filter != null) ? Filter.GetAsString() : null, CheckExistence, Exists);
 			}
 			finally {

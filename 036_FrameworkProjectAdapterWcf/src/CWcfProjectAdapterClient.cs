@@ -23,7 +23,7 @@ namespace Framework.Project.Adapter.Wcf
 	/// </summary>
 	public class CWcfProjectAdapterClient : CWcfProjectClient<IProjectAdapter>, IProjectAdapter
 	{
-		public CWcfProjectAdapterClient(Binding Binding, EndpointAddress RemoteAddress, Func<CNotifyResult> OnNotify) : base(Binding, RemoteAddress, OnNotify)
+		public CWcfProjectAdapterClient(Binding Binding, EndpointAddress RemoteAddress, Func<CNotifyResult> OnNotify) : base(Binding, RemoteAddress, OnNotify == null ? null : new Func<Framework.Project.Info.Loader.CNotifyResult>(() => { OnNotify(); return Framework.Project.Info.Loader.CNotifyResult.Ok; }))
 		{
 		}
 		public Int32 ApplicationID { get; set; }

@@ -48,7 +48,7 @@ namespace Framework.Project.Common
         {
             // Access levels are ordered so that lower values give more rights; a null Data also
             // hides the field.
-            return (ProjectAdapter.GetAccessLevel(FieldInfo, null) <= CAccessLevel.CanViewEdit && CanEditOnActiveRowView && Data != null);
+            return (ProjectAdapter.GetAccessLevel(FieldInfo, null) <= CFieldAccessLevel.ViewEdit && CanEditOnActiveRowView && Data != null);
         }
 
         public override string ToString()

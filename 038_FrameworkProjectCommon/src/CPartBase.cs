@@ -99,7 +99,7 @@ namespace Framework.Project.Common
 
 		public static string GetCounterText()
 		{
-			return Properties.Resources.strPartCount + " = " + Counter;
+			return Common.Properties.Resources.strPartCount + " = " + Counter;
 		}
 
 		public static string GetAutomaticSaveDirectory()

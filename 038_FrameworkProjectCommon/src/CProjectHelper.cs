@@ -39,7 +39,7 @@ namespace Framework.Project.Common
                     {
                         CConditionGroupInfo PartConditionGroup = CConditionGroupInfo.Create(Result, PartsConditionGroup);
                         CConditionItemInfo.Create(Result, PartConditionGroup, PartInfo.MainTableInfo["ObjectProjectID", false], Part.ProjectInfo.ID);
-                        CConditionItemInfo.Create(Result, PartConditionGroup, PartInfo.MainTableInfo["ObjectType", false], (byte)CObjectType.Part);
+                        CConditionItemInfo.Create(Result, PartConditionGroup, PartInfo.MainTableInfo["ObjectType", false], (byte)CProjectObjectType.Part);
                         CConditionItemInfo.Create(Result, PartConditionGroup, PartInfo.MainTableInfo["ObjectID", false], Part.ID);
                     }
                 }

@@ -156,7 +156,7 @@ namespace Framework.Project.Data
         /// <param name="FieldInfo">A field info.</param>
         /// <param name="Data">A data.</param>
         /// <returns>True if the field is empty in the specified data.</returns>
-        public static bool IsFieldEmpty(CFieldInfo FieldInfo, object Data)
+        public static bool IsFieldEmpty(this CFieldInfo FieldInfo, object Data)
         {
             return IsEmptyValue(FieldInfo, CDataHelper.GetData(Data, FieldInfo.Name));
         }
@@ -203,7 +203,7 @@ namespace Framework.Project.Data
         /// <param name="Fields">A fields.</param>
         /// <param name="Data">A data.</param>
         /// <returns>True if any of the specified fields are empty in the specified data.</returns>
-        public static bool IsAnyFieldEmpty(IList<CFieldInfo> Fields, object Data)
+        public static bool IsAnyFieldEmpty(this IList<CFieldInfo> Fields, object Data)
         {
             foreach (CFieldInfo FieldInfo in Fields)
             {

@@ -90,7 +90,7 @@ namespace Framework.Project.Windows
                 }
                 // This check is separate from the one above, so a button with both a linked object
                 // and a standard command runs both, in that order.
-                if (partFormButtonInfo.CommandType != CStandardCommandType.None)
+                if (partFormButtonInfo.CommandType != CPartFormStandardCommandType.None)
                 {
                     CallStandardCommand(partFormButtonInfo.PartTableInfo, partFormButtonInfo.CommandType);
                 }

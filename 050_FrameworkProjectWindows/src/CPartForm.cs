@@ -37,7 +37,6 @@ using Framework.Project.Client;
 using Framework.Utils;
 using Framework.Windows;
 using Framework.Windows.CulturalEditor;
-using Framework.Windows.DataEditor;
 using Framework.Windows.DevExpressHelper;
 using Framework.Windows.GridControl;
 using Framework.Windows.LayoutHandler.DevExpress;

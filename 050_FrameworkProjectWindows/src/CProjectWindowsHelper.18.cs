@@ -52,7 +52,7 @@ namespace Framework.Project.Windows {
 					// SynchronizedParts is both the visited set and the result list: a part
 					// already in it is not copied twice, which also ends recursion on cyclic
 					// relations between parts.
-					if (mainTableInfo.GetSynchronizationType() < CSynchronizationType.Field || SynchronizedParts.Contains(PartInfo))
+					if (mainTableInfo.GetSynchronizationType() < CTableSynchronizationType.Synchronize || SynchronizedParts.Contains(PartInfo))
 						return true;
 					// The part is added before its dependencies are visited, so a dependency that
 					// points back to this part returns at once instead of recursing forever.
@@ -109,11 +109,11 @@ namespace Framework.Project.Windows {
 															CProjectDataHelper.SetDummyData(sourceDataRowView, sourcePartTable.Table.Columns[requiredField.Name], 0);
 										}
 									}
-									// Detail tables whose synchronization type is below Field are
+									// Detail tables whose synchronization type is below Synchronize are
 									// emptied, so only their parent records are written to the
 									// target.
 									foreach (CClientPartTable sourcePartTable in sourcePart.Tables)
-										if (sourcePartTable.ObjectInfo.GetSynchronizationType() < CSynchronizationType.Field)
+										if (sourcePartTable.ObjectInfo.GetSynchronizationType() < CTableSynchronizationType.Synchronize)
 											sourcePartTable.ClearData();
 									if (OnCheckCancelled != null && OnCheckCancelled())
 										return false;

@@ -238,7 +238,7 @@ namespace Framework.Project.Windows
 			// related object are preselected by matching relation field values.
 			if (FormMode == CRecordListFormMode.Selection && MultiSelect && ShowSelections && RecordList.RelationedRelationInfo != null)
 			{
-				CBaseDataObject RelationedList = RecordList.RelationedDataObject;
+				CDataObjectBase RelationedList = RecordList.RelationedDataObject;
 				if (RelationedList != null)
 				{
 					foreach (DataRowView RelationedRecord in RelationedList.ActiveView)

@@ -175,6 +175,16 @@ namespace Framework.Utils {
         }
 
         /// <summary>
+        /// Null and DBNull give an empty array; with Convert text is read as Base64, else the
+        /// value is cast.
+        /// </summary>
+        public static Byte[] GetNotNullByteArrayValue(Object Value, Boolean Convert = false) {
+            if (IsNull(Value)) return new Byte[0];
+
+            return Convert && Value is String ? System.Convert.FromBase64String((String)Value) : (Byte[])Value;
+        }
+
+        /// <summary>
         /// Null and DBNull give the type's empty value (GetEmptyValue); other values come back as
         /// they are, strings trimmed with Trim.
         /// </summary>
@@ -1071,6 +1081,23 @@ namespace Framework.Utils {
             }
         }
 
+        /// <summary>
+        /// The uninstall command registered for the current user under the given display name
+        /// (where ClickOnce registers its applications), or null when there is none.
+        /// </summary>
+        public static String GetUnInstallString(String DisplayName) {
+            using (Microsoft.Win32.RegistryKey UnInstallKey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\Uninstall")) {
+                if (UnInstallKey == null) return null;
+                foreach (String SubKeyName in UnInstallKey.GetSubKeyNames()) {
+                    using (Microsoft.Win32.RegistryKey SubKey = UnInstallKey.OpenSubKey(SubKeyName)) {
+                        if (SubKey != null && InvariantCompare(SubKey.GetValue("DisplayName") as String, DisplayName))
+                            return SubKey.GetValue("UninstallString") as String;
+                    }
+                }
+            }
+            return null;
+        }
+
         #endregion
 
         #region Threads and timers
@@ -1151,6 +1178,34 @@ namespace Framework.Utils {
         /// </summary>
         public static Timer CreateTimer(Int64 DueTime, Action Method) {
             return new Timer(State => Method(), null, DueTime, Timeout.Infinite);
+        }
+
+        /// <summary>
+        /// A timer that runs Method first after DueTime and then every Period milliseconds on a
+        /// pool thread. The caller keeps and disposes it.
+        /// </summary>
+        public static Timer CreateTimer(Int64 DueTime, Int64 Period, Delegate Method) {
+            return new Timer(State => Method.DynamicInvoke(), null, DueTime, Period);
+        }
+
+        [System.Runtime.InteropServices.DllImport("kernel32.dll", SetLastError = true)]
+        private static extern UInt32 SetThreadExecutionState(UInt32 Flags);
+
+        private const UInt32 ES_CONTINUOUS = 0x80000000;
+        private const UInt32 ES_SYSTEM_REQUIRED = 0x00000001;
+
+        /// <summary>
+        /// Lets the computer go to sleep again (clears the execution state set by PreventSleep).
+        /// </summary>
+        public static void AllowSleep() {
+            SetThreadExecutionState(ES_CONTINUOUS);
+        }
+
+        /// <summary>
+        /// Keeps the computer from going to sleep until AllowSleep is called.
+        /// </summary>
+        public static void PreventSleep() {
+            SetThreadExecutionState(ES_CONTINUOUS | ES_SYSTEM_REQUIRED);
         }
 
         /// <summary>
@@ -1424,6 +1479,21 @@ namespace Framework.Utils {
             foreach (Char C in Value) Result.AppendChar(C);
             Result.MakeReadOnly();
             return Result;
+        }
+
+        /// <summary>
+        /// The text held by a SecureString; null gives null.
+        /// </summary>
+        public static String SecureStringToString(System.Security.SecureString Value) {
+            if (Value == null) return null;
+
+            IntPtr Pointer = System.Runtime.InteropServices.Marshal.SecureStringToGlobalAllocUnicode(Value);
+            try {
+                return System.Runtime.InteropServices.Marshal.PtrToStringUni(Pointer);
+            }
+            finally {
+                System.Runtime.InteropServices.Marshal.ZeroFreeGlobalAllocUnicode(Pointer);
+            }
         }
 
         /// <summary>

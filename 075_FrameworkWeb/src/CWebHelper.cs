@@ -109,5 +109,34 @@ namespace Framework.Web
 
 			return (T)Convert.ChangeType( Value, typeof( T ), System.Globalization.CultureInfo.InvariantCulture );
 		}
+
+		/// <summary>
+		/// Appends Name=Value pairs to Url ("page.aspx", {"a"}, {1} gives "page.aspx?a=1"; "&amp;"
+		/// joins them when Url already has a query). A null or empty Url gives the query string
+		/// alone. With Encode the values are URL-encoded.
+		/// </summary>
+		public static string GetUrlWithQueryString( string Url, string[] Names, object[] Values, bool Encode )
+		{
+			var Query = new System.Text.StringBuilder();
+			for( int I = 0; I < Names.Length; I++ )
+			{
+				if( I > 0 )
+				{
+					Query.Append( '&' );
+				}
+				string Value = Convert.ToString( Values[ I ], System.Globalization.CultureInfo.InvariantCulture );
+				Query.Append( Names[ I ] ).Append( '=' ).Append( Encode ? Uri.EscapeDataString( Value ) : Value );
+			}
+			if( string.IsNullOrEmpty( Url ) )
+			{
+				return Query.ToString();
+			}
+			return Url + ( Url.IndexOf( '?' ) < 0 ? "?" : "&" ) + Query;
+		}
+
+		public static string GetUrlWithQueryString( string Url, string Name, object Value, bool Encode )
+		{
+			return GetUrlWithQueryString( Url, new[] { Name }, new[] { Value }, Encode );
+		}
 	}
 }

@@ -76,5 +76,44 @@ namespace Framework.Win32
 			Stream.CopyTo( Buffer );
 			PlaySound( Buffer.ToArray(), IntPtr.Zero, SND_SYNC | SND_MEMORY | SND_NODEFAULT );
 		}
+
+		[StructLayout( LayoutKind.Sequential )]
+		private struct MEMORYSTATUSEX
+		{
+			public uint Length;
+			public uint MemoryLoad;
+			public ulong TotalPhys;
+			public ulong AvailPhys;
+			public ulong TotalPageFile;
+			public ulong AvailPageFile;
+			public ulong TotalVirtual;
+			public ulong AvailVirtual;
+			public ulong AvailExtendedVirtual;
+		}
+
+		[DllImport( "kernel32.dll", SetLastError = true )]
+		private static extern bool GlobalMemoryStatusEx( ref MEMORYSTATUSEX Buffer );
+
+		/// <summary>
+		/// The machine's physical, page file and virtual memory sizes in bytes, by name
+		/// ("TotalPhysicalMemory" …), as GlobalMemoryStatusEx reports them.
+		/// </summary>
+		public static System.Collections.Generic.Dictionary<string, ulong> GetMemoryStatus()
+		{
+			var Status = new MEMORYSTATUSEX { Length = (uint)Marshal.SizeOf( typeof( MEMORYSTATUSEX ) ) };
+			if( !GlobalMemoryStatusEx( ref Status ) )
+			{
+				throw new System.ComponentModel.Win32Exception( Marshal.GetLastWin32Error() );
+			}
+			return new System.Collections.Generic.Dictionary<string, ulong>
+			{
+				{ "TotalPhysicalMemory", Status.TotalPhys },
+				{ "AvailablePhysicalMemory", Status.AvailPhys },
+				{ "TotalPageFile", Status.TotalPageFile },
+				{ "AvailablePageFile", Status.AvailPageFile },
+				{ "TotalVirtualMemory", Status.TotalVirtual },
+				{ "AvailableVirtualMemory", Status.AvailVirtual }
+			};
+		}
 	}
 }

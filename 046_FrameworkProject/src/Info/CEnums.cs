@@ -783,7 +783,9 @@ namespace Framework.Project.Info
     {
         Normal,
         Modal,
-        MdiChild
+        MdiChild,
+        /// <summary>Shown with ShowDialog, the same as Modal.</summary>
+        Dialog = Modal
     }
 
     public enum CRememberMeType
@@ -909,7 +911,13 @@ namespace Framework.Project.Info
     {
         All,
         Standard,
-        Svg
+        Svg,
+        /// <summary>No restriction, the same as All.</summary>
+        None = All,
+        /// <summary>Raster images only, the same as Standard.</summary>
+        Raster = Standard,
+        /// <summary>Vector (SVG) images only, the same as Svg.</summary>
+        Vector = Svg
     }
 
     public enum CListContainmentType
@@ -1617,6 +1625,8 @@ namespace Framework.Project.Info
         NotAuthenticated,
         SessionEnded,
         UserChanged,
+        Nothing,
+        CloseSession,
     }
 
     public enum CVerifySecurityCode

@@ -4,13 +4,18 @@ using Framework.Utils;
 namespace Framework.Project.Info
 {
 	/// <summary>
-	/// Base of the settings classes that are loaded from storage; AfterLoad runs once the values
-	/// are read.
+	/// Base of the settings classes that are loaded from storage; Loaded is set once the values
+	/// are read, and AfterLoad is raised through CallAfterLoad.
 	/// </summary>
 	public abstract class CLoadableSettings
 	{
-		public virtual void AfterLoad()
+		public bool Loaded { get; set; }
+
+		public event EventHandler AfterLoad;
+
+		public void CallAfterLoad()
 		{
+			AfterLoad?.Invoke(this, EventArgs.Empty);
 		}
 	}
 }

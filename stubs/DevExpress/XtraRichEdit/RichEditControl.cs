@@ -36,9 +36,28 @@ namespace DevExpress.XtraRichEdit
 		public bool IsEmpty => box.TextLength == 0;
 	}
 
+	/// <summary>The simple view; its padding is the space between the editor's border and its text.</summary>
+	public class SimpleView
+	{
+		readonly Control owner;
+		DevExpress.Portable.PortablePadding padding;
+		internal SimpleView( Control owner ) { this.owner = owner; }
+
+		public DevExpress.Portable.PortablePadding Padding
+		{
+			get { return padding; }
+			set
+			{
+				padding = value;
+				owner.Padding = new Padding( value.Left, value.Top, value.Right, value.Bottom );
+			}
+		}
+	}
+
 	public class RichEditViews
 	{
-		public object SimpleView { get; } = new object();
+		internal RichEditViews( Control owner ) { SimpleView = new SimpleView( owner ); }
+		public SimpleView SimpleView { get; }
 	}
 
 	/// <summary>A rich text editor over a WinForms RichTextBox.</summary>
@@ -50,6 +69,7 @@ namespace DevExpress.XtraRichEdit
 		{
 			Controls.Add( box );
 			Document = new Document( box );
+			Views = new RichEditViews( this );
 			box.LinkClicked += ( s, e ) =>
 			{
 				var args = new HyperlinkClickEventArgs( new Hyperlink { NavigateUri = e.LinkText } );
@@ -60,7 +80,7 @@ namespace DevExpress.XtraRichEdit
 
 		public Document Document { get; }
 		public AppearanceObject Appearance { get; } = new AppearanceObject();
-		public RichEditViews Views { get; } = new RichEditViews();
+		public RichEditViews Views { get; }
 		public RichEditViewType ActiveViewType { get; set; } = RichEditViewType.PrintLayout;
 		public bool ShowCaretInReadOnly { get; set; } = true;
 

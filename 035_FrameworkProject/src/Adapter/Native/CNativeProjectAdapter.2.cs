@@ -1703,7 +1703,7 @@ namespace Framework.Project.Adapter.Native
                     }
                     if (CheckLogEnabled() && !TableInfo.IsActiveUsersOrActiveRecordsOrLogs)
                         AddToLogs(CLogProcessType.UpdateTable, TableInfo.ProjectInfo.ID,
-                            CProjectObjectType.Table, TableInfo.ID, 0, KeyValue, "", "", "", Settings.GetUpdateTableDataLogEnabled(TableInfo.UpdateTableDataLogEnabled, TableInfo.ProjectInfo.UpdateTableDataLogEnabled) ? Compression.CCompression.Compress(CDataHelper.GetXmlData(Table, XmlWriteMode.IgnoreSchema), Compression.CCompressionType.Chunk) : new byte[0]);
+                            CProjectObjectType.Table, TableInfo.ID, 0, KeyValue, "", "", "", Settings.GetUpdateTableDataLogEnabled(TableInfo.UpdateTableDataLogEnabled, TableInfo.ProjectInfo.UpdateTableDataLogEnabled) ? Compression.CCompression.Compress(CDataHelper.GetXmlData(Table, XmlWriteMode.IgnoreSchema)) : new byte[0]);
                     return Table;
                 }
                 finally

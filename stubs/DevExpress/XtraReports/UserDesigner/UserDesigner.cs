@@ -90,8 +90,8 @@ namespace DevExpress.XtraReports.UserDesigner
 
 		public void OpenReport( XtraReport report )
 		{
-			ReportState = ReportState.Opening;
 			this.report = report;
+			ReportState = ReportState.Opening;
 			surface?.Dispose();
 			surface = new DesignSurface();
 			DesignerHostLoaded?.Invoke( this, new DesignerLoadedEventArgs( (IDesignerHost)surface.GetService( typeof( IDesignerHost ) ) ) );

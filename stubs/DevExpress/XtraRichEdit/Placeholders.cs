@@ -1,0 +1,5 @@
+// Stand-in for the commercial WinForms suite whose DevExpress.* API this code base calls; written from the
+// calls in this code base only and built on plain System.Windows.Forms.
+// The code imports these namespaces without using a type from them; each gets one type so the imports resolve.
+namespace DevExpress.XtraRichEdit.API.Native { public sealed class XtraRichEditAPINativeNamespacePlaceholder { } }
+namespace DevExpress.XtraRichEdit.Export { public sealed class XtraRichEditExportNamespacePlaceholder { } }

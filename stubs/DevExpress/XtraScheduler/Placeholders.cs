@@ -1,0 +1,7 @@
+// Stand-in for the commercial WinForms suite whose DevExpress.* API this code base calls; written from the
+// calls in this code base only and built on plain System.Windows.Forms.
+// The code imports these namespaces without using a type from them; each gets one type so the imports resolve.
+namespace DevExpress.XtraScheduler { public sealed class XtraSchedulerNamespacePlaceholder { } }
+namespace DevExpress.XtraScheduler.Localization { public sealed class XtraSchedulerLocalizationNamespacePlaceholder { } }
+namespace DevExpress.XtraScheduler.Reporting { public sealed class XtraSchedulerReportingNamespacePlaceholder { } }
+namespace DevExpress.XtraScheduler.Services { public sealed class XtraSchedulerServicesNamespacePlaceholder { } }

@@ -109,7 +109,8 @@ namespace Framework.License
 		MustRegisterCustomer= 2,
 		MayRegisterProject	= 3,
 		MustRegisterProject	= 4,
-		User = MayRegisterCustomer, UserAndMachine = MustRegisterCustomer, Project = MayRegisterProject, ProjectAndMachine = MustRegisterProject
+		User = MayRegisterCustomer, UserAndMachine = MustRegisterCustomer, Project = MayRegisterProject, ProjectAndMachine = MustRegisterProject,
+		SerialString = 5
 	}
     #endregion
 

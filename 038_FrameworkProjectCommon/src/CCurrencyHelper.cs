@@ -249,7 +249,7 @@ namespace Framework.Project.Common
         public static int GetCurrencyID(CProjectAdapterBase ProjectAdapter, string CurrencyCode, int CachingDuration = 0, bool ThrowException = false)
         {
             var ManagedView = ProjectAdapter.DesignerProjectInfo.ManagedViews["Currencies", false];
-            var Table = ProjectAdapter.LoadDataObject(ManagedView, new CFieldInfoList(new CFieldInfo[] { ManagedView["CurrencyID", false] }), new CConditionInfo(ManagedView.Fields, new CBaseConditionItemInfo[] { new CConditionItemInfo(ManagedView["CurrencyCode", false], CurrencyCode) }), null, 0, CachingDuration);
+            var Table = ProjectAdapter.LoadDataObject(ManagedView, new CFieldInfoList(new CFieldInfo[] { ManagedView["CurrencyID", false] }), new CConditionInfo(ManagedView.Fields, new CBaseConditionItemInfo[] { new CConditionItemInfo(ManagedView["CurrencyCode", false], CurrencyCode) }), (COrderedFieldInfoList)null, 0, CachingDuration);
             if ((Table.DefaultView.Count > 0))
                 return (int)Table.DefaultView[0]["CurrencyID"];
             else if ((ThrowException))
@@ -264,7 +264,7 @@ namespace Framework.Project.Common
             // Reads the price of any time within the given day. The range is from midnight to the
             // next midnight; whether the end is inclusive depends on Between. The first matching
             // row is used.
-            var Table = ProjectAdapter.LoadDataObject(ManagedView, new CFieldInfoList(new CFieldInfo[] { ManagedView[PriceType.ToString(), false] }), new CConditionInfo(ManagedView.Fields, new CBaseConditionItemInfo[] { new CConditionItemInfo(ManagedView["CurrencyID", false], CurrencyID), new CConditionItemInfo(ManagedView["PriceTime", false], CCompareOperator.Between, new object[] { Date.Date, Date.Date.AddDays(1) }) }), null, 0, CachingDuration);
+            var Table = ProjectAdapter.LoadDataObject(ManagedView, new CFieldInfoList(new CFieldInfo[] { ManagedView[PriceType.ToString(), false] }), new CConditionInfo(ManagedView.Fields, new CBaseConditionItemInfo[] { new CConditionItemInfo(ManagedView["CurrencyID", false], CurrencyID), new CConditionItemInfo(ManagedView["PriceTime", false], CCompareOperator.Between, new object[] { Date.Date, Date.Date.AddDays(1) }) }), (COrderedFieldInfoList)null, 0, CachingDuration);
             if ((Table.DefaultView.Count > 0))
                 return ((double)Table.DefaultView[0][PriceType.ToString()]);
             return 0;
@@ -273,7 +273,7 @@ namespace Framework.Project.Common
         public static double GetLastCurrencyPrice(CProjectAdapterBase ProjectAdapter, int CurrencyID, CCurrencyPriceType PriceType, int CachingDuration = 0)
         {
             CManagedViewInfo ManagedView = ProjectAdapter.DesignerProjectInfo.ManagedViews["LastCurrencyPrice", false];
-            DataTable Table = ProjectAdapter.LoadDataObject(ManagedView, new CFieldInfoList(new CFieldInfo[] { ManagedView[PriceType.ToString(), false] }), new CConditionInfo(ManagedView.Fields, new CBaseConditionItemInfo[] { new CConditionItemInfo(ManagedView["CurrencyID", false], CurrencyID) }), null, 0, CachingDuration);
+            DataTable Table = ProjectAdapter.LoadDataObject(ManagedView, new CFieldInfoList(new CFieldInfo[] { ManagedView[PriceType.ToString(), false] }), new CConditionInfo(ManagedView.Fields, new CBaseConditionItemInfo[] { new CConditionItemInfo(ManagedView["CurrencyID", false], CurrencyID) }), (COrderedFieldInfoList)null, 0, CachingDuration);
             if ((Table.DefaultView.Count > 0))
                 return ((double)Table.DefaultView[0][PriceType.ToString()]);
             return 0;

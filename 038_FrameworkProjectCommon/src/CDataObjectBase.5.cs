@@ -368,7 +368,7 @@ public int MoveRowViewToCorrectPosition(DataRowView RowView, COrderedFieldInfoLi
 {
 if (OrderedFields.Count==0||RowView.DataView.Count<=1||RowView.Row.RowState!=DataRowState.Added&&RowView.Row.RowState!=DataRowState.Modified)
 return -1;
-int Position=RowView.DataView.IndexOf(RowView);
+int Position=((System.Collections.IList)RowView.DataView).IndexOf(RowView);
 // The row is already in order, so it stays where it is, when it sorts before its only lower
 // neighbour at the top, not before its upper neighbour at the bottom, strictly between both
 // neighbours in the middle, or when a modified row's sort fields equal their original values.

@@ -975,7 +975,7 @@ namespace Framework.Project.Common
         {
             CallDataRowDeletedEvent(sender, e);
             // Removing a row marks the whole object as modified.
-            SetAllModified();
+            SetAllModified(true);
         }
 
         protected void ListChangedHandler(object sender, ComponentModel.ListChangedEventArgs e)

@@ -391,7 +391,7 @@ namespace Framework.Project.Common
 			// and MergeData then combines it with the imported data.
 			DataTable dataTable = Table.Copy();
 			Import(Stream, FileType, Level);
-			MergeData(dataTable);
+			MergeData(dataTable, true);
 		}
 
 		public void Merge(string FileName, CDataTransferFileType FileType = CDataTransferFileType.Xml, CDefaultDataFileProtectionLevel? Level = null)

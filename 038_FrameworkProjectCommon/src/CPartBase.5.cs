@@ -206,7 +206,8 @@ namespace Framework.Project.Common
             {
                 foreach (CFieldInfo FieldInfo in RelationInfo.NotUseForSelectionFilterRelationedFields)
                 {
-                    CObjectRelationFieldSelectionInfo FieldSelectionInfo = RelationInfo.Owner.ObjectRelations.GetByFieldSelectionsTargetFieldName(FieldInfo.Name);
+                    CObjectRelationFieldSelectionInfo FieldSelectionInfo = null;
+                    RelationInfo.Owner.ObjectRelations.GetByFieldSelectionsTargetFieldName(FieldInfo.Name, ref FieldSelectionInfo);
                     if (FieldSelectionInfo != null)
                     {
                         // If any selection-filter target field already has a value, the existing
@@ -258,7 +259,7 @@ namespace Framework.Project.Common
                     // the same parent from being picked again.
                     if (Row.Table.ParentRelations.Count > 0)
                     {
-                        DataRow ParentRow = Row.GetParentRow();
+                        DataRow ParentRow = Row.GetParentRow(Row.Table.ParentRelations[0]);
                         if (ParentRow != null)
                         {
                             Rows.AddRange(ParentRow.GetChildRows(Row.Table.ParentRelations[0]));

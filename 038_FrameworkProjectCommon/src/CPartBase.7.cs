@@ -207,7 +207,7 @@ namespace Framework.Project.Common
                                     (double)
                                         Convert.ChangeType(
                                             CDataSearch.GetMaxValue(Tables[partTableInfo.TableIndex].Table,
-                                                field.Name, "", Row), typeof(double));
+                                                field.Name, "", new DataRow[] { Row }), typeof(double));
 
                                 // The loop repeats until no table holds a value at or above the
                                 // candidate. Example: candidate 5, in-memory maximum 7, so the
@@ -303,7 +303,7 @@ namespace Framework.Project.Common
             // Example: existing maximum 3 gives 4; a lone row gets the start value.
             if (rows.Count > 1)
             {
-                value = (double)Convert.ChangeType(CDataSearch.GetMaxValue(rows, FieldInfo.Name, "", Row), typeof(double)) + 1;
+                value = (double)Convert.ChangeType(CDataSearch.GetMaxValue(rows, FieldInfo.Name, "", new DataRow[] { Row }), typeof(double)) + 1;
             }
 
             // The field is marked suspended before the write, so the change handlers treat it as a

@@ -748,7 +748,7 @@ namespace Framework.Project.Common
 
             try
             {
-                MergeData(Source.Data, true);
+                MergeData(Source.Data, true, true);
                 SetPositions(Source.SavePositions());
             }
 

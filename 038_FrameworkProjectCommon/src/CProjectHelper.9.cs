@@ -125,7 +125,7 @@ namespace Framework.Project.Common
 
                 CProjectDesigner_Tables_FtpProcesses_Data drFtpProcesses = Part.ActiveRowView.ToObject<CProjectDesigner_Tables_FtpProcesses_Data>(true);
                 drFtpProcesses.ProjectID = ProjectID;
-                drFtpProcesses.ProcessType = ProcessType;
+                drFtpProcesses.ProcessType = (byte)ProcessType;
                 drFtpProcesses.FileName = FileName;
                 // Size and hash are recorded only for a file that exists locally; for a download
                 // they stay unset until the transfer is checked against FileSize.
@@ -178,7 +178,7 @@ namespace Framework.Project.Common
                     foreach (DataRowView drvFtpProcesses in dtFtpProcesses.DefaultView)
                     {
                         CProjectDesigner_Tables_FtpProcesses_Data drFtpProcesses = drvFtpProcesses.ToObject<CProjectDesigner_Tables_FtpProcesses_Data>(true);
-                        drFtpProcesses.Status = CProjectDesigner_Enums_FtpProcessStatus.Cancelled;
+                        drFtpProcesses.Status = (byte)CProjectDesigner_Enums_FtpProcessStatus.Cancelled;
                         drFtpProcesses.EndEdit();
                     }
                     ProjectAdapter.UpdateTable(tiFtpProcesses.Object, dtFtpProcesses);
@@ -208,7 +208,7 @@ namespace Framework.Project.Common
                 CurrentDirectoryPath = CUtils.CombineUrl(CurrentDirectoryPath, drFtpProcesses.TargetDirectory);
             string RequestUriString = CUtils.CombineUrl(CurrentDirectoryPath, Path.GetFileName(drFtpProcesses.FileName));
             NetworkCredential Credential = new NetworkCredential(FtpSettings.UserName, FtpSettings.Password);
-            switch (drFtpProcesses.ProcessType)
+            switch ((CProjectDesigner_Enums_FtpProcessType?)drFtpProcesses.ProcessType)
             {
                 case CProjectDesigner_Enums_FtpProcessType.Download:
                     using (var wc = new WebClient
@@ -413,16 +413,16 @@ namespace Framework.Project.Common
                         {
                             if (!(File.Exists(drFtpProcesses.FileName)))
                             {
-                                drFtpProcesses.Status = CProjectDesigner_Enums_FtpProcessStatus.FileNotExists;
+                                drFtpProcesses.Status = (byte)CProjectDesigner_Enums_FtpProcessStatus.FileNotExists;
                             }
                             else if (CIOHelper.GetFileSize(drFtpProcesses.FileName) != drFtpProcesses.FileSize || (!CUtils.IsNullOrEmpty(drFtpProcesses.FileHash) && !CIOHelper.CompareHash(drFtpProcesses.FileName, drFtpProcesses.FileHash)))
                             {
-                                drFtpProcesses.Status = CProjectDesigner_Enums_FtpProcessStatus.FileNotMatch;
+                                drFtpProcesses.Status = (byte)CProjectDesigner_Enums_FtpProcessStatus.FileNotMatch;
                             }
                             // The row is saved with its new failure status and the loop moves on.
                             // That status falls outside the filter, so the row is not loaded
                             // again.
-                            if (drFtpProcesses.Status != CProjectDesigner_Enums_FtpProcessStatus.New && drFtpProcesses.Status != CProjectDesigner_Enums_FtpProcessStatus.Processing)
+                            if (drFtpProcesses.Status != (byte)CProjectDesigner_Enums_FtpProcessStatus.New && drFtpProcesses.Status != (byte)CProjectDesigner_Enums_FtpProcessStatus.Processing)
                             {
                                 drFtpProcesses.EndEdit();
                                 lock (ProjectAdapter.SyncRoot)
@@ -434,7 +434,7 @@ namespace Framework.Project.Common
                         }
                         // The row is marked Processing before the transfer starts, so a running
                         // job is visible to other readers of the table.
-                        drFtpProcesses.Status = CProjectDesigner_Enums_FtpProcessStatus.Processing;
+                        drFtpProcesses.Status = (byte)CProjectDesigner_Enums_FtpProcessStatus.Processing;
                         drFtpProcesses.EndEdit();
                         lock (ProjectAdapter.SyncRoot)
                         {
@@ -445,7 +445,7 @@ namespace Framework.Project.Common
                         // the same row is picked up again on the next pass.
                         if (DoFtpProcess(drFtpProcesses, Progress, Log))
                         {
-                            drFtpProcesses.Status = CProjectDesigner_Enums_FtpProcessStatus.Completed;
+                            drFtpProcesses.Status = (byte)CProjectDesigner_Enums_FtpProcessStatus.Completed;
                             drFtpProcesses.EndEdit();
                             lock (ProjectAdapter.SyncRoot)
                             {

@@ -751,7 +751,7 @@ namespace Framework.Project.Common
             bool LoadSucceeded = false;
 
             //create a reference for easier coding
-            CSettings Settings = CApplicationSettings.Default.Settings;
+            Info.CSettings Settings = CApplicationSettings.Default.Settings;
 
             // Each column is checked first because the settings table may lack it. Only a
             // non-empty CustomVersion makes the load count as succeeded.

@@ -1011,6 +1011,15 @@ namespace Framework.Project.Data.Schema
             }
         }
 
+        /// <summary>
+        /// Creates the indexes of one list with a fresh created-objects list, so none is skipped
+        /// as already created.
+        /// </summary>
+        public static void CreateIndexes(DbConnection Connection, IDbAccessInfo AccessInfo, CDatabaseType DatabaseType, CIndexInfoList IndexInfoList)
+        {
+            CreateIndexes(Connection, AccessInfo, DatabaseType, IndexInfoList, new CDbObjectList());
+        }
+
         public static void CreateIndexes(DbConnection Connection, IDbAccessInfo AccessInfo, CDatabaseType DatabaseType, CTableInfoList Tables, CDbObjectList CreatedObjects, Action<CIndexInfo> OnCreate = null, StringBuilder Log = null)
         {
             foreach (CTableInfo TableInfo in Tables)

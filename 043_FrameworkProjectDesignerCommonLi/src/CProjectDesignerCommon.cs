@@ -297,7 +297,7 @@ namespace Framework.Project.Designer.Common.Library
                             if (oTableInfo["ProjectID", false] != null)
                             {
                                 oConditionInfo = new CConditionInfo(oTableInfo.Fields);
-                                CConditionItemInfo.Create(oConditionInfo, oTableInfo["ProjectID", false], CCompareOperator.In, (object)ProjectIDs);
+                                CConditionItemInfo.Create(oConditionInfo, oTableInfo["ProjectID", false], CCompareOperator.InList, (object)ProjectIDs);
                             }
                             using (var oDataTable = CProjectHelper.SuspendAll(SourceAdapter.LoadDataObject(oTableInfo, oConditionInfo), true))
                             {
@@ -386,7 +386,7 @@ namespace Framework.Project.Designer.Common.Library
         public static bool ExportProjectUserGroups(CProjectAdapterBase SourceAdapter, CDbCreationInfo CreationInfo, bool CreateDatabase, int[] ProjectIDs, bool Users = false, CTransferProjectEventHandler Handler = null)
         {
             // The Project table type is always included, and User tables only when Users is true.
-            return ExportProjectUserDatas(SourceAdapter, CreationInfo, CreateDatabase, ProjectIDs, CUserDataTableType.Project | (Users ? CUserDataTableType.User : CUserDataTableType.None), Handler);
+            return ExportProjectUserDatas(SourceAdapter, CreationInfo, CreateDatabase, ProjectIDs, CUserDataTableType.UserGroups | (Users ? CUserDataTableType.Users : CUserDataTableType.None), Handler);
         }
 
         public static bool ExportProjectUserGroups(CProjectAdapterBase SourceAdapter, CDbCreationInfo CreationInfo, bool CreateDatabase, int ProjectID, bool Users = false, CTransferProjectEventHandler Handler = null)
@@ -508,7 +508,7 @@ namespace Framework.Project.Designer.Common.Library
                                 if (oProjectIDFieldInfo != null)
                                 {
                                     oConditionInfo = new CConditionInfo(oTableInfo.Fields);
-                                    CConditionItemInfo.Create(oConditionInfo, oProjectIDFieldInfo, CCompareOperator.In, (object)ProjectIDs);
+                                    CConditionItemInfo.Create(oConditionInfo, oProjectIDFieldInfo, CCompareOperator.InList, (object)ProjectIDs);
                                 }
                                 // Both tables are loaded with only physical fields and the same
                                 // project filter. This makes their columns and row sets
@@ -799,7 +799,7 @@ namespace Framework.Project.Designer.Common.Library
         {
             // Only Project tables are imported. ProjectIDs may be null, which imports every
             // project in the source.
-            return ImportProjectUserDatas(TargetAdapter, ConnectionInfo, AccessInfo, ProjectIDs, CUserDataTableType.Project, Handler);
+            return ImportProjectUserDatas(TargetAdapter, ConnectionInfo, AccessInfo, ProjectIDs, CUserDataTableType.UserGroups, Handler);
         }
 
         public static bool ImportProjectUserGroups(CProjectAdapterBase TargetAdapter, CDbServerConnectionInfo ConnectionInfo, CDbAccessInfo AccessInfo, CTransferProjectEventHandler Handler = null)
@@ -846,7 +846,7 @@ namespace Framework.Project.Designer.Common.Library
                     }
                     else
                     {
-                        TableTypes = CUserDataTableType.Project | CUserDataTableType.User | CUserDataTableType.System;
+                        TableTypes = CUserDataTableType.All;
                     }
                 }
 
@@ -902,7 +902,7 @@ namespace Framework.Project.Designer.Common.Library
                 // The new primary index row is filled in by AddNewRowView. Only its type is set
                 // here, and the IndexFields row that follows links the RowID field to it.
                 var oRowView = Part.GetTable("Indexes").AddNewRowView(true);
-                oRowView["IndexType"] = (byte)CIndexType.Primary;
+                oRowView["IndexType"] = (byte)CIndexType.PrimaryKey;
                 oRowView.EndEdit();
 
                 var oRowView2 = Part.GetTable("IndexFields").AddNewRowView(true);

@@ -9,6 +9,7 @@ using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Helpers;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;

@@ -165,7 +165,7 @@ namespace Framework.Project.XtraReports {
 			// For a user report, a missing name is looked up again in a full user copy of the
 			// project.
 			if ((SubReportInfo == null) && (ReportInfo.UserReport)) {
-				SubReportInfo = ReportInfo.ProjectInfo.Projects.CreateIndependentUserProjectInfo(ReportInfo.ProjectInfo.ID, CProjectInfoState.Full, true).Reports[XtraSubReport.ReportName, false];
+				SubReportInfo = ReportInfo.ProjectInfo.Projects.CreateIndependentUserProjectInfo(ReportInfo.ProjectInfo.ID, CProjectInfoState.Normal, true).Reports[XtraSubReport.ReportName, false];
 			}
 			if (SubReportInfo == null) { throw new CProjectException("There is no report with this name which is '" + XtraSubReport.ReportName + "'"); }
 			SubReportInfo.CheckChangeTime();
@@ -263,22 +263,22 @@ namespace Framework.Project.XtraReports {
 		/// report's own options.
 		/// </summary>
 		public static void SetExportModes(XtraReport Report) {
-			if (CLocalSettings.Default.ReportWordExportMode != CProjectDesigner_Enums_ReportWordExportMode.NotSpecified) { 
+			if (CLocalSettings.Default.ReportWordExportMode != CProjectDesigner_Enums_ReportWordExportMode.Default) { 
 				// The setting enums have NotSpecified first, so subtracting 1 maps the remaining
 				// values in order onto the export mode enums. For example, a setting value of 1
 				// gives export mode 0. Reordering either enum shifts this mapping.
 				Report.ExportOptions.Rtf.ExportMode = (RtfExportMode) ((Int32) CLocalSettings.Default.ReportWordExportMode - 1); 
 				Report.ExportOptions.Docx.ExportMode = (DocxExportMode) ((Int32) CLocalSettings.Default.ReportWordExportMode - 1); 
 			}
-			if (CLocalSettings.Default.ReportExcelExportMode != CProjectDesigner_Enums_ReportExcelExportMode.NotSpecified) {
+			if (CLocalSettings.Default.ReportExcelExportMode != CProjectDesigner_Enums_ReportExcelExportMode.Default) {
 				Report.ExportOptions.Xls.ExportMode = (XlsExportMode) ((Int32) CLocalSettings.Default.ReportExcelExportMode - 1);
 				Report.ExportOptions.Xlsx.ExportMode = (XlsxExportMode) ((Int32) CLocalSettings.Default.ReportExcelExportMode - 1);
 			}
-			if (CLocalSettings.Default.ReportWebExportMode != CProjectDesigner_Enums_ReportWebExportMode.NotSpecified) {
+			if (CLocalSettings.Default.ReportWebExportMode != CProjectDesigner_Enums_ReportWebExportMode.Default) {
 				Report.ExportOptions.Html.ExportMode = (HtmlExportMode) ((Int32) CLocalSettings.Default.ReportWebExportMode - 1);
 				Report.ExportOptions.Mht.ExportMode = (HtmlExportMode) ((Int32) CLocalSettings.Default.ReportWebExportMode - 1);
 			}
-			if (CLocalSettings.Default.ReportImageExportMode != CProjectDesigner_Enums_ReportImageExportMode.NotSpecified) {
+			if (CLocalSettings.Default.ReportImageExportMode != CProjectDesigner_Enums_ReportImageExportMode.Default) {
 				Report.ExportOptions.Image.ExportMode = (ImageExportMode) ((Int32) CLocalSettings.Default.ReportImageExportMode - 1);
 			}
 		}

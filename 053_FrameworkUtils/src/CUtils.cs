@@ -1504,5 +1504,16 @@ namespace Framework.Utils {
         }
 
         #endregion
+        #region Members used by Framework.Project.Designer.Common.Library
+
+        /// <summary>
+        /// The current local time as text in the invariant long time format (HH:mm:ss), for log
+        /// lines.
+        /// </summary>
+        public static String GetNowAsInvariantTimeFormat() {
+            return DateTime.Now.ToString("T", System.Globalization.CultureInfo.InvariantCulture);
+        }
+
+        #endregion
     }
 }

@@ -24,6 +24,12 @@ namespace Framework.Project.Info
 			DroppedSequences = new CAutoLoadList<string>();
 		}
 
+		public CDatabaseInfo(CProjectInfo ProjectInfo)
+			: this()
+		{
+			this.ProjectInfo = ProjectInfo;
+		}
+
 		public CDatabaseInfo(CProjectInfo ProjectInfo, int ID, string Name)
 			: this()
 		{

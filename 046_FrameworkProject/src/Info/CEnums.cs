@@ -142,7 +142,8 @@ namespace Framework.Project.Info
     {
         All,
         Distinct,
-        DistinctRow
+        DistinctRow,
+        AtLeastOne
     }
 
     public enum CRecordTopSelectionType
@@ -1106,7 +1107,9 @@ namespace Framework.Project.Info
         Row,
         Join,
         Assignment,
-        Delete
+        Delete,
+        RecordUpdate,
+        PartUpdate
     }
 
     public enum CConditionItemType

@@ -104,6 +104,18 @@ namespace Framework.Project.Info
 			return null;
 		}
 
+		/// <summary>
+		/// All field selections whose source is FieldName; null when there is none.
+		/// </summary>
+		public CObjectRelationFieldSelectionInfo[] GetListBySourceFieldName(string FieldName)
+		{
+			List<CObjectRelationFieldSelectionInfo> Result = new List<CObjectRelationFieldSelectionInfo>();
+			foreach (CObjectRelationFieldSelectionInfo Info in this)
+				if (CUtils.InvariantCompare(Info.SourceFieldInfo.Name, FieldName))
+					Result.Add(Info);
+			return Result.Count > 0 ? Result.ToArray() : null;
+		}
+
 		public CObjectRelationFieldSelectionInfo GetByTargetFieldName(string FieldName)
 		{
 			foreach (CObjectRelationFieldSelectionInfo Info in this)

@@ -58,6 +58,22 @@ namespace Framework.Project.Info
 		public bool HasCondition { get { return CExpressionInfo.HasExpression(Condition); } }
 
 		/// <summary>
+		/// An object without field relations does not depend on any table's current row.
+		/// </summary>
+		public bool IsIndependent()
+		{
+			return FieldRelations.Count == 0;
+		}
+
+		/// <summary>
+		/// The part table the object belongs to; the part's main table when none is set.
+		/// </summary>
+		public CPartTableInfo GetTableInfo()
+		{
+			return PartTableInfo ?? PartInfo.MainTableInfo;
+		}
+
+		/// <summary>
 		/// Built from the type name, part name, object name and "Condition", so each data object of
 		/// each part gets its own method; PartInfo must be set.
 		/// </summary>

@@ -97,7 +97,8 @@ namespace Framework.Project.Info
     {
         Check,
         CheckSingleInstance,
-        NotCheck
+        NotCheck,
+        ByApplication
     }
 
     public enum CAuthenticationIdentifierType

@@ -42,18 +42,49 @@ namespace DevExpress.Utils.Serializing.Helpers
 
 namespace DevExpress.Utils.Svg
 {
+	using System;
+	using System.Globalization;
 	using System.IO;
+	using System.Xml;
 
-	/// <summary>An SVG image; the stand-in keeps the bytes only.</summary>
+	/// <summary>An SVG image; the stand-in keeps the bytes and the size and offset of the svg root.</summary>
 	public class SvgImage
 	{
 		public byte[] Data { get; private set; }
+		public double OffsetX { get; private set; }
+		public double OffsetY { get; private set; }
+		public double Width { get; private set; }
+		public double Height { get; private set; }
 
+		/// <summary>
+		/// OffsetX and OffsetY are the viewBox origin; Width and Height come from the root's width and
+		/// height attributes, else from the viewBox size.
+		/// </summary>
 		public static SvgImage FromStream( Stream stream )
 		{
 			MemoryStream m = new MemoryStream();
 			stream.CopyTo( m );
-			return new SvgImage { Data = m.ToArray() };
+			SvgImage image = new SvgImage { Data = m.ToArray() };
+			m.Position = 0;
+			XmlDocument document = new XmlDocument { XmlResolver = null };
+			document.Load( m );
+			XmlElement root = document.DocumentElement;
+			string[] viewBox = root.GetAttribute( "viewBox" ).Split( new[] { ' ', ',' }, StringSplitOptions.RemoveEmptyEntries );
+			if( viewBox.Length == 4 )
+			{
+				image.OffsetX = ParseLength( viewBox[0] );
+				image.OffsetY = ParseLength( viewBox[1] );
+				image.Width = ParseLength( viewBox[2] );
+				image.Height = ParseLength( viewBox[3] );
+			}
+			if( root.HasAttribute( "width" ) ) image.Width = ParseLength( root.GetAttribute( "width" ) );
+			if( root.HasAttribute( "height" ) ) image.Height = ParseLength( root.GetAttribute( "height" ) );
+			return image;
+		}
+
+		static double ParseLength( string value )
+		{
+			return double.Parse( value.Trim().Replace( "px", "" ), NumberStyles.Float, CultureInfo.InvariantCulture );
 		}
 	}
 }

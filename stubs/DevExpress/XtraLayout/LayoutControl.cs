@@ -214,7 +214,7 @@ namespace DevExpress.XtraLayout
 
 		public LayoutGroupItemCollection Items { get; }
 		public AppearanceObject AppearanceGroup { get; } = new AppearanceObject();
-		public AppearanceObject AppearanceTabPage { get; } = new AppearanceObject();
+		public LayoutPageAppearance AppearanceTabPage { get; } = new LayoutPageAppearance();
 		public Image CaptionImage { get; set; }
 		public int CaptionImageIndex { get; set; } = -1;
 		public bool GroupBordersVisible { get; set; } = true;

@@ -139,6 +139,9 @@ namespace DevExpress.XtraLayout
 	{
 		public AppearanceObject Header { get; } = new AppearanceObject();
 		public AppearanceObject PageClient { get; } = new AppearanceObject();
+		public AppearanceObject HeaderActive { get; } = new AppearanceObject();
+		public AppearanceObject HeaderHotTracked { get; } = new AppearanceObject();
+		public AppearanceObject HeaderDisabled { get; } = new AppearanceObject();
 	}
 
 	public class PopupMenuShowingEventArgs : EventArgs

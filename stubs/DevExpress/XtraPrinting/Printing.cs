@@ -38,6 +38,16 @@ namespace DevExpress.XtraPrinting
 
 	public enum ImageExportMode { SingleFile, SingleFilePageByPage, DifferentFiles }
 
+	public enum RtfExportMode { SingleFile, SingleFilePageByPage }
+
+	public enum DocxExportMode { SingleFile, SingleFilePageByPage }
+
+	public enum XlsExportMode { SingleFile, SingleFilePageByPage, DifferentFiles }
+
+	public enum XlsxExportMode { SingleFile, SingleFilePageByPage, DifferentFiles }
+
+	public enum HtmlExportMode { SingleFile, SingleFilePageByPage, DifferentFiles }
+
 	public class TextExportOptions
 	{
 		public TextExportOptions() { }
@@ -55,23 +65,34 @@ namespace DevExpress.XtraPrinting
 		public XlsExportOptions() { }
 		public XlsExportOptions( TextExportMode textExportMode ) { TextExportMode = textExportMode; }
 		public TextExportMode TextExportMode { get; set; }
+		public XlsExportMode ExportMode { get; set; }
 	}
 
 	public class XlsxExportOptions : XlsExportOptions
 	{
 		public XlsxExportOptions() { }
 		public XlsxExportOptions( TextExportMode textExportMode ) : base( textExportMode ) { }
+		public new XlsxExportMode ExportMode { get; set; }
 	}
 
-	public class HtmlExportOptions { }
+	public class HtmlExportOptions
+	{
+		public HtmlExportMode ExportMode { get; set; }
+	}
 
 	public class MhtExportOptions : HtmlExportOptions { }
 
 	public class PdfExportOptions { }
 
-	public class RtfExportOptions { }
+	public class RtfExportOptions
+	{
+		public RtfExportMode ExportMode { get; set; }
+	}
 
-	public class DocxExportOptions { }
+	public class DocxExportOptions
+	{
+		public DocxExportMode ExportMode { get; set; }
+	}
 
 	public class ImageExportOptions
 	{

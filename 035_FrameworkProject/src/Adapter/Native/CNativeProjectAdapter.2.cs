@@ -320,7 +320,7 @@ namespace Framework.Project.Adapter.Native
         {
             var Result = 0;
             foreach (var ApplicationInfo in ProjectInfo.Applications)
-                if (ApplicationInfo.LicenseCheckType != CApplicationLicenseCheckType.None)
+                if (ApplicationInfo.LicenseCheckType != CApplicationLicenseCheckType.NotCheck)
                 {
                     var UserCount = GetActiveUserCount(ApplicationInfo.ID, CheckComputerID, CheckConnectionDropped, GroupID);
                     if (UserCount > 0 && ApplicationInfo.LicenseCheckType == CApplicationLicenseCheckType.ByApplication)
@@ -827,7 +827,7 @@ namespace Framework.Project.Adapter.Native
         {
             try
             {
-                CDbSchemaChanger.AutoBackupDatabases(ConnectionInfo, Configuration.AccessInfos, ProjectInfo.AllDatabases.ToArray(), UserProjectInfo.Companies.ToArray(), CBackupFileNameSuffixType.ModelDate, true, null);
+                CDbSchemaChanger.AutoBackupDatabases(ConnectionInfo, Configuration.AccessInfos, ProjectInfo.AllDatabases.ToArray(), UserProjectInfo.Companies.ToArray(), CBackupFileNameSuffixType.Date, true, null);
             }
             catch (Exception Ex)
             {
@@ -924,7 +924,7 @@ namespace Framework.Project.Adapter.Native
 
                 var LicenseCheckEnabled = false;
                 if (!AuthenticateOnly && CApplicationSettings.Default.LicenseEnabled &&
-                    ApplicationInfo.LicenseCheckType != CApplicationLicenseCheckType.None)
+                    ApplicationInfo.LicenseCheckType != CApplicationLicenseCheckType.NotCheck)
                 {
                     if (CLicenseHelper.StorageType == CLicenseStorageType.Local || CApplicationSettings.Default.LicenseInfo.LicenseStatus == CLicenseStatus.Trial)
                     {
@@ -1156,7 +1156,7 @@ namespace Framework.Project.Adapter.Native
                         new CConditionItemInfo(PartInfo.MainTableInfo["UserID"], UserInfo.ID))))
                 {
                     Part.IsBackground = true;
-                    Part.SetAllAccessLevel(CListAccessLevel.Editable);
+                    Part.SetAllAccessLevel(CListAccessLevel.ViewAddEditDelete);
                     Part.LoadRecords();
 
                     if (Part.MainTable.IsEmpty) return Result = CChangePasswordResult.UnexpectedUpdateError;
@@ -1167,7 +1167,7 @@ namespace Framework.Project.Adapter.Native
                     var LastHashedPassword = GetHashedPassword(UserName, Password, (string)Part.ActiveRowView["Password"]);
                     var NewHashedPassword = GetHashedPassword(UserName, NewPassword);
                     var PasswordsTable = Part.Tables["UserPasswords"];
-                    var PasswordIndex = CDataSearch.Search(PasswordsTable.ActiveView, PasswordsTable.ObjectInfo["Password"], NewHashedPassword, CSearchDirection.Current);
+                    var PasswordIndex = CDataSearch.Search(PasswordsTable.ActiveView, PasswordsTable.ObjectInfo["Password"], NewHashedPassword, CSearchDirection.Forward);
                     if (PasswordIndex != -1 && PasswordIndex <= UserInfo.UnrepeatedPasswordCount - 1)
                         return Result = CChangePasswordResult.RepeatedPasswordNotPermitted;
 
@@ -1179,7 +1179,7 @@ namespace Framework.Project.Adapter.Native
                     if (!(bool)Part.ActiveRowView["PasswordNeverExpires"])
                         if (((DateTime)Part.ActiveRowView["PasswordExpireTime"]).Date <= DateTime.Today)
                             CDataHelper.SetData(Part.ActiveRowView, "PasswordExpireTime", DateTime.Today.AddDays(UserInfo.RenewedPasswordValidityDuration));
-                    if (UserInfo.UnrepeatedPasswordCount > 1 && CDataSearch.Search(PasswordsTable.ActiveView, PasswordsTable.ObjectInfo["Password"], LastHashedPassword, CSearchDirection.Current) == -1)
+                    if (UserInfo.UnrepeatedPasswordCount > 1 && CDataSearch.Search(PasswordsTable.ActiveView, PasswordsTable.ObjectInfo["Password"], LastHashedPassword, CSearchDirection.Forward) == -1)
                         CDataHelper.SetData(PasswordsTable.AddNewRowView(), "Password", LastHashedPassword);
                     CDataHelper.SetData(PasswordsTable.AddNewRowView(), "Password", NewHashedPassword);
 
@@ -1214,7 +1214,7 @@ namespace Framework.Project.Adapter.Native
                     new CConditionItemInfo(PartInfo.MainTableInfo["EMail"], UserNameEMail)))))
                 {
                     Part.IsBackground = true;
-                    Part.SetAllAccessLevel(CListAccessLevel.Editable);
+                    Part.SetAllAccessLevel(CListAccessLevel.ViewAddEditDelete);
                     Part.LoadRecords();
                     if (Part.MainTable.IsEmpty) return Result = CForgotPasswordResult.NotFound;
                     if ((byte)Part.ActiveRowView["UserType"] != (byte)CUserType.System) return Result = CForgotPasswordResult.NotPermittedToChange;
@@ -1357,14 +1357,14 @@ namespace Framework.Project.Adapter.Native
 
         public override CNotifyResult Notify()
         {
-            var Result = IsAuthenticated ? CNotifyResult.Successfull : CNotifyResult.NoAuthentication;
+            var Result = IsAuthenticated ? CNotifyResult.Successful : CNotifyResult.NotAuthenticated;
             var LastResult = Result;
             if (IsAuthenticated && CheckActiveUsersEnabled())
                 try
                 {
-                    Result = SetActiveUserLastAccessTime() ? CNotifyResult.Successfull : CNotifyResult.SetActiveUserLastAccessTimeFailed;
-                    if (Result == CNotifyResult.Successfull && !((CChangeableObject)UserInfo).CheckChangeTime())
-                        Result = CNotifyResult.UserInformationHasChanged;
+                    Result = SetActiveUserLastAccessTime() ? CNotifyResult.Successful : CNotifyResult.SessionEnded;
+                    if (Result == CNotifyResult.Successful && !((CChangeableObject)UserInfo).CheckChangeTime())
+                        Result = CNotifyResult.UserChanged;
                 }
                 catch (Exception Ex)
                 {
@@ -1657,8 +1657,8 @@ namespace Framework.Project.Adapter.Native
         {
             var DeletedRows = Table.Select(null, null, DataViewRowState.Deleted);
             var UpdatedRows = Table.Select(null, null, DataViewRowState.ModifiedCurrent);
-            CheckAccessLevel(TableInfo, !CUtils.IsNullOrEmpty(DeletedRows) ? CListAccessLevel.Editable :
-                (!CUtils.IsNullOrEmpty(UpdatedRows) ? CListAccessLevel.Updatable : CListAccessLevel.Insertable));
+            CheckAccessLevel(TableInfo, !CUtils.IsNullOrEmpty(DeletedRows) ? CListAccessLevel.ViewAddEditDelete :
+                (!CUtils.IsNullOrEmpty(UpdatedRows) ? CListAccessLevel.ViewEdit : CListAccessLevel.ViewAdd));
             CFieldInfoList Fields = null;
             if (TableInfo.Count != Table.Columns.Count)
             {
@@ -1715,13 +1715,13 @@ namespace Framework.Project.Adapter.Native
 
         public override int DeleteTable(CTableInfo TableInfo, CConditionInfo Filter)
         {
-            CheckAccessLevel(TableInfo, CListAccessLevel.Editable);
+            CheckAccessLevel(TableInfo, CListAccessLevel.ViewAddEditDelete);
             OpenConnection();
             var Connection = this.Connection;
             try
             {
                 if (CheckLogEnabled() && !TableInfo.IsActiveUsersOrActiveRecordsOrLogs)
-                    AddToLogs(CLogProcessType.DeleteTableByFilter, TableInfo.ProjectInfo.ID,
+                    AddToLogs(CLogProcessType.DeleteTable, TableInfo.ProjectInfo.ID,
                         CProjectObjectType.Table, TableInfo.ID, 0, "", "",
                         Filter != null && Filter.IsUsable() ? Filter.GetAsString() : "", "",
                         new byte[0]);
@@ -2078,7 +2078,7 @@ namespace Framework.Project.Adapter.Native
                     if ((CheckExistence || Exists) && (Exists || IsFieldValueExists(FieldInfo, Filter, Value)))
                     {
                         Value = GetIncreasedMaxValue(FieldInfo, Filter);
-                        if (ExecuteNonQuery(SqlBuilder.GetVirtualAutoIncrementUpdate(FieldInfo, UpdateFilter, CFieldAssignmentType.FromOthers, Value, Value), true) == 0)
+                        if (ExecuteNonQuery(SqlBuilder.GetVirtualAutoIncrementUpdate(FieldInfo, UpdateFilter, CFieldAssignmentType.Equalize, Value, Value), true) == 0)
                             AddVirtualAutoIncrementValue(FieldInfo, Temporary, Filter, Value);
                     }
                 }
@@ -2128,7 +2128,7 @@ namespace Framework.Project.Adapter.Native
                         CConditionItemInfo.Create(Filter, GroupFilter, ObjectInfo["PeriodID"], PeriodInfo.ID);
                         CConditionItemInfo.Create(Filter, GroupFilter, ObjectInfo["TableProjectID"], TableObject.ObjectInfo.TableInfo.ProjectInfo.ID);
                         CConditionItemInfo.Create(Filter, GroupFilter, ObjectInfo["TableID"], TableObject.ObjectInfo.TableInfo.ID);
-                        CConditionItemInfo.Create(Filter, GroupFilter, ObjectInfo["PartUID"], CCompareOperator.ComparingNotEqual, Part.ID);
+                        CConditionItemInfo.Create(Filter, GroupFilter, ObjectInfo["PartUID"], CCompareOperator.NotEqual, Part.ID);
                         CConditionItemInfo.Create(Filter, GroupFilter, ObjectInfo["KeyValue"], System.Convert.ToString(TableObject.GetKeyValue(RowView)));
                         CConditionItemInfo.Create(Filter, GroupFilter, ObjectInfo["ReadOnly"], false);
                     }
@@ -2309,8 +2309,8 @@ namespace Framework.Project.Adapter.Native
                 string.Format(Resources.strSoftwareVersionUpgraded, LastCustomVersion, Settings.CustomVersion);
             try
             {
-                if (!string.IsNullOrEmpty(Announcement)) CProjectHelper.AddAnnouncement(Announcement, CAnnouncementType.Normal, CategoryID, null, null, ProjectInfo.Version.ToString());
-                CProjectHelper.AddAnnouncement(Subject, CAnnouncementType.Normal, 0, null, null, ProjectInfo.Version.ToString());
+                if (!string.IsNullOrEmpty(Announcement)) CProjectHelper.AddAnnouncement(Announcement, CAnnouncementType.Announcements, CategoryID, null, null, ProjectInfo.Version.ToString());
+                CProjectHelper.AddAnnouncement(Subject, CAnnouncementType.Announcements, 0, null, null, ProjectInfo.Version.ToString());
             }
             catch (Exception Ex)
             {

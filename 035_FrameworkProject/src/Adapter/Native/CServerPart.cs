@@ -338,8 +338,8 @@ namespace Framework.Project.Adapter.Native
         {
             // AND binds tighter than OR: Required always applies, RequiredFieldRelations only when
             // the relation fields in the row are not empty.
-            return (UpdateInfo.ControlType == CRecordUpdateControlType.Required) ||
-                (UpdateInfo.ControlType == CRecordUpdateControlType.RequiredFieldRelations) &&
+            return (UpdateInfo.ControlType == CRecordUpdateControlType.MustExist) ||
+                (UpdateInfo.ControlType == CRecordUpdateControlType.IfFilledMustExist) &&
                 !CProjectDataHelper.AreFieldsEmpty(UpdateInfo.FieldRelations.ModifiableRelationedFields, Row);
         }
         #endregion
@@ -369,7 +369,7 @@ namespace Framework.Project.Adapter.Native
                     var RelationInfo = ItemInfo as CObjectRelationInfo;
                     // Ignored and cascade relations never block a delete; virtual owners hold no
                     // stored rows.
-                    if (RelationInfo.Owner.Virtual || RelationInfo.RelationControlType == CRelationControlType.Ignored || RelationInfo.RelationControlType == CRelationControlType.Cascade)
+                    if (RelationInfo.Owner.Virtual || RelationInfo.RelationControlType == CRelationControlType.NoControl || RelationInfo.RelationControlType == CRelationControlType.SaveWithParentTable)
                         continue;
                     DataTable[] ReferenceTables = null;
                     // References from tables loaded in this part that will themselves change are
@@ -735,7 +735,7 @@ namespace Framework.Project.Adapter.Native
                     ProjectAdapter.AddToLogs(CLogProcessType.SavePart, PartInfo.ProjectInfo.ID, CProjectObjectType.Part, PartInfo.ID, 0, ActiveKeyValue != null ? Convert.ToString(ActiveKeyValue) : "",
                         "", "", "", CDataHolder.Settings.GetSavePartDataLogEnabled(PartInfo.SavePartDataLogEnabled, PartInfo.ProjectInfo.SavePartDataLogEnabled) ?
                         CCompression.Compress(CDataHelper.GetXmlData(Data, XmlWriteMode.IgnoreSchema)) : new byte[0]);
-                SendNotificationEMail(Inserting ? CPartProcessType.New : CPartProcessType.Save, ActiveKeyValue);
+                SendNotificationEMail(Inserting ? CPartProcessType.New : CPartProcessType.Update, ActiveKeyValue);
                 ExportToPartDataExportDirectory(ActiveKeyValue);
                 ExportToFieldDataExportDirectory();
                 return true;
@@ -855,7 +855,7 @@ namespace Framework.Project.Adapter.Native
                         // Non-reference child tables are written before their parent table in the
                         // first loop, and UpdatedTables keeps each table from being written twice.
                         foreach (var ChildTableInfo in TableInfo.ChildTables)
-                            if (!ChildTableInfo.Virtual && (ChildTableInfo.ParentTableRelationType != CParentTableRelationType.Reference))
+                            if (!ChildTableInfo.Virtual && (ChildTableInfo.ParentTableRelationType != CParentTableRelationType.ManyToOne))
                                 UpdateRecord(ChildTableInfo, FirstParentTable, VirtualAutoIncrementFields, UpdatedTables);
                         UpdateRecord(TableInfo, FirstParentTable, VirtualAutoIncrementFields, UpdatedTables);
                     }
@@ -893,7 +893,7 @@ namespace Framework.Project.Adapter.Native
             // row is removed while still referenced.
             if (FirstParentTable)
             {
-                if (TableInfo.ParentTableRelationType == CParentTableRelationType.Reference && TableInfo.ParentTableInfo != null && !TableInfo.ParentTableInfo.Virtual)
+                if (TableInfo.ParentTableRelationType == CParentTableRelationType.ManyToOne && TableInfo.ParentTableInfo != null && !TableInfo.ParentTableInfo.Virtual)
                     UpdateRecord(TableInfo.ParentTableInfo, FirstParentTable, VirtualAutoIncrementFields, UpdatedTables);
             }
             else
@@ -1001,7 +1001,7 @@ namespace Framework.Project.Adapter.Native
                             // A zero row count means no target record matched the relation; only
                             // for RequiredNewRecord on the forward pass is a new record created
                             // through a background part instead.
-                            if (ProjectAdapter.ExecuteNonQuery(UpdateCommand) == 0 && !Opposite && UpdateInfo.ControlType == CRecordUpdateControlType.RequiredNewRecord)
+                            if (ProjectAdapter.ExecuteNonQuery(UpdateCommand) == 0 && !Opposite && UpdateInfo.ControlType == CRecordUpdateControlType.MustCreateIfNotExist)
                             {
                                 // The nested part must not register itself as an active record, so
                                 // the flag is turned off and restored in finally even when
@@ -1015,7 +1015,7 @@ namespace Framework.Project.Adapter.Native
                                         Part.IsBackground = true;
                                         Part.ShowMessageDisabled = ShowMessageDisabled;
                                         Part.ErrorDisabled = ErrorDisabled;
-                                        Part.SetAllAccessLevel(CListAccessLevel.ReadWriteDelete);
+                                        Part.SetAllAccessLevel(CListAccessLevel.ViewAddEditDelete);
                                         Part.NewRecord();
                                         var UpdateRowView = Part.ActiveRowView;
                                         foreach (var FieldRelationInfo in UpdateInfo.FieldRelations)
@@ -1091,7 +1091,7 @@ namespace Framework.Project.Adapter.Native
                                         Part.IsBackground = true;
                                         Part.ShowMessageDisabled = ShowMessageDisabled;
                                         Part.ErrorDisabled = ErrorDisabled;
-                                        Part.SetAllAccessLevel(CListAccessLevel.ReadWriteDelete);
+                                        Part.SetAllAccessLevel(CListAccessLevel.ViewAddEditDelete);
                                         if (Opposite || CProjectHelper.LoadExistingRecordWhenDoingRecordUpdate)
                                             Part.LoadRecords();
                                         var RecordExists = Part.MainTable.ActiveCount > 0;
@@ -1149,9 +1149,9 @@ namespace Framework.Project.Adapter.Native
         {
             switch (ValueInfo.ValueType)
             {
-                case CValueType.SourceField:
+                case CValueType.Field:
                     return CDataHelper.GetData(Data, SourceField.Name);
-                case CValueType.ConstantValue:
+                case CValueType.Value:
                     return ValueInfo.Value;
                 // Values that are neither a source field nor a constant come from an expression;
                 // with no expression the value is null.

@@ -155,7 +155,7 @@ namespace Framework.Project.Adapter.Native
                 this.OnAfterLoadRecord();
                 ResumeAll();
                 if (ProjectAdapter.CheckLogEnabled())
-                    ProjectAdapter.AddToLogs(ReportInfo.UserReport ? CLogProcessType.LoadUserReport : CLogProcessType.AdministratorReportLoading, ReportInfo.ProjectInfo.ID, ReportInfo.UserReport ? CProjectObjectType.UserReport : CProjectObjectType.AdministratorReport, ReportInfo.ID, 0, "", "", "", Parameters != null ? Parameters.GetAsString() : "", new byte[0]);
+                    ProjectAdapter.AddToLogs(ReportInfo.UserReport ? CLogProcessType.LoadUserReport : CLogProcessType.LoadReport, ReportInfo.ProjectInfo.ID, ReportInfo.UserReport ? CProjectObjectType.UserReport : CProjectObjectType.Report, ReportInfo.ID, 0, "", "", "", Parameters != null ? Parameters.GetAsString() : "", new byte[0]);
             }
         }
 

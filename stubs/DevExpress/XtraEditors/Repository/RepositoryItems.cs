@@ -438,6 +438,9 @@ namespace DevExpress.XtraEditors.Repository
 	public class RepositoryItemImageEdit : RepositoryItemPopupBase
 	{
 		public override string EditorTypeName => "ImageEdit";
+
+		/// <summary>Values linked to the editor by key (copied by Assign in derived items).</summary>
+		public System.Collections.Hashtable Links { get; } = new System.Collections.Hashtable();
 	}
 
 	public class RepositoryItemPictureEdit : RepositoryItem

@@ -1,0 +1,88 @@
+using System.Collections.Generic;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraTreeList;
+using DevExpress.XtraVerticalGrid;
+using Framework.Project.Client;
+using Framework.Project.Common;
+using Framework.Project.Info;
+using Framework.Windows.GridControl;
+using Framework.Windows.TreeList;
+using Framework.Windows.VGridControl;
+
+namespace Framework.Project.Windows
+{
+	/// <summary>
+	/// Holds the control that shows a table of a part form: a tree list for tree tables, a
+	/// vertical grid for a vertical grid design, otherwise a grid control with its grid view.
+	/// Only the created control is set; the others stay null.
+	/// </summary>
+	public class CPartFormGridControl : XtraUserControl
+	{
+		public GridControl gcGridControl;
+		public GridView gvGridView;
+		public VGridControl vgcGridControl;
+		public TreeList tlTreeList;
+
+		/// <summary>
+		/// Name given to the grid view (or to the vertical grid or tree list).
+		/// </summary>
+		public string GridName { get; set; }
+
+		/// <summary>
+		/// The part table shown, or null when the form has no part.
+		/// </summary>
+		public CClientPartTable Table { get; protected set; }
+
+		public CPartFormTableControlInfo ControlInfo { get; protected set; }
+
+		/// <summary>
+		/// Creates the control for the table control info, binds it to the part table, prepares
+		/// its columns from the grid design and raises the form's created event for it.
+		/// </summary>
+		public virtual void Prepare(CPartForm Form, CPartFormTableControlInfo ControlInfo)
+		{
+			this.ControlInfo = ControlInfo;
+			Table = Form.Part == null ? null : (Form.Part.Tables as List<CClientPartTable>)[ControlInfo.PartTableInfo.TableIndex];
+			CPartTableInfo TableInfo = ControlInfo.PartTableInfo;
+			CEditorEventHandler<RepositoryItem> EditorCreated = new CEditorEventHandler<RepositoryItem>(Form.EditorCreatedHandler);
+
+			if (TableInfo.IsTree)
+			{
+				tlTreeList = new CTreeList { Name = GridName, Parent = this, Dock = DockStyle.Fill };
+				tlTreeList.KeyFieldName = TableInfo.KeyFieldInfo.Name;
+				tlTreeList.ParentFieldName = TableInfo.ParentKeyFieldInfo.Name;
+				if (Table != null)
+					tlTreeList.DataSource = Table.BindingSource;
+				CBaseForm.Helper.PrepareTree(tlTreeList, ControlInfo.GridInfo, TableInfo, EditorCreated);
+				Form.OnTreeCreated(new CPartFormGridEventArgs<TreeList, object>(tlTreeList, this, ControlInfo));
+			}
+			else if (ControlInfo.GridInfo.ViewType == CGridViewType.Vertical)
+			{
+				vgcGridControl = new CVGridControl { Name = GridName, Parent = this, Dock = DockStyle.Fill };
+				if (Table != null)
+					vgcGridControl.DataSource = Table.BindingSource;
+				CBaseForm.Helper.PrepareGrid(vgcGridControl, ControlInfo.GridInfo, TableInfo, EditorCreated);
+				Form.OnVGridCreated(new CPartFormGridEventArgs<VGridControl, object>(vgcGridControl, this, ControlInfo));
+			}
+			else
+			{
+				gcGridControl = new CGridControl { Parent = this, Dock = DockStyle.Fill };
+				gvGridView = new GridView { Name = GridName, GridControl = gcGridControl };
+				// Columns come from the grid design only, not from the data source.
+				gvGridView.OptionsBehavior.AutoPopulateColumns = false;
+				gcGridControl.MainView = gvGridView;
+				gcGridControl.ViewCollection.Add(gvGridView);
+				if (Table != null)
+					gcGridControl.DataSource = Table.BindingSource;
+				// Another view type than the table view leaves gvGridView null.
+				gvGridView = (gcGridControl.MainView = CProjectGridControlHelper.ChangeGridView(gcGridControl.MainView, ControlInfo.GridInfo.ViewType)) as GridView;
+				CBaseForm.Helper.PrepareGridView(gcGridControl.MainView, ControlInfo.GridInfo, TableInfo, EditorCreated);
+				Form.OnGridCreated(new CPartFormGridEventArgs<GridControl, object>(gcGridControl, this, ControlInfo));
+			}
+		}
+	}
+}

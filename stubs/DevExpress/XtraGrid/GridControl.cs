@@ -277,6 +277,9 @@ namespace DevExpress.XtraGrid
 		/// <summary>Prints the rows of the main view on the default printer.</summary>
 		public void Print() { PrintHelper.Print( TextLines(), Font, Name, false, this ); }
 
+		/// <summary>Exports the main view.</summary>
+		public void ExportToXls( string filePath ) { MainView.ExportToXls( filePath ); }
+
 		/// <summary>Asks for a printer and prints the rows of the main view.</summary>
 		public void PrintDialog() { PrintHelper.Print( TextLines(), Font, Name, true, this ); }
 

@@ -110,6 +110,16 @@ namespace DevExpress.XtraLayout
 
 		public void Update() { Owner?.Relayout(); }
 
+		/// <summary>Moves the item to the layout control's hidden items (the customization list).</summary>
+		public void HideToCustomization()
+		{
+			LayoutControl owner = Owner;
+			if( owner == null || IsHidden ) return;
+			owner.HiddenItems.Add( this );
+			owner.IsModified = true;
+			owner.Relayout();
+		}
+
 		internal void RaiseClick() { Click?.Invoke( this, EventArgs.Empty ); }
 
 		/// <summary>Places the item in the given bounds; returns the height used.</summary>

@@ -71,11 +71,11 @@ namespace DevExpress.XtraLayout.Customization
 	/// <summary>The form for customizing a layout: the item tree, the hidden items and a property grid.</summary>
 	public class CustomizationForm : Form
 	{
-		protected HiddenItemsList hiddenItemsList1;
-		protected LayoutTreeView layoutTreeView1;
-		protected PropertyGrid customizationPropertyGrid1;
-		protected LayoutControlGroup layoutTreeViewGroup;
-		protected TabbedControlGroup tabbedControlGroup1;
+		public HiddenItemsList hiddenItemsList1;
+		public LayoutTreeView layoutTreeView1;
+		public PropertyGrid customizationPropertyGrid1;
+		public LayoutControlGroup layoutTreeViewGroup;
+		public TabbedControlGroup tabbedControlGroup1;
 
 		public CustomizationForm()
 		{
@@ -129,10 +129,17 @@ namespace DevExpress.XtraLayout
 	/// <summary>What designer code casts a layout control to.</summary>
 	public interface ILayoutControl
 	{
+		/// <summary>True while the customization form is shown.</summary>
+		bool EnableCustomizationMode { get; }
 	}
 
+	/// <summary>The part of a layout control that keeps its modified flag.</summary>
 	public class LayoutControlImplementor
 	{
+		readonly LayoutControl owner;
+		internal LayoutControlImplementor( LayoutControl owner ) { this.owner = owner; }
+
+		public void SetIsModified( bool value ) { owner.IsModified = value; }
 	}
 
 	public class LayoutPageAppearance
@@ -241,6 +248,7 @@ namespace DevExpress.XtraLayout
 		{
 			AutoScroll = true;
 			FocusHelper = new FocusHelper( this );
+			implementorCore = new LayoutControlImplementor( this );
 			Root = new LayoutControlGroup { Name = "Root", TextVisible = false, GroupBordersVisible = false };
 		}
 
@@ -267,6 +275,27 @@ namespace DevExpress.XtraLayout
 		public bool IsModified { get; set; }
 		public bool IsUpdateLocked => updateCount > 0;
 		public CustomizationForm CustomizationForm => customizationForm;
+
+		bool ILayoutControl.EnableCustomizationMode => customizationForm != null;
+
+		/// <summary>Written to through reflection by code that has no public setter for the modified flag.</summary>
+		readonly LayoutControlImplementor implementorCore;
+
+		/// <summary>Each visible item as a row: its text and its control's text.</summary>
+		string[][] GetExportTable()
+		{
+			return Items.OfType<LayoutControlItem>().Where( i => i.Visible )
+				.Select( i => new[] { i.Text, i.Control == null ? string.Empty : i.Control.Text } ).ToArray();
+		}
+
+		public void ExportToText( string filePath ) { System.IO.File.WriteAllText( filePath, DevExpress.XtraGrid.Export.ExportWriters.ToSeparated( GetExportTable(), "\t" ), System.Text.Encoding.UTF8 ); }
+		public void ExportToHtml( string filePath ) { System.IO.File.WriteAllText( filePath, DevExpress.XtraGrid.Export.ExportWriters.ToHtml( Text, GetExportTable() ), System.Text.Encoding.UTF8 ); }
+		public void ExportToMht( string filePath ) { System.IO.File.WriteAllText( filePath, DevExpress.XtraGrid.Export.ExportWriters.ToMht( DevExpress.XtraGrid.Export.ExportWriters.ToHtml( Text, GetExportTable() ) ), System.Text.Encoding.ASCII ); }
+		public void ExportToPdf( string filePath ) { throw DevExpress.XtraGrid.Export.ExportWriters.NotSupported( "PDF" ); }
+		public void ExportToXls( string filePath ) { throw DevExpress.XtraGrid.Export.ExportWriters.NotSupported( "XLS" ); }
+		public void ExportToXlsx( string filePath ) { throw DevExpress.XtraGrid.Export.ExportWriters.NotSupported( "XLSX" ); }
+		public void ExportToDocx( string filePath ) { throw DevExpress.XtraGrid.Export.ExportWriters.NotSupported( "DOCX" ); }
+		public void ExportToRtf( string filePath ) { throw DevExpress.XtraGrid.Export.ExportWriters.NotSupported( "RTF" ); }
 
 		public LayoutControlGroup Root
 		{

@@ -121,6 +121,82 @@ namespace DevExpress.XtraRichEdit
 			set { box.Text = System.Net.WebUtility.HtmlDecode( Regex.Replace( value ?? string.Empty, "<[^>]*>", string.Empty ) ); }
 		}
 
+		/// <summary>Whether the text changed since it was loaded or last marked unmodified.</summary>
+		public bool Modified
+		{
+			get { return box.Modified; }
+			set { box.Modified = value; }
+		}
+
+		/// <summary>The file the document was loaded from.</summary>
+		public DevExpress.XtraRichEdit.Model.DocumentModel DocumentModel { get; } = new DevExpress.XtraRichEdit.Model.DocumentModel();
+
+		/// <summary>Loads a file; the format follows the extension.</summary>
+		public void LoadDocument( string fileName )
+		{
+			using( var stream = System.IO.File.OpenRead( fileName ) )
+				Load( stream, FormatOf( System.IO.Path.GetExtension( fileName ) ) );
+			DocumentModel.DocumentSaveOptions.CurrentFileName = fileName;
+			OnDocumentLoaded();
+		}
+
+		/// <summary>Loads a document from a stream. RTF and the text formats are shown; the binary
+		/// word-processing formats (OpenXml, Doc, OpenDocument, ePub) leave the document empty.</summary>
+		public void LoadDocument( System.IO.Stream stream, DocumentFormat format )
+		{
+			Load( stream, format );
+			DocumentModel.DocumentSaveOptions.CurrentFileName = string.Empty;
+			OnDocumentLoaded();
+		}
+
+		static DocumentFormat FormatOf( string extension )
+		{
+			switch( ( extension ?? string.Empty ).ToLowerInvariant() )
+			{
+				case ".rtf": return DocumentFormat.Rtf;
+				case ".htm": case ".html": return DocumentFormat.Html;
+				case ".mht": case ".mhtml": return DocumentFormat.Mht;
+				case ".xml": return DocumentFormat.WordML;
+				case ".docx": return DocumentFormat.OpenXml;
+				case ".doc": return DocumentFormat.Doc;
+				case ".odt": return DocumentFormat.OpenDocument;
+				case ".epub": return DocumentFormat.ePub;
+				default: return DocumentFormat.PlainText;
+			}
+		}
+
+		void Load( System.IO.Stream stream, DocumentFormat format )
+		{
+			string text = format == DocumentFormat.OpenXml || format == DocumentFormat.Doc || format == DocumentFormat.OpenDocument || format == DocumentFormat.ePub
+				? string.Empty
+				: new System.IO.StreamReader( stream ).ReadToEnd();
+			switch( format )
+			{
+				case DocumentFormat.Rtf: RtfText = text; break;
+				case DocumentFormat.Html: HtmlText = text; break;
+				case DocumentFormat.Mht: MhtText = text; break;
+				case DocumentFormat.WordML: WordMLText = text; break;
+				default: box.Text = text; break;
+			}
+		}
+
+		void OnDocumentLoaded()
+		{
+			box.Modified = false;
+			DocumentLoaded?.Invoke( this, EventArgs.Empty );
+		}
+
+		public event EventHandler ModifiedChanged
+		{
+			add { box.ModifiedChanged += value; }
+			remove { box.ModifiedChanged -= value; }
+		}
+
+		public event EventHandler DocumentLoaded;
+
+		/// <summary>Raised when a new blank document replaces the current one.</summary>
+		public event EventHandler EmptyDocumentCreated;
+
 		public event HyperlinkClickEventHandler HyperlinkClick;
 
 		public void SelectAll() { box.SelectAll(); }

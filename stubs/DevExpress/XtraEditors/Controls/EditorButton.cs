@@ -9,8 +9,15 @@ namespace DevExpress.XtraEditors.Controls
 	using DevExpress.XtraEditors;
 	using DevExpress.XtraEditors.Repository;
 
-	/// <summary>Common part of editor buttons.</summary>
-	public class BaseButton
+	public class EditorButtonImageOptions
+	{
+		public Image Image { get; set; }
+		public ImageLocation Location { get; set; }
+		public bool EnableTransparency { get; set; }
+	}
+
+	/// <summary>A button on a ButtonEdit; its Kind chooses the glyph.</summary>
+	public class EditorButton
 	{
 		string caption = string.Empty;
 
@@ -24,18 +31,7 @@ namespace DevExpress.XtraEditors.Controls
 		public AppearanceObject Appearance { get; } = new AppearanceObject();
 
 		protected void OnChanged() { Changed?.Invoke( this, EventArgs.Empty ); }
-	}
 
-	public class EditorButtonImageOptions
-	{
-		public Image Image { get; set; }
-		public ImageLocation Location { get; set; }
-		public bool EnableTransparency { get; set; }
-	}
-
-	/// <summary>A button on a ButtonEdit; its Kind chooses the glyph.</summary>
-	public class EditorButton : BaseButton
-	{
 		ButtonPredefines kind = ButtonPredefines.Ellipsis;
 		bool enabled = true, visible = true, isLeft;
 		Image image;
@@ -44,6 +40,11 @@ namespace DevExpress.XtraEditors.Controls
 		public EditorButton() { }
 
 		public EditorButton( ButtonPredefines kind ) { this.kind = kind; }
+
+		/// <summary>A button that carries a command name in its Tag.</summary>
+		public EditorButton( object tag, ButtonPredefines kind ) : this( kind ) { Tag = tag; }
+
+		public EditorButton( ButtonPredefines kind, string caption ) : this( kind ) { Caption = caption; }
 
 		public EditorButton( ButtonPredefines kind, Image image, SuperToolTip superTip ) : this( kind ) { this.image = image; SuperTip = superTip; }
 

@@ -133,7 +133,7 @@ namespace Framework.Project.Windows {
 			}
 		}
 
-		private void clbValues_ItemCheck(object sender, ItemCheckEventArgs e) {
+		private void clbValues_ItemCheck(object sender, DevExpress.XtraEditors.Controls.ItemCheckEventArgs e) {
 			// In single-select mode, unchecking the only checked item checks it again, so one
 			// value stays checked.
 			if (!MultiSelect && clbValues.ItemCount > 0 && clbValues.CheckedItemsCount == 0 && e.State == CheckState.Unchecked) {

@@ -964,7 +964,7 @@ namespace Framework.Project.Windows
         /// </summary>
         /// <param name="sender">The sender of the event.</param>
         /// <param name="e">The event arguments.</param>
-        protected void TabbedView_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
+        protected void TabbedView_PopupMenuShowing(object sender, DevExpress.XtraBars.Docking2010.Views.PopupMenuShowingEventArgs e)
         {
             BaseDocument Document = e.GetDocument();
             if ((Document == null) || !(Document.Form is CBaseXtraForm))

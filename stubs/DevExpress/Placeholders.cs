@@ -23,7 +23,11 @@ namespace DevExpress.Utils.Paint { public sealed class UtilsPaintNamespacePlaceh
 namespace DevExpress.Utils.Registrator { public sealed class UtilsRegistratorNamespacePlaceholder { } }
 namespace DevExpress.Utils.Text { public sealed class UtilsTextNamespacePlaceholder { } }
 namespace DevExpress.Utils.DPI { public class ScaleHelper { } }
-namespace DevExpress.Utils.Design { public interface IDXObjectWrapper { } }
+namespace DevExpress.Utils.Design
+{
+	/// <summary>A wrapper shown in a property grid in place of an object.</summary>
+	public interface IDXObjectWrapper { object SourceObject { get; } }
+}
 namespace DevExpress.XtraEditors.BaseEditStyleHelpers { public sealed class XtraEditorsBaseEditStyleHelpersNamespacePlaceholder { } }
 namespace DevExpress.XtraEditors.ButtonPanel { public sealed class XtraEditorsButtonPanelNamespacePlaceholder { } }
 namespace DevExpress.XtraEditors.DXErrorProvider { public sealed class XtraEditorsDXErrorProviderNamespacePlaceholder { } }

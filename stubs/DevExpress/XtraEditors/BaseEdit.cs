@@ -60,7 +60,17 @@ namespace DevExpress.XtraEditors
 		protected object fOldEditValue;
 
 		/// <summary>True once the user changed the value and until it was validated.</summary>
-		public bool IsModified { get; set; }
+		public bool IsModified
+		{
+			get { return isModified; }
+			set
+			{
+				bool raise = value && !isModified;
+				isModified = value;
+				if( raise ) properties.RaiseModified();
+			}
+		}
+		bool isModified;
 
 		public bool EnterMoveNextControl { get; set; }
 

@@ -53,6 +53,7 @@ namespace DevExpress.XtraEditors
 		protected override void OnEditValueChanged()
 		{
 			base.OnEditValueChanged();
+			Properties.RaiseCheckedChanged();
 			CheckedChanged?.Invoke( this, EventArgs.Empty );
 			CheckStateChanged?.Invoke( this, EventArgs.Empty );
 		}

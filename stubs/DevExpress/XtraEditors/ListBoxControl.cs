@@ -59,7 +59,7 @@ namespace DevExpress.XtraEditors
 		public ListBox.ObjectCollection Items => list.Items;
 		public int ItemCount => list.Items.Count;
 		public bool ItemAutoHeight { get; set; }
-		public bool AllowHtmlDraw { get; set; }
+		public DefaultBoolean AllowHtmlDraw { get; set; }
 		public object HtmlImages { get; set; }
 		public int SelectedIndex { get { return list.SelectedIndex; } set { list.SelectedIndex = value; } }
 		public object SelectedItem { get { return list.SelectedItem; } set { list.SelectedItem = value; } }

@@ -40,7 +40,7 @@ namespace DevExpress.XtraEditors
 		/// <summary>The open (or last) drop-down; null before the first one was made.</summary>
 		protected PopupBaseForm PopupForm => popupForm;
 
-		public void ShowPopup()
+		public virtual void ShowPopup()
 		{
 			if( IsPopupOpen || Properties.ReadOnly || !Enabled || !Properties.RaiseQueryPopUpCore() ) return;
 			if( popupForm == null || popupForm.IsDisposed ) popupForm = CreatePopupForm();
@@ -89,7 +89,7 @@ namespace DevExpress.XtraEditors
 		protected override void OnClickButton( EditorButtonObjectInfoArgs buttonInfo )
 		{
 			ButtonPredefines kind = buttonInfo.Button.Kind;
-			if( kind == ButtonPredefines.Combo || kind == ButtonPredefines.Down || kind == ButtonPredefines.DropDown )
+			if( kind == ButtonPredefines.Combo || kind == ButtonPredefines.Down || kind == ButtonPredefines.DropDown || buttonInfo.Button.Index == Properties.ActionButtonIndex )
 			{
 				if( IsPopupOpen ) ClosePopup( PopupCloseMode.ButtonClick );
 				else ShowPopup();
@@ -190,13 +190,25 @@ namespace DevExpress.XtraEditors
 
 		internal override RepositoryItem CreateRepositoryItem() { return new RepositoryItemImageComboBox(); }
 
+		protected override void OnEditValueChanged()
+		{
+			base.OnEditValueChanged();
+			Properties.RaiseSelectedValueChanged();
+		}
+
+		internal override void OnBeforePopup()
+		{
+			Properties.RaiseBeforePopup();
+			base.OnBeforePopup();
+		}
+
 		public new int SelectedIndex
 		{
 			get { ImageComboBoxItem i = Properties.Items.GetItem( EditValue ); return i == null ? -1 : Properties.Items.IndexOf( i ); }
 			set { EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[ value ].Value : null; }
 		}
 
-		public new object SelectedItem
+		public new virtual object SelectedItem
 		{
 			get { return Properties.Items.GetItem( EditValue ); }
 			set { EditValue = ( value as ImageComboBoxItem )?.Value; }
@@ -284,7 +296,11 @@ namespace DevExpress.XtraEditors
 
 		public new RepositoryItemColorEdit Properties => (RepositoryItemColorEdit)base.Properties;
 
-		public Color Color { get { return EditValue is Color ? (Color)EditValue : Color.Empty; } set { EditValue = value; } }
+		public Color Color
+		{
+			get { return EditValue is Color ? (Color)EditValue : EditValue is int ? Color.FromArgb( (int)EditValue ) : Color.Empty; }
+			set { EditValue = Properties.StoreColorAsInteger ? (object)value.ToArgb() : value; }
+		}
 
 		internal override RepositoryItem CreateRepositoryItem() { return new RepositoryItemColorEdit(); }
 
@@ -292,7 +308,7 @@ namespace DevExpress.XtraEditors
 		{
 			if( buttonInfo.Button.Kind == ButtonPredefines.Combo && !Properties.ReadOnly )
 				using( ColorDialog d = new ColorDialog { Color = Color } )
-					if( d.ShowDialog( FindForm() ) == DialogResult.OK ) SetEditValueByUser( d.Color );
+					if( d.ShowDialog( FindForm() ) == DialogResult.OK ) SetEditValueByUser( Properties.StoreColorAsInteger ? (object)d.Color.ToArgb() : d.Color );
 			Properties.RaiseButtonClickCore( new ButtonPressedEventArgs( buttonInfo.Button ) );
 		}
 	}

@@ -36,6 +36,12 @@ namespace DevExpress.XtraRichEdit
 		public bool IsEmpty => box.TextLength == 0;
 	}
 
+	/// <summary>The appearances of an editor; Text is the document's default text.</summary>
+	public class RichEditAppearance
+	{
+		public AppearanceObject Text { get; } = new AppearanceObject();
+	}
+
 	/// <summary>The simple view; its padding is the space between the editor's border and its text.</summary>
 	public class SimpleView
 	{
@@ -76,10 +82,11 @@ namespace DevExpress.XtraRichEdit
 				HyperlinkClick?.Invoke( this, args );
 			};
 			box.TextChanged += ( s, e ) => OnTextChanged( e );
+			Appearance.Text.Changed += ( s, e ) => { if( Appearance.Text.Font != null ) box.Font = Appearance.Text.Font; };
 		}
 
 		public Document Document { get; }
-		public AppearanceObject Appearance { get; } = new AppearanceObject();
+		public RichEditAppearance Appearance { get; } = new RichEditAppearance();
 		public RichEditViews Views { get; }
 		public RichEditViewType ActiveViewType { get; set; } = RichEditViewType.PrintLayout;
 		public bool ShowCaretInReadOnly { get; set; } = true;

@@ -41,6 +41,9 @@ namespace DevExpress.XtraEditors.Repository
 		public event EventHandler DoubleClick;
 		public event CustomDisplayTextEventHandler CustomDisplayText;
 
+		/// <summary>Raised when the user first changes the value of an editor of this item.</summary>
+		public event EventHandler Modified;
+
 		/// <summary>Raised when a setting changes, so the owner editor can refresh its hosted control.</summary>
 		internal event EventHandler PropertiesChanged;
 
@@ -174,6 +177,7 @@ namespace DevExpress.XtraEditors.Repository
 		internal object EventSender => (object)ownerEdit ?? this;
 
 		internal void RaiseEditValueChangedCore( EventArgs e ) { RaiseEditValueChanged( e ); }
+		internal void RaiseModified() { Modified?.Invoke( EventSender, EventArgs.Empty ); }
 		internal void RaiseEditValueChangingCore( ChangingEventArgs e ) { RaiseEditValueChanging( e ); }
 		internal void RaiseEnter( EventArgs e ) { Enter?.Invoke( EventSender, e ); }
 		internal void RaiseLeave( EventArgs e ) { Leave?.Invoke( EventSender, e ); }

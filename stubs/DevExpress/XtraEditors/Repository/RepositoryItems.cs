@@ -163,6 +163,12 @@ namespace DevExpress.XtraEditors.Repository
 
 		public event CloseUpEventHandler CloseUp;
 		public event EventHandler Popup;
+
+		/// <summary>Appearance of the drop-down window.</summary>
+		public AppearanceObject AppearanceDropDown { get; } = new AppearanceObject();
+
+		/// <summary>Index of a button that also opens the drop-down, besides the drop-down buttons (-1: none).</summary>
+		public int ActionButtonIndex { get; set; } = -1;
 		public event System.ComponentModel.CancelEventHandler QueryPopUp;
 		public event System.ComponentModel.CancelEventHandler QueryCloseUp;
 
@@ -265,6 +271,11 @@ namespace DevExpress.XtraEditors.Repository
 		}
 
 		public event ListBoxDrawItemEventHandler DrawItem;
+		public event EventHandler BeforePopup;
+		public event EventHandler SelectedValueChanged;
+
+		internal void RaiseBeforePopup() { BeforePopup?.Invoke( EventSender, EventArgs.Empty ); }
+		internal void RaiseSelectedValueChanged() { SelectedValueChanged?.Invoke( EventSender, EventArgs.Empty ); }
 
 		public override string EditorTypeName => "ImageComboBoxEdit";
 
@@ -372,6 +383,10 @@ namespace DevExpress.XtraEditors.Repository
 		CheckStyles checkStyle;
 
 		public override string EditorTypeName => "CheckEdit";
+
+		public event EventHandler CheckedChanged;
+
+		internal void RaiseCheckedChanged() { CheckedChanged?.Invoke( EventSender, EventArgs.Empty ); }
 
 		public string Caption { get { return caption; } set { caption = value ?? string.Empty; OnPropertiesChanged(); } }
 		public CheckStyles CheckStyle { get { return checkStyle; } set { checkStyle = value; OnPropertiesChanged(); } }
@@ -508,11 +523,28 @@ namespace DevExpress.XtraEditors.Repository
 	public class RepositoryItemColorEdit : RepositoryItemPopupBase
 	{
 		public override string EditorTypeName => "ColorEdit";
+
+		/// <summary>The editor's value is the colour's ARGB integer instead of a Color.</summary>
+		public bool StoreColorAsInteger { get; set; }
 	}
 
 	public class RepositoryItemTimeEdit : RepositoryItemBaseSpinEdit
 	{
 		public override string EditorTypeName => "TimeEdit";
+
+		/// <summary>The time format the value is shown and edited in.</summary>
+		public string EditMask
+		{
+			get { return EditFormat.FormatString; }
+			set
+			{
+				EditFormat.FormatType = FormatType.DateTime;
+				EditFormat.FormatString = value ?? string.Empty;
+				DisplayFormat.FormatType = FormatType.DateTime;
+				DisplayFormat.FormatString = value ?? string.Empty;
+				OnPropertiesChanged();
+			}
+		}
 	}
 
 	public class RepositoryItemRadioGroup : RepositoryItem

@@ -13,6 +13,8 @@ namespace DevExpress.XtraEditors.ViewInfo
 	/// <summary>Layout of an editor drawn by a painter (used for in-place editors): bounds, content and text.</summary>
 	public class BaseEditViewInfo
 	{
+		public object Tag { get; set; }
+
 		public BaseEditViewInfo( RepositoryItem item )
 		{
 			Item = item;

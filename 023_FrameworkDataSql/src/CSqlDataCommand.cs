@@ -163,7 +163,7 @@ namespace Framework.Data.Sql
     public CSqlSelectCommand SelectCommand;
 
 
-    public CSqlView(CSqlSelectCommand SelectCommand, string Alias)
+    public CSqlView(CSqlSelectCommand SelectCommand, string Alias = null)
       : base()
     {
       this.SelectCommand = SelectCommand;

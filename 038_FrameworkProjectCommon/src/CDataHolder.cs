@@ -5,6 +5,7 @@ using System.IO;
 using Framework.DevExpressHelper;
 using Framework.IO;
 using Framework.Project.Info;
+using Framework.Utils;
 
 namespace Framework.Project.Common
 {
@@ -42,6 +43,18 @@ namespace Framework.Project.Common
 		}
 
 		public override bool IsBackground { get; set; }
+
+		/// <summary>
+		/// Takes the adapter and subscribes the given message and error handlers.
+		/// </summary>
+		public virtual void Prepare( CProjectAdapterBase ProjectAdapter, CShowMessageEventHandler ShowMessage, CExceptionEventHandler Error )
+		{
+			this.ProjectAdapter = ProjectAdapter;
+			if ( ShowMessage != null )
+				this.ShowMessage += ShowMessage;
+			if ( Error != null )
+				this.Error += Error;
+		}
 
 		#region Loading
 

@@ -38,7 +38,7 @@ namespace Framework.Project.Common
                         // Each table property reads Object.Tables["Name",
                         // ThrowExceptionIfNotFoundScript], so the generated code looks tables up
                         // by name when it runs. Virtual tables produce virtual properties.
-                        aBuffer.Append(GetPropertyScript(TableType.Name, aTableInfo.Name, String.Concat(@"Object.Tables[", '"', aTableInfo.Name, '"', ", ", ThrowExceptionIfNotFoundScript, "]"), FromOwner: false, CanRead: true, CanWrite: false, virtual_property: aTableInfo.Virtual)); 
+                        aBuffer.Append(GetPropertyScript(TableType.Name, aTableInfo.Name, String.Concat(@"Object.Tables[", '"', aTableInfo.Name, '"', ", ", ThrowExceptionIfNotFoundScript, "]"), ToObject: false, Virtual: aTableInfo.Virtual)); 
                     }
 
                     // The newline after each class end keeps the generated classes separated.

@@ -1642,7 +1642,7 @@ namespace Framework.Project.Common
 			
 			string Value = UserProjectInfo.GetCustomCommandValue(ObjectProjectInfo, e);
 			if (!e.Found)
-				Value = ObjectProjectInfo.GetCustomCommandValue(e);
+				Value = ObjectProjectInfo.GetCustomCommandValue(e, sender);
 			
 			if (!e.Found && UnknownCustomCommandValue != null)
 				Value = UnknownCustomCommandValue(sender, e);

@@ -81,6 +81,22 @@ namespace Framework.Project.Common
         /// </summary>
         public static bool MessengerTest;
 
+        /// <summary>
+        /// Set by the producer's own project designer application.
+        /// </summary>
+        public static bool IsProducerCompanyProjectDesigner;
+
+        /// <summary>
+        /// When set, a part table's record updates run before its rows are written.
+        /// </summary>
+        public static bool DoRecordUpdatesBeforeUpdateRecords;
+
+        /// <summary>
+        /// When set, a part record update looks for the existing target record and changes it
+        /// instead of always adding a new one.
+        /// </summary>
+        public static bool LoadExistingRecordWhenDoingRecordUpdate;
+
         #endregion
 
         #region Url
@@ -205,6 +221,15 @@ namespace Framework.Project.Common
             }
             if (ObjectInfo is CTableInfo)
                 CreateCompanyPeriodFilterAndDefaultValue(ProjectAdapter, ObjectInfo as CTableInfo, null, Filter, DefaultValues);
+        }
+
+        /// <summary>
+        /// Limits an object with a ProjectID field to the adapter's project and makes that project
+        /// the default value.
+        /// </summary>
+        public static void CreateProjectIDFilterItemAndDefaultValue(CProjectAdapterBase ProjectAdapter, CProjectInfo ProjectInfo, CDataObjectInfo ObjectInfo, CFieldInfoList Fields, CConditionInfo Filter, CFieldValueList DefaultValues)
+        {
+            CreateRequiredFilterItemsAndDefaultValues(ProjectAdapter, ProjectInfo, null, Fields, Filter, DefaultValues, ProjectAdapter.ProjectInfo.ID);
         }
 
         public static void CreateRequiredFilterItemsAndDefaultValues(CDataObjectBase DataObject, int ProjectID)

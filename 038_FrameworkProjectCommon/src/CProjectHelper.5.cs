@@ -285,7 +285,7 @@ namespace Framework.Project.Common
 		public static CConditionInfo GetRelationedRecordFilter(CProjectAdapterBase ProjectAdapter, CProjectDesigner_Tables_RelationedRecords_Data rwRelationedRecords, ref CPartInfo PartInfo, ref CPartTableInfo PartTableInfo, ref CFieldInfoList Fields, ref object[] Values)
 		{
 			CProjectDesigner ProjectDesigner = ProjectAdapter.Projects.ToObject<CProjectDesigner>();
-			CProjectDesigner_Tables_RelationedRecords_Data Data = ProjectDesigner.Parts.RelationedRecords.Tables.RelationedRecords;
+			CProjectDesigner_Parts_RelationedRecords_Tables_RelationedRecords Data = ProjectDesigner.Parts.RelationedRecords.Tables.RelationedRecords;
 
 			CProjectInfo ProjectInfo = ProjectDesigner.Object.GetProjectInfo(rwRelationedRecords.ProjectID.Value);
 			if (ProjectInfo == null)
@@ -493,7 +493,7 @@ namespace Framework.Project.Common
 								PreviousRow = Row;
 							}
 
-							ProjectAdapter.UpdateTable(TableInfo as CDataObjectInfo, Table, false);
+							ProjectAdapter.UpdateTable(TableInfo, Table, false);
 							ProjectAdapter.CommitTransaction();
 						}
 						catch

@@ -19,6 +19,10 @@ namespace Framework.Project.Common {
         Xml = 0,
         Xls = 1,
         Xlsx = 2,
+        /// <summary>
+        /// The type used when none is chosen: XML.
+        /// </summary>
+        Default = Xml,
     }
     
     public enum CPartTableReadOnlyType {

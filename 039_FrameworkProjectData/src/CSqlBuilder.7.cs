@@ -382,7 +382,7 @@ namespace Framework.Project.Data
 		/// <summary>
 		/// Returns an insert command
 		/// </summary>
-		public CSqlInsertCommand GetInsert(CTableInfo TableInfo, CFieldInfoList Fields, object[] Values)
+		public CSqlInsertCommand GetInsert(CTableInfo TableInfo, CFieldInfoList Fields, params object[] Values)
 		{
 			// Building the command resets the shared alias state, so it runs under SyncRoot.
 			lock (SyncRoot)

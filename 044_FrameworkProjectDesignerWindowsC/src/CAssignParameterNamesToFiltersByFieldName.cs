@@ -59,9 +59,9 @@ namespace Framework.Project.Designer.Windows.Common.Library
 						{
 							// Value shapes must agree: single value with a non-array condition,
 							// begin value with Between, array value with a list operator.
-							if (!ConditionItemInfo2.IsArrayValueType && ParameterItemInfo.ValueType == CParameterValueType.SingleValue ||
-								ConditionItemInfo2.IsOperatorBetween && ParameterItemInfo.ValueType == CParameterValueType.BeginValue ||
-								ConditionItemInfo2.IsOperatorList && ParameterItemInfo.ValueType == CParameterValueType.ArrayValue)
+							if (!ConditionItemInfo2.IsArrayValueType && ParameterItemInfo.ValueType == CParameterValueType.Single ||
+								ConditionItemInfo2.IsOperatorBetween && ParameterItemInfo.ValueType == CParameterValueType.Range ||
+								ConditionItemInfo2.IsOperatorList && ParameterItemInfo.ValueType == CParameterValueType.List)
 								ConditionItemInfo.Name = ParameterItemInfo.Name;
 						}
 				}

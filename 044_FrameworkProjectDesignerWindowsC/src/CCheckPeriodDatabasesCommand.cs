@@ -16,7 +16,7 @@ namespace Framework.Project.Designer.Windows.Common.Library
 			: base()
 		{
 			// Fixes the usage type so the base Execute checks company-period databases.
-			Info.UsageType = CDatabaseUsageType.CompanyPeriod;
+			Info.UsageType = CDatabaseUsageType.Period;
 		}
 
 		/// <summary>

@@ -144,7 +144,7 @@ namespace Framework.Project.Designer.Windows.Common.Library
                     LProjectInfo = FormInfo.ProjectInfo.Projects.CreateIndependentProjectInfo
                         (
                             LProjectID,
-                            CProjectInfoState.Load,
+                            CProjectInfoState.Normal,
                             true
                         );
                     Projects.Add(LProjectInfo);

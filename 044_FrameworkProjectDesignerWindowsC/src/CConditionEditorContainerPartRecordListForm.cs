@@ -83,7 +83,7 @@ namespace Framework.Project.Designer.Windows.Common.Library
 
             // The object ID comes from the row's column when ObjectIDFieldName is set, otherwise
             // from the fixed ObjectID.
-            CDataObjectInfo ObjectInfo = this.RecordList.ObjectInfo.ProjectInfo.Projects.CreateIndependentProjectInfo(string.IsNullOrEmpty(this.ProjectIDFieldName) ? this.ProjectID : (int)RowView[this.ProjectIDFieldName], CProjectInfoState.All, true).GetObjectInfo(ConditionEditorInfo.ObjectType,
+            CDataObjectInfo ObjectInfo = this.RecordList.ObjectInfo.ProjectInfo.Projects.CreateIndependentProjectInfo(string.IsNullOrEmpty(this.ProjectIDFieldName) ? this.ProjectID : (int)RowView[this.ProjectIDFieldName], CProjectInfoState.Normal, true).GetObjectInfo(ConditionEditorInfo.ObjectType,
                 string.IsNullOrEmpty(ConditionEditorInfo.ObjectIDFieldName) ? ConditionEditorInfo.ObjectID : CUtils.GetNotNullIntValue(RowView[ConditionEditorInfo.ObjectIDFieldName], true), 0);
 
             // If no object is found, the field list is set to null.

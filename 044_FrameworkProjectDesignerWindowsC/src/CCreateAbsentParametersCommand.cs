@@ -85,7 +85,7 @@ namespace Framework.Project.Designer.Windows.Common.Library
 			// Every command in the part's command text becomes a String candidate; non-parameter
 			// commands are filtered out later in CreateParameters.
 			foreach (var item in CCustomCommandInfo.GetCommands((string)Part.ActiveRowView["Command"]))
-				parameters.Add(item, CDataType.String);
+				parameters.Add(item, CDataType.Text);
 			CreateParameters(parameters);
 
 			return null;

@@ -42,7 +42,7 @@ namespace Framework.Project.Designer.Windows.Common.Library
 					// Commands from data objects that carry a command text are added as String
 					// candidates.
 					foreach (var commandInfo in CCustomCommandInfo.GetCommands(((ICommandObject)item.ObjectInfo).Command))
-						parameters.Add(commandInfo, CDataType.String);
+						parameters.Add(commandInfo, CDataType.Text);
 				}
 
 				if (item.Filter != null && item.Filter.IsUsable())
@@ -53,7 +53,7 @@ namespace Framework.Project.Designer.Windows.Common.Library
 					// the keys compare equal.
 					foreach (CConditionItemInfo conditionItemInfo in item.Filter.GetNamedItems())
 						parameters.Add(new CCustomCommandInfo("GetParameter", new string[] { conditionItemInfo.Name }, -1, -1),
-							conditionItemInfo.FieldInfo != null ? conditionItemInfo.FieldInfo.DataType : CDataType.String);
+							conditionItemInfo.FieldInfo != null ? conditionItemInfo.FieldInfo.DataType : CDataType.Text);
 				}
 			}
 			CreateParameters(parameters);

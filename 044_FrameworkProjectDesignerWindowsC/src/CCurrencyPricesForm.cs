@@ -85,7 +85,7 @@ namespace Framework.Project.Designer.Windows.Common.Library
             base.Prepare(RecordList, FormMode, SimpleMode, MultiSelect, ShowSelections, SelectionFieldInfo, MatchFields, MatchValues, ShowObjectName);
 
             // Placeholder range. The real bounds are written when txtDate changes just below.
-            DateFilter = CConditionItemInfo.Create(RecordList.Filter, RecordList.ObjectInfo["PriceTime", false], CCompareOperator.IsBetweenExcluding, new DateTime[] { DateTime.Today, DateTime.Today });
+            DateFilter = CConditionItemInfo.Create(RecordList.Filter, RecordList.ObjectInfo["PriceTime", false], CCompareOperator.Between, new DateTime[] { DateTime.Today, DateTime.Today });
 
             RecordList.DefaultValues.Add(DefaultDate = new CFieldValue(RecordList.ObjectInfo["PriceTime", false], DateTime.Now));
 

@@ -39,14 +39,14 @@ namespace Framework.Project.Designer.Windows.Common.Library
 			// An independent designer-state project info is created from the row's ProjectID.
 			var projectInfo=
 				DataObject.ProjectAdapter.Projects.CreateIndependentProjectInfo((int)DataObject.ActiveRowView["ProjectID"],
-					CProjectInfoState.Designer, true);
+					CProjectInfoState.Designing, true);
 			// The ID column to read is picked by the object type from FieldObjectIDFields, indexed
 			// by the enum's int value, so that array's order must match the enum.
 			var objectID=
 				(int)DataObject.ActiveRowView[CProjectDesignerWindowsCommon.FieldObjectIDFields[(int)ObjectType]];
 			// A sub-object ID is used only when a part command runs on a table other than the
 			// part's main table; every other case uses 0.
-			var subObjectID=ObjectType == CFieldOwnerObjectType.Part &&
+			var subObjectID=ObjectType == CFieldOwnerObjectType.PartTable &&
 				DataObject.ObjectInfo != ((CPartTableInfo)DataObject.ObjectInfo).PartInfo.MainTableInfo ?
 				(int)DataObject.ActiveRowView["PartTableID"] : 0;
 			ObjectInfo=projectInfo.GetObjectInfo(ObjectType, objectID, subObjectID);

@@ -21,16 +21,16 @@ namespace Framework.Project.Designer.Windows.Common.Library
 		{
 			// User reports use the already loaded project; otherwise an independent copy with only
 			// reports loaded is created.
-			CProjectInfo projectInfo = UserReport ? DataObject.ObjectInfo.ProjectInfo.Projects.GetByID((Int32) DataObject.ActiveRowView["ProjectID"], false) : DataObject.ObjectInfo.ProjectInfo.Projects.CreateIndependentProjectInfo((Int32) DataObject.ActiveRowView["ProjectID"], CProjectInfoState.Reports, true);
+			CProjectInfo projectInfo = UserReport ? DataObject.ObjectInfo.ProjectInfo.Projects.GetByID((Int32) DataObject.ActiveRowView["ProjectID"], false) : DataObject.ObjectInfo.ProjectInfo.Projects.CreateIndependentProjectInfo((Int32) DataObject.ActiveRowView["ProjectID"], CProjectInfoState.Normal, true);
 			CReportableObjectType reportableObjectType = (CReportableObjectType) (Byte) DataObject.ActiveRowView["ObjectType"];
 			CDataObjectInfo objectInfo = projectInfo.GetObjectInfo(reportableObjectType, (int) DataObject.ActiveRowView["ObjectID"]);
 			CDataObjectReportContainerBase dataObjectReports = null;
 			// Single and multi record reports belong to the owning part, not the table object, so
 			// they are looked up there.
-			if (reportableObjectType == CReportableObjectType.SingleRecord || reportableObjectType == CReportableObjectType.MultiRecord)
+			if (reportableObjectType == CReportableObjectType.SingleRecordPart || reportableObjectType == CReportableObjectType.Part)
 			{
 				CPartInfo partInfo = (objectInfo as CPartTableInfo).PartInfo;
-				if (reportableObjectType == CReportableObjectType.SingleRecord)
+				if (reportableObjectType == CReportableObjectType.SingleRecordPart)
 				{
 					dataObjectReports = partInfo.SingleRecordReports;
 				}
@@ -47,7 +47,7 @@ namespace Framework.Project.Designer.Windows.Common.Library
 			{
 				// For user reports the matching user container is fetched or created to mirror the
 				// design-time one.
-				dataObjectReports = DataObject.ObjectInfo.ProjectInfo.Projects.CreateIndependentUserProjectInfo((Int32) DataObject.ActiveRowView["ProjectID"], CProjectInfoState.Reports, true).DataObjectReports.GetOrCreate(dataObjectReports);
+				dataObjectReports = DataObject.ObjectInfo.ProjectInfo.Projects.CreateIndependentUserProjectInfo((Int32) DataObject.ActiveRowView["ProjectID"], CProjectInfoState.Normal, true).DataObjectReports.GetOrCreate(dataObjectReports);
 			}
 			ReportInfo = dataObjectReports.Reports.GetByID((Int32) DataObject.ActiveRowView["ReportID"], false);
 			return null;

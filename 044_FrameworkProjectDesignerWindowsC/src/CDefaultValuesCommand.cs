@@ -25,7 +25,7 @@ namespace Framework.Project.Designer.Windows.Common.Library
 			// independent copy; the row must hold int ProjectID, PartID and PartTableID.
 			var partInfo=
 				ProjectAdapter.Projects.GetByID((int)Part.ActiveRowView["ProjectID"]).GetObjectInfo(
-					CFieldOwnerObjectType.Part, (int)Part.ActiveRowView["PartID"], (int)Part.ActiveRowView["PartTableID"]);
+					CFieldOwnerObjectType.PartTable, (int)Part.ActiveRowView["PartID"], (int)Part.ActiveRowView["PartTableID"]);
 			CDefaultValuesForm.Show(partInfo, Part);
 
 			return null;

@@ -7,6 +7,7 @@ using Framework.Project.Common;
 using Framework.Project.Info;
 using Framework.Project.Windows;
 using Framework.Utils;
+using Framework.Windows;
 
 namespace Framework.Project.Designer.Windows.Common.Library
 {
@@ -20,7 +21,7 @@ namespace Framework.Project.Designer.Windows.Common.Library
         {
             // Handled only after a new row is added to EMailAttachments; returning true skips the
             // base handling.
-            if ((CommandType == CPartFormStandardCommandType.AfterAddNewRow) && CUtils.InvariantCompare(ControlInfo.PartTableInfo.Name, "EMailAttachments"))
+            if ((CommandType == CPartFormStandardCommandType.Add) && CUtils.InvariantCompare(ControlInfo.PartTableInfo.Name, "EMailAttachments"))
             {
                 string[]
                     LFileNames = new string[0];

@@ -18,12 +18,12 @@ namespace Framework.Project.Designer.Windows.Common.Library
         {
             // ProjectID must be an int in the active row; a missing project stops here with an
             // exception naming the ID.
-            ProjectInfo = this.ProjectAdapter.Projects.CreateIndependentProjectInfo((int)DataObject.ActiveRowView["ProjectID"], CProjectInfoState.Details, true);
+            ProjectInfo = this.ProjectAdapter.Projects.CreateIndependentProjectInfo((int)DataObject.ActiveRowView["ProjectID"], CProjectInfoState.Normal, true);
             if (this.ProjectInfo == null)
             {
                 throw new CProjectException(Properties.Resources.strCouldntFindProject + Environment.NewLine + "ProjectID = " + DataObject.ActiveRowView["ProjectID"]);
             }
-            this.UserProjectInfo = this.ProjectInfo.Projects.CreateIndependentUserProjectInfo((int)DataObject.ActiveRowView["ProjectID"], CProjectInfoState.Details, true);
+            this.UserProjectInfo = this.ProjectInfo.Projects.CreateIndependentUserProjectInfo((int)DataObject.ActiveRowView["ProjectID"], CProjectInfoState.Normal, true);
             // ProjectInfo and UserProjectInfo stay set after the call so callers can reuse them.
             return CProjectHelper.GetObject(this.ProjectInfo, this.UserProjectInfo, DataObject.ObjectInfo.Name, DataObject.ActiveRowView);
         }

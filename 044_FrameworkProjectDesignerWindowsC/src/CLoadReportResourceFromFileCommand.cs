@@ -18,7 +18,7 @@ namespace Framework.Project.Designer.Windows.Common.Library
 		public override object Execute(object Sender, params object[] Parameters)
 		{
 			CReportType reportType = (CReportType) (Byte) DataObject.ActiveRowView["ReportType"];
-			if (reportType != CReportType.DevExpressStandard)
+			if (reportType != CReportType.Standard)
 			{
 				MessageBox.Show(Owner, Properties.Resources.strOnlyStandardReportHasResource, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				return null;

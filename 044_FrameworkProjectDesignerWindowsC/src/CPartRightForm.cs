@@ -9,7 +9,7 @@ namespace Framework.Project.Designer.Windows.Common.Library
             RightType = CSpecialRightType.Part;
             // Besides the special rights, the Part filter is resolved with MainPartTableID as its
             // sub-object.
-            ConditionEditors.Add(new CConditionEditorInfo("PartRights", "Filter", "PartProjectID", CFieldOwnerObjectType.Part, "PartID", "MainPartTableID"));
+            ConditionEditors.Add(new CConditionEditorInfo("PartRights", "Filter", "PartProjectID", CFieldOwnerObjectType.PartTable, "PartID", "MainPartTableID"));
         }
     }
 }

@@ -22,11 +22,11 @@ namespace Framework.Project.Designer.Windows.Common.Library
 			// copy, both with only reports loaded.
 			if (UserReport)
 			{
-				this.ReportInfo = CommandInfo.PartInfo.ProjectInfo.Projects.CreateIndependentUserProjectInfo((Int32) DataObject.ActiveRowView["ProjectID"], CProjectInfoState.Reports, true).Reports.GetByID((Int32) DataObject.ActiveRowView["ReportID"], false);
+				this.ReportInfo = CommandInfo.PartInfo.ProjectInfo.Projects.CreateIndependentUserProjectInfo((Int32) DataObject.ActiveRowView["ProjectID"], CProjectInfoState.Normal, true).Reports.GetByID((Int32) DataObject.ActiveRowView["ReportID"], false);
 			}
 			else
 			{
-				this.ReportInfo = CommandInfo.PartInfo.ProjectInfo.Projects.CreateIndependentProjectInfo((Int32) DataObject.ActiveRowView["ProjectID"], CProjectInfoState.Reports, true).Reports.GetByID((Int32) DataObject.ActiveRowView["ReportID"], false);
+				this.ReportInfo = CommandInfo.PartInfo.ProjectInfo.Projects.CreateIndependentProjectInfo((Int32) DataObject.ActiveRowView["ProjectID"], CProjectInfoState.Normal, true).Reports.GetByID((Int32) DataObject.ActiveRowView["ReportID"], false);
 			}
 			return null;
 		}

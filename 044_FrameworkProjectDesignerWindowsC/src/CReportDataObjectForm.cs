@@ -15,7 +15,7 @@ namespace Framework.Project.Designer.Windows.Common.Library
         {
             // The stored byte is cast to a report data object type; a null ObjectType is not
             // handled here.
-            ConditionEditors[0].ObjectType = (CReportDataObjectType)(byte)RowView["ObjectType"];
+            ConditionEditors[0].ObjectType = (CFieldOwnerObjectType)(byte)RowView["ObjectType"];
         }
     }
 }

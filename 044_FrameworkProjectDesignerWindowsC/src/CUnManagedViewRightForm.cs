@@ -7,7 +7,7 @@ namespace Framework.Project.Designer.Windows.Common.Library
         public CUnManagedViewRightForm(): base()
         {
             // Filter conditions for unmanaged views, with the object type fixed to UnManaged.
-            ConditionEditors.Add(new CConditionEditorInfo("UnManagedViewRights", "Filter", "ObjectProjectID", CFieldOwnerObjectType.UnManaged, "ObjectID"));
+            ConditionEditors.Add(new CConditionEditorInfo("UnManagedViewRights", "Filter", "ObjectProjectID", CFieldOwnerObjectType.UnManagedView, "ObjectID"));
         }
     }
 }

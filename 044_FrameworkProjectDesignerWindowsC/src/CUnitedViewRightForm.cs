@@ -7,7 +7,7 @@ namespace Framework.Project.Designer.Windows.Common.Library
         public CUnitedViewRightForm(): base()
         {
             // Filter conditions for united views, with the object type fixed to United.
-            ConditionEditors.Add(new CConditionEditorInfo("UnitedViewRights", "Filter", "ObjectProjectID", CFieldOwnerObjectType.United, "ObjectID"));
+            ConditionEditors.Add(new CConditionEditorInfo("UnitedViewRights", "Filter", "ObjectProjectID", CFieldOwnerObjectType.UnitedView, "ObjectID"));
         }
     }
 }

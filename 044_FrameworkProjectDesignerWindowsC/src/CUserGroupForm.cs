@@ -12,18 +12,18 @@ namespace Framework.Project.Designer.Windows.Common.Library
     {
         public CUserGroupForm()
         {
-            this.RightType = CSpecialRightType.UserGroupRights;
-            this.ConditionEditors.Add(new CConditionEditorInfo("TableRights", "Filter", "ObjectProjectID", CFieldOwnerObjectType.Tables, "ObjectID"));
-            this.ConditionEditors.Add(new CConditionEditorInfo("ViewRights", "Filter", "ObjectProjectID", CFieldOwnerObjectType.Views, "ObjectID"));
-            this.ConditionEditors.Add(new CConditionEditorInfo("ManagedViewRights", "Filter", "ObjectProjectID", CFieldOwnerObjectType.ManagedViews, "ObjectID"));
-            this.ConditionEditors.Add(new CConditionEditorInfo("UnManagedViewRights", "Filter", "ObjectProjectID", CFieldOwnerObjectType.UnManagedViews, "ObjectID"));
-            this.ConditionEditors.Add(new CConditionEditorInfo("UnitedViewRights", "Filter", "ObjectProjectID", CFieldOwnerObjectType.UnitedViews, "ObjectID"));
-            this.ConditionEditors.Add(new CConditionEditorInfo("ProcedureRights", "Filter", "ObjectProjectID", CFieldOwnerObjectType.Procedures, "ObjectID"));
+            this.RightType = CSpecialRightType.Group;
+            this.ConditionEditors.Add(new CConditionEditorInfo("TableRights", "Filter", "ObjectProjectID", CFieldOwnerObjectType.Table, "ObjectID"));
+            this.ConditionEditors.Add(new CConditionEditorInfo("ViewRights", "Filter", "ObjectProjectID", CFieldOwnerObjectType.View, "ObjectID"));
+            this.ConditionEditors.Add(new CConditionEditorInfo("ManagedViewRights", "Filter", "ObjectProjectID", CFieldOwnerObjectType.ManagedView, "ObjectID"));
+            this.ConditionEditors.Add(new CConditionEditorInfo("UnManagedViewRights", "Filter", "ObjectProjectID", CFieldOwnerObjectType.UnManagedView, "ObjectID"));
+            this.ConditionEditors.Add(new CConditionEditorInfo("UnitedViewRights", "Filter", "ObjectProjectID", CFieldOwnerObjectType.UnitedView, "ObjectID"));
+            this.ConditionEditors.Add(new CConditionEditorInfo("ProcedureRights", "Filter", "ObjectProjectID", CFieldOwnerObjectType.Procedure, "ObjectID"));
             // Part rights read their project and ID from Part-prefixed columns and, unlike the
             // other entries, also pass MainPartTableID.
-            this.ConditionEditors.Add(new CConditionEditorInfo("PartRights", "Filter", "PartProjectID", CFieldOwnerObjectType.Parts, "PartID", "MainPartTableID"));
+            this.ConditionEditors.Add(new CConditionEditorInfo("PartRights", "Filter", "PartProjectID", CFieldOwnerObjectType.PartTable, "PartID", "MainPartTableID"));
             // Part manager rights use the Manager-prefixed project and ID columns.
-            this.ConditionEditors.Add(new CConditionEditorInfo("PartManagerRights", "Filter", "ManagerProjectID", CFieldOwnerObjectType.PartManagers, "ManagerID"));
+            this.ConditionEditors.Add(new CConditionEditorInfo("PartManagerRights", "Filter", "ManagerProjectID", CFieldOwnerObjectType.PartManager, "ManagerID"));
         }
     }
 }

@@ -11,7 +11,7 @@ namespace Framework.Project.Designer.Windows.Common.Library
     {
         public CViewRightForm()
         {
-            this.ConditionEditors.Add(new CConditionEditorInfo("ViewRights", "Filter", "ObjectProjectID", CFieldOwnerObjectType.Views, "ObjectID"));
+            this.ConditionEditors.Add(new CConditionEditorInfo("ViewRights", "Filter", "ObjectProjectID", CFieldOwnerObjectType.View, "ObjectID"));
         }
     }
 }

@@ -9,6 +9,10 @@ namespace Framework.Exception
 		Auto = 0,
 		Prompt = 1,
 		Manual = 2,
-		Supporter = 3
+		Supporter = 3,
+		/// <summary>
+		/// The error goes to the application's own server.
+		/// </summary>
+		Server = 4
 	}
 }

@@ -23,6 +23,14 @@ namespace Framework.Project.Info
 		/// </summary>
 		public bool UseForSelectionFilter { get; set; }
 
+		/// <summary>
+		/// The relationed field can be written to.
+		/// </summary>
+		public bool Modifiable
+		{
+			get { return RelationedFieldInfo.Modifiable; }
+		}
+
 		public bool CanChoose { get; set; }
 
 		public bool CanCancel { get; set; }

@@ -237,6 +237,14 @@ namespace Framework.Project.Info
         }
 
         /// <summary>
+        /// Runs the expression and returns its result unconverted.
+        /// </summary>
+        public object Invoke(CExpressionInfo Expression, object Object, object Data, object CompareData)
+        {
+            return Invoke(Expression, Object, Data, CompareData, typeof(object), null);
+        }
+
+        /// <summary>
         /// Returns null for testing projects so dependency lookup is skipped there.
         /// </summary>
         public object GetUsedObjects(CExpressionInfo Expression, IProjectContainer Object = null)

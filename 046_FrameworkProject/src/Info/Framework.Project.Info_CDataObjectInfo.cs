@@ -190,6 +190,14 @@ namespace Framework.Project.Info
                 return this;
             }
         }
+
+        /// <summary>
+        /// The table behind the object: the table itself, a part table's real table, otherwise null.
+        /// </summary>
+        public CTableInfo TableInfo
+        {
+            get { return DatabaseObject as CTableInfo; }
+        }
         #endregion
 
         #region Fields

@@ -89,6 +89,8 @@ namespace DevExpress.Utils
 		public Color BorderColor { get { return borderColor; } set { borderColor = value; Options.UseBorderColor = !value.IsEmpty; OnChanged(); } }
 		public Color ForeColor { get { return foreColor; } set { foreColor = value; Options.UseForeColor = !value.IsEmpty; OnChanged(); } }
 		public Image Image { get { return image; } set { image = value; Options.UseImage = value != null; OnChanged(); } }
+		public ContentAlignment ImageAlign { get { return imageAlign; } set { imageAlign = value; OnChanged(); } }
+		ContentAlignment imageAlign = ContentAlignment.MiddleCenter;
 
 		public Font Font
 		{

@@ -293,8 +293,14 @@ namespace DevExpress.XtraEditors
 
 		public int Value { get { return bar.Value; } set { EditValue = value; } }
 
-		protected virtual int ParseEditValue( object editValue )
+		/// <summary>Lets the owner turn the edit value into a position (e.Value, with e.Handled set).</summary>
+		public event Controls.ConvertEditValueEventHandler ParseEditValue;
+
+		int ToPosition( object editValue )
 		{
+			var e = new Controls.ConvertEditValueEventArgs( editValue );
+			ParseEditValue?.Invoke( this, e );
+			if( e.Handled ) editValue = e.Value;
 			try { return editValue == null || editValue is DBNull ? Properties.Minimum : Convert.ToInt32( editValue ); }
 			catch( FormatException ) { return Properties.Minimum; }
 		}
@@ -306,7 +312,7 @@ namespace DevExpress.XtraEditors
 			{
 				bar.Minimum = Properties.Minimum;
 				bar.Maximum = Math.Max( Properties.Minimum, Properties.Maximum );
-				bar.Value = Math.Max( bar.Minimum, Math.Min( bar.Maximum, ParseEditValue( EditValue ) ) );
+				bar.Value = Math.Max( bar.Minimum, Math.Min( bar.Maximum, ToPosition( EditValue ) ) );
 				bar.Enabled = !Properties.ReadOnly;
 			}
 			finally

@@ -114,7 +114,12 @@ namespace DevExpress.XtraEditors
 	/// <summary>A combo box editor: the drop-down lists Properties.Items; the text may also be typed.</summary>
 	public class ComboBoxEdit : PopupBaseEdit
 	{
-		ListBox list;
+		PopupListBox list;
+
+		/// <summary>The open (or last) drop-down list.</summary>
+		protected new PopupListBoxForm PopupForm => (PopupListBoxForm)base.PopupForm;
+
+		internal virtual PopupListBox CreateListBox() { return new PopupListBox(); }
 
 		public event EventHandler SelectedIndexChanged;
 		public event EventHandler SelectedValueChanged;
@@ -146,7 +151,9 @@ namespace DevExpress.XtraEditors
 
 		internal override PopupBaseForm CreatePopupForm()
 		{
-			list = new ListBox { IntegralHeight = false, BorderStyle = BorderStyle.FixedSingle };
+			list = CreateListBox();
+			list.IntegralHeight = false;
+			list.BorderStyle = BorderStyle.FixedSingle;
 			list.Click += ( s, e ) => ClosePopup( PopupCloseMode.Normal );
 			list.KeyDown += ( s, e ) =>
 			{
@@ -189,6 +196,8 @@ namespace DevExpress.XtraEditors
 		public new RepositoryItemImageComboBox Properties => (RepositoryItemImageComboBox)base.Properties;
 
 		internal override RepositoryItem CreateRepositoryItem() { return new RepositoryItemImageComboBox(); }
+
+		internal override PopupListBox CreateListBox() { return new PopupImageComboBoxEditListBox(); }
 
 		protected override void OnEditValueChanged()
 		{

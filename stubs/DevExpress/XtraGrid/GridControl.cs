@@ -91,7 +91,10 @@ namespace DevExpress.XtraGrid
 			appearance.Options.UseBackColor = appearance.Options.UseForeColor = appearance.Options.UseFont = false;
 			object value = v.GetRowCellValue( e.RowIndex, column );
 			RowCellCustomDrawEventArgs a = new RowCellCustomDrawEventArgs( e.RowIndex, column, value, Convert.ToString( e.FormattedValue ), appearance, e.Graphics, e.CellBounds );
-			a.Cell = new Views.Grid.ViewInfo.GridCellInfo( new Views.Grid.ViewInfo.GridViewInfo(), value, e.CellBounds, appearance );
+			DevExpress.XtraEditors.ViewInfo.BaseEditViewInfo editInfo = ( column?.ColumnEdit ?? new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit() ).CreateViewInfo();
+			editInfo.EditValue = value;
+			editInfo.CalcViewInfo( e.CellBounds );
+			a.Cell = new Views.Grid.ViewInfo.GridCellInfo( editInfo, value, e.CellBounds, appearance );
 			v.RaiseCustomDrawCell( a );
 			if( a.Handled ) { e.Handled = true; return; }
 			if( appearance.Options.UseBackColor ) e.CellStyle.BackColor = appearance.BackColor;

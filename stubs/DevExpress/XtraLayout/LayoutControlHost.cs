@@ -63,9 +63,29 @@ namespace DevExpress.XtraLayout.Customization
 	using DevExpress.XtraLayout.Customization.Controls;
 
 	/// <summary>The list of hidden layout items.</summary>
-	public class HiddenItemsList : ListBox
+	public class HiddenItemsList : DevExpress.XtraEditors.ListBoxControl
 	{
-		public int PressedItemIndex { get; internal set; } = -1;
+		public HiddenItemsList()
+		{
+			// Each item is drawn as text, then DrawItem lets the owner paint over it.
+			InnerList.DrawMode = DrawMode.OwnerDrawFixed;
+			InnerList.DrawItem += ( s, e ) =>
+			{
+				if( e.Index < 0 || e.Index >= Items.Count ) return;
+				e.DrawBackground();
+				object item = Items[ e.Index ];
+				TextRenderer.DrawText( e.Graphics, item.ToString(), e.Font, e.Bounds, e.ForeColor, TextFormatFlags.Left | TextFormatFlags.VerticalCenter );
+				DrawItem?.Invoke( this, new DevExpress.XtraEditors.ListBoxDrawItemEventArgs( e.Graphics, Appearance, e.Bounds, item, e.Index ) );
+				e.DrawFocusRectangle();
+			};
+		}
+
+		public event DevExpress.XtraEditors.ListBoxDrawItemEventHandler DrawItem;
+
+		/// <summary>The item being dragged out of the list, -1 if none.</summary>
+		public int PressedItemIndex { get; set; } = -1;
+
+		public int IndexOf( object item ) { return Items.IndexOf( item ); }
 	}
 
 	/// <summary>The form for customizing a layout: the item tree, the hidden items and a property grid.</summary>

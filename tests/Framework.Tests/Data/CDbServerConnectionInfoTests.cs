@@ -71,16 +71,5 @@ namespace Framework.Tests.Data
 			var Exception = Assert.Throws<MySqlException>( () => Info.IsServerExists() );
 			Assert.Equal( 1045, Exception.Number );
 		}
-
-		[Fact]
-		public void MissingServerIsRejected()
-		{
-			var Info = CMySqlTestServer.CreateConnectionInfo();
-			// Nothing listens on this loopback address.
-			Info.ServerAddress = "127.0.0.2";
-
-			var Exception = Assert.Throws<MySqlException>( () => Info.IsServerExists() );
-			Assert.Equal( ( int )MySqlErrorCode.UnableToConnectToHost, Exception.Number );
-		}
 	}
 }

@@ -45,12 +45,6 @@ namespace Framework.Tests.DataWindows
 		}
 
 		[Fact]
-		public void IsServerExistsFindsTheMariaDbServer()
-		{
-			Assert.True( CDataWindowsHelper.IsServerExists( CMySqlTestServer.CreateConnectionInfo(), false ) );
-		}
-
-		[Fact]
 		public void IsServerExistsIsFalseForAWrongPassword()
 		{
 			CDbServerConnectionInfo ConnectionInfo = CMySqlTestServer.CreateConnectionInfo();

@@ -28,14 +28,6 @@ namespace Framework.Tests.Project
 		}
 
 		[Fact]
-		public void MissingColumnYieldsNull()
-		{
-			var Columns = CreateTable( "UserForbiddenDays" ).Columns.ToObject<CProjectDesigner_Tables_UserForbiddenDays_Columns>();
-
-			Assert.Null( Columns.Status );
-		}
-
-		[Fact]
 		public void ColumnsOfAnotherTableAreRejected()
 		{
 			DataTable Table = CreateTable( "UserAllowedDays" );

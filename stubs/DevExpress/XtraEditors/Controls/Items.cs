@@ -75,6 +75,8 @@ namespace DevExpress.XtraEditors.Controls
 
 		public void AddRange( ImageComboBoxItem[] items ) { foreach( ImageComboBoxItem i in items ) base.Add( i ); }
 
+		public void AddRange( System.Collections.ICollection items ) { foreach( ImageComboBoxItem i in items ) base.Add( i ); }
+
 		public void BeginUpdate() { }
 
 		public void EndUpdate() { }

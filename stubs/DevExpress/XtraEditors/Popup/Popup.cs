@@ -34,15 +34,31 @@ namespace DevExpress.XtraEditors.Popup
 	/// <summary>Drop-down list of a ComboBoxEdit.</summary>
 	public class PopupListBoxForm : PopupBaseForm
 	{
-		public PopupListBoxForm( ComboBoxEdit ownerEdit, ListBox listBox ) : base( ownerEdit, listBox ) { ListBox = listBox; }
+		public PopupListBoxForm( ComboBoxEdit ownerEdit, PopupListBox listBox ) : base( ownerEdit, listBox ) { ListBox = listBox; listBox.OwnerEdit = ownerEdit; }
 
 		public new ComboBoxEdit OwnerEdit => (ComboBoxEdit)base.OwnerEdit;
 
-		public ListBox ListBox { get; }
+		public PopupListBox ListBox { get; }
+
+		/// <summary>The size that shows the list's rows (at most the editor's DropDownRows) at the editor's width.</summary>
+		public System.Drawing.Size CalcFormSize()
+		{
+			int rows = System.Math.Max( 1, System.Math.Min( ListBox.Items.Count, OwnerEdit.Properties.DropDownRows ) );
+			return new System.Drawing.Size( System.Math.Max( OwnerEdit.Width, MinimumSize.Width ), rows * ListBox.ItemHeight + 4 + Padding.Vertical );
+		}
+	}
+
+	/// <summary>The list of a combo box editor's drop-down.</summary>
+	public class PopupListBox : ListBox
+	{
+		/// <summary>The hint text shown for the item under the mouse.</summary>
+		public string ToolTip { get; set; } = string.Empty;
+
+		public ComboBoxEdit OwnerEdit { get; internal set; }
 	}
 
 	/// <summary>The list of an ImageComboBoxEdit's drop-down.</summary>
-	public class PopupImageComboBoxEditListBox : ListBox
+	public class PopupImageComboBoxEditListBox : PopupListBox
 	{
 	}
 }

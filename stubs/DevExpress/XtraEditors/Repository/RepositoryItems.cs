@@ -124,6 +124,9 @@ namespace DevExpress.XtraEditors.Repository
 
 		public override string EditorTypeName => "ButtonEdit";
 
+		/// <summary>The standalone button editor this item belongs to, or null.</summary>
+		public new ButtonEdit OwnerEdit => base.OwnerEdit as ButtonEdit;
+
 		public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
 		public virtual TextEditStyles TextEditStyle { get { return textEditStyle; } set { textEditStyle = value; OnPropertiesChanged(); } }
 		public BorderStyles ButtonsStyle { get; set; }

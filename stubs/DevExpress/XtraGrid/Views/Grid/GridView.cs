@@ -434,7 +434,7 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 	/// <summary>A drawn cell: its value, bounds and appearance.</summary>
 	public class GridCellInfo
 	{
-		public GridCellInfo( GridViewInfo viewInfo, object cellValue, Rectangle cellValueRect, AppearanceObject appearance )
+		public GridCellInfo( DevExpress.XtraEditors.ViewInfo.BaseEditViewInfo viewInfo, object cellValue, Rectangle cellValueRect, AppearanceObject appearance )
 		{
 			ViewInfo = viewInfo;
 			CellValue = cellValue;
@@ -442,7 +442,8 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 			Appearance = appearance;
 		}
 
-		public GridViewInfo ViewInfo { get; }
+		/// <summary>The view info of the cell's editor.</summary>
+		public DevExpress.XtraEditors.ViewInfo.BaseEditViewInfo ViewInfo { get; }
 		public object CellValue { get; }
 		public Rectangle CellValueRect { get; }
 		public AppearanceObject Appearance { get; }

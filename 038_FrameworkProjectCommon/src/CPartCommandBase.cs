@@ -29,6 +29,14 @@ namespace Framework.Project.Common
 			get { return DataObject.ProjectAdapter; }
 		}
 
+		/// <summary>
+		/// The application's settings.
+		/// </summary>
+		public static CSettings Settings
+		{
+			get { return CApplicationSettings.Default.Settings; }
+		}
+
 		public CPartInfo PartInfo
 		{
 			get { return CommandInfo.PartInfo; }

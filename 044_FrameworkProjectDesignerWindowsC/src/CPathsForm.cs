@@ -21,6 +21,7 @@ using Framework.Utils;
 using Framework.Windows;
 using Framework.Windows.DevExpressHelper;
 using Framework.Project.Common;
+using CBaseForm = Framework.Project.Windows.CBaseForm;
 
 namespace Framework.Project.Designer.Windows.Common.Library
 {

@@ -358,7 +358,7 @@ namespace Framework.Project.Windows
             {
                 int num = 0;
                 CustomizationForm customizationForm = LayoutControl.CustomizationForm as CustomizationForm;
-                BaseLayoutItem[] selectedItems = GetSelectedItems(onlyRootItems: false);
+                BaseLayoutItem[] selectedItems = GetSelectedItems(false);
                 if (selectedItems.Length != 0)
                 {
                     // The search starts just after the first selected item. IndexOf gives -1 for
@@ -433,7 +433,7 @@ namespace Framework.Project.Windows
         public void LocateToLayoutItem(BaseLayoutItem Item)
         {
             CustomizationForm customizationForm = LayoutControl.CustomizationForm as CustomizationForm;
-            BaseLayoutItem[] selectedItems = GetSelectedItems(onlyRootItems: false);
+            BaseLayoutItem[] selectedItems = GetSelectedItems(false);
             foreach (BaseLayoutItem obj in selectedItems)
             {
                 obj.Selected = false;

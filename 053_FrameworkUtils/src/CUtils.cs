@@ -153,7 +153,7 @@ namespace Framework.Utils {
         /// <summary>
         /// Null and DBNull give 0; other values go through Convert.ToInt32.
         /// </summary>
-        public static Int32 GetNotNullIntValue(Object Value) {
+        public static Int32 GetNotNullIntValue(this Object Value) {
             return IsNull(Value) ? 0 : System.Convert.ToInt32(Value);
         }
 
@@ -236,6 +236,15 @@ namespace Framework.Utils {
         #endregion
 
         #region Strings
+
+        /// <summary>
+        /// Exchanges the values of the two variables.
+        /// </summary>
+        public static void Swap<T>(ref T Value1, ref T Value2) {
+            T LValue = Value1;
+            Value1 = Value2;
+            Value2 = LValue;
+        }
 
         /// <summary>
         /// Case-insensitive equality under the invariant culture. Two nulls are equal; null and ""

@@ -257,7 +257,7 @@ namespace Framework.Windows.DevExpressHelper
       return null;
     }
 
-    public static NavElement GetNavBarElement(NavBarControl NavBar, object Tag)
+    public static NavElement GetNavBarElement(this NavBarControl NavBar, object Tag)
     {
       NavBarItem Item = GetNavBarItem(NavBar, Tag);
 
@@ -522,7 +522,7 @@ namespace Framework.Windows.DevExpressHelper
           Form.ShowDialog(MainForm);
     }
 
-    public static EditorContainer GetEditorContainer(BaseEdit Editor)
+    public static EditorContainer GetEditorContainer(this BaseEdit Editor)
     {
       return Editor.Parent as EditorContainer;
     }

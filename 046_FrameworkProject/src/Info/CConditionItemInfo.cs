@@ -82,6 +82,30 @@ namespace Framework.Project.Info
 		}
 
 		/// <summary>
+		/// Between and NotBetween take a begin and an end value.
+		/// </summary>
+		public bool IsOperatorBetween
+		{
+			get { return Operator == CCompareOperator.Between || Operator == CCompareOperator.NotBetween; }
+		}
+
+		/// <summary>
+		/// InList and NotInList take a list of values.
+		/// </summary>
+		public bool IsOperatorList
+		{
+			get { return Operator == CCompareOperator.InList || Operator == CCompareOperator.NotInList; }
+		}
+
+		/// <summary>
+		/// The empty value of Type (0, empty text, DateTime.MinValue …).
+		/// </summary>
+		public object GetEmptyValue(Type Type)
+		{
+			return CUtils.GetEmptyValue(Type);
+		}
+
+		/// <summary>
 		/// Converts a single Value to the field's type; arrays, nulls and non-normal items are kept.
 		/// </summary>
 		public void CorrectValue()

@@ -689,6 +689,19 @@ namespace Framework.Project.Info
 				FScheduledObjects.Clear();
 		}
 
+		/// <summary>
+		/// Resolves each scheduled object's object and application; user reports are found in
+		/// UserProjectInfo. Objects that no longer exist keep a null ObjectInfo.
+		/// </summary>
+		public void PrepareScheduledObjects(CUserProjectInfo UserProjectInfo)
+		{
+			foreach (CScheduledObjectInfo ScheduledObjectInfo in ScheduledObjects)
+			{
+				ScheduledObjectInfo.ObjectInfo = GetObjectInfo((CProjectObjectType)Enum.Parse(typeof(CProjectObjectType), ScheduledObjectInfo.ObjectType.ToString()), ScheduledObjectInfo.ObjectID, 0, UserProjectInfo);
+				ScheduledObjectInfo.ApplicationInfo = ScheduledObjectInfo.ApplicationID != 0 ? Applications.GetByID(ScheduledObjectInfo.ApplicationID, false) : null;
+			}
+		}
+
 		#endregion
 	}
 }

@@ -3974,7 +3974,7 @@ namespace Framework.Project.Info
 			return GetDataObjectInfo(Table, ThrowException) as CPartTableInfo;
 		}
 
-		public static CFieldInfo GetFieldInfo(DataColumn Column, bool ThrowException = true)
+		public static CFieldInfo GetFieldInfo(this DataColumn Column, bool ThrowException = true)
 		{
 			CFieldInfo FieldInfo = Column.ExtendedProperties[FieldInfoPropertyName] as CFieldInfo;
 			if (FieldInfo == null && ThrowException)

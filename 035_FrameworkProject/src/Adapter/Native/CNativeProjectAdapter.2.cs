@@ -2158,6 +2158,102 @@ namespace Framework.Project.Adapter.Native
             return false;
         }
 
+        /// <summary>
+        /// Writes this session's row into the active users: an existing row of the session gets the
+        /// current company, period and access time, otherwise a new row is added.
+        /// </summary>
+        public bool AddOrSetToActiveUsers()
+        {
+            if (UserInfo.ID == 0 || ModifyingActiveUser) return false;
+            ModifyingActiveUser = true;
+            try
+            {
+                var ObjectInfo = Projects.ActiveUsersTable;
+                var Filter = new CConditionInfo(ObjectInfo.Fields,
+                    new CConditionItemInfo(ObjectInfo["ProjectID"], ProjectInfo.ID),
+                    new CConditionItemInfo(ObjectInfo["UserID"], UserInfo.ID),
+                    new CConditionItemInfo(ObjectInfo["SessionID"], ID));
+                LastAccessTime = GetTime();
+                if (ExecuteNonQuery(SqlBuilder.GetUpdate(ObjectInfo, Filter,
+                    new CFieldValue(ObjectInfo["CompanyID"], CompanyInfo.ID),
+                    new CFieldValue(ObjectInfo["PeriodID"], PeriodInfo.ID),
+                    new CFieldValue(ObjectInfo["LastAccessTime"], LastAccessTime),
+                    new CFieldValue(ObjectInfo["SessionEnded"], false)), true, false) > 0)
+                    return true;
+                return ExecuteNonQuery(SqlBuilder.GetInsert(ObjectInfo, new CFieldInfoList(ObjectInfo["ProjectID"], ObjectInfo["UserID"],
+                    ObjectInfo["ApplicationType"], ObjectInfo["ApplicationID"], ObjectInfo["CompanyID"], ObjectInfo["PeriodID"],
+                    ObjectInfo["ComputerName"], ObjectInfo["ComputerUserName"], ObjectInfo["ComputerID"], ObjectInfo["LocalIPAddress"],
+                    ObjectInfo["RemoteIPAddress"], ObjectInfo["MACAddress"], ObjectInfo["ApplicationVersion"], ObjectInfo["SessionID"],
+                    ObjectInfo["SessionStartTime"], ObjectInfo["LastAccessTime"], ObjectInfo["SessionEnded"], ObjectInfo["ConnectionDropped"]),
+                    ProjectInfo.ID, UserInfo.ID, (byte)CUtils.ApplicationType, ApplicationID, CompanyInfo.ID, PeriodInfo.ID,
+                    ComputerName, ComputerUserName, ComputerID, LocalIPAddress, RemoteIPAddress, MACAddress, ApplicationVersion, ID,
+                    LastAccessTime, LastAccessTime, false, false), true, false) > 0;
+            }
+            finally
+            {
+                ModifyingActiveUser = false;
+            }
+        }
+
+        /// <summary>
+        /// Removes this session from the active users together with the records it holds.
+        /// </summary>
+        public bool DeleteActiveUser()
+        {
+            if (UserInfo.ID == 0 || ModifyingActiveUser) return false;
+            ModifyingActiveUser = true;
+            try
+            {
+                var ObjectInfo = Projects.ActiveUsersTable;
+                var Filter = new CConditionInfo(ObjectInfo.Fields,
+                    new CConditionItemInfo(ObjectInfo["ProjectID"], ProjectInfo.ID),
+                    new CConditionItemInfo(ObjectInfo["UserID"], UserInfo.ID),
+                    new CConditionItemInfo(ObjectInfo["SessionID"], ID));
+                var Result = ExecuteNonQuery(SqlBuilder.GetDelete(ObjectInfo, Filter), true, false) > 0;
+                var RecordsInfo = Projects.ActiveRecordsTable;
+                ExecuteNonQuery(SqlBuilder.GetDelete(RecordsInfo, new CConditionInfo(RecordsInfo.Fields,
+                    new CConditionItemInfo(RecordsInfo["SessionID"], ID))), true, false);
+                return Result;
+            }
+            finally
+            {
+                ModifyingActiveUser = false;
+            }
+        }
+
+        /// <summary>
+        /// Replaces the part's rows in the active records with one row per loaded record of the
+        /// tables GetRecordOwnerSelect looks at. When another user (UserName) holds the record, the
+        /// rows are marked read-only.
+        /// </summary>
+        public void AddOrSetToActiveRecords(CServerPart Part, string UserName)
+        {
+            DeleteActiveRecord(Part);
+            var ActiveRecords = Projects.ActiveRecordsTable.ToObject<CProjectDesigner_Tables_ActiveRecords>(true);
+            var Fields = new CFieldInfoList(ActiveRecords.ProjectID, ActiveRecords.UserID, ActiveRecords.SessionID, ActiveRecords.Time,
+                ActiveRecords.PartProjectID, ActiveRecords.PartID_, ActiveRecords.PartUID, ActiveRecords.TableProjectID, ActiveRecords.TableID,
+                ActiveRecords.KeyValue, ActiveRecords.ReadOnly);
+            var Time = GetTime();
+            foreach (var TableObject in Part.Tables)
+                if (TableObject == Part.MainTable || TableObject.ObjectInfo.TableInfo.UsedParts.Count > 1)
+                    foreach (var RowView in TableObject.DefaultView)
+                        ExecuteNonQuery(SqlBuilder.GetInsert(ActiveRecords.Object, Fields, ProjectInfo.ID, UserInfo.ID, ID, Time,
+                            Part.PartInfo.ProjectInfo.ID, Part.PartInfo.ID, Part.ID, TableObject.ObjectInfo.TableInfo.ProjectInfo.ID,
+                            TableObject.ObjectInfo.TableInfo.ID, System.Convert.ToString(TableObject.GetKeyValue(RowView)),
+                            !string.IsNullOrEmpty(UserName)), true, false);
+        }
+
+        /// <summary>
+        /// Removes the rows the part holds in the active records.
+        /// </summary>
+        public void DeleteActiveRecord(CServerPart Part)
+        {
+            var ObjectInfo = Projects.ActiveRecordsTable;
+            ExecuteNonQuery(SqlBuilder.GetDelete(ObjectInfo, new CConditionInfo(ObjectInfo.Fields,
+                new CConditionItemInfo(ObjectInfo["SessionID"], ID),
+                new CConditionItemInfo(ObjectInfo["PartUID"], Part.ID))), true, false);
+        }
+
         public bool IsUserActive()
         {
             if (UserInfo.ID == 0) return false;

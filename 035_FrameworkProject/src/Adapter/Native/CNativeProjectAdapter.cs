@@ -88,8 +88,8 @@ namespace Framework.Project.Adapter.Native
 
         // Constructor
         public CNativeProjectAdapterConfiguration(int ProjectID, CConfigurationBase LoaderConfiguration, CConfigurationBase UserLoaderConfiguration, CConfigurationBase HelpLoaderConfiguration,
-            CDbServerConnectionInfo ConnectionInfo, CDbAccessInfo AccessInfo, bool CreateDefaultDbAccessInfos, CDbAccessInfoList AccessInfos, CDbPrefixSuffixInfoList PrefixSuffixInfos,
-            bool PrepareLoaderConfigurations) : base(ProjectID, LoaderConfiguration, UserLoaderConfiguration, HelpLoaderConfiguration)
+            CDbServerConnectionInfo ConnectionInfo, CDbAccessInfo AccessInfo, bool CreateDefaultDbAccessInfos, CDbAccessInfoList AccessInfos = null, CDbPrefixSuffixInfoList PrefixSuffixInfos = null,
+            bool PrepareLoaderConfigurations = false) : base(ProjectID, LoaderConfiguration, UserLoaderConfiguration, HelpLoaderConfiguration)
         {
             // Set field values
             FConnectionInfo = ConnectionInfo;

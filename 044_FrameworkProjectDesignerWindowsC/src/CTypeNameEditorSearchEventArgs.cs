@@ -1,0 +1,8 @@
+using System;
+
+namespace Framework.Project.Designer.Windows.Common.Library
+{
+    public class CTypeNameEditorSearchEventArgs : EventArgs
+    {
+    }
+}

@@ -215,11 +215,11 @@ namespace Framework.Project.Windows
 							}
 					}
 					if (ToolbarAccessTreeInfo != null)
-						Helper.CreateAccessTreeBarItemsAndLinks(ToolbarAccessTreeInfo, false, ToolbarAccessTreeImageType, Ribbon.Toolbar.ItemLinks, true, true, AccessTreeBarItemClickHandler);
+						Helper.CreateAccessTreeBarItemsAndLinks(ToolbarAccessTreeInfo, false, ToolbarAccessTreeImageType, Ribbon.Toolbar, true, true, AccessTreeBarItemClickHandler);
 					foreach (LinkPersistInfo barLinkPersistInfo in barStatus.LinksPersistInfo)
 						Ribbon.StatusBar.ItemLinks.Add(barLinkPersistInfo.Item, barLinkPersistInfo.BeginGroup, barLinkPersistInfo.UserKeyTip);
 					if (StatusbarAccessTreeInfo != null)
-						Helper.CreateAccessTreeBarItemsAndLinks(StatusbarAccessTreeInfo, false, StatusbarAccessTreeImageType, Ribbon.StatusBar.ItemLinks, true, true, AccessTreeBarItemClickHandler);
+						Helper.CreateAccessTreeBarItemsAndLinks(StatusbarAccessTreeInfo, false, StatusbarAccessTreeImageType, Ribbon.StatusBar, true, true, AccessTreeBarItemClickHandler);
 					if (RibbonHeaderAccessTreeInfo != null)
 						Helper.CreateAccessTreeBarItemsAndLinks(RibbonHeaderAccessTreeInfo, false, RibbonHeaderAccessTreeImageType, Ribbon.PageHeaderItemLinks, true, true, AccessTreeBarItemClickHandler);
 					if (!RibbonPageHeaderItems.IsNullOrEmpty())
@@ -240,7 +240,7 @@ namespace Framework.Project.Windows
 					{
 						RibbonPageGroup ribbonPageGroup = Helper.CreateRibbonPageGroup(MenuPage, toolbarInfo.Name, toolbarInfo.Caption.RemoveAccelChar());
 						ribbonPageGroup.Tag = toolbarInfo;
-						Helper.CreateAccessTreeBarItemsAndLinks(toolbarInfo.AccessTreeInfo, false, ToolbarAccessTreeImageType, ribbonPageGroup.ItemLinks, true, true, AccessTreeBarItemClickHandler);
+						Helper.CreateAccessTreeBarItemsAndLinks(toolbarInfo.AccessTreeInfo, false, ToolbarAccessTreeImageType, ribbonPageGroup, true, true, AccessTreeBarItemClickHandler);
 					}
 					// Removing and re-adding the standard page moves it after every page created
 					// above, so it is always last. The first page is then selected.

@@ -304,9 +304,9 @@ namespace Framework.Project.Windows
 		{
 			AddToProcessedComponents(LayoutControl);
 
-			CProjectDevExpressWindowsHelper.SetAppearance(Root.AppearanceItemCaption, FormInfo.RealCaptionStyleInfo, true, false, DefaultToolTipPriority.OverrideWithContent);
-			CProjectDevExpressWindowsHelper.SetAppearance(Root.AppearanceGroup, FormInfo.RealGroupCaptionStyleInfo, true, false, DefaultToolTipPriority.OverrideWithContent);
-			CProjectDevExpressWindowsHelper.SetAppearance(Root.AppearanceTabPage, FormInfo.RealGroupCaptionStyleInfo, true, false, DefaultToolTipPriority.OverrideWithContent);
+			CProjectDevExpressWindowsHelper.SetAppearance(Root.AppearanceItemCaption, FormInfo.RealCaptionStyleInfo, true, false);
+			CProjectDevExpressWindowsHelper.SetAppearance(Root.AppearanceGroup, FormInfo.RealGroupCaptionStyleInfo, true, false);
+			CProjectDevExpressWindowsHelper.SetAppearance(Root.AppearanceTabPage, FormInfo.RealGroupCaptionStyleInfo, true, false);
 
 			// Runs backwards because DeleteLayoutItem removes entries from Items while the loop is
 			// running.
@@ -324,7 +324,7 @@ namespace Framework.Project.Windows
 					// style already set on Root, so that items without a style of their own keep
 					// inheriting it.
 					if (FieldInfo != null && FieldInfo.RealCaptionStyleInfo != null && FieldInfo.RealCaptionStyleInfo != FormInfo.RealCaptionStyleInfo)
-						CProjectDevExpressWindowsHelper.SetAppearance(Item.AppearanceItemCaption, FieldInfo.RealCaptionStyleInfo, true, false, DefaultToolTipPriority.OverrideWithContent);
+						CProjectDevExpressWindowsHelper.SetAppearance(Item.AppearanceItemCaption, FieldInfo.RealCaptionStyleInfo, true, false);
 					SetCustomizationFormText(Item);
 					if (Object != null)
 					{
@@ -343,8 +343,8 @@ namespace Framework.Project.Windows
 							LayoutGroup Group = Item as LayoutGroup;
 							CGroupInfo GroupInfo = Object as CGroupInfo;
 							if (GroupInfo.StyleInfo != null)
-								if (Group.IsInTabbedGroup) CProjectDevExpressWindowsHelper.SetAppearance(Group.AppearanceTabPage, GroupInfo.StyleInfo, true, false, DefaultToolTipPriority.OverrideWithContent);
-								else CProjectDevExpressWindowsHelper.SetAppearance(Group.AppearanceGroup, GroupInfo.StyleInfo, true, false, DefaultToolTipPriority.OverrideWithContent);
+								if (Group.IsInTabbedGroup) CProjectDevExpressWindowsHelper.SetAppearance(Group.AppearanceTabPage, GroupInfo.StyleInfo, true, false);
+								else CProjectDevExpressWindowsHelper.SetAppearance(Group.AppearanceGroup, GroupInfo.StyleInfo, true, false);
 						}
 						// Просмотр ServerFile'ов
 						SetLayoutItemImage(Item, Object, true);

@@ -425,6 +425,16 @@ namespace Framework.Project.Windows
             }
         }
 
+        /// <summary>
+        /// Menu form: the single menu appearance gets the style, the links are styled as above
+        /// (the state appearances handed on are only a carrier and are dropped).
+        /// </summary>
+        public static void SetAppearance(LinksInfo Links, AppearanceObject Appearance, CAppearanceStyleInfo StyleInfo)
+        {
+            SetAppearance(Appearance, StyleInfo);
+            SetAppearance(Links, new StateAppearances(), StyleInfo);
+        }
+
         public static void SetAppearance(Bar Bar, CAppearanceStyleInfo StyleInfo)
         {
             SetAppearance(Bar.LinksPersistInfo, Bar.BarAppearance, StyleInfo);

@@ -24,5 +24,12 @@ namespace Framework.Utils {
         public Font ToFont() {
             return new Font(Name, Size, Style);
         }
+
+        /// <summary>
+        /// Size 0 keeps the stored size.
+        /// </summary>
+        public Font ToFont(Single Size) {
+            return new Font(Name, Size > 0 ? Size : this.Size, Style);
+        }
     }
 }

@@ -69,7 +69,7 @@ namespace Framework.Project.Windows
       Helper.SetFormProperties(this, FormInfo);
 
       LayoutControl.AutoScroll = FormInfo.AutoScroll;
-      LayoutControl.OptionsItemText.TextAlignMode = FormInfo.TextAlignMode;
+      LayoutControl.OptionsItemText.TextAlignMode = (DevExpress.XtraLayout.TextAlignMode)Enum.Parse(typeof(DevExpress.XtraLayout.TextAlignMode), FormInfo.TextAlignMode.ToString());
 
       // In design mode the size limits are cleared so the designer can resize the form freely.
       if(IsLayoutDesignMode)

@@ -89,7 +89,7 @@ namespace Framework.Project.Windows
             }
             else
             {
-                Editor.Mask.MaskType = FieldInfo.MaskType;
+                Editor.Mask.MaskType = (MaskType)FieldInfo.MaskType;
 
                 if (!String.IsNullOrEmpty(EditMask))
                 {

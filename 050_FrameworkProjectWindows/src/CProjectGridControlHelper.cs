@@ -229,12 +229,12 @@ namespace Framework.Project.Windows {
                 GridColumn Column = Columns[Field.FieldInfo.Name];
                 if (Column != null) {
                     GroupIndex++;
-                    Column.GroupInterval = Field.GroupInterval;
+                    Column.GroupInterval = (ColumnGroupInterval)Field.GroupInterval;
                     // The wait cursor covers only the sort mode and group index changes, which
                     // regroup the data and can take time on large tables.
                     Using_CursorWait Object = new Using_CursorWait();
                     try {
-                        Column.SortMode = Field.OrderMode;
+                        Column.SortMode = (ColumnSortMode)Field.OrderMode;
                         Column.GroupIndex = GroupIndex;
                     } finally {
                         Object.Dispose();

@@ -63,7 +63,7 @@ public static class CProjectVGridControlHelper
         Properties.Caption = FieldInfo.Caption;
         Properties.ToolTip = FieldInfo.Explanation;
 
-        Properties.Format.FormatType = FieldInfo.FormatType;
+        Properties.Format.FormatType = (FormatType)FieldInfo.FormatType;
         Properties.Format.FormatString = FieldInfo.DisplayFormat;
 
         if (FieldInfo.Owner != null)

@@ -539,7 +539,7 @@ namespace Framework.Project.Windows
             {
                 result.Hint = " ";
             }
-            result.PaintStyle = ItemInfo.DisplayType;
+            result.PaintStyle = ItemInfo.DisplayType <= CAccessTreeItemDisplayType.CaptionGlyph ? (BarItemPaintStyle)ItemInfo.DisplayType : BarItemPaintStyle.Standard;
             result.RibbonStyle = ItemInfo.RibbonStyle;
             result.ImageOptions.Image = GetImage(ItemInfo, ImageType == CAccessTreeImageType.Large);
             // LargeImage is set only when a large image is defined. With a Small image type the

@@ -103,7 +103,7 @@ namespace Framework.Project.Windows
         public Bar CreateToolbar<TAccessTree, TObjectType>(BarManager Manager, CToolbarInfo<TAccessTree, TObjectType> ToolbarInfo, Boolean IsPart, Framework.Project.Info.CAccessTreeImageType ImageType, Boolean HideIfNotAccessible, Boolean EvaluateCondition, ItemClickEventHandler ItemClick) where TAccessTree : CAccessTreeInfo<TObjectType>
         {
             Bar Toolbar = Framework.Windows.DevExpressHelper.CDevExpressWindowsHelper.CreateBar(Manager, ToolbarInfo.Name, ToolbarInfo.Caption,
-                ToolbarInfo.DockStyle, ToolbarInfo.NewRow, ToolbarInfo.Visible);
+                (BarDockStyle)ToolbarInfo.DockStyle, ToolbarInfo.NewRow, ToolbarInfo.Visible);
 
             Toolbar.OptionsBar.UseWholeRow = ToolbarInfo.WholeRow;
 

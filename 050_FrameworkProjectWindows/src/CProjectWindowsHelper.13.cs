@@ -299,8 +299,8 @@ namespace Framework.Project.Windows {
 			// One format serves as the date and time edit mask and as the fallback display and
 			// edit format when no DisplayFormat is given.
 			string MaskFormat = FieldInfo.GetDateTimeFormat();
-			Editor.DisplayFormat.FormatType = FieldInfo.FormatType;
-			Editor.EditFormat.FormatType = FieldInfo.FormatType;
+			Editor.DisplayFormat.FormatType = (FormatType)FieldInfo.FormatType;
+			Editor.EditFormat.FormatType = (FormatType)FieldInfo.FormatType;
 			if((Editor is IObjectRelationEditor) && (Editor is RepositoryItemButtonEdit)) {
 				RepositoryItemButtonEdit ButtonEdit = Editor as RepositoryItemButtonEdit;
 				if(FieldInfo.IsEditableObjectRelationEditor()) {

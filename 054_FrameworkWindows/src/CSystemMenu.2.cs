@@ -36,6 +36,10 @@ public enum CMenuItemFlag : int
     MF_POPUP = Popup,
     Grayed = 0x1,
     Separator = 0x800,
+    /// <summary>
+    /// A separator entry read as the start of a new group of the following items.
+    /// </summary>
+    BeginGroup = Separator,
     Disabled = 0x2,
     Checked = 0x8,
     Unchecked = 0x0,

@@ -186,7 +186,7 @@ namespace Framework.Windows.DevExpressHelper
       return Visiblity != BarItemVisibility.Never;
     }
 
-    public static BarItemVisibility GetBarItemVisibility(bool Visible)
+    public static BarItemVisibility GetBarItemVisibility(this bool Visible)
     {
       if (Visible == false)
         return BarItemVisibility.Never;

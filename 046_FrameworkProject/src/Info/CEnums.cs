@@ -354,7 +354,13 @@ namespace Framework.Project.Info
         List,
         NewRecord,
         SingleRecord,
-        FilteredRecords
+        FilteredRecords,
+        // Names the callers use for the same ways of opening.
+        New = NewRecord,
+        Insert = NewRecord,
+        View = FilteredRecords,
+        Update = FilteredRecords,
+        Default = FilteredRecords
     }
 
     public enum CPartMode
@@ -663,7 +669,9 @@ namespace Framework.Project.Info
         Procedure,
         SingleRecordPart,
         Part,
-        PartManager
+        PartManager,
+        /// <summary>Reports a part form offers from its tool bar menu.</summary>
+        ToolBarMenu
     }
 
     public enum CReportKind
@@ -786,7 +794,21 @@ namespace Framework.Project.Info
         Modal,
         MdiChild,
         /// <summary>Shown with ShowDialog, the same as Modal.</summary>
-        Dialog = Modal
+        Dialog = Modal,
+        /// <summary>Owned by the main form of an MDI application instead of the active form.</summary>
+        Independent,
+        // Names the callers use for the same kinds of display.
+        MDIChild = MdiChild,
+        ShowDialog = Modal,
+        Default = Normal,
+        SameScreen = Normal,
+        Show = Normal,
+        NotModal = Normal,
+        Main = Normal,
+        Fixed = Normal,
+        Floating = Normal,
+        Select = Normal,
+        AsModelessSingleInstance = Normal
     }
 
     public enum CRememberMeType

@@ -20,6 +20,7 @@ using Framework.Globalization;
 using Framework.License;
 using Framework.License.Web.Client;
 using Framework.License.Windows;
+using Framework.IO;
 using Framework.Logging;
 using Framework.Messenger.Windows.Client;
 using Framework.Misc.ExternalTool;

@@ -23,6 +23,7 @@ using Framework.Windows.GridControl;
 using Framework.Windows.TreeList;
 using Framework.Windows.VGridControl;
 using Framework.Windows.FileEditor;
+using Framework.IO;
 
 namespace Framework.Project.Windows
 {
@@ -482,6 +483,375 @@ namespace Framework.Project.Windows
     protected virtual void bbiXlsxExport_ItemClick(object sender, ItemClickEventArgs e)
     {
       CBaseForm.Helper.XlsxExportItemClickHandler(gcGridControl, vgcGridControl, tlTreeList, ExportType.DataAware);
+    }
+
+    protected virtual void bbiCsvExport_ItemClick(object sender, ItemClickEventArgs e)
+    {
+      CBaseForm.Helper.CsvExportItemClickHandler(gcGridControl, tlTreeList, ExportType.DataAware);
+    }
+
+    // The WYSIWYG exports write the control as it is shown instead of its cell data.
+    protected virtual void bbiWYSIWYGXlsExport_ItemClick(object sender, ItemClickEventArgs e)
+    {
+      CBaseForm.Helper.XlsExportItemClickHandler(gcGridControl, vgcGridControl, tlTreeList, ExportType.WYSIWYG);
+    }
+
+    protected virtual void bbiWYSIWYGXlsxExport_ItemClick(object sender, ItemClickEventArgs e)
+    {
+      CBaseForm.Helper.XlsxExportItemClickHandler(gcGridControl, vgcGridControl, tlTreeList, ExportType.WYSIWYG);
+    }
+
+    protected virtual void bbiWYSIWYGCsvExport_ItemClick(object sender, ItemClickEventArgs e)
+    {
+      CBaseForm.Helper.CsvExportItemClickHandler(gcGridControl, tlTreeList, ExportType.WYSIWYG);
+    }
+
+    protected virtual void bbiDocxExport_ItemClick(object sender, ItemClickEventArgs e)
+    {
+      CBaseForm.Helper.DocxExportItemClickHandler(gcGridControl, vgcGridControl, tlTreeList);
+    }
+
+    protected virtual void bbiRtfExport_ItemClick(object sender, ItemClickEventArgs e)
+    {
+      CBaseForm.Helper.RtfExportItemClickHandler(gcGridControl, vgcGridControl, tlTreeList);
+    }
+
+    protected virtual void bbiHtmlExport_ItemClick(object sender, ItemClickEventArgs e)
+    {
+      CBaseForm.Helper.HtmlExportItemClickHandler(gcGridControl, vgcGridControl, tlTreeList);
+    }
+
+    protected virtual void bbiMhtExport_ItemClick(object sender, ItemClickEventArgs e)
+    {
+      CBaseForm.Helper.MhtExportItemClickHandler(gcGridControl, vgcGridControl, tlTreeList);
+    }
+
+    protected virtual void bbiXmlExport_ItemClick(object sender, ItemClickEventArgs e)
+    {
+      CBaseForm.Helper.XmlExportItemClickHandler(this, RecordList);
+    }
+
+    protected virtual void bbiXmlXslExport_ItemClick(object sender, ItemClickEventArgs e)
+    {
+      CBaseForm.Helper.XmlXslExportItemClickHandler(gcGridControl, tlTreeList);
+    }
+
+    protected virtual void bbiTextExport_ItemClick(object sender, ItemClickEventArgs e)
+    {
+      CBaseForm.Helper.TextExportItemClickHandler(gcGridControl, vgcGridControl, tlTreeList);
+    }
+
+    // The table exports write the loaded table; the "all fields" ones also write fields the list
+    // does not show.
+    protected virtual void bbiTableXlsExport_ItemClick(object sender, ItemClickEventArgs e)
+    {
+      Helper.ExportTableAsExcel(RecordList, false, CExcelFileType.Xls);
+    }
+
+    protected virtual void bbiTableXlsxExport_ItemClick(object sender, ItemClickEventArgs e)
+    {
+      Helper.ExportTableAsExcel(RecordList, false, CExcelFileType.Xlsx);
+    }
+
+    protected virtual void bbiTableCsvExport_ItemClick(object sender, ItemClickEventArgs e)
+    {
+      Helper.ExportTableAsCsv(RecordList, false);
+    }
+
+    protected virtual void bbiTableAllFieldsXlsExport_ItemClick(object sender, ItemClickEventArgs e)
+    {
+      Helper.ExportTableAsExcel(RecordList, true, CExcelFileType.Xls);
+    }
+
+    protected virtual void bbiTableAllFieldsXlsxExport_ItemClick(object sender, ItemClickEventArgs e)
+    {
+      Helper.ExportTableAsExcel(RecordList, true, CExcelFileType.Xlsx);
+    }
+
+    protected virtual void bbiTableAllFieldsCsvExport_ItemClick(object sender, ItemClickEventArgs e)
+    {
+      Helper.ExportTableAsCsv(RecordList, true);
+    }
+
+    protected virtual void bbiPrintPreview_ItemClick(object sender, ItemClickEventArgs e)
+    {
+      PrintActiveReport(CPrintProcessType.PrintPreview);
+    }
+
+    protected virtual void bbiPrint_ItemClick(object sender, ItemClickEventArgs e)
+    {
+      PrintActiveReport(CPrintProcessType.Print);
+    }
+
+    protected virtual void bbiPrintDirect_ItemClick(object sender, ItemClickEventArgs e)
+    {
+      PrintActiveReport(CPrintProcessType.PrintDirect);
+    }
+
+    /// <summary>
+    /// Prints the report chosen in the active report combo with the records of the list.
+    /// </summary>
+    protected void PrintActiveReport(CPrintProcessType Type)
+    {
+      if (!CUtils.CheckCanPrint() || !(beiActiveReport.EditValue is CDataObjectReportInfo))
+        return;
+      CDataObjectReportInfo ReportInfo = beiActiveReport.EditValue as CDataObjectReportInfo;
+      if (Type == CPrintProcessType.PrintPreview)
+        CDataObjectReporterBase.PrintPreview(RecordList.ProjectAdapter, ReportInfo, RecordList, this);
+      else if (Type == CPrintProcessType.Print)
+        CDataObjectReporterBase.Print(RecordList.ProjectAdapter, ReportInfo, RecordList, this);
+      else
+        CDataObjectReporterBase.PrintDirect(RecordList.ProjectAdapter, ReportInfo, RecordList, this);
+    }
+
+    protected virtual void bbiPageSetup_ItemClick(object sender, ItemClickEventArgs e)
+    {
+      if (CUtils.CheckCanPrint())
+        CBaseForm.Helper.ShowPageSetup();
+    }
+
+    protected virtual void bbiReports_ItemClick(object sender, ItemClickEventArgs e)
+    {
+      if (!CUtils.CheckCanPrint())
+        return;
+      ReportListForm = CDataObjectReportListForm.Create(RecordList.ProjectAdapter, this, RecordList.ObjectInfo, RecordList.ObjectInfo.ReportableObjectType, true);
+      // Reporting buttons stay disabled while the list is open; ReportsFormClosedHandler enables
+      // them again.
+      EnableReportingButtons(false);
+      ReportListForm.FormClosed += ReportsFormClosedHandler;
+      CBaseForm.Helper.ShowForm(ReportListForm, this, CFormDisplayType.Dialog, true, true);
+    }
+
+    protected virtual void ReportsFormClosedHandler(object sender, FormClosedEventArgs e)
+    {
+      // User reports are cleared so that FillReportsCombo reloads them after they may have been
+      // edited in the reports form.
+      UserReports.Clear();
+      FillReportsCombo();
+      ReportListForm = null;
+      EnableReportingButtons(true);
+    }
+
+    public virtual void PrepareReports()
+    {
+      Reports = RecordList.ObjectInfo.Reports;
+      UserReports = RecordList.ProjectAdapter.UserProjectInfo.DataObjectReports.GetOrCreate(Reports);
+    }
+
+    public virtual void FillReportsCombo()
+    {
+      cmbActiveReport.Items.Clear();
+      Helper.FillReportsCombo(beiActiveReport, cmbActiveReport, Reports, UserReports);
+      // Selects the first report, or clears the selection when the list is empty.
+      beiActiveReport.EditValue = (cmbActiveReport.Items.Count > 0) ? cmbActiveReport.Items[0].Value : null;
+    }
+
+    protected void EnableReportingButtons(bool Enabled)
+    {
+      // Printing needs at least one report in the combo.
+      bbiPrintPreview.Enabled = Enabled && cmbActiveReport.Items.Count > 0;
+      bbiPrint.Enabled = Enabled && cmbActiveReport.Items.Count > 0;
+      bbiPrintDirect.Enabled = Enabled && cmbActiveReport.Items.Count > 0;
+      bbiPageSetup.Enabled = Enabled;
+      beiActiveReport.Enabled = Enabled;
+      bbiReports.Enabled = Enabled;
+    }
+
+    protected virtual void bbiClose_ItemClick(object sender, ItemClickEventArgs e)
+    {
+      Close();
+    }
+
+    protected virtual void bbiHelp_ItemClick(object sender, ItemClickEventArgs e)
+    {
+      Helper.ShowHelp(HelpObjectInfo);
+    }
+
+    protected virtual void bbiAbout_ItemClick(object sender, ItemClickEventArgs e)
+    {
+      CAboutForm.Show(Helper.GetLogo(), false);
+    }
+
+    public void SetCloseable(bool Closeable)
+    {
+      CDevExpressWindowsHelper.SetBarItemVisibility(bbiClose, Closeable);
+    }
+
+    private void btnOk_Click(object sender, EventArgs e)
+    {
+      Choose();
+    }
+
+    private void btnCancel_Click(object sender, EventArgs e)
+    {
+      DialogResult = DialogResult.Cancel;
+      Close();
+    }
+
+    private void btnSelectAll_Click(object sender, EventArgs e)
+    {
+      bbiSelectAll_ItemClick(sender, null);
+    }
+
+    private void btnUnSelectAll_Click(object sender, EventArgs e)
+    {
+      bbiUnSelectAll_ItemClick(sender, null);
+    }
+
+    private void btnClearFilter_Click(object sender, EventArgs e)
+    {
+      RecordList.UserFilter.Clear();
+      Filter_OnApply(sender, e);
+    }
+
+    // Offline lists are not told about every change, so the position caption is refreshed on a
+    // timer.
+    private void tmrPosition_Tick(object sender, EventArgs e)
+    {
+      SetBarButtonsState();
+    }
+    #endregion
+
+    #region List control handlers
+
+    // In selection mode a double-click or Enter on a row chooses it.
+    protected virtual void gcGridControl_DoubleClick(object sender, EventArgs e)
+    {
+      if (FormMode == CRecordListFormMode.Selection && CProjectGridControlHelper.IsPointInRow(gcGridControl, gcGridControl.PointToClient(MousePosition)))
+        Choose();
+    }
+
+    protected virtual void tlTreeList_DoubleClick(object sender, EventArgs e)
+    {
+      if (FormMode == CRecordListFormMode.Selection && CProjectTreeListHelper.IsPointInNode(tlTreeList, tlTreeList.PointToClient(MousePosition)))
+        Choose();
+    }
+
+    protected virtual void vgcGridControl_DoubleClick(object sender, EventArgs e)
+    {
+      if (FormMode == CRecordListFormMode.Selection && CProjectVGridControlHelper.IsPointInRow(vgcGridControl, vgcGridControl.PointToClient(MousePosition)))
+        Choose();
+    }
+
+    protected virtual void gcGridControl_KeyDown(object sender, KeyEventArgs e)
+    {
+    }
+
+    protected virtual void tlTreeList_KeyDown(object sender, KeyEventArgs e)
+    {
+    }
+
+    protected virtual void vgcGridControl_KeyDown(object sender, KeyEventArgs e)
+    {
+    }
+
+    protected virtual void gcGridControl_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected virtual void tlTreeList_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected virtual void vgcGridControl_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected virtual void gcGridControl_MouseDown(object sender, MouseEventArgs e)
+    {
+    }
+
+    protected virtual void gcGridControl_MouseUp(object sender, MouseEventArgs e)
+    {
+    }
+
+    protected virtual void gcGridControl_MouseMove(object sender, MouseEventArgs e)
+    {
+    }
+
+    protected virtual void tlTreeList_MouseDown(object sender, MouseEventArgs e)
+    {
+    }
+
+    protected virtual void tlTreeList_MouseUp(object sender, MouseEventArgs e)
+    {
+    }
+
+    protected virtual void tlTreeList_MouseMove(object sender, MouseEventArgs e)
+    {
+    }
+
+    protected virtual void vgcGridControl_MouseDown(object sender, MouseEventArgs e)
+    {
+    }
+
+    protected virtual void vgcGridControl_MouseUp(object sender, MouseEventArgs e)
+    {
+    }
+
+    protected virtual void vgcGridControl_MouseMove(object sender, MouseEventArgs e)
+    {
+    }
+
+    protected virtual void gvGridView_KeyDown(object sender, KeyEventArgs e)
+    {
+    }
+
+    protected virtual void gvGridView_KeyPress(object sender, KeyPressEventArgs e)
+    {
+    }
+
+    protected virtual void tlTreeList_KeyPress(object sender, KeyPressEventArgs e)
+    {
+    }
+
+    protected virtual void gvGridView_CustomColumnDisplayText(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventArgs e)
+    {
+      CProjectGridControlHelper.CustomColumnDisplayTextHandler(sender, e);
+    }
+
+    protected virtual void gvGridView_CustomDrawCell(object sender, DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventArgs e)
+    {
+    }
+
+    protected virtual void tlTreeList_CustomDrawNodeCell(object sender, DevExpress.XtraTreeList.CustomDrawNodeCellEventArgs e)
+    {
+      CProjectTreeListHelper.CustomDrawNodeCellHandler(sender, e);
+    }
+
+    protected virtual void tlTreeList_GetNodeDisplayValue(object sender, DevExpress.XtraTreeList.GetNodeDisplayValueEventArgs e)
+    {
+    }
+
+    protected virtual void gvGridView_AfterPrintRow(object sender, EventArgs e)
+    {
+    }
+
+    // Sorting, filtering, focus and selection changes move rows, so the position caption and
+    // the buttons that depend on the active row are refreshed.
+    protected virtual void gvGridView_EndSorting(object sender, EventArgs e)
+    {
+      SetBarButtonsState();
+    }
+
+    protected virtual void tlTreeList_EndSorting(object sender, EventArgs e)
+    {
+      SetBarButtonsState();
+    }
+
+    protected virtual void gvGridView_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
+    {
+      SetBarButtonsState();
+    }
+
+    protected virtual void gvGridView_SelectionChanged(object sender, DevExpress.Data.SelectionChangedEventArgs e)
+    {
+      SetBarButtonsState();
+    }
+
+    protected virtual void gvGridView_ColumnFilterChanged(object sender, EventArgs e)
+    {
+      SetBarButtonsState();
     }
     #endregion
   }

@@ -764,6 +764,8 @@ namespace Framework.Project.Info
 		}
 		public bool CompareRow(DataRow Row) { return CompareRow(Row, this); }
 		public int GetNewItemID() { return GetMaxItemID() + 1; }
+		public CConditionItemInfo CreateConditionItemWithAnd(CFieldInfo FieldInfo, CCompareOperator Operator, object Value) { return CConditionItemInfo.Create(this, FieldInfo, Operator, Value); }
+		public CConditionItemInfo CreateConditionItemWithAnd(CFieldInfo FieldInfo, object Value) { return CConditionItemInfo.Create(this, FieldInfo, Value); }
 		public void CreateAllConditionsNotActive()
 		{
 			Clear();

@@ -62,6 +62,11 @@ namespace Framework.Project.Info
         public static bool AddObjectRelationDependenciesByFieldSelection = false;
 
         /// <summary>
+        /// An equality item on this field, to be joined with And into a condition.
+        /// </summary>
+        public CConditionItemInfo CreateConditionItemWithAnd(object Value) { return new CConditionItemInfo(this, Value); }
+
+        /// <summary>
         /// CFieldInfo sınıfının yeni bir örneğini oluşturur.
         /// </summary>
         public CFieldInfo()

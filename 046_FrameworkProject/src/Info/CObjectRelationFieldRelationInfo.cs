@@ -23,6 +23,8 @@ namespace Framework.Project.Info
 		/// </summary>
 		public bool UseForSelectionFilter { get; set; }
 
+		public CDataObjectInfo Owner { get { return ObjectInfo != null ? ObjectInfo.Owner : null; } }
+
 		/// <summary>
 		/// The relationed field can be written to.
 		/// </summary>

@@ -41,7 +41,7 @@ namespace Framework.Tests.Project
 		/// <summary>
 		/// The designer tables that have an entity or data class in Framework.Project.Objects.
 		/// </summary>
-		private static string[] CreateTables()
+		internal static string[] CreateTables()
 		{
 			var Names = new SortedSet<string>();
 			foreach( Type Type in typeof( CProjectDesigner_Tables_Projects_Entity ).Assembly.GetTypes() )

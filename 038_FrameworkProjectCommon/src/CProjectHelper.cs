@@ -19,6 +19,41 @@ namespace Framework.Project.Common
 {
     public static partial class CProjectHelper
     {
+        /// <summary>
+        /// Object relation editors show their text as a link that opens the related record.
+        /// </summary>
+        public static bool HyperLinkObjectRelationEditorEnabled { get; set; } = true;
+
+        /// <summary>
+        /// Object relation editors may open the related record; forms switch it off for a while.
+        /// </summary>
+        public static bool ObjectRelationEditorOpenEnabled { get; set; } = true;
+
+        /// <summary>
+        /// File dialog filters of the data transfer files, indexed by <see cref="CDataTransferFileType"/>.
+        /// </summary>
+        public static readonly string[] DataTransferFileFilters = { Framework.IO.CIOHelper.XmlFilesFilter, Framework.IO.CIOHelper.ExcelFilesFilter, Framework.IO.CIOHelper.ExcelOpenXmlFilesFilter };
+
+        /// <summary>
+        /// The file type of the clicked one of the Xml, Xls and Xlsx items; null for any other item.
+        /// </summary>
+        public static CDataTransferFileType? GetDataTransferFileType(object Item, object XmlItem, object XlsItem, object XlsxItem)
+        {
+            if (Item == XmlItem) return CDataTransferFileType.Xml;
+            if (Item == XlsItem) return CDataTransferFileType.Xls;
+            if (Item == XlsxItem) return CDataTransferFileType.Xlsx;
+            return null;
+        }
+
+        /// <summary>
+        /// The program's product name and version, followed by the project's custom version when one is loaded.
+        /// </summary>
+        public static string GetEntryAssemblyProductWithLongVersion(bool FullVersion)
+        {
+            Version CustomVersion = CApplicationSettings.Default.Settings.CustomVersion;
+            return Framework.IO.CIOHelper.GetEntryAssemblyProductWithVersion(FullVersion) + (CustomVersion != null ? " (" + CustomVersion + ")" : null);
+        }
+
         public static CConditionInfo CreateLogsFilter(CProjectAdapterBase ProjectAdapter, CLogProcessType[] ProcessTypes, CNamedObject Object, string KeyValue)
         {
             CPartInfo PartInfo = ProjectAdapter.DesignerProjectInfo.Parts["Logs", false];

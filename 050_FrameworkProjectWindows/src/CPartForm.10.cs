@@ -263,6 +263,17 @@ namespace Framework.Project.Windows
 				return ActivateParentTabPage(LayoutItem);
 			return false;
 		}
+		// Focuses the first editable editor of the table, in the order of its fields.
+		public void FocusToFirstControl(CPartTableInfo TableInfo)
+		{
+			foreach (CFieldInfo FieldInfo in TableInfo.Fields)
+				foreach (BaseEdit Editor in GetEditors(FieldInfo))
+					if (Editor.CanFocus && !Editor.Properties.ReadOnly)
+					{
+						FocusControl(Editor);
+						return;
+					}
+		}
 		// Получить контролы, связанные с определёнными объектом
 		public TControl[] GetControls<TControl, TObject>(TObject Object)
 			where TControl : Control

@@ -340,7 +340,7 @@ namespace Framework.Project.Windows {
 						ControlInfo = Table.ObjectInfo.ControlInfo;
 						OwnerDataRow = Table.ActiveRowView;
 					}
-					foreach (CPartFormGridControl GridControl in GridControls) Helper.SetGridEditorsReadOnly(Table, ControlInfo, FieldInfo, OwnerDataRow, GridControl.gcGridControl, GridControl.vgcGridControl, GridControl.tlTreeList);
+					foreach (CPartFormGridControl GridControl in GridControls) Helper.SetGridEditorsReadOnly(Table, ControlInfo, FieldInfo, OwnerDataRow, GridControl.gcGridControl as Framework.Windows.GridControl.CGridControl, GridControl.vgcGridControl as Framework.Windows.VGridControl.CVGridControl, GridControl.tlTreeList as Framework.Windows.TreeList.CTreeList);
 				}
 
 				// Set conditional appearance styles

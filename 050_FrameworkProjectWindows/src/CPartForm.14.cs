@@ -863,7 +863,7 @@ namespace Framework.Project.Windows
 		}
 		
 		#region IXtraInheritSupport Members
-		public override bool CanSetCulturalSizes(Control Control)
+		public virtual bool CanSetCulturalSizes(Control Control)
 		{
 			// The layout control itself is excluded from cultural resizing.
 			return Control != LayoutControl;

@@ -57,7 +57,7 @@ namespace Framework.Project.Windows
 
       // With no Part the single-record reports are offered, otherwise the list reports. User
       // reports are looked up only when a Part supplies the user project info.
-      Reports = (Part == null ? FormInfo.PartInfo.SingleRecordReports : FormInfo.PartInfo.ListReports);
+      Reports = (Part == null ? FormInfo.PartInfo.SingleRecordReports : FormInfo.PartInfo.Reports);
       if(Part != null)
         UserReports = Part.ProjectAdapter.UserProjectInfo.DataObjectReports.GetOrCreate(Reports);
 
@@ -215,13 +215,13 @@ namespace Framework.Project.Windows
       try
       {
         if(FormInfo.CreateEditors)
-          CreateEditors(TableInfo.ControlInfo, (CLayoutItemInfo) null, "");
+          CreateEditors(TableInfo.ControlInfo, (DevExpress.XtraLayout.LayoutGroup) null, "");
 
         if(FormInfo.CreateGrid)
           CreateGridControlWithLayoutItem(TableInfo.ControlInfo, "", TableInfo.ControlInfo);
 
         if(FormInfo.CreateStandardButtons)
-          CreateStandardButtons(TableInfo.ControlInfo, (CLayoutItemInfo) null, "");
+          CreateStandardButtons(TableInfo.ControlInfo, (DevExpress.XtraLayout.LayoutGroup) null, "");
 
         if(FormInfo.NavigationAccessTreeInfo != null)
           CreateAccessTreeWithLayoutItem(FormInfo.NavigationAccessTreeInfo, FormInfo.NavigationAccessTreeImageType, FormInfo.NavigationControlType, TableInfo.ControlInfo, "");

@@ -163,7 +163,7 @@ namespace Framework.Project.Windows
       PictureEdit Control = new PictureEdit();
 
       Control.Name = DesignName;
-      Control.BorderStyle = BorderStyles.NoBorder;
+      Control.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
       Control.BackColor = Color.Transparent;
       Control.Properties.AllowFocused = false;
       Control.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Zoom;

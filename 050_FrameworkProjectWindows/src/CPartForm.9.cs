@@ -354,7 +354,7 @@ namespace Framework.Project.Windows
             // The && binds before the ||. The search runs when the prompt is accepted or when
             // Value is already non-empty, so a cancelled prompt with an existing value still
             // searches.
-            if (Ask && DevExpressHelper.CInputForm.Show(this, DevExpressHelper.Properties.Resources.strFind, DevExpressHelper.Properties.Resources.strFind, ref Value) || !string.IsNullOrEmpty(Value))
+            if (Ask && Framework.Windows.DevExpressHelper.CInputForm.Show(this, Framework.Windows.DevExpressHelper.Properties.Resources.strFind, Framework.Windows.DevExpressHelper.Properties.Resources.strFind, ref Value) || !string.IsNullOrEmpty(Value))
             {
                 int num = 0;
                 CustomizationForm customizationForm = LayoutControl.CustomizationForm as CustomizationForm;
@@ -407,7 +407,7 @@ namespace Framework.Project.Windows
                         {
                             break;
                         }
-                        MessageBox.Show(this, DevExpressHelper.Properties.Resources.strCouldntFind, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        MessageBox.Show(this, Framework.Windows.DevExpressHelper.Properties.Resources.strCouldntFind, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         break;
                     }
                     num = 0;

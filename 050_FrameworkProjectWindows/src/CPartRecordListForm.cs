@@ -401,13 +401,13 @@ namespace Framework.Project.Windows
       {
       // Create standard command buttons
       bool InsertButtonVisible = bbiNew.Visibility == BarItemVisibility.Always &&  GetRecordListFormStandartCommandEnabled(
-          CRecordListFormStandardCommandType.New );
+          CRecordListFormStandardCommandType.New, RecordList.RowExists );
       // The && operators bind before ||, so Edit is visible when either Open or View is both
       // visible and enabled.
       bool EditButtonVisible =
-          bbiOpen.Visibility == BarItemVisibility.Always && GetRecordListFormStandartCommandEnabled( CRecordListFormStandardCommandType.Open ) ||
-          bbiView.Visibility == BarItemVisibility.Always && GetRecordListFormStandartCommandEnabled( CRecordListFormStandardCommandType.View );
-      bool DeleteButtonVisible = bbiDelete.Visibility == BarItemVisibility.Always && GetRecordListFormStandartCommandEnabled( CRecordListFormStandardCommandType.Delete );
+          bbiOpen.Visibility == BarItemVisibility.Always && GetRecordListFormStandartCommandEnabled( CRecordListFormStandardCommandType.Open, RecordList.RowExists ) ||
+          bbiView.Visibility == BarItemVisibility.Always && GetRecordListFormStandartCommandEnabled( CRecordListFormStandardCommandType.View, RecordList.RowExists );
+      bool DeleteButtonVisible = bbiDelete.Visibility == BarItemVisibility.Always && GetRecordListFormStandartCommandEnabled( CRecordListFormStandardCommandType.Delete, RecordList.RowExists );
 
       // The grid is used when present; the tree list is used only when there is no grid.
       if( gvGridView != null )
@@ -1534,7 +1534,7 @@ namespace Framework.Project.Windows
 			if( BatchChangeForm != null )
 				// Check editor properties and change readonly set of the cell
 				Helper.SetGridEditorsReadOnly( BatchChangeForm.RecordList, Part.MainTable.ObjectInfo.ControlInfo,
-					e.Column.GetPartFieldInfo(), e.Row,
+					CProjectInfoHelper.GetPartFieldInfo( e.Column ), e.Row,
 					BatchChangeForm.gcGridControl, BatchChangeForm.vgcGridControl, BatchChangeForm.tlTreeList );
 			}
 
@@ -1553,7 +1553,7 @@ namespace Framework.Project.Windows
 			BindingSource BindingSource = sender as BindingSource;
 
 			// Get part
-			CClientPart Part = CProjectHelper.GetPart( BindingSource.DataSource.GetDataTableFromDataSource( BindingSource.DataMember ), true ) as CClientPart;
+			CClientPart Part = CProjectHelper.GetPart( Framework.Data.CDataHelper.GetDataTableFromDataSource( BindingSource.DataSource, BindingSource.DataMember ), true ) as CClientPart;
 
 			// Get batch change form
 			CRecordListForm BatchChangeForm = Part.Properties[ BatchChangeFormPropertyName ] as CRecordListForm;

@@ -356,6 +356,18 @@ namespace Framework.Project.Windows
 
         public PageSettings PageSettings { get; set; }
 
+        /// <summary>
+        /// Lets the user edit the page settings shared by all printing of the application.
+        /// </summary>
+        public void ShowPageSetup()
+        {
+            using (System.Windows.Forms.PageSetupDialog Dialog = new System.Windows.Forms.PageSetupDialog())
+            {
+                Dialog.PageSettings = PageSettings;
+                Dialog.ShowDialog();
+            }
+        }
+
         public Image Logo { get; set; }
 
         public Image BackgroundImage { get; set; }

@@ -206,7 +206,7 @@ namespace Framework.Project.Windows
                 gcGridControl.KeyDown += gcGridControl_KeyDown;
 
                 gcGridControl.Handler.ContextMenu.CanExport = CanExport;
-                gcGridControl.Handler.ContextMenu.DefaultViewSettings += DefaultViewSettingsHandler;
+                gcGridControl.Handler.ContextMenu.DefaultSettings += DefaultViewSettingsHandler;
 
                 gcGridControl.Handler.LayoutHandler.StoreType = RecordList.ObjectInfo.ProjectInfo.FormMode.SettingsStoreType;
                 gcGridControl.Handler.LayoutHandler.Auto = CProjectInfoHelper.GetDefaultNoYes(RecordList.GridInfo.SaveLayout,

@@ -376,7 +376,7 @@ namespace Framework.Project.Windows
 				// UI thread.
 				AfterLoadRecordsAsync();
 			}
-			catch (Exception e)
+			catch (System.Exception e)
 			{
 				// A thread abort means the load was cancelled, so no error is shown to the user.
 				if (e is ThreadAbortException)
@@ -399,7 +399,7 @@ namespace Framework.Project.Windows
 			{
 				RecordList.Refresh();
 			}
-			catch (Exception e)
+			catch (System.Exception e)
 			{
 				if (e is ThreadAbortException)
 					return;
@@ -515,7 +515,7 @@ namespace Framework.Project.Windows
 			// inside the loop, which would otherwise modify the dictionary while enumerating it.
 			foreach (KeyValuePair<DataRowView, object> Item in CheckedRows.ToArray())
 			{
-				if (!Item.Key.Row.IsDetachedOrDeleted(true))
+				if (!CDataHelper.IsDetachedOrDeleted(Item.Key.Row, true))
 				{
 					// In this case an object already have been in the default view and keep saved properties
 

@@ -331,7 +331,7 @@ namespace Framework.Project.Windows
 
 					if (TableInfo.TrialIsMainTable)
 					{
-						this.CreateAndShow(this.Part.Copy(true), ControlInfo.TableFormInfo, this.Owner);
+						CPartForm.CreateAndShow(this.Part.Copy(true), ControlInfo.TableFormInfo, this.Owner);
 					}
 					else if (table.ActiveCount > 0)
 					{

@@ -411,6 +411,26 @@ namespace Framework.Utils {
         }
 
         /// <summary>
+        /// Position of the first letter or digit of the text that is not yet used as a shortcut
+        /// (compared without case); -1 when there is none.
+        /// </summary>
+        public static Int32 GetSuitableShortcutPosition(IList<Char> UsedChars, String Text) {
+            if (String.IsNullOrEmpty(Text)) return -1;
+
+            for (Int32 Index = 0; Index < Text.Length; Index++) {
+                Char Ch = Text[Index];
+                if (!Char.IsLetterOrDigit(Ch)) continue;
+
+                Boolean Used = false;
+                foreach (Char UsedChar in UsedChars)
+                    if (Char.ToUpperInvariant(UsedChar) == Char.ToUpperInvariant(Ch)) { Used = true; break; }
+                if (!Used) return Index;
+            }
+
+            return -1;
+        }
+
+        /// <summary>
         /// Splits at "\r\n", "\n" and "\r".
         /// </summary>
         public static String[] SplitLines(this String Value, StringSplitOptions Options) {
@@ -1476,6 +1496,22 @@ namespace Framework.Utils {
                 if (Arg != null && String.Equals(Arg.TrimStart('/', '-'), Name, StringComparison.OrdinalIgnoreCase)) return true;
             }
             return false;
+        }
+
+        /// <summary>
+        /// Name as a switch argument ("/Name"), as HasCommandLineArg and CCommandLineParser read it.
+        /// </summary>
+        public static String GetCommandLineArg(String Name) {
+            return "/" + Name;
+        }
+
+        /// <summary>
+        /// The caption without its accelerator marks: a single '&amp;' is dropped, "&amp;&amp;" becomes "&amp;".
+        /// </summary>
+        public static String RemoveAccelChar(this String Value) {
+            if (Value == null) return null;
+
+            return Value.Replace("&&", "\0").Replace("&", String.Empty).Replace("\0", "&");
         }
 
         /// <summary>

@@ -96,6 +96,14 @@ namespace Framework.Drawing {
 		}
 
 		/// <summary>
+		/// Color with Brightness added to each of its red, green and blue parts (kept within 0 - 255);
+		/// alpha stays.
+		/// </summary>
+		public static Color BrightenColor( Color Color, sbyte Brightness ) {
+			return Color.FromArgb( Color.A, Math.Min( 255, Math.Max( 0, Color.R + Brightness ) ), Math.Min( 255, Math.Max( 0, Color.G + Brightness ) ), Math.Min( 255, Math.Max( 0, Color.B + Brightness ) ) );
+		}
+
+		/// <summary>
 		/// The size Image takes when scaled to fit Bounds with its aspect ratio kept: one side
 		/// equals the bounds' side, the other is no larger.
 		/// </summary>

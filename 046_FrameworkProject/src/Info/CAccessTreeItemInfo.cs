@@ -1,6 +1,8 @@
 using System;
 using System.Data;
 using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraBars.Ribbon;
 using Framework.Utils;
 
 namespace Framework.Project.Info
@@ -53,6 +55,31 @@ namespace Framework.Project.Info
 		public bool RequiresConfirmation { get; set; }
 
 		public bool RequiresAuthentication { get; set; }
+
+		public Keys Shortcut { get; set; }
+
+		public bool BeginGroup { get; set; }
+
+		public bool Customizable { get; set; }
+
+		/// <summary>
+		/// Without an image of its own the item shows the standard image of the object it opens.
+		/// </summary>
+		public bool StandardImage { get; set; }
+
+		public RibbonItemStyles RibbonStyle { get; set; }
+
+		public string KeyTip { get; set; }
+
+		/// <summary>
+		/// The ribbon page the item is placed on (PageID, 0 for none).
+		/// </summary>
+		public CRibbonPageInfo PageInfo { get; set; }
+
+		/// <summary>
+		/// The page of the item's root item: child items sit on the page of the item they hang under.
+		/// </summary>
+		public CRibbonPageInfo RootPageInfo { get { return ParentItemInfo != null ? ParentItemInfo.RootPageInfo : PageInfo; } }
 
 		public CAccessTreeItemDisplayType DisplayType { get; set; }
 
@@ -122,6 +149,19 @@ namespace Framework.Project.Info
 			Expanded = (bool)RowView["Expanded"];
 			PartOpenType = (CPartOpenType)(byte)RowView["PartOpenType"];
 			RequiresConfirmation = (bool)RowView["RequiresConfirmation"];
+			Shortcut = (Keys)(int)RowView["Shortcut"];
+			BeginGroup = (bool)RowView["BeginGroup"];
+			Customizable = (bool)RowView["Customizable"];
+			StandardImage = (bool)RowView["StandardImage"];
+			RibbonStyle = (RibbonItemStyles)(byte)RowView["RibbonStyle"];
+			KeyTip = (String)RowView["KeyTip"];
+			if ((int)RowView["PageID"] != 0)
+			{
+				PageInfo = ProjectInfo.RibbonPages.GetByID((int)RowView["PageID"], false);
+				if (PageInfo == null)
+					throw new CProjectException(Properties.Resources.strRibbonPageNotFound + Environment.NewLine + GetLoadMessage()
+						+ Environment.NewLine + "PageID = " + RowView["PageID"]);
+			}
 			if ((int)RowView["StyleID"] != 0)
 			{
 				StyleInfo = ProjectInfo.AppearanceStyles.GetByID((int)RowView["StyleID"], false);
@@ -152,6 +192,17 @@ namespace Framework.Project.Info
 			}
 			EnabledExpression = CExpressionInfo.GetExpressionInfo(Owner, (String)RowView["EnabledExpression"], EnabledExpressionMethodName);
 			VisibleExpression = CExpressionInfo.GetExpressionInfo(Owner, (String)RowView["VisibleExpression"], VisibleExpressionMethodName);
+		}
+
+		/// <summary>
+		/// True when another item of the tree hangs under this one.
+		/// </summary>
+		public bool HasChild()
+		{
+			foreach (CAccessTreeItemInfo ItemInfo in TreeInfo.ItemArray)
+				if (ItemInfo.ParentItemInfo == this)
+					return true;
+			return false;
 		}
 
 		private string GetLoadMessage()
@@ -245,6 +296,13 @@ namespace Framework.Project.Info
 			Value.Expanded = Expanded;
 			Value.PartOpenType = PartOpenType;
 			Value.RequiresConfirmation = RequiresConfirmation;
+			Value.Shortcut = Shortcut;
+			Value.BeginGroup = BeginGroup;
+			Value.Customizable = Customizable;
+			Value.StandardImage = StandardImage;
+			Value.RibbonStyle = RibbonStyle;
+			Value.KeyTip = KeyTip;
+			Value.PageInfo = PageInfo;
 			Value.Validate = Validate;
 			Value.EnabledExpression = EnabledExpression;
 			Value.VisibleExpression = VisibleExpression;

@@ -417,6 +417,18 @@ namespace Framework.Project.Info {
 			return false;
 		}
 
+		/// <summary>
+		/// True when the list holds all the default row fields that the record info form shows.
+		/// </summary>
+		public Boolean HasRecordInfo() {
+			foreach (CFieldInfo fieldInfo in CProjectInfoHelper.DefaultFields) {
+				if (this[fieldInfo.Name, false] == null) {
+					return false;
+				}
+			}
+			return true;
+		}
+
 		public Boolean HasCustomSummary() {
 			foreach (CFieldInfo fieldInfo in this) {
 				if ((fieldInfo.SummaryType == CSummaryItemType.Custom) || (fieldInfo.GroupSummaryType == CSummaryItemType.Custom))

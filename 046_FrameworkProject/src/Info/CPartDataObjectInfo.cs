@@ -74,6 +74,16 @@ namespace Framework.Project.Info
 		}
 
 		/// <summary>
+		/// A form shows the object when the object depends on no table, or its table is the form's
+		/// own table or one placed on the form.
+		/// </summary>
+		public bool IsSuitableForForm(CPartFormInfo FormInfo)
+		{
+			CPartTableInfo TableInfo = GetTableInfo();
+			return IsIndependent() || TableInfo == FormInfo.PartTableInfo || FormInfo.UsedTables.Contains(TableInfo);
+		}
+
+		/// <summary>
 		/// Built from the type name, part name, object name and "Condition", so each data object of
 		/// each part gets its own method; PartInfo must be set.
 		/// </summary>

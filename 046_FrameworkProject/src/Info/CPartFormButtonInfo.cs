@@ -184,6 +184,8 @@ namespace Framework.Project.Info
 
         public CRecordRequireType RecordRequireType { get; set; }
 
+        public bool RequiresRecord => RecordRequireType != CRecordRequireType.None;
+
         /// <summary>
         /// The part table the button works on; required when loading.
         /// </summary>

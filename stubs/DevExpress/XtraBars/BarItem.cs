@@ -72,7 +72,7 @@ namespace DevExpress.XtraBars
 		public object Tag { get; set; }
 		public BarShortcut ItemShortcut { get; set; } = BarShortcut.Empty;
 		public BarItemPaintStyle PaintStyle { get; set; }
-		public int RibbonStyle { get; set; }
+		public DevExpress.XtraBars.Ribbon.RibbonItemStyles RibbonStyle { get; set; }
 		public SuperToolTip SuperTip { get; set; }
 		public BarItemAppearances ItemAppearance { get; } = new BarItemAppearances();
 		public BarItemImageOptions ImageOptions { get; } = new BarItemImageOptions();

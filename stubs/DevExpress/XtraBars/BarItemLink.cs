@@ -150,7 +150,7 @@ namespace DevExpress.XtraBars
 		public bool MostRecentlyUsed { get; set; } = true;
 		public int Width { get; set; }
 		public Image UserGlyph { get; set; }
-		public int UserRibbonStyle { get; set; }
+		public DevExpress.XtraBars.Ribbon.RibbonItemStyles UserRibbonStyle { get; set; }
 
 		/// <summary>The link this entry added, once it is in a LinksInfo.</summary>
 		public BarItemLink Link { get; internal set; }

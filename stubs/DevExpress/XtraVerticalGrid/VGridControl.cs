@@ -90,6 +90,9 @@ namespace DevExpress.XtraVerticalGrid
 		public VGridControlBase() { Rows = new VGridRows( this as VGridControl, null ); }
 
 		public VGridRows Rows { get; }
+
+		/// <summary>Menu manager of the in-place editors' context menus.</summary>
+		public DevExpress.Utils.Menu.IDXMenuManager MenuManager { get; set; }
 	}
 
 	/// <summary>A grid that shows one record as rows (caption, value), in a real DataGridView with two columns.

@@ -13,6 +13,9 @@ namespace DevExpress.XtraBars.Ribbon
 
 	public enum RibbonControlStyle { Default, Office2007, Office2010, TabletOffice, OfficeUniversal, Office2013, Office2019, MacOffice }
 
+	[Flags]
+	public enum RibbonItemStyles { Default = 0, Large = 1, SmallWithText = 2, SmallWithoutText = 4, All = 7 }
+
 	public enum RibbonQuickAccessToolbarLocation { Default, Above, Below, Hidden }
 
 	/// <summary>The bar manager behind a ribbon: it owns the ribbon's items and raises their clicks.</summary>

@@ -251,6 +251,9 @@ namespace DevExpress.XtraGrid.Columns
 			return c;
 		}
 
+		/// <summary>Adds a new column with no field; it stays hidden until made visible.</summary>
+		public GridColumn Add() { GridColumn c = View.CreateColumn(); Add( c ); return c; }
+
 		public void AddRange( GridColumn[] columns ) { foreach( GridColumn c in columns ) Add( c ); }
 
 		public GridColumn[] ToArray() { GridColumn[] a = new GridColumn[ Count ]; CopyTo( a, 0 ); return a; }

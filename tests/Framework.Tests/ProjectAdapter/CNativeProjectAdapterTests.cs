@@ -1,6 +1,7 @@
 namespace Framework.Tests.ProjectAdapter
 {
 	using System;
+	using System.Data;
 	using System.Data.Common;
 	using Framework.Cryptography;
 	using Framework.Data;
@@ -65,8 +66,11 @@ namespace Framework.Tests.ProjectAdapter
 			return new CNativeProjectLoaderConfiguration( 1, CMySqlTestServer.CreateConnectionInfo(), new CDbAccessInfo( DatabaseName ) );
 		}
 
-		[Fact]
-		public void UserIsAuthenticatedAndWrongPasswordRefused()
+		/// <summary>
+		/// Designs the Users and Settings tables with the user "anna" (password "secret"), runs the extra
+		/// commands, and initializes the adapter.
+		/// </summary>
+		private void CreateAdapter( params string[] ExtraCommands )
 		{
 			string Hash = CHasher.GetHashedPassword( 1, "anna", "secret" );
 			string Field = "INSERT INTO Fields (ProjectID, TableID, FieldID, SeqID, FieldName, Caption, DataType, DataSize, Updatable) VALUES ";
@@ -92,18 +96,52 @@ namespace Framework.Tests.ProjectAdapter
 				"INSERT INTO Users (ProjectID, UserName, UserID, NeverExpires, PasswordNeverExpires, UserType, Password, Status, LastAuthenticationTime) VALUES (1, 'anna', 7, 1, 1, " +
 					(byte)CUserType.System + ", '" + Hash + "', " + (byte)CItemStatus.Active + ", '2020-01-01')" } )
 				CMySqlTestServer.Execute( Connection, Command );
+			foreach( string Command in ExtraCommands )
+				CMySqlTestServer.Execute( Connection, Command );
 			var Application = new CTestApplication();
 			var Configuration = new CNativeProjectAdapterConfiguration( 1, CreateLoaderConfiguration(), CreateLoaderConfiguration(), CreateLoaderConfiguration(),
 				CMySqlTestServer.CreateConnectionInfo(), new CDbAccessInfo( DatabaseName ), true );
 			Adapter = CNativeProjectAdapter.Create( Application, Configuration );
 			Application.Adapter = Adapter;
 			Adapter.Initialize();
+		}
+
+		[Fact]
+		public void UserIsAuthenticatedAndWrongPasswordRefused()
+		{
+			CreateAdapter();
 
 			CAuthenticateResult Wrong = Adapter.Authenticate( "anna", "wrong", false, true );
 			CAuthenticateResult Right = Adapter.Authenticate( "anna", "secret", false, true );
 
 			Assert.Equal( CAuthenticationResult.UserNotFoundOrPasswordWrong, Wrong.Result );
 			Assert.Equal( new object[] { CAuthenticationResult.Successfull, 7 }, new object[] { Right.Result, Right.UserID } );
+		}
+
+		[Fact]
+		public void NewPartRecordIsSavedAndLoadedAgain()
+		{
+			CreateAdapter(
+				"INSERT INTO Tables (ProjectID, TableID, SeqID, TableName, Caption, DatabaseID, KeyFieldID) VALUES (1, 3, 3, 'Customers', 'Customers', 1, 1)",
+				"INSERT INTO Fields (ProjectID, TableID, FieldID, SeqID, FieldName, Caption, DataType, DataSize, Updatable) VALUES (1, 3, 1, 1, 'CustomerID', 'ID', " +
+					(byte)CDataType.Int + ", 0, 1), (1, 3, 2, 2, 'CustomerName', 'Name', 0, 50, 1)",
+				"INSERT INTO Indexes (ProjectID, TableID, SeqID, IndexID, IndexName, IndexType) VALUES (1, 3, 1, 1, 'PK_Customers', " + (byte)CIndexType.PrimaryKey + ")",
+				"INSERT INTO IndexFields (ProjectID, TableID, IndexID, SeqID, FieldID, FieldName) VALUES (1, 3, 1, 1, 1, 'CustomerID')",
+				"INSERT INTO Parts (ProjectID, PartID, SeqID, PartName, Caption, MainPartTableID) VALUES (1, 1, 1, 'CustomerList', 'Customers', 1)",
+				"INSERT INTO PartTables (ProjectID, PartID, PartTableID, SeqID, PartTableName, Caption, TableProjectID, TableID) VALUES (1, 1, 1, 1, 'Customers', 'Customers', 1, 3)",
+				"CREATE TABLE Customers (CustomerID INT PRIMARY KEY, CustomerName VARCHAR(50))" );
+			Adapter.Authenticate( "anna", "secret", false, true );
+			Guid ID = Adapter.CreatePart( Adapter.ProjectInfo.Parts[ "CustomerList" ], null );
+			DataSet Data = Adapter.LoadPart( ID, null, CRecordDirection.None );
+			DataRow Row = Data.Tables[ "Customers" ].NewRow();
+			Row[ "CustomerID" ] = 5;
+			Row[ "CustomerName" ] = "Alpha";
+			Data.Tables[ "Customers" ].Rows.Add( Row );
+
+			Adapter.SavePart( ID, Data );
+
+			DataTable Loaded = Adapter.LoadPart( ID, null, CRecordDirection.None ).Tables[ "Customers" ];
+			Assert.Equal( new object[] { 1, 5, "Alpha" }, new[] { Loaded.Rows.Count, Loaded.Rows[ 0 ][ "CustomerID" ], Loaded.Rows[ 0 ][ "CustomerName" ] } );
 		}
 	}
 }

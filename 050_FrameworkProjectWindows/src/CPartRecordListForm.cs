@@ -679,7 +679,7 @@ namespace Framework.Project.Windows
 
       // Base class software
       else
-        Helper.OpenItem( Object, CallingObject, this, false, false, PartOpenType, Parameters: Parameters );
+        Helper.OpenItem( Object, CallingObject, this, false, false, PartOpenType, null, null, Parameters );
       }
 
     // Creates a part for main table and from for selected record

@@ -43,6 +43,13 @@ namespace DevExpress.XtraLayout.Customization.Controls
 	{
 		public BaseLayoutItemTreeNode GetNodeByItem( BaseLayoutItem item ) { return Find( Nodes, item ); }
 
+		/// <summary>Searches the item under one node (and the node itself).</summary>
+		public BaseLayoutItemTreeNode GetNodeByItem( TreeNode parent, BaseLayoutItem item )
+		{
+			if( parent is BaseLayoutItemTreeNode itemNode && itemNode.Item == item ) return itemNode;
+			return Find( parent.Nodes, item );
+		}
+
 		static BaseLayoutItemTreeNode Find( TreeNodeCollection nodes, BaseLayoutItem item )
 		{
 			foreach( TreeNode node in nodes )

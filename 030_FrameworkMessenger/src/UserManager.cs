@@ -161,9 +161,9 @@ namespace Framework.Messenger
         {
 			get
 			{
-                if ((TcpClient == null) || (TcpClient.Socket.RemoteEndPoint == null))
-					return null;
-				return ((IPEndPoint)TcpClient.Socket.RemoteEndPoint).Address.ToString();
+                // The end point is read once: a closing connection may drop its socket in between.
+                IPEndPoint EndPoint = TcpClient == null ? null : TcpClient.Socket.RemoteEndPoint as IPEndPoint;
+				return EndPoint == null ? null : EndPoint.Address.ToString();
 			}
         }
 

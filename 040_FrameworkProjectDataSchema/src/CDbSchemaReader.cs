@@ -742,6 +742,47 @@ namespace Framework.Project.Data.Schema
                 }
                 return;
             }
+            else if (DatabaseType == CDatabaseType.MySql)
+            {
+                // One row per key column, in key order, so the local and referenced columns of a
+                // key pair up by position. The key rows of a constraint follow each other, and a
+                // new name starts the next key.
+                using (DbDataAdapter adapter = CDbHelper.CreateDataAdapter(DatabaseType, Connection,
+                    "SELECT rc.CONSTRAINT_NAME, rc.REFERENCED_TABLE_NAME, rc.UPDATE_RULE, rc.DELETE_RULE, kcu.COLUMN_NAME, kcu.REFERENCED_COLUMN_NAME" +
+                    " FROM information_schema.REFERENTIAL_CONSTRAINTS rc JOIN information_schema.KEY_COLUMN_USAGE kcu" +
+                    " ON kcu.CONSTRAINT_SCHEMA = rc.CONSTRAINT_SCHEMA AND kcu.TABLE_NAME = rc.TABLE_NAME AND kcu.CONSTRAINT_NAME = rc.CONSTRAINT_NAME" +
+                    " WHERE rc.CONSTRAINT_SCHEMA = " + CSqlCommand.GetParameterName(1, DatabaseType) + " AND rc.TABLE_NAME = " + CSqlCommand.GetParameterName(2, DatabaseType) +
+                    " ORDER BY rc.CONSTRAINT_NAME, kcu.ORDINAL_POSITION"))
+                using (DataTable table = new DataTable())
+                {
+                    CSqlCommand.CreateParameters(adapter.SelectCommand, new object[] { AccessInfo.DatabaseName, TableInfo.Name }, DatabaseType, true);
+                    adapter.Fill(table);
+                    CForeignKeyInfo foreignKeyInfo = null;
+                    string foreignKeyInfoName = null;
+                    foreach (DataRowView r in table.DefaultView)
+                    {
+                        string constraintInfoName = r["CONSTRAINT_NAME"].ToString();
+                        if (foreignKeyInfo == null || foreignKeyInfoName != constraintInfoName)
+                        {
+                            foreignKeyInfoName = constraintInfoName;
+                            foreignKeyInfo = new CForeignKeyInfo(TableInfo, TableInfo.DatabaseInfo.Tables[r["REFERENCED_TABLE_NAME"].ToString(), false], constraintInfoName);
+                            foreignKeyInfo.ID = TableInfo.ForeignKeys.GetNewID();
+                            foreignKeyInfo.CulturalCaptions.Value = constraintInfoName;
+                            // MySQL has no per-key switches for checking existing data, enforcement
+                            // or replication (the create command writes none), so they stay off.
+                            foreignKeyInfo.CheckExistingData = false;
+                            foreignKeyInfo.EnforceForeignKeyConstraint = foreignKeyInfo.CheckExistingData;
+                            foreignKeyInfo.EnforceForReplication = false;
+                            foreignKeyInfo.UpdateRule = (CForeignKeyRule)CUtils.IndexOf(CSqlCommand.MsSqlAndMySqlServerForeignKeyRules, r["UPDATE_RULE"].ToString(), false);
+                            foreignKeyInfo.DeleteRule = (CForeignKeyRule)CUtils.IndexOf(CSqlCommand.MsSqlAndMySqlServerForeignKeyRules, r["DELETE_RULE"].ToString(), false);
+                            foreignKeyInfo.CorrectName();
+                            TableInfo.ForeignKeys.Add(foreignKeyInfo);
+                        }
+                        foreignKeyInfo.FieldRelations.Add(new CFieldRelationInfo(TableInfo[r["COLUMN_NAME"].ToString(), false],
+                            foreignKeyInfo.RelationedTableInfo[r["REFERENCED_COLUMN_NAME"].ToString(), false]));
+                    }
+                }
+            }
         }
 
         public static void GetTriggersSchema(DbConnection Connection, IDbAccessInfo AccessInfo, CDatabaseType DatabaseType, CTableInfo TableInfo)

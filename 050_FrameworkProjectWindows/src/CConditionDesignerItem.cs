@@ -728,7 +728,7 @@ namespace Framework.Project.Windows
             var Operator = ConditionItem.Operator;
             // The operators from Between through NotIn get separators painted between their
             // editors. This depends on those operators being contiguous in the enum.
-            if ((Operator >= CCompareOperator.Between) && (Operator <= CCompareOperator.NotIn))
+            if ((Operator >= CCompareOperator.Between) && (Operator <= CCompareOperator.NotInList))
             {
                 var StringFormat = new StringFormat();
                 StringFormat.Alignment = StringAlignment.Center;

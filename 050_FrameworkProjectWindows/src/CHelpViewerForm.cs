@@ -73,7 +73,7 @@ namespace Framework.Project.Windows
 
 			// Printing, page setup and export only make sense for rich-text content. All of them
 			// follow this single visibility, and the print bar is hidden together with its items.
-			bbiPrintPreview.Visibility = CDevExpressWindowsHelper.GetBarItemVisibility( hvViewer.ContentType == CHelpContentType.Rich );
+			bbiPrintPreview.Visibility = CDevExpressWindowsHelper.GetBarItemVisibility( hvViewer.ContentType == CHelpContentType.Html );
 			bbiPrint.Visibility = bbiPrintPreview.Visibility;
 			bbiPrintDirect.Visibility = bbiPrintPreview.Visibility;
 			bbiPageSetup.Visibility = bbiPrintPreview.Visibility;

@@ -45,7 +45,7 @@ namespace Framework.Project.Windows
 				new CConditionItemInfo( userGroupGroups.GroupID, baseGroupData.GroupID ) } ) ).DefaultView, userGroupGroups.SubGroupID.Name ) : null;
 			CConditionInfo conditions = new CConditionInfo( groups.Object.Fields, new CConditionItemInfo[] { new CConditionItemInfo( groups.ProjectID, baseGroupData.ProjectID ) } );
 			if ( ModificationType == CBatchRightModificationType.Copy )
-				CConditionItemInfo.Create( conditions, groups.GroupID, CCompareOperator.NotEquals, currentGroupSubGroups );
+				CConditionItemInfo.Create( conditions, groups.GroupID, CCompareOperator.NotEqual, currentGroupSubGroups );
 			DataRow[] existingSubGroupRows = ( ModificationType == CBatchRightModificationType.Copy ) ? ProjectAdapter.LoadDataObject( groups.Object, conditions ).Select() : Helper.ChooseRecords( ProjectAdapter, groups.Object, conditions, null, null, null, true, false, true, false, 0, null, null, null, null, 0, Owner );
 			// Only a chooser that returns nothing cancels the command. A Copy with no groups to
 			// link still goes on and clears the recipients.

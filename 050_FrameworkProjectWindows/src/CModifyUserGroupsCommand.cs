@@ -48,7 +48,7 @@ namespace Framework.Project.Windows
 				new CConditionItemInfo( groupUsers.UserID, baseUserData.UserID ) } ) ).DefaultView, groupUsers.GroupID.Name ) : null;
 			CConditionInfo conditions = new CConditionInfo( groups.Object.Fields, new CConditionItemInfo[] { new CConditionItemInfo( groups.ProjectID, baseUserData.ProjectID ) } );
 			if ( ModificationType == CBatchRightModificationType.Copy )
-				CConditionItemInfo.Create( conditions, groups.GroupID, CCompareOperator.NotEquals, currentUserGroups );
+				CConditionItemInfo.Create( conditions, groups.GroupID, CCompareOperator.NotEqual, currentUserGroups );
 			DataRow[] existingGroupRows = ( ModificationType == CBatchRightModificationType.Copy ) ? ProjectAdapter.LoadDataObject( groups.Object, conditions ).Select() : Helper.ChooseRecords( ProjectAdapter, groups.Object, conditions, null, null, null, true, false, true, false, 0, null, null, null, null, 0, Owner );
 			// In the chooser modes, returning no groups ends the command before the user chooser
 			// opens.

@@ -37,7 +37,7 @@ namespace Framework.Project.Windows
                 0, 0, 0, false, null, 0, 0).DefaultView, LTUserRoles.RoleID.Name) : null;
             //Allow to select one or more roles
             CConditionInfo LSRolesCondition = new CConditionInfo(LTRoles.Object.Fields, LTRoles.ProjectID.CreateConditionItemWithAnd(LUSortOfUser.ProjectID));
-            if (ModificationType == CBatchRightModificationType.Copy) { LSRolesCondition.CreateConditionItemWithAnd(LTRoles.RoleID, CCompareOperator.In, LIDsOfSpecifiedUserRoles); }
+            if (ModificationType == CBatchRightModificationType.Copy) { LSRolesCondition.CreateConditionItemWithAnd(LTRoles.RoleID, CCompareOperator.InList, LIDsOfSpecifiedUserRoles); }
             DataRow[] LDRSRoles = ModificationType == CBatchRightModificationType.Copy ? ProjectAdapter.LoadDataObject(LTRoles.Object, LSRolesCondition, 0, 0, 0, false, null, 0, 0).Select() :
                 Helper.ChooseRecords(ProjectAdapter, LTRoles.Object, LSRolesCondition, null, null, null, true, false, true, false, 0, null, null, null, null, 0, Owner);
             if (ModificationType != CBatchRightModificationType.Copy && CUtils.IsNullOrEmpty(LDRSRoles)) { return null; }

@@ -48,7 +48,7 @@ namespace Framework.Project.Windows
 				new CConditionItemInfo( userGroupUsers.GroupID, baseGroupData.GroupID ) } ) ).DefaultView, userGroupUsers.UserID.Name ) : null;
 			CConditionInfo conditions = new CConditionInfo( users.Object.Fields, new CConditionItemInfo[] { new CConditionItemInfo( users.ProjectID, baseGroupData.ProjectID ) } );
 			if ( ModificationType == CBatchRightModificationType.Copy )
-				CConditionItemInfo.Create( conditions, users.UserID, CCompareOperator.NotEquals, currentGroupUsers );
+				CConditionItemInfo.Create( conditions, users.UserID, CCompareOperator.NotEqual, currentGroupUsers );
 			DataRow[] existingUserRows = ( ModificationType == CBatchRightModificationType.Copy ) ? ProjectAdapter.LoadDataObject( users.Object, conditions ).Select() : Helper.ChooseRecords( ProjectAdapter, users.Object, conditions, null, null, null, true, false, true, false, 0, null, null, null, null, 0, Owner );
 			// Only the chooser path cancels on an empty result. A Copy with no users still clears
 			// the recipient group's members.

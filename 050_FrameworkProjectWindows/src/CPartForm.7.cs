@@ -400,7 +400,7 @@ namespace Framework.Project.Windows
 
 		public void PopupChooseGridButtonClickHandler(object sender, ButtonPressedEventArgs e)
 		{
-			CallStandardCommand(((sender as CPopupChooseGridEditor).Properties.Tag as CPartFormTableControlInfo).PartTableInfo, CPartFormStandardCommandType.CHOOSE, true);
+			CallStandardCommand(((sender as CPopupChooseGridEditor).Properties.Tag as CPartFormTableControlInfo).PartTableInfo, CPartFormStandardCommandType.New, true);
 		}
 
 		public Control CreateGridControl(CPartFormTableControlInfo ControlInfo, string NamePrefix, CNumberedObject Tag)

@@ -105,7 +105,7 @@ namespace Framework.Project.Windows
 
       if (ControlInfo.PartTableInfo.TrialIsMainTable)
       {
-        CommandTypes = new CPartFormStandardCommandType[] { CPartFormStandardCommandType.Create, CPartFormStandardCommandType.Save, CPartFormStandardCommandType.Cancel, CPartFormStandardCommandType.Delete };
+        CommandTypes = new CPartFormStandardCommandType[] { CPartFormStandardCommandType.New, CPartFormStandardCommandType.Save, CPartFormStandardCommandType.Cancel, CPartFormStandardCommandType.Delete };
       }
       else if (ControlInfo.PartTableInfo == TableInfo)
       {

@@ -765,11 +765,11 @@ namespace Framework.Project.Windows
                 // Otherwise only the chosen field is searched.
                 if (FindFieldInfo == null)
                     {
-                    Cond.CreateTextSearchConditions(Value, CCompareOperator.Contains);
+                    Cond.CreateTextSearchConditions(Value, CCompareOperator.Include);
                     }
                 else
                     {
-                    CConditionItemInfo.Create(Cond, FindFieldInfo, CCompareOperator.Contains, Value);
+                    CConditionItemInfo.Create(Cond, FindFieldInfo, CCompareOperator.Include, Value);
                     }
                 Form.CallStandardCommand(ControlInfo.PartTableInfo, ControlInfo, CPartFormStandardCommandType.TextFind, Cond);
                 }

@@ -502,7 +502,7 @@ namespace Framework.Project.Windows
             case CPartFormStandardCommandType.Edit: bbiOpen.PerformClick(); break;
             case CPartFormStandardCommandType.Delete: bbiDelete.PerformClick(); break;
             // Other maps to Refresh.
-            case CPartFormStandardCommandType.Other: bbiRefresh.PerformClick(); break;
+            case CPartFormStandardCommandType.Refresh: bbiRefresh.PerformClick(); break;
             case CPartFormStandardCommandType.Copy: bbiCopy.PerformClick(); break;
             case CPartFormStandardCommandType.MoveFirst: bbiMoveFirst.PerformClick(); break;
             case CPartFormStandardCommandType.MoveUp100: bbiMoveUp100.PerformClick(); break;
@@ -519,14 +519,14 @@ namespace Framework.Project.Windows
             case CPartFormStandardCommandType.View: bbiView.PerformClick(); break;
             case CPartFormStandardCommandType.Open: bbiOpen.PerformClick(); break;
             case CPartFormStandardCommandType.RelationedRecords: bbiRelationedRecords.PerformClick(); break;
-            case CPartFormStandardCommandType.Info: bbiRecordInfo.PerformClick(); break;
+            case CPartFormStandardCommandType.RecordInfo: bbiRecordInfo.PerformClick(); break;
             case CPartFormStandardCommandType.Find: bbiFind.PerformClick(); break;
             case CPartFormStandardCommandType.TextFind: beiTextFind.PerformClick(); break;
             case CPartFormStandardCommandType.PrintPreview: bbiPrintPreview.PerformClick(); break;
             case CPartFormStandardCommandType.Print: bbiPrint.PerformClick(); break;
             case CPartFormStandardCommandType.PrintDirect: bbiPrintDirect.PerformClick(); break;
             case CPartFormStandardCommandType.PageSetup: bbiPageSetup.PerformClick(); break;
-            case CPartFormStandardCommandType.Report: bbiReports.PerformClick(); break;
+            case CPartFormStandardCommandType.Reports: bbiReports.PerformClick(); break;
             case CPartFormStandardCommandType.Close: bbiClose.PerformClick(); break;
             }
         }

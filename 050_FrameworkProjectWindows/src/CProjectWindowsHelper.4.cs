@@ -238,7 +238,7 @@ namespace Framework.Project.Windows
 							return;
 						}
 
-						partForm.CallStandardCommand(objectRelationInfo.ProcessPartTableInfo, CPartFormStandardCommandType.NewRecord);
+						partForm.CallStandardCommand(objectRelationInfo.ProcessPartTableInfo, CPartFormStandardCommandType.New);
 						if (objectRelationInfo.ProcessPartTableInfo.ControlInfo.TableFormInfo != null)
 						{
 							CPartForm editorPartForm = CPartForm.GetForm(clientPart, objectRelationInfo.ProcessPartTableInfo.ControlInfo.TableFormInfo);

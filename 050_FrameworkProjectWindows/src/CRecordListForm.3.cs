@@ -580,7 +580,7 @@ namespace Framework.Project.Windows
 
 						DataTable DataTable = ProjectAdapter.LoadDataObject(RecordList.ObjectInfo,
 					new CConditionInfo(RecordList.ObjectInfo.Fields,
-						new CConditionItemInfo(RecordList.ObjectInfo.KeyFieldInfo, CCompareOperator.IsIn, RefetchingKeyValues.ToArray())));
+						new CConditionItemInfo(RecordList.ObjectInfo.KeyFieldInfo, CCompareOperator.InList, RefetchingKeyValues.ToArray())));
 						if (DataTable.DefaultView.Count != 0)
 						{
 							foreach (DataRowView DataRowView in DataTable.DefaultView)

@@ -132,9 +132,9 @@ namespace Framework.Project.Windows
         // With no field picked from the menu, the text is matched against all find fields;
         // otherwise it is matched only against the picked field.
         if (FindFieldInfo == null)
-          condition.CreateTextSearchConditions(findValue, CCompareOperator.Contains);
+          condition.CreateTextSearchConditions(findValue, CCompareOperator.Include);
         else
-          CConditionItemInfo.Create(condition, FindFieldInfo, CCompareOperator.Contains, findValue);
+          CConditionItemInfo.Create(condition, FindFieldInfo, CCompareOperator.Include, findValue);
 
         DoFind(condition);
       }
@@ -221,9 +221,9 @@ namespace Framework.Project.Windows
         CConditionInfo condition = new CConditionInfo(RecordList.Fields.FilterFields);
 
         if (FilterFieldInfo == null)
-          condition.CreateTextSearchConditions(filterValue, CCompareOperator.Contains);
+          condition.CreateTextSearchConditions(filterValue, CCompareOperator.Include);
         else
-          CConditionItemInfo.Create(condition, FilterFieldInfo, CCompareOperator.Contains, filterValue);
+          CConditionItemInfo.Create(condition, FilterFieldInfo, CCompareOperator.Include, filterValue);
 
         // The text filter only narrows the rows already loaded, through the view's row filter; it
         // does not query the database again.

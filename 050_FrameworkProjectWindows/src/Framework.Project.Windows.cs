@@ -75,6 +75,8 @@ namespace Framework.Project.Windows
 		None,
 		Design,
 		ReadOnly,
+		Yes = Design,
+		No = None
 	}
 
 	public delegate void CPartFormDesignEventHandler(object sender, CPartFormDesignEventArgs e);

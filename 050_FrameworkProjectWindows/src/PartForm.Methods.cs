@@ -116,7 +116,7 @@ namespace Framework.Project.Windows
 					this.SaveRecordAsync(new CDelegateInvokeInfo(new Action(this.NewRecordAsync)));
 					return true;
 				case CPartFormStandardCommandType.Add:
-					// Add is the commit step reused by FastNew, Ok and Copy: a passing row check
+					// Add is the commit step reused by FastNew, CheckAndClose and Copy: a passing row check
 					// ends new-row mode.
 					if (this.Part.CheckRow(TableInfo, true))
 					{
@@ -124,7 +124,7 @@ namespace Framework.Project.Windows
 						return true;
 					}
 					return false;
-				case CPartFormStandardCommandType.Ok:
+				case CPartFormStandardCommandType.CheckAndClose:
 					// Ok closes only after the row passes the Add check, so an invalid row keeps
 					// the dialog open.
 					if (this.SynchronizedCallStandardCommand(TableInfo, ControlInfo, CPartFormStandardCommandType.Add, Data))
@@ -145,7 +145,7 @@ namespace Framework.Project.Windows
 						}
 					}
 					return true;
-				case CPartFormStandardCommandType.Undo:
+				case CPartFormStandardCommandType.CancelAndClose:
 					if (this.SynchronizedCallStandardCommand(TableInfo, ControlInfo, CPartFormStandardCommandType.Cancel, Data))
 					{
 						this.DialogResult = DialogResult.Cancel;
@@ -227,7 +227,7 @@ namespace Framework.Project.Windows
 						}						
 					}
 					return false;
-				case CPartFormStandardCommandType.RemoveAll:
+				case CPartFormStandardCommandType.DeleteAll:
 					if (!TableInfo.TrialIsMainTable)
 					{
 						// A true value selects the "remove" wording instead of "delete"; it does
@@ -362,11 +362,11 @@ namespace Framework.Project.Windows
 						}
 					}
 					return true;
-				case CPartFormStandardCommandType.MoveTop:
+				case CPartFormStandardCommandType.MoveFirst:
 					return this.Part.MoveRow(TableInfo, CMoveRowType.MoveTop);
-				case CPartFormStandardCommandType.MoveUpFar:
+				case CPartFormStandardCommandType.MoveUp100:
 					return this.Part.MoveRow(TableInfo, CMoveRowType.MoveUpFar);
-				case CPartFormStandardCommandType.MoveUpMore:
+				case CPartFormStandardCommandType.MoveUp10:
 					return this.Part.MoveRow(TableInfo, CMoveRowType.MoveUpMore);
 				case CPartFormStandardCommandType.MoveUp:
 					// Ctrl+Shift is tested before Ctrl alone. Ctrl+Shift+Alt is reached only when
@@ -374,36 +374,36 @@ namespace Framework.Project.Windows
 					// return.
 					if (controlShiftPressed)
 					{
-						return this.SynchronizedCallStandardCommand(TableInfo, ControlInfo, CPartFormStandardCommandType.MoveTop, Data);
+						return this.SynchronizedCallStandardCommand(TableInfo, ControlInfo, CPartFormStandardCommandType.MoveFirst, Data);
 					}
 					else if (controlPressed)
 					{
-						return this.SynchronizedCallStandardCommand(TableInfo, ControlInfo, CPartFormStandardCommandType.MoveUpMore, Data);
+						return this.SynchronizedCallStandardCommand(TableInfo, ControlInfo, CPartFormStandardCommandType.MoveUp10, Data);
 					}
 					else if (controlShiftAltPressed)
 					{
-						return this.SynchronizedCallStandardCommand(TableInfo, ControlInfo, CPartFormStandardCommandType.MoveUpFar, Data);
+						return this.SynchronizedCallStandardCommand(TableInfo, ControlInfo, CPartFormStandardCommandType.MoveUp100, Data);
 					}
 					return this.Part.MoveRow(TableInfo, CMoveRowType.MoveUp);
 				case CPartFormStandardCommandType.MoveDown:
 					if (controlShiftPressed)
 					{
-						return this.SynchronizedCallStandardCommand(TableInfo, ControlInfo, CPartFormStandardCommandType.MoveBottom, Data);
+						return this.SynchronizedCallStandardCommand(TableInfo, ControlInfo, CPartFormStandardCommandType.MoveLast, Data);
 					}
 					else if (controlPressed)
 					{
-						return this.SynchronizedCallStandardCommand(TableInfo, ControlInfo, CPartFormStandardCommandType.MoveDownMore, Data);
+						return this.SynchronizedCallStandardCommand(TableInfo, ControlInfo, CPartFormStandardCommandType.MoveDown10, Data);
 					}
 					else if (controlShiftAltPressed)
 					{
-						return this.SynchronizedCallStandardCommand(TableInfo, ControlInfo, CPartFormStandardCommandType.MoveDownFar, Data);
+						return this.SynchronizedCallStandardCommand(TableInfo, ControlInfo, CPartFormStandardCommandType.MoveDown100, Data);
 					}
 					return this.Part.MoveRow(TableInfo, CMoveRowType.MoveDown);
-				case CPartFormStandardCommandType.MoveDownMore:
+				case CPartFormStandardCommandType.MoveDown10:
 					return this.Part.MoveRow(TableInfo, CMoveRowType.MoveDownMore);
-				case CPartFormStandardCommandType.MoveDownFar:
+				case CPartFormStandardCommandType.MoveDown100:
 					return this.Part.MoveRow(TableInfo, CMoveRowType.MoveDownFar);
-				case CPartFormStandardCommandType.MoveBottom:
+				case CPartFormStandardCommandType.MoveLast:
 					return this.Part.MoveRow(TableInfo, CMoveRowType.MoveBottom);
 				case CPartFormStandardCommandType.First:
 					// Main-table navigation goes through ControlRecordChange so unsaved changes
@@ -447,16 +447,16 @@ namespace Framework.Project.Windows
 						table.MoveLast();
 					}
 					return true;
-				case CPartFormStandardCommandType.ReadOnly:
+				case CPartFormStandardCommandType.ViewMode:
 					this.Part.ReadOnly = true;
 					return true;
-				case CPartFormStandardCommandType.Editable:
+				case CPartFormStandardCommandType.EditMode:
 					this.Part.ReadOnly = false;
 					return true;
-				case CPartFormStandardCommandType.ShowRelatedRecords:
+				case CPartFormStandardCommandType.RelationedRecords:
 					CBaseForm.Helper.ShowRelationedRecords(TableInfo, this, table.ActiveKeyValue);
 					return true;
-				case CPartFormStandardCommandType.ShowRecordInfo:
+				case CPartFormStandardCommandType.RecordInfo:
 					CBaseForm.Helper.ShowRecordInfoForm(table, this);
 					return true;
 				case CPartFormStandardCommandType.Find:
@@ -465,7 +465,7 @@ namespace Framework.Project.Windows
 				case CPartFormStandardCommandType.FindApply:
 					this.DoFind(Data as CConditionInfo);
 					return true;
-				case CPartFormStandardCommandType.Preview:
+				case CPartFormStandardCommandType.PrintPreview:
 					if (!CUtils.CheckCanPrint())
 					{
 						return false;
@@ -527,7 +527,7 @@ namespace Framework.Project.Windows
 					CBaseForm.Helper.ShowPageSetup();
 					
 					return true;
-				case CPartFormStandardCommandType.Report:
+				case CPartFormStandardCommandType.Reports:
 					if (!CUtils.CheckCanPrint())
 					{
 						return false;

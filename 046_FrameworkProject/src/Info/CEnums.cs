@@ -360,7 +360,10 @@ namespace Framework.Project.Info
         Insert = NewRecord,
         View = FilteredRecords,
         Update = FilteredRecords,
-        Default = FilteredRecords
+        Default = FilteredRecords,
+        None,
+        Required,
+        EqualOrOutsideOfTable
     }
 
     public enum CPartMode
@@ -375,6 +378,9 @@ namespace Framework.Project.Info
         ChooseGrid,
         DropDownGrid,
         PopupChooseGrid,
+        GRID = Grid,
+        CHOOSE_GRID = ChooseGrid,
+        DROP_DOWN_GRID = DropDownGrid
     }
 
     /// <summary>
@@ -388,6 +394,11 @@ namespace Framework.Project.Info
         BandedGrid = 2,
         AdvancedBandedGrid = 3,
         VerticalGrid = 4,
+        GridView = Grid,
+        CardView = Card,
+        BandedView = BandedGrid,
+        AdvBandedView = AdvancedBandedGrid,
+        Vertical = VerticalGrid
     }
 
     public enum CRowDeleteConfirmationType
@@ -532,7 +543,15 @@ namespace Framework.Project.Info
     public enum CRecordListFormMode
     {
         List,
-        Choose
+        Choose,
+        Main = List,
+        Selection = Choose,
+        Select = Choose,
+        SelectionForm = Choose,
+        None,
+        View,
+        PartTable,
+        OpenRecord
     }
 
     public enum CRecordListFormStandardCommandType
@@ -596,7 +615,15 @@ namespace Framework.Project.Info
         Down,
         Down10,
         Down100,
-        Last
+        Last,
+        MoveTop = First,
+        MoveUpFar = Up100,
+        MoveUpMore = Up10,
+        MoveUp = Up,
+        MoveDown = Down,
+        MoveDownMore = Down10,
+        MoveDownFar = Down100,
+        MoveBottom = Last
     }
 
     public enum CPartState
@@ -610,7 +637,9 @@ namespace Framework.Project.Info
         CopyingRow,
         Closed,
         Editing,
-        InsertPrepare
+        InsertPrepare,
+        None = Idle,
+        INITIAL_OR_LOADING = Loading
     }
 
     public enum CProjectInfoState
@@ -671,7 +700,10 @@ namespace Framework.Project.Info
         Part,
         PartManager,
         /// <summary>Reports a part form offers from its tool bar menu.</summary>
-        ToolBarMenu
+        ToolBarMenu,
+        DataObjectPartTable,
+        DataObjectPartTablePart,
+        PartList
     }
 
     public enum CReportKind
@@ -815,7 +847,9 @@ namespace Framework.Project.Info
     {
         None,
         UserNamePassword,
-        UserName
+        UserName,
+        RememberMe = UserName,
+        RememberMeAndPassword = UserNamePassword
     }
 
     public enum CFixedStyle
@@ -890,7 +924,12 @@ namespace Framework.Project.Info
         Default,
         Accessible,
         View,
-        InAccessible
+        InAccessible,
+        ALLOWED = Accessible,
+        Editable = Accessible,
+        READ_ONLY = View,
+        HIDDEN = InAccessible,
+        Invisible = InAccessible
     }
 
     public enum CDefaultTrueFalse

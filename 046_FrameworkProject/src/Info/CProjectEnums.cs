@@ -18,7 +18,9 @@ namespace Framework.Project.Info
     {
         Default,
         SmallImages,
-        LargeImages
+        LargeImages,
+        Small = SmallImages,
+        Large = LargeImages
     }
 
     public enum CAccessTreeItemDisplayType
@@ -111,7 +113,14 @@ namespace Framework.Project.Info
     {
         Authenticate,
         AuthenticateWithSameUser,
-        Validate
+        Validate,
+        Authentication = Authenticate,
+        ValidateUser = Validate,
+        CompanyAndPeriod,
+        UserInformation,
+        Parameters,
+        SystemUserOnly,
+        Undefined
     }
 
     /// <summary>
@@ -148,13 +157,18 @@ namespace Framework.Project.Info
     {
         CaptionAndGlyph,
         Caption,
-        Glyph
+        Glyph,
+        Image = Glyph,
+        ImageOnly = Glyph
     }
 
     public enum CButtonType
     {
         Button,
-        Link
+        Link,
+        Normal = Button,
+        SIMPLE_BUTTON = Button,
+        LINK = Link
     }
 
     public enum CCharacterType

@@ -6,6 +6,9 @@ namespace Framework.Project.Info
     public enum CSearchType
     {
         Find,
-        Filter
+        Filter,
+        Normal,
+        Text,
+        ContainIgnoreCase
     }
 }

@@ -81,11 +81,9 @@ namespace Framework.Tests.ProjectData
 			Assert.Empty( Difference.TableDifferences );
 			Assert.Empty( Difference.FieldDifferences );
 			Assert.Empty( Difference.IndexDifferences );
+			Assert.Empty( Difference.ForeignKeyDifferences );
 			Assert.Equal( 0, Difference.DatabaseDifferenceCount );
-			// The schema reader reads foreign keys of SQL Server and Oracle only; on MySql the key is
-			// checked on the server itself.
-			Assert.Equal( 1L, Convert.ToInt64( CDataHelper.ExecuteScalar( "SELECT COUNT(*) FROM information_schema.REFERENTIAL_CONSTRAINTS WHERE CONSTRAINT_SCHEMA = '" +
-				DatabaseName + "' AND CONSTRAINT_NAME = 'FK_Orders_Customers' AND REFERENCED_TABLE_NAME = 'Customers'", Connection, null ) ) );
+			Assert.Equal( "FK_Orders_Customers", ExistingDatabaseInfo.Tables[ 1 ].ForeignKeys[ 0 ].Name );
 		}
 	}
 }

@@ -1436,7 +1436,7 @@ namespace Framework.Data
         /// A name such as "Table.Column" is split on Separator and looked up in the owning DataSet.
         /// If that table is not found, the name is looked up in Table as it is, separator included.
         /// </summary>
-        public static DataColumn GetDataColumnFromTable(DataTable Table, string FieldName, char Separator)
+        public static DataColumn GetDataColumnFromTable(DataTable Table, string FieldName, char Separator = '.')
         {
             if (Table.DataSet != null && FieldName.Contains(Separator.ToString()))
             {
@@ -1507,7 +1507,7 @@ namespace Framework.Data
             return Row.RowState == DataRowState.Unchanged;
         }
 
-        public static bool IsModifiedRow(DataRow Row)
+        public static bool IsModifiedRow(this DataRow Row)
         {
             return Row.RowState == DataRowState.Modified;
         }

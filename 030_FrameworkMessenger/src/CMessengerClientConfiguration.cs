@@ -27,5 +27,32 @@ namespace Framework.Messenger
 
 		[DefaultValue(null)]
 		public string WebAddress { get; set; }
+
+		// What the client lets others do with it and shows; like the other settings, each can be
+		// switched off by the program or the settings document.
+
+		[DefaultValue(true)]
+		public bool CanExecuteFile { get; set; } = true;
+
+		[DefaultValue(true)]
+		public bool CanReceiveScreenShot { get; set; } = true;
+
+		[DefaultValue(true)]
+		public bool CanReceiveProcessStatus { get; set; } = true;
+
+		[DefaultValue(true)]
+		public bool CanCloseSession { get; set; } = true;
+
+		[DefaultValue(true)]
+		public bool CanCloseApplication { get; set; } = true;
+
+		[DefaultValue(true)]
+		public bool CanRefresh { get; set; } = true;
+
+		[DefaultValue(true)]
+		public bool CanChangeConnectionSettings { get; set; } = true;
+
+		[DefaultValue(true)]
+		public bool ShowConnectionErrors { get; set; } = true;
 	}
 }

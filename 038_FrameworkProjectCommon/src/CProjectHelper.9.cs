@@ -24,6 +24,12 @@ namespace Framework.Project.Common
     public static partial class CProjectHelper
     {
         /// <summary>
+        /// Called with the new client after it was prepared, so a program can prepare it further
+        /// (the Windows client hands over its product name and screens).
+        /// </summary>
+        public static EventHandler PrepareMessengerClient { get; set; }
+
+        /// <summary>
         /// Returns the single shared client when one already exists, so the ProductName and
         /// GetAllScreenBounds passed to a later call are ignored until DisposeMessengerClient
         /// clears it.
@@ -57,6 +63,7 @@ namespace Framework.Project.Common
 
             MessengerClient.Prepare();
             MessengerClient.PrepareForWindows(ProductName, GetAllScreenBounds);
+            PrepareMessengerClient?.Invoke(MessengerClient, EventArgs.Empty);
 
             // This runs after Prepare and PrepareForWindows so that the first authentication uses
             // the fully prepared client.

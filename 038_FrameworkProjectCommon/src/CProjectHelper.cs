@@ -54,6 +54,35 @@ namespace Framework.Project.Common
             return Framework.IO.CIOHelper.GetEntryAssemblyProductWithVersion(FullVersion) + (CustomVersion != null ? " (" + CustomVersion + ")" : null);
         }
 
+        /// <summary>
+        /// The product name with its version, without the custom version the long form adds.
+        /// </summary>
+        public static string GetEntryAssemblyProductWithShortVersion(bool FullVersion)
+        {
+            return Framework.IO.CIOHelper.GetEntryAssemblyProductWithVersion(FullVersion);
+        }
+
+        /// <summary>
+        /// The help project used when no project is loaded (before log-in, for example); null when
+        /// there is none.
+        /// </summary>
+        public static CProjectInfo LocalHelpProjectInfo { get; set; }
+
+        /// <summary>
+        /// The help topic for the object in ProjectInfo, or in LocalHelpProjectInfo when no project
+        /// is given; null when neither has one.
+        /// </summary>
+        public static CHelpInfo GetHelpInfo(CProjectInfo ProjectInfo, object Object, bool Intelligent, bool QuickHelp)
+        {
+            ProjectInfo = ProjectInfo ?? LocalHelpProjectInfo;
+            return ProjectInfo == null || Object == null ? null : ProjectInfo.GetHelpInfo(Object, Intelligent, QuickHelp);
+        }
+
+        public static bool HelpExists(CProjectInfo ProjectInfo, object Object, bool Intelligent, bool QuickHelp)
+        {
+            return GetHelpInfo(ProjectInfo, Object, Intelligent, QuickHelp) != null;
+        }
+
         public static CConditionInfo CreateLogsFilter(CProjectAdapterBase ProjectAdapter, CLogProcessType[] ProcessTypes, CNamedObject Object, string KeyValue)
         {
             CPartInfo PartInfo = ProjectAdapter.DesignerProjectInfo.Parts["Logs", false];

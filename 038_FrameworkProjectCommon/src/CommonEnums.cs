@@ -23,6 +23,7 @@ namespace Framework.Project.Common {
         /// The type used when none is chosen: XML.
         /// </summary>
         Default = Xml,
+        AutoDetect = 3
     }
     
     public enum CPartTableReadOnlyType {

@@ -177,7 +177,7 @@ namespace Framework.Project.Windows {
 
 		public CFormMode GetFormModeHandler() {
 			if (!Helper.WindowsSettings.SimpleMode) {
-				return CFormMode.Advanced;
+				return CFormMode.Normal;
 			}
 			return CFormMode.Simple;
 		}
@@ -565,7 +565,7 @@ namespace Framework.Project.Windows {
 		}
 
 		private void FileEditorFunctionButtonClickHandler(object sender, CFileEditorButtonPressedEventArgs e) {
-			if (e.ButtonType == CFileEditorButtonType.EMailSendRequest) {
+			if (e.ButtonType == CFileEditorButtonType.EMail) {
 				CClientPart EMailsPart = CClientPart.Create(ProjectAdapter, ProjectAdapter.Projects.DesignerProjectInfo.Parts["EMails"], null);
 				CProjectHelper.CreateRequiredFilterItemsAndDefaultValues(EMailsPart.MainTable, CSelectType.Default);
 				EMailsPart.NewRecord();

@@ -65,7 +65,7 @@ namespace Framework.Project.Windows
             }
         }
 
-        [DefaultValue(CDatabaseType.Default)]
+        [DefaultValue(CDatabaseType.MSSqlServer)]
         public CDatabaseType DatabaseType {
             get;
             set;

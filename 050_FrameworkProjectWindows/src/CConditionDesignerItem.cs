@@ -117,7 +117,7 @@ namespace Framework.Project.Windows
                                     break;
                             }
                             break;
-                        case CDataType.Boolean:
+                        case CDataType.Bool:
                             Editor = new CheckBox();
                             Editor.Size = new Size(13, 13);
                             Editor.BackColor = Color.Transparent;
@@ -830,9 +830,9 @@ namespace Framework.Project.Windows
                                 }
                             }
                             // A value expression keeps the list as one SQL text built by CSqlValue
-                            // with CDatabaseType.NA. Every other type keeps it as an object array
+                            // with CDatabaseType.MSSqlServer. Every other type keeps it as an object array
                             // with one slot per editor.
-                            ConditionItem.Value = ConditionItem.ItemType != CConditionItemType.ValueExpression ? (object)ValueList.ToArray() : new CSqlValue(ValueList.ToArray(), null).ToSql(CDatabaseType.NA);
+                            ConditionItem.Value = ConditionItem.ItemType != CConditionItemType.ValueExpression ? (object)ValueList.ToArray() : new CSqlValue(ValueList.ToArray(), null).ToSql(CDatabaseType.MSSqlServer);
                         }
                         // Prepare rebuilds all editors from the new value. Its Preparing flag
                         // keeps the active-checkbox handler from reporting. The designer is then

@@ -40,7 +40,7 @@ namespace Framework.Project.Windows
                     // An array parameter takes the field from every item in View when View has
                     // items. Otherwise, or for scalar parameters, the single Data object is used.
                     // When neither applies, the parameter is left unassigned.
-                    if ((item.Item.ValueType == CParameterValueType.Array) && !CUtils.IsNullOrEmpty(View))
+                    if ((item.Item.ValueType == CParameterValueType.List) && !CUtils.IsNullOrEmpty(View))
                     {
                         item.Value = (object[])DbSf.CDataHelper.GetDatas(View, info.RelationedFieldInfo.Name, DataRowVersion.Default, null, true);
                         // Marks the value as explicitly set, so the assignment counts even when

@@ -461,7 +461,7 @@ namespace Framework.Project.Windows
                                 // moved to the failed folder.
                                 if (logData)
                                 {
-                                    CExceptionWindowsHelper.Show(exception, CErrorSendType.Automatic);
+                                    CExceptionWindowsHelper.Show(exception, CErrorSendType.Auto);
                                     if (MessageBox.Show(this, Resources.strErrorOccuredDoYouWantToContinue, Application.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                     {
                                         return;
@@ -516,7 +516,7 @@ namespace Framework.Project.Windows
             }
             catch (System.Exception exception)
             {
-                CExceptionWindowsHelper.Show(exception, CErrorSendType.Automatic);
+                CExceptionWindowsHelper.Show(exception, CErrorSendType.Auto);
             }
             finally
             {

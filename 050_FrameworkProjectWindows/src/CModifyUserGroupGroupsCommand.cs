@@ -87,7 +87,7 @@ namespace Framework.Project.Windows
 							// The search runs after the Set/Copy deletion. A match on a deleted
 							// row may still give an index other than -1, and then no new link is
 							// added for it.
-							int index = CDataSearch.Search( recipientGroupGroups, userGroupGroups.SubGroupID, existingSubGroup.GroupID, CSearchDirection.Down );
+							int index = CDataSearch.Search( recipientGroupGroups, userGroupGroups.SubGroupID, existingSubGroup.GroupID, CSearchDirection.Forward );
 							if ( ( ModificationType == CBatchRightModificationType.Add ) || ( ModificationType == CBatchRightModificationType.Set ) || ( ModificationType == CBatchRightModificationType.Copy ) )
 							{
 								if ( index == -1 )

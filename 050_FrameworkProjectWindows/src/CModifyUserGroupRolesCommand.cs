@@ -82,7 +82,7 @@ namespace Framework.Project.Windows
                     }
                     else if (ModificationType == CBatchRightModificationType.Set)
                     {
-                        toUserGroup.RoleContainmentTypeß = CProjectDesigner_Enums_ListContainmentType.Include;
+                        toUserGroup.RoleContainmentTypeß = CProjectDesigner_Enums_ListContainmentType.Included;
                     }
                     DataTable toUserGroupRoles = ProjectAdapter.LoadDataObject(userGroupRoles.Object, new CConditionInfo(userGroupRoles.Object.Fields,
                         new CConditionItemInfo(userGroupRoles.ProjectID, toUserGroup.ProjectID),
@@ -101,11 +101,11 @@ namespace Framework.Project.Windows
                     foreach (DataRow roleRow in roleRowsToAdd)
                     {
                         CProjectDesigner_Tables_Roles_Data role = roleRow.ToObject<CProjectDesigner_Tables_Roles_Data>();
-                        int index = CDataSearch.Search(toUserGroupRoles, userGroupRoles.RoleID, role.RoleID, CSearchDirection.First);
+                        int index = CDataSearch.Search(toUserGroupRoles, userGroupRoles.RoleID, role.RoleID, CSearchDirection.Forward);
                         // Add on an Include group or Remove on an Exclude group adds a missing
                         // row, as do Set and Copy; the opposite pairs delete an existing row.
-                        if ((toUserGroup.RoleContainmentTypeß == CProjectDesigner_Enums_ListContainmentType.Include && ModificationType == CBatchRightModificationType.Add)
-                            || (toUserGroup.RoleContainmentTypeß == CProjectDesigner_Enums_ListContainmentType.Exclude && ModificationType == CBatchRightModificationType.Remove)
+                        if ((toUserGroup.RoleContainmentTypeß == CProjectDesigner_Enums_ListContainmentType.Included && ModificationType == CBatchRightModificationType.Add)
+                            || (toUserGroup.RoleContainmentTypeß == CProjectDesigner_Enums_ListContainmentType.Excluded && ModificationType == CBatchRightModificationType.Remove)
                             || ModificationType == CBatchRightModificationType.Set || ModificationType == CBatchRightModificationType.Copy)
                         {
                             if (index == -1)
@@ -121,8 +121,8 @@ namespace Framework.Project.Windows
                                 modified = true;
                             }
                         }
-                        else if ((toUserGroup.RoleContainmentTypeß == CProjectDesigner_Enums_ListContainmentType.Include && ModificationType == CBatchRightModificationType.Remove)
-                            || (toUserGroup.RoleContainmentTypeß == CProjectDesigner_Enums_ListContainmentType.Exclude && ModificationType == CBatchRightModificationType.Add))
+                        else if ((toUserGroup.RoleContainmentTypeß == CProjectDesigner_Enums_ListContainmentType.Included && ModificationType == CBatchRightModificationType.Remove)
+                            || (toUserGroup.RoleContainmentTypeß == CProjectDesigner_Enums_ListContainmentType.Excluded && ModificationType == CBatchRightModificationType.Add))
                         {
                             if (index != -1)
                             {

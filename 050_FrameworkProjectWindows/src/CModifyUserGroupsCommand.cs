@@ -87,7 +87,7 @@ namespace Framework.Project.Windows
 						DataStructures_ProjectDesigner_Tables_UserGroups_Data existingGroup = existingGroupRow.ToObject<DataStructures_ProjectDesigner_Tables_UserGroups_Data>( true );
 						// The index is looked up in the loaded view after any deletions. Remove
 						// only deletes a link that was found.
-						int index = CDataSearch.Search( recipientUserGroupUsers, groupUsers.GroupID, existingGroup.GroupID, CSearchDirection.Down );
+						int index = CDataSearch.Search( recipientUserGroupUsers, groupUsers.GroupID, existingGroup.GroupID, CSearchDirection.Forward );
 						if ( ( ModificationType == CBatchRightModificationType.Add ) || ( ModificationType == CBatchRightModificationType.Set ) || ( ModificationType == CBatchRightModificationType.Copy ) )
 						{
 							if ( index == -1 )

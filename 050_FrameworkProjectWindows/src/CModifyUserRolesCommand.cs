@@ -60,7 +60,7 @@ namespace Framework.Project.Windows
                         LUser.HasAllRoles = LUSortOfUser.HasAllRoles;
                         LUser.RoleContainmentType = LUSortOfUser.RoleContainmentType;
                     }
-                    else if (ModificationType == CBatchRightModificationType.Set) { LUser.RoleContainmentTypeß = CProjectDesigner_Enums_ListContainmentType.Include; }
+                    else if (ModificationType == CBatchRightModificationType.Set) { LUser.RoleContainmentTypeß = CProjectDesigner_Enums_ListContainmentType.Included; }
 
                     //Load user roles rows
                     DataTable LDTUserRoles = base.ProjectAdapter.LoadDataObject(LTUserRoles.Object, new CConditionInfo(LTUserRoles.Object.Fields,
@@ -82,8 +82,8 @@ namespace Framework.Project.Windows
 
                         int LFindIndex = CDataSearch.Search(LDTUserRoles, LTUserRoles.RoleID, LRole.RoleID);
 
-                        if ((LUser.RoleContainmentTypeß == CProjectDesigner_Enums_ListContainmentType.Include && ModificationType == CBatchRightModificationType.Add) ||
-                            (LUser.RoleContainmentTypeß == CProjectDesigner_Enums_ListContainmentType.Exclude && ModificationType == CBatchRightModificationType.Remove) ||
+                        if ((LUser.RoleContainmentTypeß == CProjectDesigner_Enums_ListContainmentType.Included && ModificationType == CBatchRightModificationType.Add) ||
+                            (LUser.RoleContainmentTypeß == CProjectDesigner_Enums_ListContainmentType.Excluded && ModificationType == CBatchRightModificationType.Remove) ||
                             ModificationType == CBatchRightModificationType.Set || ModificationType == CBatchRightModificationType.Copy)
                         {
                             if (LFindIndex == -1)
@@ -97,8 +97,8 @@ namespace Framework.Project.Windows
                                 LModified = true;
                             }
                         }
-                        else if ((LUser.RoleContainmentTypeß == CProjectDesigner_Enums_ListContainmentType.Include && ModificationType == CBatchRightModificationType.Remove) ||
-                            (LUser.RoleContainmentTypeß == CProjectDesigner_Enums_ListContainmentType.Exclude && ModificationType == CBatchRightModificationType.Add))
+                        else if ((LUser.RoleContainmentTypeß == CProjectDesigner_Enums_ListContainmentType.Included && ModificationType == CBatchRightModificationType.Remove) ||
+                            (LUser.RoleContainmentTypeß == CProjectDesigner_Enums_ListContainmentType.Excluded && ModificationType == CBatchRightModificationType.Add))
                         {
                             if (LFindIndex != -1)
                             {

@@ -85,7 +85,7 @@ namespace Framework.Project.Windows
 						DataStructures_ProjectDesigner_Tables_Users_Data existingUser = existingUserRow.ToObject<DataStructures_ProjectDesigner_Tables_Users_Data>( true );
 						// The search runs on the view after the Set/Copy deletions. An index of -1
 						// means no link to that user was found.
-						int index = CDataSearch.Search( recipientGroupUsers, userGroupUsers.UserID, existingUser.UserID, CSearchDirection.Down );
+						int index = CDataSearch.Search( recipientGroupUsers, userGroupUsers.UserID, existingUser.UserID, CSearchDirection.Forward );
 						if ( ( ModificationType == CBatchRightModificationType.Add ) || ( ModificationType == CBatchRightModificationType.Set ) || ( ModificationType == CBatchRightModificationType.Copy ) )
 						{
 							if ( index == -1 )

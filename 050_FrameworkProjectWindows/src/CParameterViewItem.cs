@@ -88,7 +88,7 @@ namespace Framework.Project.Windows
                             (Editor as DateTimePicker).CustomFormat = CWindowsHelper.DateTimePickerCustomDateTimeFormat;
                         }
                         break;
-                    case CDataType.Boolean:
+                    case CDataType.Bool:
                         Editor = new CheckBox();
                         Editor.Size = new System.Drawing.Size(13, 13);
                         Editor.BackColor = Color.Transparent;
@@ -343,7 +343,7 @@ namespace Framework.Project.Windows
                 LineBrush = Brushes.Gray;
             switch (ParameterValue.Item.ValueType)
             {
-                case CParameterValueType.Between:
+                case CParameterValueType.Range:
                 case CParameterValueType.List:
                     StringFormat SF = new StringFormat();
                     SF.Alignment = StringAlignment.Center;
@@ -352,7 +352,7 @@ namespace Framework.Project.Windows
                     {
                         switch (ParameterValue.Item.ValueType)
                         {
-                            case CParameterValueType.Between:
+                            case CParameterValueType.Range:
                                 // The "and" text is drawn centred in the gap between the first two
                                 // editors.
                                 if (Editors.Count < 2)

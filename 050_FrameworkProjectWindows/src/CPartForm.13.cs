@@ -183,7 +183,7 @@ namespace Framework.Project.Windows
         // The search resumes at Index + 1. Deleting a row at Index may shift later rows down, so
         // the next search can skip one of them unless the view still keeps deleted rows in place.
         Index = CDataSearch.Search(Table.ActiveView, new CConditionInfo(Table.ObjectInfo.Fields,
-          new CConditionItemInfo(Table.ObjectInfo.ParentKeyFieldInfo, KeyValue)), Index + 1, CSearchDirection.Down);
+          new CConditionItemInfo(Table.ObjectInfo.ParentKeyFieldInfo, KeyValue)), Index + 1, CSearchDirection.Forward);
         if (Index == -1)
           break;
         // When the used-row check fails, deletion stops here and rows already deleted stay

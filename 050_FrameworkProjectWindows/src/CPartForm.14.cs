@@ -207,7 +207,7 @@ namespace Framework.Project.Windows
 		{
 			try
 			{
-				Part.LoadRecords((CConditionInfo)Data, CRecordDirection.Forward);
+				Part.LoadRecords((CConditionInfo)Data, CRecordDirection.Next);
 			}
 			catch (Exception e)
 			{
@@ -694,7 +694,7 @@ namespace Framework.Project.Windows
 				if (!Context.IsWithoutQuestionEndType(e) && (DialogResult != DialogResult.OK) && !IsChildForm && (Table != null) && !Table.ObjectInfo.Virtual)
 				{
 					if (Table.IsDeletableActiveRowView(IsNewRow))
-						CallStandardCommand(CPartFormStandardCommandType.DemoteOneLink);
+						CallStandardCommand(CPartFormStandardCommandType.Remove);
 				}
 			}
 			else

@@ -536,11 +536,11 @@ namespace Framework.Project.Windows
 					if (CanCreateControl(Name))
 					{
 						// Without a Part, the access level stays NotAccessible.
-						CFieldAccessLevel FieldAccessLevel = CFieldAccessLevel.NotAccessible;
+						CFieldAccessLevel FieldAccessLevel = CFieldAccessLevel.InAccessible;
 						if (Part != null)
 							FieldAccessLevel = Part.ProjectAdapter.GetAccessLevel(FieldInfo, null);
 
-						if (FieldAccessLevel != CFieldAccessLevel.Hidden)
+						if (FieldAccessLevel != CFieldAccessLevel.InAccessible)
 						{
 							// 패널
 							LayoutGroup CurGroup = Group;

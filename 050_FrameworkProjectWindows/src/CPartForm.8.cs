@@ -109,7 +109,7 @@ namespace Framework.Project.Windows
       }
       else if (ControlInfo.PartTableInfo == TableInfo)
       {
-        CommandTypes = new CPartFormStandardCommandType[] { CPartFormStandardCommandType.CreateChild, CPartFormStandardCommandType.SaveChild, CPartFormStandardCommandType.Delete };
+        CommandTypes = new CPartFormStandardCommandType[] { CPartFormStandardCommandType.New, CPartFormStandardCommandType.Save, CPartFormStandardCommandType.Delete };
       }
       else
       {

@@ -605,7 +605,7 @@ namespace Framework.Project.Windows
             bool flag = GetLayoutItemNamedObject(Item) is CFieldInfo cFieldInfo && cFieldInfo.CaptionCustomizable && ((Item as LayoutControlItem).Control != null);
             // An extension setting other than None overrides the field-based result in both
             // directions.
-            if (Item.Tag is CLayoutItemExtension cLayoutItemExtension && cLayoutItemExtension.CaptionCustomizable != CDefaultBoolean.None)
+            if (Item.Tag is CLayoutItemExtension cLayoutItemExtension && cLayoutItemExtension.CaptionCustomizable != CDefaultBoolean.Default)
             {
                 flag = cLayoutItemExtension.CaptionCustomizable == CDefaultBoolean.True;
             }

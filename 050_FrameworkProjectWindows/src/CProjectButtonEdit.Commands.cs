@@ -37,7 +37,7 @@ namespace Framework.Project.Windows {
             if(New && ControlInfo.RealShowNewButtonInGridRowButtons && ControlInfo.RealNewRowPosition == CNewRowPosition.Inplace)
                 Buttons.Add(new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, Project.Info.Properties.Resources.strNew) {
                     Image = Framework.Project.Windows.Properties.Resources.MenuBar_New,
-                    Tag = CPartFormStandardCommandType.Insert
+                    Tag = CPartFormStandardCommandType.New
                 });
             // With none of the flags set, the editor has no buttons and Space or Enter does
             // nothing.

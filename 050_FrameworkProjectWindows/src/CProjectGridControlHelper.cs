@@ -112,7 +112,7 @@ namespace Framework.Project.Windows {
             Column.SummaryItem.DisplayFormat = FieldInfo.SummaryDisplayFormat;
             // Group summaries are only supported on GridView and its descendants; card views skip
             // them.
-            if (FieldInfo.GroupSummaryType != CSummaryItemType.Nothing && Column.View is GridView) {
+            if (FieldInfo.GroupSummaryType != CSummaryItemType.None && Column.View is GridView) {
                 (Column.View as GridView).GroupSummary.Add(CProjectDevExpressHelper.GetSummaryItemType(FieldInfo.GroupSummaryType), Column.FieldName, Column, FieldInfo.GroupSummaryDisplayFormat);
             }
             if (Column is BandedGridColumn) {
@@ -232,12 +232,12 @@ namespace Framework.Project.Windows {
                     Column.GroupInterval = (ColumnGroupInterval)Field.GroupInterval;
                     // The wait cursor covers only the sort mode and group index changes, which
                     // regroup the data and can take time on large tables.
-                    Using_CursorWait Object = new Using_CursorWait();
+                    Framework.Windows.CWindowsHelper.SetWaitCursor();
                     try {
                         Column.SortMode = (ColumnSortMode)Field.OrderMode;
                         Column.GroupIndex = GroupIndex;
                     } finally {
-                        Object.Dispose();
+                        Framework.Windows.CWindowsHelper.SetPreviousCursor();
                     }
                     Column.SortOrder = CProjectDevExpressHelper.GetColumnSortOrder(Field.OrderType);
                     // A hidden grouped column whose display field differs shows the display
@@ -717,7 +717,7 @@ namespace Framework.Project.Windows {
             using (Image Image = GetRowPreviewImage(sender as DevExpress.XtraGrid.Views.Grid.GridView, e.RowHandle)) {
                 if (Image != null) {
                     // The image is scaled keeping its proportions to fit the preview bounds.
-                    e.Graphics.DrawImage(Image, new RectangleF(new PointF(e.Bounds.X, e.Bounds.Y), CDrawingHelper.GetIsotrophicImageSize(Image, e.Bounds)));
+                    e.Graphics.DrawImage(Image, new RectangleF(new PointF(e.Bounds.X, e.Bounds.Y), CDrawingHelper.GetIsotrophicImageSize(Image, e.Bounds.Size)));
                     e.Handled = true;
                 }
             }
@@ -749,7 +749,7 @@ namespace Framework.Project.Windows {
             DataColumn DataColumn = DataTable.Columns[View.PreviewFieldName];
             if (DataColumn == null) return null;
             CFieldInfo FieldInfo = CProjectInfoHelper.GetDataObjectInfo(DataTable, true)[View.PreviewFieldName, false];
-            if ((FieldInfo == null) || (FieldInfo.DataType != CDataType.Picture)) return null;
+            if ((FieldInfo == null) || (FieldInfo.DataType != CDataType.Image)) return null;
             // Only non-empty byte arrays in a picture field produce an image; the caller disposes
             // it.
             byte[] Picture = View.GetDataRow(RowHandle)[DataColumn] as byte[];

@@ -549,5 +549,17 @@ public partial class CProjectWindowsHelper : CDefaultInstanceObject<CProjectWind
 		else
 			return CWindowsHelper.GetControlValue(Control);
 	}
+
+	/// <summary>
+	/// Records the component as styled on the form it sits on (a bar on its manager's form), so
+	/// the shared style code skips it there. A component not yet on a CBaseXtraForm is returned
+	/// unrecorded.
+	/// </summary>
+	public T AddToProcessedComponents<T>(T Component) where T : Component
+	{
+		Control Owner = Component as Control ?? (Component as Bar)?.Manager?.Form;
+		(Owner?.FindForm() as CBaseXtraForm)?.AddToProcessedComponents(Component);
+		return Component;
+	}
 }
 }

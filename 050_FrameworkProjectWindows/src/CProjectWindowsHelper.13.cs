@@ -30,7 +30,7 @@ namespace Framework.Project.Windows {
 				Buttons.Clear();
 			}
 			if(FieldInfo.CanChoose) {
-				if(FieldInfo.SelectionMethod == CRelationSelectionMethod.Dialog) {
+				if(FieldInfo.SelectionMethod == CRelationSelectionMethod.Form) {
 					Buttons.Insert(0, new EditorButton("Choose", ButtonPredefines.Ellipsis));
 				}
 				else {
@@ -54,7 +54,7 @@ namespace Framework.Project.Windows {
 			// Only DateTime is redirected to the date editor. Other types always come from the
 			// table.
 			if(ProjectAdapter.ProjectInfo.FormMode.UseDateEditorForDateTimeDataType && DataType == CDataType.DateTime) {
-				return CWindowsEditorType.Date;
+				return CWindowsEditorType.DateEdit;
 			}
 			// The table is indexed by the enum's numeric value, so its order must match CDataType.
 			return CProjectInfoHelper.DataTypeEditors[(int)DataType];
@@ -88,11 +88,11 @@ namespace Framework.Project.Windows {
 							// A relation field that cannot choose also gets the dialog-style
 							// editor. Only choosable fields pick combo or popup by
 							// SelectionMethod.
-							if(!FieldInfo.CanChoose || (FieldInfo.SelectionMethod == CRelationSelectionMethod.Dialog)) {
+							if(!FieldInfo.CanChoose || (FieldInfo.SelectionMethod == CRelationSelectionMethod.Form)) {
 								Result = CreateEditor(ObjectRelationEditorType, FieldInfo.Caption);
 							}
 							else {
-								if(FieldInfo.SelectionMethod == CRelationSelectionMethod.Combo) {
+								if(FieldInfo.SelectionMethod == CRelationSelectionMethod.List) {
 									Result = CreateEditor(ObjectRelationComboBoxEditorType, FieldInfo.Caption);
 								}
 								else {
@@ -157,11 +157,11 @@ namespace Framework.Project.Windows {
 							// For record lists a non-choosable relation field falls through to the
 							// combo or popup editor by SelectionMethod. This differs from the form
 							// editor rule above.
-							if(FieldInfo.CanChoose && (FieldInfo.SelectionMethod == CRelationSelectionMethod.Dialog)) {
+							if(FieldInfo.CanChoose && (FieldInfo.SelectionMethod == CRelationSelectionMethod.Form)) {
 								Result = CreateRecordListEditor(ObjectRelationRecordListEditorType);
 							}
 							else {
-								if(FieldInfo.SelectionMethod == CRelationSelectionMethod.Combo) {
+								if(FieldInfo.SelectionMethod == CRelationSelectionMethod.List) {
 									Result = CreateRecordListEditor(ObjectRelationComboBoxRecordListEditorType);
 								}
 								else {
@@ -208,10 +208,10 @@ namespace Framework.Project.Windows {
 						GridColumn Column = e.EditorOwner as GridColumn;
 						// A level at or above ReadOnly locks the column. Hide also removes the
 						// column, and Ok = false stops any editor from being created for it.
-						if(AccessLevel >= CFieldAccessLevel.ReadOnly) {
+						if(AccessLevel >= CFieldAccessLevel.View) {
 							Column.OptionsColumn.ReadOnly = true;
 						}
-						if(AccessLevel == CFieldAccessLevel.Hide) {
+						if(AccessLevel == CFieldAccessLevel.InAccessible) {
 							Column.View.Columns.Remove(Column);
 							Ok = false;
 						}
@@ -219,10 +219,10 @@ namespace Framework.Project.Windows {
 					else {
 						if(e.EditorOwner is TreeListColumn) {
 							TreeListColumn Column = e.EditorOwner as TreeListColumn;
-							if(AccessLevel >= CFieldAccessLevel.ReadOnly) {
+							if(AccessLevel >= CFieldAccessLevel.View) {
 								Column.OptionsColumn.ReadOnly = true;
 							}
-							if(AccessLevel == CFieldAccessLevel.Hide) {
+							if(AccessLevel == CFieldAccessLevel.InAccessible) {
 								Column.TreeList.Columns.Remove(Column);
 								Ok = false;
 							}
@@ -230,10 +230,10 @@ namespace Framework.Project.Windows {
 						else {
 							if(e.EditorOwner is RowProperties) {
 								RowProperties Row = e.EditorOwner as RowProperties;
-								if(AccessLevel >= CFieldAccessLevel.ReadOnly) {
+								if(AccessLevel >= CFieldAccessLevel.View) {
 									Row.ReadOnly = true;
 								}
-								if(AccessLevel == CFieldAccessLevel.Hide) {
+								if(AccessLevel == CFieldAccessLevel.InAccessible) {
 									// A hidden row is removed from its parent's child rows when it
 									// is nested, and from the grid's top-level rows otherwise.
 									if(Row.Row.ParentRow != null) {

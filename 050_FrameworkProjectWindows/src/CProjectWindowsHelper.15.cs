@@ -85,7 +85,7 @@ namespace Framework.Project.Windows {
 			this.ShowForm(recInfoForm, OwnerForm, CFormDisplayType.Normal, true, true);
 		}
 
-		public CXtraReportDesignerForm CreateAndShowXtraReportDesigner(CBaseReportInfo ReportInfo, object DataSource, string DataMember, Dictionary<string, object> Parameters, object Tag, CultureInfo DefaultCulture, CultureInfo[] DefaultCultures, CSaveDataEventHandler SaveReport, Func<bool> PreviewReport, Form Owner, CFormDisplayType DisplayType) {
+		public CXtraReportDesignerForm CreateAndShowXtraReportDesigner(CBaseReportInfo ReportInfo, object DataSource, string DataMember, Dictionary<string, object> Parameters, object Tag, CultureInfo DefaultCulture, CultureInfo[] DefaultCultures, CSaveDataEventHandler SaveReport, Func<bool> PreviewReport, Form Owner, CFormDisplayType DisplayType = CFormDisplayType.Normal) {
 			// The report name and report come from the report info; the designer is shown and
 			// returned so the caller can keep working with the open form.
 			CXtraReportDesignerForm ReportDesigner = CXtraReportDesignerForm.Create(ReportInfo.Name, ReportInfo, ReportInfo.Report, DataSource, DataMember, Parameters, Tag, DefaultCulture, DefaultCultures, SaveReport, PreviewReport);
@@ -93,27 +93,27 @@ namespace Framework.Project.Windows {
 			return ReportDesigner;
 		}
 
-		public CSnapDesignerForm CreateAndShowSnapDesigner(CBaseReportInfo ReportInfo, object DataSource, string DataMember, Dictionary<string, object> Parameters, object Tag, CSaveDataEventHandler SaveReport, Func<bool> PreviewReport, Form Owner, CFormDisplayType DisplayType)
+		public CSnapDesignerForm CreateAndShowSnapDesigner(CBaseReportInfo ReportInfo, object DataSource, string DataMember, Dictionary<string, object> Parameters, object Tag, CSaveDataEventHandler SaveReport, Func<bool> PreviewReport, Form Owner, CFormDisplayType DisplayType = CFormDisplayType.Normal)
         {
 			CSnapDesignerForm ReportDesigner = CSnapDesignerForm.Create(ReportInfo.Name, ReportInfo, ReportInfo.Report, DataSource, DataMember, Parameters, Tag, SaveReport, PreviewReport);
 			this.ShowForm(ReportDesigner, Owner, DisplayType, true, true);
 			return ReportDesigner;
 		}
 
-        public CSnapViewerForm CreateAndShowSnapViewer(CBaseReportInfo ReportInfo, object DataSource, Dictionary<string, object> Parameters, object Tag, Form Owner, CFormDisplayType DisplayType)
+        public CSnapViewerForm CreateAndShowSnapViewer(CBaseReportInfo ReportInfo, object DataSource, Dictionary<string, object> Parameters, object Tag, Form Owner, CFormDisplayType DisplayType = CFormDisplayType.Normal)
         {
 			CSnapViewerForm ReportDesigner = CSnapViewerForm.Create(ReportInfo.Name, ReportInfo, ReportInfo.Report, DataSource, Parameters, Tag);
 			this.ShowForm(ReportDesigner, Owner, DisplayType, true, true);
 			return ReportDesigner;
 		}
 
-        public CDashboardDesignerForm CreateAndShowDashboardDesigner(CBaseReportInfo ReportInfo, object DataSource, Dictionary<string, object> Parameters, object Tag, CSaveDataEventHandler SaveReport, Func<bool> PreviewReport, Form Owner, CFormDisplayType DisplayType)
+        public CDashboardDesignerForm CreateAndShowDashboardDesigner(CBaseReportInfo ReportInfo, object DataSource, Dictionary<string, object> Parameters, object Tag, CSaveDataEventHandler SaveReport, Func<bool> PreviewReport, Form Owner, CFormDisplayType DisplayType = CFormDisplayType.Normal)
         {
 			CDashboardDesignerForm ReportDesigner = CDashboardDesignerForm.Create(ReportInfo.Name, ReportInfo, ReportInfo.Report, DataSource, Parameters, Tag, SaveReport, PreviewReport);
 			this.ShowForm(ReportDesigner, Owner, DisplayType, true, true);
 			return ReportDesigner;
 		}
-		public CDashboardViewerForm CreateAndShowDashboardViewer(CBaseReportInfo ReportInfo, object DataSource, Dictionary<string, object> Parameters, object Tag, Form Owner, CFormDisplayType DisplayType)
+		public CDashboardViewerForm CreateAndShowDashboardViewer(CBaseReportInfo ReportInfo, object DataSource, Dictionary<string, object> Parameters, object Tag, Form Owner, CFormDisplayType DisplayType = CFormDisplayType.Normal)
         {
 			CDashboardViewerForm ReportDesigner = CDashboardViewerForm.Create(ReportInfo.Name, ReportInfo, ReportInfo.Report, DataSource, Parameters, Tag);
 			this.ShowForm(ReportDesigner, Owner, DisplayType, true, true);

@@ -449,6 +449,13 @@ namespace Framework.Project.Windows {
 			}
 		}
 		#endregion
+		#region DbSchemaChangerErrorHandler(sender As Object, e As CExceptionEventArgs)
+		void DbSchemaChangerErrorHandler(object sender, CExceptionEventArgs e) {
+			// Shown like every other error, under the same condition as the messages above.
+			if (ForceDbSchemaChangerMessages || CUtils.ApplicationType == CApplicationType.WinForms)
+				ExceptionHandler(sender, e);
+		}
+		#endregion
 		#endregion
 	}
 }

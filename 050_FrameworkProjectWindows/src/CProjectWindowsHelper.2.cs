@@ -227,7 +227,7 @@ namespace Framework.Project.Windows
             // Only local reports are offered. The current report's own name is then removed so it
             // cannot refer to itself. Remove drops only the first match, so a duplicate name would
             // still be listed.
-            foreach (CReportInfo OtherReportInfo in ReportInfos) { if (OtherReportInfo.ReportType == CReportType.Local) Names.Add(OtherReportInfo.Name); }
+            foreach (CReportInfo OtherReportInfo in ReportInfos) { if (OtherReportInfo.ReportType == CReportType.Standard) Names.Add(OtherReportInfo.Name); }
             Names.Remove(ReportInfo.Name);
             e.Reports = Names.ToArray();
         }
@@ -238,14 +238,14 @@ namespace Framework.Project.Windows
             // Every item carries its export type in Tag, so one Click handler can tell the formats
             // apart. The order here is the order of the menu.
             foreach (BarButtonItem ExportMenuItem in new BarButtonItem[]{new BarButtonItem(Item.Manager, CXtraReportExportFileType.Pdf.ToString()){Tag=CXtraReportExportFileType.Pdf,Glyph=Framework.IO.Properties.Resources.PdfFile},
-                new BarButtonItem(Item.Manager, CXtraReportExportFileType.Doc.ToString()){Tag=CXtraReportExportFileType.Doc,Glyph=Framework.IO.Properties.Resources.WordFile},new BarButtonItem(Item.Manager, CXtraReportExportFileType.Docx.ToString()){Tag=CXtraReportExportFileType.Docx,Glyph=Framework.IO.Properties.Resources.WordFile},
+                new BarButtonItem(Item.Manager, CXtraReportExportFileType.Rtf.ToString()){Tag=CXtraReportExportFileType.Rtf,Glyph=Framework.IO.Properties.Resources.WordFile},new BarButtonItem(Item.Manager, CXtraReportExportFileType.Docx.ToString()){Tag=CXtraReportExportFileType.Docx,Glyph=Framework.IO.Properties.Resources.WordFile},
                 new BarButtonItem(Item.Manager, CXtraReportExportFileType.Xls.ToString()){Tag=CXtraReportExportFileType.Xls,Glyph=Framework.IO.Properties.Resources.ExcelFile},new BarButtonItem(Item.Manager, CXtraReportExportFileType.Xlsx.ToString()){Tag=CXtraReportExportFileType.Xlsx,Glyph=Framework.IO.Properties.Resources.ExcelFile},
                 new BarButtonItem(Item.Manager, CXtraReportExportFileType.Html.ToString()){Tag=CXtraReportExportFileType.Html,Glyph=Framework.IO.Properties.Resources.HtmlFile},new BarButtonItem(Item.Manager, CXtraReportExportFileType.Mht.ToString()){Tag=CXtraReportExportFileType.Mht,Glyph=Framework.IO.Properties.Resources.HtmlFile},
                 new BarButtonItem(Item.Manager, CXtraReportExportFileType.Csv.ToString()){Tag=CXtraReportExportFileType.Csv,Glyph=Framework.IO.Properties.Resources.CsvFile},new BarButtonItem(Item.Manager, CXtraReportExportFileType.Text.ToString()){Tag=CXtraReportExportFileType.Text,Glyph=Framework.IO.Properties.Resources.TextFile},
                 new BarButtonItem(Item.Manager, CXtraReportExportFileType.Bmp.ToString()){Tag=CXtraReportExportFileType.Bmp,Glyph=Framework.IO.Properties.Resources.ImageFile},new BarButtonItem(Item.Manager, CXtraReportExportFileType.Gif.ToString()){Tag=CXtraReportExportFileType.Gif,Glyph=Framework.IO.Properties.Resources.ImageFile},
-                new BarButtonItem(Item.Manager, CXtraReportExportFileType.Jpeg.ToString()){Tag=CXtraReportExportFileType.Jpeg,Glyph=Framework.IO.Properties.Resources.ImageFile},new BarButtonItem(Item.Manager, CXtraReportExportFileType.Png.ToString()){Tag=CXtraReportExportFileType.Png,Glyph=Framework.IO.Properties.Resources.ImageFile},
+                new BarButtonItem(Item.Manager, CXtraReportExportFileType.Jpg.ToString()){Tag=CXtraReportExportFileType.Jpg,Glyph=Framework.IO.Properties.Resources.ImageFile},new BarButtonItem(Item.Manager, CXtraReportExportFileType.Png.ToString()){Tag=CXtraReportExportFileType.Png,Glyph=Framework.IO.Properties.Resources.ImageFile},
                 new BarButtonItem(Item.Manager, CXtraReportExportFileType.Tiff.ToString()){Tag=CXtraReportExportFileType.Tiff,Glyph=Framework.IO.Properties.Resources.ImageFile},new BarButtonItem(Item.Manager, CXtraReportExportFileType.Emf.ToString()){Tag=CXtraReportExportFileType.Emf,Glyph=Framework.IO.Properties.Resources.ImageFile},
-                new BarButtonItem(Item.Manager, CXtraReportExportFileType.Svg.ToString()){Tag=CXtraReportExportFileType.Svg,Glyph=Framework.IO.Properties.Resources.ImageFile}
+                new BarButtonItem(Item.Manager, CXtraReportExportFileType.Wmf.ToString()){Tag=CXtraReportExportFileType.Wmf,Glyph=Framework.IO.Properties.Resources.ImageFile}
             })
             {
                 ExportMenuItem.ItemClick += Click;

@@ -204,7 +204,7 @@ namespace Framework.Project.Windows
 					return;
 				}
 
-				if (!CheckIsAccessible(objectRelationInfo.ProcessPartInfo, CListAccessLevel.Updatable))
+				if (!CheckIsAccessible(objectRelationInfo.ProcessPartInfo, CListAccessLevel.ViewAddEdit))
 					return;
 
 				if (MessageBox.Show(EditorForm, Framework.Project.Windows.Properties.Resources.strSureToCreateNewRecord, Application.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)

@@ -65,7 +65,7 @@ namespace Framework.Project.Windows
             {
                 ConditionInfo.Join(TableInfo.Filter, null, true);
             }
-            DataTable Table = ProjectAdapter.LoadDataObject(TableInfo, ConditionInfo, 0, 0, 0, false, null, CRecordSelectionType.SelectAll);
+            DataTable Table = ProjectAdapter.LoadDataObject(TableInfo, ConditionInfo, 0, 0, 0, false, null, CRecordSelectionType.All);
             // A filtered-out or missing record makes this part unsuitable; false lets the caller
             // try the next part.
             if (Table.DefaultView.Count == 0)

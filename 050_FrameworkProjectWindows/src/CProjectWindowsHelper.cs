@@ -437,7 +437,7 @@ namespace Framework.Project.Windows
                     // this is always false, even when the stored flag is set.
                     return CUtils.IsRunningInClickOnceDeployment() && (Properties.Settings.Default.IsFirstRun || CUtils.IsFirstRun());
                 }
-                catch (Exception exception)
+                catch (System.Exception exception)
                 {
                     CFileLogger.Default.Log(exception);
                     return false;

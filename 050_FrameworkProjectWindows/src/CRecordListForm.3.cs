@@ -245,7 +245,7 @@ namespace Framework.Project.Windows
 					{
 						int I = CDataSearch.Search(RecordList.DefaultView, RecordList.RelationedRelationInfo.FieldRelations.RelationFields.Fields,
 							CProjectDataHelper.GetFieldValues(RecordList.RelationedRelationInfo.FieldRelations.RelationedFields.Fields, RelationedRecord),
-							CSearchDirection.Next);
+							CSearchDirection.Forward);
 						// -1 means no row in the default view matches the related record, so it is
 						// skipped.
 						if (I != -1)

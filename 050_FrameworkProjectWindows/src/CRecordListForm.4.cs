@@ -151,7 +151,7 @@ namespace Framework.Project.Windows
 
       int actProjectID = ProjectAdapter.ActiveDesignerProjectInfo.ID;
       var searchType = CSearchType.Filter;
-      CFieldOwnerObjectType objectType = CFieldOwnerObjectType.Undefined;
+      CFieldOwnerObjectType objectType = CFieldOwnerObjectType.None;
       int objectID = 0;
       int objectSFID = 0;
       CProjectInfoHelper.GetFieldOwnerObjectInfo(RecordList.ObjectInfo, ref objectType, ref objectID, ref objectSFID);

@@ -127,6 +127,18 @@ namespace Framework.Project.Windows
         }
 
         /// <summary>
+        /// Keeps the adapter, reporter, report info and data source the form works on; derived forms
+        /// build their views from them after calling the base.
+        /// </summary>
+        public virtual void Prepare(CProjectAdapterBase ProjectAdapter, object Reporter, CBaseReportInfo ReportInfo, object DataSource)
+        {
+            this.ProjectAdapter = ProjectAdapter;
+            this.Reporter = Reporter;
+            this.ReportInfo = ReportInfo;
+            this.DataSource = DataSource;
+        }
+
+        /// <summary>
         /// Loading and refreshing share BeforeProc and AfterProc, so the progress indicator covers
         /// both.
         /// </summary>

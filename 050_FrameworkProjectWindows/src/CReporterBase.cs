@@ -51,7 +51,7 @@ namespace Framework.Project.Windows
                 case CReportType.Grid:
                     t = typed ? typeof(CDataObjectGridReporter) : typeof(CGridReporter);
                     break;
-                case CReportType.XtraReport:
+                case CReportType.Standard:
                     t = typed ? typeof(CDataObjectXtraReporter) : typeof(CXtraReporter);
                     break;
 

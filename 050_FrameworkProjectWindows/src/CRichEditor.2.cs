@@ -17,6 +17,25 @@ namespace Framework.Project.Windows
         public RichEditControl Editor { get { return FEditor; } }
         protected override Control InnerControl { get { return this.Editor; } }
 
+        private readonly RichEditControl FEditor;
+
+        /// <summary>
+        /// Set while EditValue is pushed into the inner editor, so that its text change is not
+        /// taken for a user edit.
+        /// </summary>
+        protected bool ChangingEditValue { get; set; }
+
+        /// <summary>
+        /// The inner rich edit control fills the editor, and its text changes flow back into
+        /// EditValue.
+        /// </summary>
+        public CRichEditor()
+        {
+            FEditor = new RichEditControl { Dock = DockStyle.Fill };
+            FEditor.TextChanged += EditorTextChangedHandler;
+            Controls.Add(FEditor);
+        }
+
         public CRichEditorType EditorType
         {
             get { return this.Properties.EditorType; }

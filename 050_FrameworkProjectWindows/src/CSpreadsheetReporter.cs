@@ -2,6 +2,7 @@ using System.ComponentModel;
 using DevExpress.XtraReports.UI;
 using Framework.Project.Info;
 using Framework.XtraReports;
+using Framework.Windows;
 using Framework.Windows.Spreadsheet;
 
 namespace Framework.Project.Windows

@@ -39,12 +39,14 @@ namespace Framework.Project.Windows
 	{
 		AssignObject = 0,
 		BatchCopy = 1,
+		BatchSelect = 2
 	}
 
 	public enum CConditionDesignerType
 	{
 		Editable,
 		Designable,
+		Optional
 	}
 
 	public enum CCreateDefaultUserResult
@@ -150,6 +152,7 @@ namespace Framework.Project.Windows
 		Tabbed,
 
 		TabbedAndModal,
+		Multiple
 	}
 
 	/// <summary>

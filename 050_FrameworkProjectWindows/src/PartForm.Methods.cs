@@ -481,7 +481,7 @@ namespace Framework.Project.Windows
 					}
 					else if (beiActiveReport.EditValue is CDataObjectRelationedReportInfo)
 					{
-						this.PrintRelationedReport(beiActiveReport.EditValue as CDataObjectRelationedReportInfo, CPrintProcessType.Preview);
+						this.PrintRelationedReport(beiActiveReport.EditValue as CDataObjectRelationedReportInfo, CPrintProcessType.PrintPreview);
 					}
 
 					return true;

@@ -945,6 +945,13 @@ namespace Framework.Utils {
             return StartInfo;
         }
 
+        public static ProcessStartInfo GetRunAsProcessStartInfo(String FileName, String Arguments, String WorkingDirectory, Boolean RunAs) {
+            ProcessStartInfo StartInfo = GetRunAsProcessStartInfo(FileName, RunAs);
+            StartInfo.Arguments = Arguments ?? String.Empty;
+            if (WorkingDirectory != null) StartInfo.WorkingDirectory = WorkingDirectory;
+            return StartInfo;
+        }
+
         /// <summary>
         /// UseShellExecute overrides the start info's setting when given. Output and error
         /// handlers redirect and read that stream asynchronously. With Wait the call blocks until
@@ -1557,6 +1564,125 @@ namespace Framework.Utils {
         /// </summary>
         public static String GetNowAsInvariantTimeFormat() {
             return DateTime.Now.ToString("T", System.Globalization.CultureInfo.InvariantCulture);
+        }
+
+        #endregion
+        #region Members used by Framework.Project.Windows
+
+        /// <summary>
+        /// The kind of the hosting program when another one runs inside it (a native Windows shell
+        /// around the client, for example); set by that program at start.
+        /// </summary>
+        public static CApplicationType SecondApplicationType { get; set; }
+
+        /// <summary>
+        /// True for null, DBNull and the empty value of Type (see GetEmptyValue).
+        /// </summary>
+        public static Boolean IsEmptyValue(Object Value, Type Type) {
+            if (Value == null || Value is DBNull) return true;
+            Object Empty = GetEmptyValue(Type);
+            return Empty is Byte[] ? Value is Byte[] Bytes && Bytes.Length == 0 : Equals(Value, Empty);
+        }
+
+        /// <summary>
+        /// A duration as hours:minutes:seconds.milliseconds; hours go past 24 instead of days.
+        /// </summary>
+        public static String GetTimeText(Int64 Milliseconds) {
+            TimeSpan Time = TimeSpan.FromMilliseconds(Milliseconds);
+            return ((Int64)Time.TotalHours).ToString("00") + Time.ToString(@"\:mm\:ss\.fff");
+        }
+
+        /// <summary>
+        /// True when the exception or one of its inner exceptions is of Type or derives from it.
+        /// </summary>
+        public static Boolean IsSimilarException(System.Exception Exception, Type Type) {
+            for (; Exception != null; Exception = Exception.InnerException)
+                if (IsSimilarType(Exception.GetType(), Type)) return true;
+            return false;
+        }
+
+        /// <summary>
+        /// True for a character that shows as text (not a control character).
+        /// </summary>
+        public static Boolean IsVisibleChar(Char Value) {
+            return !Char.IsControl(Value);
+        }
+
+        /// <summary>
+        /// Detaches every handler of the object's field-like event by clearing its backing field.
+        /// </summary>
+        public static void RemoveEventHandler(Object Object, String EventName) {
+            FindField(Object, EventName)?.SetValue(Object, null);
+        }
+
+        /// <summary>
+        /// Restarts Windows at once; with RunAs the shell asks for administrator rights first.
+        /// </summary>
+        public static void RestartWindows(Boolean RunAs) {
+            ProcessStartInfo StartInfo = GetRunAsProcessStartInfo("shutdown.exe", RunAs);
+            StartInfo.Arguments = "/r /t 0";
+            StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
+            Process.Start(StartInfo);
+        }
+
+        /// <summary>
+        /// Runs BeforeMethod, Method and AfterMethod on a background thread with Async (returning
+        /// the thread), otherwise on the calling thread (returning null).
+        /// </summary>
+        public static Thread RunMethod(ThreadStart Method, Action BeforeMethod, Action AfterMethod, Boolean Async) {
+            if (Async) return RunMethodAsync(Method, BeforeMethod, AfterMethod);
+            BeforeMethod?.Invoke();
+            Method();
+            AfterMethod?.Invoke();
+            return null;
+        }
+
+        /// <summary>
+        /// The program's command line arguments without the program itself (into Args), joined by
+        /// spaces; arguments holding spaces are quoted.
+        /// </summary>
+        public static String GetJoinedCommandLineArgs(ref String[] Args) {
+            String[] All = Environment.GetCommandLineArgs();
+            Args = new String[Math.Max(All.Length - 1, 0)];
+            Array.Copy(All, 1, Args, 0, Args.Length);
+            return String.Join(" ", Array.ConvertAll(Args, Arg => Arg.IndexOf(' ') >= 0 ? "\"" + Arg + "\"" : Arg));
+        }
+
+        /// <summary>
+        /// The URL up to (without) its last segment: "http://h/a/b.application" gives "http://h/a".
+        /// </summary>
+        public static String GetParentUrl(String Url) {
+            Int32 Index = Url.TrimEnd('/').LastIndexOf('/');
+            return Index < 0 ? Url : Url.Substring(0, Index);
+        }
+
+        /// <summary>
+        /// True when the program was started by the ClickOnce loader of Windows (it then runs
+        /// with an activation context).
+        /// </summary>
+        public static Boolean IsRunningInMicrosoftClickOnceDeployment() {
+            return AppDomain.CurrentDomain.ActivationContext != null;
+        }
+
+        /// <summary>
+        /// True when the program was installed by the framework's own ClickOnce installer, which
+        /// leaves the ".application" file beside the executable.
+        /// </summary>
+        public static Boolean IsRunningInFrameworkClickOnceDeployment() {
+            String FileName = Process.GetCurrentProcess().MainModule.FileName;
+            return File.Exists(Path.Combine(Path.GetDirectoryName(FileName), Path.GetFileNameWithoutExtension(FileName) + ".application"));
+        }
+
+        public static Boolean IsRunningInClickOnceDeployment() {
+            return IsRunningInMicrosoftClickOnceDeployment() || IsRunningInFrameworkClickOnceDeployment();
+        }
+
+        /// <summary>
+        /// True on the first start of a ClickOnce deployed version after it was installed or
+        /// updated.
+        /// </summary>
+        public static Boolean IsFirstRun() {
+            return IsRunningInMicrosoftClickOnceDeployment() && System.Deployment.Application.ApplicationDeployment.CurrentDeployment.IsFirstRun;
         }
 
         #endregion

@@ -8,6 +8,7 @@ namespace Framework.Windows.CulturalEditor
         Standard = 0,
         OnlyInvariant = 1,
         OnlyCultural = 2,
-        CulturalViewer = 3
+        CulturalViewer = 3,
+        LabelControl = 4
     }
 }

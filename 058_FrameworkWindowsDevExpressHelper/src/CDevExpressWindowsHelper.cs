@@ -123,6 +123,20 @@ namespace Framework.Windows.DevExpressHelper
         return Items[0];
     }
 
+    /// <summary>
+    /// Menu links standing for the buttons: each gets a bar button item with the button's text,
+    /// image, tag and enabled state in PaintStyle, whose click clicks the button.
+    /// </summary>
+    public static LinkPersistInfo[] CreateBarButtonItemLinks(SimpleButton[] Buttons, BarItemPaintStyle PaintStyle)
+    {
+      return Array.ConvertAll(Buttons, Button =>
+      {
+        BarButtonItem Item = new BarButtonItem { Caption = Button.Text, Glyph = Button.Image, Tag = Button.Tag, Enabled = Button.Enabled, PaintStyle = PaintStyle };
+        Item.ItemClick += (sender, e) => Button.PerformClick();
+        return new LinkPersistInfo(Item);
+      });
+    }
+
     public static LinkPersistInfo[] GetBarItemLinks(LinksInfo Links, BarItem Item)
     {
       List<LinkPersistInfo> Items = new List<LinkPersistInfo>();

@@ -207,6 +207,21 @@ namespace Framework.Globalization
     }
 
     /// <summary>
+    /// The parent culture of Culture: with Immediate just its Parent, otherwise its language
+    /// ("de" for "de-AT" or "de"). The invariant culture is never stepped into from a named
+    /// culture.
+    /// </summary>
+    public static CultureInfo GetParentCulture(CultureInfo Culture, bool Immediate)
+    {
+      while (!string.IsNullOrEmpty(Culture.Parent.Name) && (Immediate || !Culture.IsNeutralCulture))
+      {
+        Culture = Culture.Parent;
+        if (Immediate) break;
+      }
+      return Culture;
+    }
+
+    /// <summary>
     /// A text translated from one culture to another. This code base reaches no translation
     /// service, so a text is translated only to its own language, which is the text itself; for
     /// any other target the source text is returned for the user to translate.

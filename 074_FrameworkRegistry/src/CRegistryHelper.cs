@@ -158,5 +158,53 @@ namespace Framework.Registry {
 			}
 		}
 
+		/// <summary>
+		/// The value Name in the application's own key below HKEY_CURRENT_USER (see AppSubKey).
+		/// </summary>
+		public static bool Read( string Name, ref object Value ) {
+			return Read( RegistryHive.CurrentUser, AppSubKey, Name, ref Value );
+		}
+
+		public static bool Write( string Name, object Value ) {
+			return Write( RegistryHive.CurrentUser, AppSubKey, Name, Value );
+		}
+
+		public static bool Delete( string Name ) {
+			return Delete( RegistryHive.CurrentUser, AppSubKey, Name );
+		}
+
+		/// <summary>
+		/// True when Windows waits for a restart to finish updates, servicing or pending file
+		/// renames.
+		/// </summary>
+		public static bool IsWindowsRequiresRestart() {
+			RegistryKey Machine = GetRegistryKey( RegistryHive.LocalMachine );
+			object Value = null;
+			return SubKeyExists( Machine, @"SOFTWARE\Microsoft\Windows\CurrentVersion\WindowsUpdate\Auto Update\RebootRequired" ) ||
+				SubKeyExists( Machine, @"SOFTWARE\Microsoft\Windows\CurrentVersion\Component Based Servicing\RebootPending" ) ||
+				Read( Machine, @"SYSTEM\CurrentControlSet\Control\Session Manager", "PendingFileRenameOperations", ref Value );
+		}
+
+		/// <summary>
+		/// Makes Windows run CommandLine once at the user's next log-on (the RunOnce key), under Name.
+		/// </summary>
+		public static bool WriteToStartup( string Name, string CommandLine ) {
+			return Write( RegistryHive.CurrentUser, @"Software\Microsoft\Windows\CurrentVersion\RunOnce", Name, CommandLine );
+		}
+
+		/// <summary>
+		/// True when this process may write the machine's class registrations, which registering a
+		/// file (regsvr32) needs.
+		/// </summary>
+		public static bool CanRegisterFile() {
+			try {
+				using ( RegistryKey Key = GetRegistryKey( RegistryHive.LocalMachine ).OpenSubKey( @"SOFTWARE\Classes", true ) )
+					return Key != null;
+			}
+			catch ( Exception ) {
+				return false;
+			}
+		}
+
 	} // CRegistryHelper
 } // Framework.Registry

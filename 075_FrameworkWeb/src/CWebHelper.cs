@@ -138,5 +138,59 @@ namespace Framework.Web
 		{
 			return GetUrlWithQueryString( Url, new[] { Name }, new[] { Value }, Encode );
 		}
+
+		/// <summary>
+		/// Text in the bold red markup the captions and labels show.
+		/// </summary>
+		public static string SetBoldAndRed( string Text )
+		{
+			return "<b>" + SetColor( Text, "red" ) + "</b>";
+		}
+
+		/// <summary>
+		/// True when the text holds an HTML tag such as "&lt;p&gt;" or "&lt;/b&gt;".
+		/// </summary>
+		public static bool IsHtml( string Text )
+		{
+			return !string.IsNullOrEmpty( Text ) && System.Text.RegularExpressions.Regex.IsMatch( Text, @"</?[a-zA-Z][a-zA-Z0-9]*(\s[^<>]*)?/?>" );
+		}
+
+		/// <summary>
+		/// The scheme, host and port of an address ("http://host:81/a/b.exe" gives "http://host:81").
+		/// </summary>
+		public static string GetHostUrl( string Url )
+		{
+			return new Uri( Url ).GetLeftPart( UriPartial.Authority );
+		}
+
+		/// <summary>
+		/// Downloads the address's content; a MaxLength above 0 stops after that many bytes.
+		/// </summary>
+		public static byte[] DownloadUrl( string Url, int MaxLength = 0 )
+		{
+			using( var Response = System.Net.WebRequest.Create( Url ).GetResponse() )
+			using( var Stream = Response.GetResponseStream() )
+			using( var Result = new System.IO.MemoryStream() )
+			{
+				var Buffer = new byte[ 8192 ];
+				int Count;
+				while( ( MaxLength <= 0 || Result.Length < MaxLength ) &&
+					( Count = Stream.Read( Buffer, 0, MaxLength <= 0 ? Buffer.Length : (int)Math.Min( Buffer.Length, MaxLength - Result.Length ) ) ) > 0 )
+				{
+					Result.Write( Buffer, 0, Count );
+				}
+				return Result.ToArray();
+			}
+		}
+
+		/// <summary>
+		/// The activation arguments ClickOnce handed to the program, joined by spaces; null when
+		/// it was not activated by ClickOnce.
+		/// </summary>
+		public static string GetClickOnceCommandLineArgs()
+		{
+			var Data = AppDomain.CurrentDomain.SetupInformation.ActivationArguments?.ActivationData;
+			return Data == null ? null : string.Join( " ", Data );
+		}
 	}
 }

@@ -115,5 +115,21 @@ namespace Framework.Win32
 				{ "AvailableVirtualMemory", Status.AvailVirtual }
 			};
 		}
+
+		/// <summary>
+		/// The message a window gets when a command of its system (window) menu is chosen.
+		/// </summary>
+		public const int WM_SYSCOMMAND = 0x0112;
+
+		[DllImport( "user32.dll" )]
+		private static extern IntPtr SendMessage( IntPtr hWnd, int Msg, IntPtr wParam, IntPtr lParam );
+
+		/// <summary>
+		/// Sends Msg with WParam to the window and waits until it is handled; returns its result.
+		/// </summary>
+		public static IntPtr SendMessage( IntPtr Handle, int Msg, int WParam )
+		{
+			return SendMessage( Handle, Msg, (IntPtr)WParam, IntPtr.Zero );
+		}
 	}
 }

@@ -112,6 +112,21 @@ namespace Framework.Drawing {
 			return new SizeF( Image.Width * Scale, Image.Height * Scale );
 		}
 
+		/// <summary>
+		/// A new image of Size with Image scaled into it, leaving HorizontalMargin and VerticalMargin
+		/// free on each side; with Isotrophic the aspect ratio is kept and the image is centred.
+		/// </summary>
+		public static Image GetThumbnailImage( Image Image, SizeF Size, bool Isotrophic, float HorizontalMargin, float VerticalMargin ) {
+			SizeF Bounds = new SizeF( Size.Width - 2 * HorizontalMargin, Size.Height - 2 * VerticalMargin );
+			SizeF ImageSize = Isotrophic ? GetIsotrophicImageSize( Image, Bounds ) : Bounds;
+			Bitmap Result = new Bitmap( (int)Math.Ceiling( Size.Width ), (int)Math.Ceiling( Size.Height ) );
+			using ( Graphics Graphics = Graphics.FromImage( Result ) ) {
+				Graphics.InterpolationMode = InterpolationMode.HighQualityBicubic;
+				Graphics.DrawImage( Image, ( Size.Width - ImageSize.Width ) / 2, ( Size.Height - ImageSize.Height ) / 2, ImageSize.Width, ImageSize.Height );
+			}
+			return Result;
+		}
+
 		private static byte[] GetPngData( Image Image ) {
 			using ( MemoryStream Stream = new MemoryStream() ) {
 				Image.Save( Stream, ImageFormat.Png );

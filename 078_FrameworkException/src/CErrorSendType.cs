@@ -13,6 +13,7 @@ namespace Framework.Exception
 		/// <summary>
 		/// The error goes to the application's own server.
 		/// </summary>
-		Server = 4
+		Server = 4,
+		Error = 5
 	}
 }

@@ -47,6 +47,19 @@ namespace Framework.Project.Info
 
 		public CFieldInfo FieldInfo { get; set; }
 
+		/// <summary>
+		/// True for the item types that compare a field (see CConditionInfo.IsRequiresField).
+		/// </summary>
+		public bool RequiresField { get { return CConditionInfo.IsRequiresField(ItemType); } }
+
+		/// <summary>
+		/// The width an editor of the item's value takes: the field's display width.
+		/// </summary>
+		public int GetDisplayWidth()
+		{
+			return FieldInfo.GetDisplayWidth();
+		}
+
 		public CCompareOperator Operator { get; set; }
 
 		public object Value { get; set; }

@@ -54,7 +54,8 @@ namespace Framework.Project.Info
     {
         Menu,
         Ribbon,
-        MenuAndRibbon
+        MenuAndRibbon,
+        None
     }
 
     /// <summary>
@@ -73,7 +74,10 @@ namespace Framework.Project.Info
     {
         Tree,
         Navigation,
-        Explorer
+        Explorer,
+        List,
+        NavBar,
+        NavBarLinks
     }
 
     public enum CPasswordStrength
@@ -143,7 +147,9 @@ namespace Framework.Project.Info
         All,
         Distinct,
         DistinctRow,
-        AtLeastOne
+        AtLeastOne,
+        None,
+        CurrentRecordFirst
     }
 
     public enum CRecordTopSelectionType
@@ -425,7 +431,8 @@ namespace Framework.Project.Info
     {
         None,
         Top,
-        Bottom
+        Bottom,
+        Inplace
     }
 
     /// <summary>
@@ -508,7 +515,9 @@ namespace Framework.Project.Info
         RespondIn,
         RespondInAll,
         RespondedListIn,
-        RespondedFormIn
+        RespondedFormIn,
+        FastNew,
+        FindApply
     }
 
     public enum CFormMode
@@ -648,7 +657,13 @@ namespace Framework.Project.Info
         Testing,
         Compiling,
         Designing,
-        Minimal
+        Minimal,
+        Nothing,
+        All,
+        Empty,
+        Active,
+        Modify,
+        UserModify
     }
 
     public enum CScheduleType
@@ -772,7 +787,8 @@ namespace Framework.Project.Info
         Auto,
         Fixed,
         FixedWidth,
-        FixedHeight
+        FixedHeight,
+        None
     }
 
     /// <summary>
@@ -1188,7 +1204,9 @@ namespace Framework.Project.Info
         Expression,
         SqlExpression,
         ObjectRelation,
-        Summary
+        Summary,
+        Rule,
+        VariesByRule
     }
 
     public enum CGroupInterval
@@ -1425,7 +1443,8 @@ namespace Framework.Project.Info
         Last270Days,
         Last360Days,
         Last720Days,
-        Last1080Days
+        Last1080Days,
+        Day
     }
 
     public enum CRecordRequireType
@@ -1559,7 +1578,8 @@ namespace Framework.Project.Info
         Schedule,
         TopicGroup,
         MenuItem,
-        Unkown = -1
+        Unkown = -1,
+        DataObject = 31
     }
 
     public enum CPartAccessTreeItemObjectType
@@ -1674,6 +1694,11 @@ namespace Framework.Project.Info
         Custom,
         Export,
         Print,
+        Delete,
+        ProcessDelete,
+        EditData,
+        RecordModified,
+        UpdateItems
     }
 
     public enum CLogCustomProcessType
@@ -1801,7 +1826,8 @@ namespace Framework.Project.Info
     public enum CRibbonType
     {
         Standard = 0,
-        OneLine = 1
+        OneLine = 1,
+        OfficeUniversal = 2
     }
 
     public enum CFileType

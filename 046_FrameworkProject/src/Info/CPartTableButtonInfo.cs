@@ -25,6 +25,14 @@ namespace Framework.Project.Info
 
 		public int DisplayWidth { get; set; }
 
+		/// <summary>
+		/// The column width: DisplayWidth, widened to the caption's text width plus a 5 px margin.
+		/// </summary>
+		public int GetDisplayWidth(IntPtr Handle, System.Drawing.Font Font)
+		{
+			return Math.Max(DisplayWidth, System.Windows.Forms.TextRenderer.MeasureText(Caption, Font).Width + 5);
+		}
+
 		public override CFieldInfoList GetFields() { return PartTableInfo.Fields; }
 
 		/// <summary>

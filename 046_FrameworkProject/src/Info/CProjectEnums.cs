@@ -49,7 +49,8 @@ namespace Framework.Project.Info
         Reports,
         Workflow,
         Schedule,
-        Group
+        Group,
+        UserReport
     }
 
     /// <summary>

@@ -483,7 +483,9 @@ namespace Framework.Project.Info
 						Properties.Resources.strRespondIn,
 						Properties.Resources.strRespondInAll,
 						Properties.Resources.strRespondedListIn,
-						Properties.Resources.strRespondedFormIn
+						Properties.Resources.strRespondedFormIn,
+						Properties.Resources.strFastNew,
+						Properties.Resources.strFindApply
 					};
 				}
 				return FPartFormStandardCommandCaptions;

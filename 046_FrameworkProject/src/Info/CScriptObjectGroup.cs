@@ -16,6 +16,8 @@ namespace Framework.Project.Info
 		AllWindows = Client + Server + Windows,
 		AllWeb = Server + Web,
 		AllData = Client + Server,
-		All = Client + Server + Windows + Web
+		All = Client + Server + Windows + Web,
+		Table = 16,
+		Query = 32
 	}
 }

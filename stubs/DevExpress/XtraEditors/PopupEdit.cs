@@ -296,6 +296,43 @@ namespace DevExpress.XtraEditors
 		public new RepositoryItemLookUpEdit Properties => (RepositoryItemLookUpEdit)base.Properties;
 
 		internal override RepositoryItem CreateRepositoryItem() { return new RepositoryItemLookUpEdit(); }
+
+		/// <summary>The text typed so far for the incremental search.</summary>
+		protected string AutoSearchText { get; private set; } = string.Empty;
+
+		/// <summary>A typed character starts the incremental search on the text the box will have.</summary>
+		protected override void OnKeyPress( KeyPressEventArgs e )
+		{
+			base.OnKeyPress( e );
+			if( e.Handled || char.IsControl( e.KeyChar ) || Properties.ReadOnly ) return;
+			string text = Text ?? string.Empty;
+			int start = Math.Min( SelectionStart, text.Length );
+			text = text.Substring( 0, start ) + e.KeyChar + text.Substring( Math.Min( start + SelectionLength, text.Length ) );
+			e.Handled = true;
+			ProcessText( new KeyPressHelper( text, start + 1, 0 ), true, e.KeyChar, true );
+		}
+
+		/// <summary>Takes the typed text as search text, opens the drop-down if allowed and looks up the matching item.</summary>
+		protected virtual void ProcessText( KeyPressHelper helper, bool canImmediatePopup, char pressedKey, bool partialSearch )
+		{
+			AutoSearchText = helper.Text ?? string.Empty;
+			if( canImmediatePopup ) ShowPopup();
+			ProcessFindItem( helper, pressedKey );
+		}
+
+		/// <summary>Selects the first row whose DisplayMember text starts with the search text.</summary>
+		protected virtual void ProcessFindItem( KeyPressHelper helper, char pressedKey )
+		{
+			if( AutoSearchText.Length == 0 || !( ListBindingHelper.GetList( Properties.DataSource ) is System.Collections.IEnumerable rows ) ) return;
+			foreach( object row in rows )
+			{
+				PropertyDescriptorCollection props = TypeDescriptor.GetProperties( row );
+				PropertyDescriptor display = props.Find( Properties.DisplayMember, true ), value = props.Find( Properties.ValueMember, true );
+				if( !Convert.ToString( display != null ? display.GetValue( row ) : row ).StartsWith( AutoSearchText, StringComparison.CurrentCultureIgnoreCase ) ) continue;
+				EditValue = value != null ? value.GetValue( row ) : row;
+				return;
+			}
+		}
 	}
 
 	/// <summary>A colour editor; EditValue is a Color, picked in a ColorDialog.</summary>

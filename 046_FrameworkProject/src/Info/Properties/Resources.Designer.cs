@@ -605,6 +605,21 @@ namespace Framework.Project.Info.Properties {
             }
         }
 
+        public static string strFastNew
+        {
+            get
+            {
+                return ResourceManager.GetString("strFastNew", resourceCulture);
+            }
+        }
+        public static string strFindApply
+        {
+            get
+            {
+                return ResourceManager.GetString("strFindApply", resourceCulture);
+            }
+        }
+
         public static string strBatchCopy
         {
             get

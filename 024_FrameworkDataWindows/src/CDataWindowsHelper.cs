@@ -1,5 +1,8 @@
 using System;
+using System.Data;
 using System.Windows.Forms;
+using Framework.DevExpressHelper;
+using Framework.IO;
 using Framework.Windows;
 
 namespace Framework.Data.Windows {
@@ -29,6 +32,29 @@ namespace Framework.Data.Windows {
 				return ConnectionInfo.IsDatabaseExists(AccessInfo);
 			} catch(System.Exception) {
 				return false;
+			}
+		}
+
+		/// <summary>
+		/// Asks for a file name and writes the view's rows to an Excel file, then offers to open it.
+		/// With a FileType only that format is offered; without one both are, and the chosen
+		/// extension decides the format. A failure is shown in a message box.
+		/// </summary>
+		public static void CreateExcelSheet(DataView View, string[] ColumnNames = null, bool CurrentCulture = false, string SheetName = null, CExcelFileType? FileType = null) {
+			string FileName = "";
+			CDataHelper.PrepareDataExportFileName(View, ref FileName);
+			string Filter = FileType == CExcelFileType.Xls ? "Excel Files|*.xls" : FileType == CExcelFileType.Xlsx ? "Excel Open Xml Files|*.xlsx" : "Excel Open Xml Files|*.xlsx|Excel Files|*.xls";
+			if(!CWindowsHelper.ShowSaveFileDialog(Filter, ref FileName)) return;
+			try {
+				CWindowsHelper.SetWaitCursor();
+				try {
+					CDevExpressHelper.CreateExcelSheet(View, FileName, ColumnNames, CurrentCulture, SheetName);
+				} finally {
+					CWindowsHelper.SetPreviousCursor();
+				}
+				CWindowsHelper.OpenFileWithAssiciatedProgram(FileName);
+			} catch(System.Exception E) {
+				MessageBox.Show(CBaseForm.MainForm, E.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 	}

@@ -567,7 +567,7 @@ namespace Framework.Project.Windows {
 		private void FileEditorFunctionButtonClickHandler(object sender, CFileEditorButtonPressedEventArgs e) {
 			if (e.ButtonType == CFileEditorButtonType.EMail) {
 				CClientPart EMailsPart = CClientPart.Create(ProjectAdapter, ProjectAdapter.Projects.DesignerProjectInfo.Parts["EMails"], null);
-				CProjectHelper.CreateRequiredFilterItemsAndDefaultValues(EMailsPart.MainTable, CSelectType.Default);
+				CProjectHelper.CreateRequiredFilterItemsAndDefaultValues(EMailsPart.MainTable, 0);
 				EMailsPart.NewRecord();
 				EMailsPart.ActiveRowView["Subject"] = ApplicationSettings.EMailSettings.DefaultSubject;
 				EMailsPart.ActiveRowView["Body"] = ApplicationSettings.EMailSettings.DefaultBody;
@@ -762,7 +762,7 @@ namespace Framework.Project.Windows {
 		public void CreateProjectApplicationAndCheckLocalDatabaseAndShowLogInFormWithSplash(bool CheckDatabases = true) {
 			// The license is checked before the splash appears. A refused license exits without
 			// creating anything.
-			if (LicenseEnabled && !CLicenseWindowsHelper.ControlLicenseAndShow(ApplicationSettings.LicenseInfo, ApplicationSettings.LicenseSettings, true)) {
+			if (LicenseEnabled && !CLicenseWindowsHelper.ControlLicenseAndShow(ApplicationSettings.LicenseInfo, ApplicationSettings.LicenseSettings, true, null, true)) {
 				ExitThreadByTimer();
 				return;
 			}

@@ -169,7 +169,7 @@ namespace Framework.Project.Windows
                     }
                     catch (System.Exception ex)
                     {
-                        ex.Show();
+                        CExceptionWindowsHelper.Show(ex);
                     }
                 }
             }
@@ -193,7 +193,7 @@ namespace Framework.Project.Windows
                     catch (System.Exception ex)
                     {
                         this.ConditionInfo.Clear();
-                        ex.Show();                        
+                        CExceptionWindowsHelper.Show(ex);                        
                     }
 
                     // Reassigning the same object makes the designer rebuild from the loaded or

@@ -191,7 +191,7 @@ namespace Framework.Project.Windows
                         Editor.Top = 6;
                     else
                         Editor.Top = 2;
-                    Editor.SetControlValue(Value);
+                    CWindowsHelper.SetControlValue(Editor, Value);
                 }
                 else
                     Editor.Top = lblField.Top;
@@ -355,7 +355,7 @@ namespace Framework.Project.Windows
         {
             // The menu button and the active checkbox are passed to the helper, so they stay
             // usable when the row is inactive.
-            this.EnableContainedControls(new Control[] { btnProcesses, chkActive }, Enabled);
+            CWindowsHelper.EnableContainedControls(this, new Control[] { btnProcesses, chkActive }, Enabled);
         }
 
         //--------------------------------------------------------------------------------
@@ -499,8 +499,8 @@ namespace Framework.Project.Windows
                 // normalized result back into the editor, so the user sees the value as it will be
                 // stored. For a null result, GetNotNullValue is asked for a non-null substitute of
                 // that type.
-                var Value = CUtils.GetNotNullValue(CConversion.ChangeType((sender as Control).GetControlValue(), ConditionItem.ValueType), ConditionItem.ValueType, true);
-                (sender as Control).SetControlValue(Value);
+                var Value = CUtils.GetNotNullValue(CConversion.ChangeType(CWindowsHelper.GetControlValue(sender as Control), ConditionItem.ValueType), ConditionItem.ValueType, true);
+                CWindowsHelper.SetControlValue(sender as Control, Value);
                 // For list operators the value is an array that runs parallel to Editors, so the
                 // sender's position in Editors is the array slot to overwrite.
                 if (ConditionItem.Value is Array)

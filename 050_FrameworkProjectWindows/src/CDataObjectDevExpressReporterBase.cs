@@ -23,16 +23,16 @@ namespace Framework.Project.Windows
 				DataSet ds = ClientPart.Data.Copy();
 				if (ReportInfo.AddConstantCaptionsAsField)
 					CProjectDataHelper.CreateTableConstantCaptionColumnsAndSetValues(ClientPart.PartInfo, ds);
-				DataSource = ds.SetReportInfo(ReportInfo, true);
+				DataSource = CProjectInfoHelper.SetReportInfo(ds, ReportInfo, true);
 				DataMember = ClientPart.MainTable.Table.TableName;
 			}
 			else
 			{
-				CClientDataObject ClientObject = CClientDataObject.Create(null, ReportInfo.ObjectInfo, null, null);
+				CClientDataObject ClientObject = CClientDataObject.Create(null, ReportInfo.ObjectInfo, null, InitialFilter: null);
 				DataTable dt = ClientObject.Table.Copy();
 				if (ReportInfo.AddConstantCaptionsAsField)
 					CProjectDataHelper.CreateTableConstantCaptionColumnsAndSetValues(ClientObject.Fields, dt);
-				DataSource = dt.SetReportInfo(ReportInfo, true);
+				DataSource = CProjectInfoHelper.SetReportInfo(dt, ReportInfo, true);
 				DataMember = null;
 			}
 			return true;

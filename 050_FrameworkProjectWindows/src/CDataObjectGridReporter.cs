@@ -35,7 +35,7 @@ namespace Framework.Project.Windows
             }
             // GetDataSource runs only after both events pass, so a cancelled preview never copies
             // the data.
-            CGridReportForm.CreateAndShow(ProjectAdapter, this, ReportInfo, GetDataSource(), Owner);
+            CGridReportForm.CreateAndShow(ProjectAdapter, this, ReportInfo, GetDataSource(), Owner, CFormDisplayType.Select);
             OnAfterPreview(this, new CReportEventArgs(this));
             Helper.CheckEndApplicationAfterClose(this);
             return true;

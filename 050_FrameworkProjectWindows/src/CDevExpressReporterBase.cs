@@ -4,6 +4,7 @@ using DevExpress.DataAccess.ConnectionParameters;
 using Framework.Exception.Windows;
 using Framework.Project.Client;
 using Framework.Project.Common;
+using Framework.Project.Data;
 using Framework.Project.Info;
 using Framework.Windows;
 using Framework.Utils;

@@ -114,7 +114,7 @@ namespace Framework.Project.Windows
             // the explanation object is never left null.
             CProjectHelper.GetDataObjectInfos(Table, ref IExplanationedObject, ref DataObjectInfo, ref Fields);
 
-            XtraTabPage TabPage = tcReport.TabPages.Add();
+            XtraTabPage TabPage = tcReport.TabPages.Add("");
             TabPage.Text = IExplanationedObject.Caption;
 
             CreateRecordListForm(DataObjectInfo, Fields, Table, TabPage);

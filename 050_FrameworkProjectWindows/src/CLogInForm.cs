@@ -368,7 +368,7 @@ namespace Framework.Project.Windows
 
             // Closing during a sign-in attempt stops the worker, so its result never reaches the
             // form.
-            CUtils.AbortAndJoinThread(ref Thread);
+            CUtils.AbortAndJoinThread(Thread);
 
             // Any close without OK, including Escape or the window button, counts as cancelled.
             if (DialogResult != DialogResult.OK) CallCancelledEvent();

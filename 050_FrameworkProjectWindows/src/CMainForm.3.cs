@@ -514,7 +514,7 @@ namespace Framework.Project.Windows
 												{
 													Timer.Enabled = TimerEnabled;
 												}
-											}, 1000 * 60 * 60 * 2);
+											}, 1000 * 60 * 60 * 2, true);
 			}
 
 

@@ -291,7 +291,7 @@ namespace Framework.Project.Windows
                 return;
             if (CLocalSettings.Default.ShowStartPage)
             {
-                CHelpInfo helpInfo = ProjectAdapter.ProjectInfo.Helps[CHelpObjectType.Startup];
+                CHelpInfo helpInfo = ProjectAdapter.ProjectInfo.GetHelpInfo(CHelpObjectType.Startup);
                 if (helpInfo != null)
                     Helper.ShowHelp(helpInfo);
             }

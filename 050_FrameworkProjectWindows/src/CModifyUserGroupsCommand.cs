@@ -58,7 +58,7 @@ namespace Framework.Project.Windows
 			conditions = new CConditionInfo( users.Object.Fields, new CConditionItemInfo[] { new CConditionItemInfo( users.ProjectID, baseUserData.ProjectID ) } );
 			// For Copy, the user chooser is narrowed to the active user only.
 			if ( ModificationType == CBatchRightModificationType.Copy )
-				CConditionItemInfo.Create( conditions, users.UserID, CCompareOperator.Equals, baseUserData.UserID );
+				CConditionItemInfo.Create( conditions, users.UserID, CCompareOperator.Equal, baseUserData.UserID );
 			DataRow[] recipientUserRows = Helper.ChooseRecords( ProjectAdapter, users.Object, conditions, null, null, null, true, false, true, false, 0, null, null, null, null, 0, Owner );
 			if ( CUtils.IsNullOrEmpty( recipientUserRows ) )
 				return null;

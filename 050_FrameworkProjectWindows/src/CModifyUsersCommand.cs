@@ -57,7 +57,7 @@ namespace Framework.Project.Windows
 
 			conditions = new CConditionInfo( groups.Object.Fields, new CConditionItemInfo[] { new CConditionItemInfo( groups.ProjectID, baseGroupData.ProjectID ) } );
 			if ( ModificationType == CBatchRightModificationType.Copy )
-				CConditionItemInfo.Create( conditions, groups.GroupID, CCompareOperator.Equals, baseGroupData.GroupID );
+				CConditionItemInfo.Create( conditions, groups.GroupID, CCompareOperator.Equal, baseGroupData.GroupID );
 			DataRow[] recipientGroupRows = Helper.ChooseRecords( ProjectAdapter, groups.Object, conditions, null, null, null, true, false, true, false, 0, null, null, null, null, 0, Owner );
 			if ( CUtils.IsNullOrEmpty( recipientGroupRows ) )
 				return null;

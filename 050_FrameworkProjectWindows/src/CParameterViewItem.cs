@@ -314,7 +314,7 @@ namespace Framework.Project.Windows
             Array.Copy(Values, NewValues, Values.Length);
             // The appended element is the empty single value for the item's type, and its new
             // editor gets focus.
-            NewValues.SetValue(CParameterItemInfo.GetEmptyValue(CParameterValueType.Single, CDateRangeType.Day, ParameterValue.Item.SystemType), NewValues.Length - 1);
+            NewValues.SetValue(CParameterItemInfo.GetEmptyValue(CParameterValueType.Single, CDateRangeType.Day, ParameterValue.Item.SystemType, null), NewValues.Length - 1);
             ParameterValue.Value = NewValues;
             CreateEditor(NewValues.GetValue(NewValues.Length - 1)).Focus();
             SetControlsTabIndex();

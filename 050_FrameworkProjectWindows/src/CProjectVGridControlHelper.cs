@@ -217,7 +217,7 @@ public static class CProjectVGridControlHelper
 
         if (Table != null)
         {
-            return CDataHelper.GetDataColumnFromTable(Table, Row.Properties.FieldName, true);
+            return CDataHelper.GetDataColumnFromTable(Table, Row.Properties.FieldName);
         }
 
         return null;

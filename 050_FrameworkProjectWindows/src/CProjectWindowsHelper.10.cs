@@ -135,7 +135,7 @@ namespace Framework.Project.Windows
 
         public void CreateConstantBarItems(CConstantInfo ConstantInfo, BarManager Manager, LinksInfo Links, bool Check, ItemClickEventHandler ItemClick)
         {
-            foreach (CConstantValue item in ConstantInfo.GetOrderedValues<CConstantValue>())
+            foreach (CConstantValue item in ConstantInfo.GetOrderedValues())
             {
                 BarBaseButtonItem barItem;
                 if (!Check)

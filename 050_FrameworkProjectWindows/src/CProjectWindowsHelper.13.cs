@@ -483,7 +483,7 @@ namespace Framework.Project.Windows {
 		public void SetEditorButtonsVisibility(RepositoryItemButtonEdit Editor, bool Visible, bool CheckDesignMode = true) {
 			// While the most recently opened form is in layout design mode, buttons are kept
 			// visible even when hiding was requested.
-			if(CheckDesignMode && !Visible && (CPartForm.Forms.Count > 0) && CPartForm.Forms[CPartForm.Forms.Count - 1].LayoutDesignMode != DesignMode.Off) {
+			if(CheckDesignMode && !Visible && (CPartForm.Forms.Count > 0) && CPartForm.Forms[CPartForm.Forms.Count - 1].LayoutDesignMode != CLayoutDesignMode.None) {
 				Visible = true;
 			}
 			foreach(EditorButton Button in Editor.Buttons) {

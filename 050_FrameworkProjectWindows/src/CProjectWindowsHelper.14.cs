@@ -66,7 +66,7 @@ namespace Framework.Project.Windows
 							{
 								erRow.Properties.ReadOnly = DataObject.EvaluateReadOnlyWithSecurity(FieldInfo1, Data);
 								if (erRow.Properties.RowEdit != null)
-									SetEditorReadOnly(erRow.Properties.RowEdit, DataObject.IsFieldReadOnly(FieldInfo1, erRow.Properties.ReadOnly.Value));
+									SetEditorReadOnly(erRow.Properties.RowEdit, DataObject.IsFieldReadOnly(FieldInfo1, erRow.Properties.ReadOnly));
 							}
 						}
 						else if (tlTreeList != null)
@@ -110,7 +110,7 @@ namespace Framework.Project.Windows
 							{
 								erRow.Properties.ReadOnly = !DataObject.EvaluateVisibleWithSecurity(FieldInfo1, Data);
 								if (erRow.Properties.RowEdit != null)
-									SetEditorReadOnly(erRow.Properties.RowEdit, DataObject.IsFieldReadOnly(FieldInfo1, erRow.Properties.ReadOnly.Value));
+									SetEditorReadOnly(erRow.Properties.RowEdit, DataObject.IsFieldReadOnly(FieldInfo1, erRow.Properties.ReadOnly));
 							}
 						}
 						else if (tlTreeList != null)
@@ -508,7 +508,7 @@ namespace Framework.Project.Windows
 				// The item from the project's own help collection is preferred, so the node
 				// carries the same instance that the contents and index trees use. The search
 				// result itself is the fallback.
-				Info.CHelpInfo AHelpInfo = HelpInfo.Helps.ProjectInfo.Helps[HelpInfo.ProjectID, HelpInfo.ID] ?? HelpInfo;
+				Info.CHelpInfo AHelpInfo = HelpInfo.Helps.ProjectInfo.Helps.TryToGetByID(HelpInfo.ID) ?? HelpInfo;
 				DevExpress.XtraTreeList.Nodes.TreeListNode tlnNode = acctlcControl.TreeList.AppendNode(new object[] { AHelpInfo.Caption, AHelpInfo }, null);
 				tlnNode.ImageIndex = (int)AHelpInfo.RealImageType;
 				tlnNode.SelectImageIndex = tlnNode.ImageIndex;

@@ -279,7 +279,7 @@ namespace Framework.Project.Windows {
 			// Equal versions give true with no message. On a mismatch a warning is shown only when
 			// a matching pair of project or database infos was returned, so a mismatch may also
 			// return false silently.
-			bool IsVersionEqual = TargetProjects.CompareProjectVersions(SourceProjects, out ApplicationProjectInfo, out FrameworkProjectInfo, out ApplicationProjectDatabaseInfo, out FrameworkProjectDatabaseInfo, true, ProjectIDs);
+			bool IsVersionEqual = TargetProjects.CompareProjectVersions(SourceProjects, ref ApplicationProjectInfo, ref FrameworkProjectInfo, ref ApplicationProjectDatabaseInfo, ref FrameworkProjectDatabaseInfo, true, ProjectIDs);
 			if (IsVersionEqual == false) {
 				if(ApplicationProjectInfo != null && FrameworkProjectInfo != null)
 					MessageBox.Show(this.MainForm, ApplicationProjectInfo.GetCheckVersionMessage(FrameworkProjectInfo.Version), Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Warning);

@@ -13,6 +13,7 @@ using Framework.Utils;
 using Framework.Web;
 using System.Threading;
 using Framework.Project.Info;
+using Framework.Project.Objects;
 using Microsoft.Win32;
 using System.ComponentModel;
 using Framework.Exception.Windows;
@@ -613,7 +614,7 @@ namespace Framework.Project.Windows
 									{
 										DataTable[] deletedTables = deletedClientPartTable.Part.GetInternalTablesUsedInObjectRelation(objectRelation, row, DataViewRowState.Unchanged |
 																					 DataViewRowState.Added | DataViewRowState.Deleted |
-																					 DataViewRowState.ModifiedCurrent | DataViewRowState.ModifiedOriginal);
+																					 DataViewRowState.ModifiedCurrent | DataViewRowState.ModifiedOriginal, true);
 										partTablePrepared = !CUtils.IsNullOrEmpty(deletedTables);
 										if (partTablePrepared)
 										{

@@ -132,7 +132,7 @@ namespace Framework.Project.Windows
 						// Cancel clears only the fields not used for the selection filter, in
 						// every relation group, so the filter fields keep their values.
 						foreach (CObjectRelationGroupInfo objectRelationGroupInfo in objectRelationGroups)
-							clientDataObject.SetEmptyValues(objectRelationGroupInfo.Items.NotUseForSelectionFilterFields, activeRow);
+							clientDataObject.SetEmptyValues(objectRelationGroupInfo.Items.NotUseForSelectionFilterFields, activeRow, false, true);
 
 						setEditorValues = true;
 					}
@@ -224,7 +224,7 @@ namespace Framework.Project.Windows
 			if ((DataObject is CClientPartTable) && ((DataObject as CClientPartTable).Part != null) && ((DataObject as CClientPartTable).Part.PartInfo == objectRelationInfo.ProcessPartInfo))
 			{
 				clientPart = (DataObject as CClientPartTable).Part;
-				DataTable[] internalTablesUsedInObjectRelation = clientPart.GetInternalTablesUsedInObjectRelation(objectRelationInfo, Row);
+				DataTable[] internalTablesUsedInObjectRelation = clientPart.GetInternalTablesUsedInObjectRelation(objectRelationInfo, Row, DataViewRowState.CurrentRows, true);
 				if (!CUtils.IsNullOrEmpty(internalTablesUsedInObjectRelation))
 				{
 					partForm = EditorForm as CPartForm;
@@ -243,7 +243,7 @@ namespace Framework.Project.Windows
 						{
 							CPartForm editorPartForm = CPartForm.GetForm(clientPart, objectRelationInfo.ProcessPartTableInfo.ControlInfo.TableFormInfo);
 							if ((editorPartForm != null) && (DataObject.CanEditOnActiveRowView) && (!EditorReadOnly))
-								CNewRecordObjectRelationValuesSetter.Create(editorPartForm, DataObject, objectRelationInfo);
+								CNewRecordObjectRelationValuesSetter.Create(editorPartForm, DataObject, objectRelationInfo, false);
 						}
 					}
 					else

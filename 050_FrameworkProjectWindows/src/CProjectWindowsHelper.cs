@@ -216,7 +216,9 @@ namespace Framework.Project.Windows
 
             // The entries are in the order of CPartFormStandardCommandType, so each command's
             // image is found by its enum value. A null entry means that command shows no image.
-            // Some images appear more than once because several commands share them.
+            // Some images appear more than once because several commands share them. The
+            // commands from View on have no image of their own and get a blank placeholder.
+            Image BlankCommandImage = new Bitmap(16, 16);
             PartFormStandardCommandImages = new Image[]
                 {
                     null, Properties.Resources.MenuBar_Link, Properties.Resources.MenuBar_New, Properties.Resources.MenuBar_Edit, Properties.Resources.MenuBar_Save, Properties.Resources.MenuBar_SaveAndClose,
@@ -227,7 +229,15 @@ namespace Framework.Project.Windows
                     Properties.Resources.MenuBar_PageSetup, Properties.Resources.BO_Reports, Properties.Resources.MenuBar_Exit, Properties.Resources.RelationedRecords,
                     Properties.Resources.DevExpress_Web_ASPxClasses_Design_Images_MoveFirst, Properties.Resources.DevExpress_Web_ASPxClasses_Design_Images_MoveLast,
                     Properties.Resources.DevExpress_Web_ASPxClasses_Design_Images_MoveUp, Properties.Resources.DevExpress_Web_ASPxClasses_Design_Images_MoveDown,
-                    Properties.Resources.DevExpress_Web_ASPxClasses_Design_Images_MoveUp, Properties.Resources.DevExpress_Web_ASPxClasses_Design_Images_MoveDown, Properties.Resources.RemoveAll
+                    Properties.Resources.DevExpress_Web_ASPxClasses_Design_Images_MoveUp, Properties.Resources.DevExpress_Web_ASPxClasses_Design_Images_MoveDown, Properties.Resources.RemoveAll,
+                    // View, Edit, Remove, RefreshAll, RefreshAndNew, CopyToNewTable
+                    BlankCommandImage, BlankCommandImage, BlankCommandImage, BlankCommandImage, BlankCommandImage, BlankCommandImage,
+                    // AddFirst, AddPrior, AddNext, AddLast, AddUnder
+                    BlankCommandImage, BlankCommandImage, BlankCommandImage, BlankCommandImage, BlankCommandImage,
+                    // InsertFirst, InsertPrior, InsertNext, InsertLast, InsertUnder
+                    BlankCommandImage, BlankCommandImage, BlankCommandImage, BlankCommandImage, BlankCommandImage,
+                    // NewPrior, NewNext, RespondIn, RespondInAll, RespondedListIn, RespondedFormIn, FastNew, FindApply
+                    BlankCommandImage, BlankCommandImage, BlankCommandImage, BlankCommandImage, BlankCommandImage, BlankCommandImage, BlankCommandImage, BlankCommandImage
                 };
 
             // Each table must have exactly as many entries as the enum has values, because the

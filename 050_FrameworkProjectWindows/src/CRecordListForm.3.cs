@@ -97,6 +97,44 @@ namespace Framework.Project.Windows
 		}
 
 		/// <summary>
+		/// Adds a detail view to the grid for each child relation of the list's table, so the child
+		/// rows show under their master row; the views get their columns from the child tables' own
+		/// object infos. Only the grid has detail levels, so a tree list or vertical grid gets none.
+		/// ViewCancel, when given, is asked with the child table's object info each time an editor
+		/// is about to open in that child view; setting Cancel keeps the child table read only.
+		/// </summary>
+		public void CreateChildViews(CObjectCancelEventHandler<CDataObjectInfo> ViewCancel)
+		{
+			if (gcGridControl == null)
+				return;
+			foreach (DataRelation Relation in RecordList.Table.ChildRelations)
+			{
+				DevExpress.XtraGrid.Views.Grid.GridView View = new DevExpress.XtraGrid.Views.Grid.GridView(gcGridControl);
+				gcGridControl.LevelTree.Nodes.Add(Relation.RelationName, View);
+				Helper.PrepareGridView(View, EditorCreatedHandler);
+				if (ViewCancel != null)
+				{
+					CDataObjectInfo ObjectInfo = CProjectInfoHelper.GetDataObjectInfo(Relation.ChildTable, true);
+					View.ShowingEditor += (sender, e) =>
+					{
+						CObjectCancelEventArgs<CDataObjectInfo> Args = new CObjectCancelEventArgs<CDataObjectInfo>(ObjectInfo);
+						ViewCancel(this, Args);
+						if (Args.Cancel)
+							e.Cancel = true;
+					};
+				}
+			}
+		}
+
+		/// <summary>
+		/// Turns this form into a child control of Parent, e.g. to embed the list in a tab page.
+		/// </summary>
+		public void ConvertFormToControl(Control Parent, bool EmptyMinimumSize, bool EmptyMaximumSize)
+		{
+			CWindowsHelper.ConvertFormToControl(this, Parent, EmptyMinimumSize, EmptyMaximumSize);
+		}
+
+		/// <summary>
 		/// Sets multi-select mode to the grid control or the tree list.
 		/// </summary>
 		public void PrepareList()

@@ -341,7 +341,7 @@ namespace Framework.Project.Windows
       {
         pbLogo.Image = CBaseForm.Helper.GetLogo();
         BackgroundImage = CBaseForm.Helper.GetBackgroundImage();
-        BackgroundImageLayout = CBaseForm.Helper.GetBackgroundImageLayout();
+        BackgroundImageLayout = (ImageLayout)CBaseForm.Helper.GetBackgroundImageLayout();
         if (ButtonAccessTreeInfo != null)
         {
           CButtonPanel Panel = CBaseForm.Helper.CreateAccessTreeButtonPanel(ButtonAccessTreeInfo, false, ButtonAccessTreeImageType, true, true, AccessTreeButtonClickHandler);

@@ -3,15 +3,19 @@ using System.IO;
 using System.Xml;
 using System.Drawing;
 using System.Collections;
+using System.Collections.Generic;
+using System.Globalization;
 using System.ComponentModel;
 using System.IO.IsolatedStorage;
 using System.Windows.Forms;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Blending;
+using DevExpress.XtraTreeList.Nodes;
 using Framework.Utils;
 using Framework.IO;
 using Framework.IO.IsolatedStorage;
 using Framework.Registry;
+using Framework.Serialization;
 
 namespace Framework.Windows.LayoutHandler.DevExpress
 {
@@ -116,6 +120,7 @@ namespace Framework.Windows.LayoutHandler.DevExpress
 				SaveLayoutToDefaultFile();
 				SaveBlendingToDefaultFile();
 			}
+			SaveExpandedNodesToDefault();
 		}
 
 		/// <summary>
@@ -632,6 +637,167 @@ namespace Framework.Windows.LayoutHandler.DevExpress
 				{
 					CallErrorEvent(E);
 				}
+		}
+
+		#endregion
+
+		#region Expanded nodes
+
+		/// <summary>
+		/// The expanded state of the nodes that have children is kept apart from the column layout,
+		/// since the nodes exist only after the data is loaded: SaveLayout stores it, and the owner
+		/// restores it after loading (and usually expanding) the data.
+		/// </summary>
+		private string GetExpandedNodesKeyName()
+		{
+			if (TreeList == null)
+				return "";
+			return GetKeyName(TreeList.Name + ".ExpandedNodes");
+		}
+
+		private string GetDefaultExpandedNodesFileName()
+		{
+			return GetExpandedNodesKeyName() + ".dat";
+		}
+
+		/// <summary>
+		/// A node is known by the text of its key field value, so the state survives a reload of
+		/// the data.
+		/// </summary>
+		private string GetNodeKey(TreeListNode Node)
+		{
+			return Convert.ToString(Node.GetValue(TreeList.KeyFieldName), CultureInfo.InvariantCulture);
+		}
+
+		private void FillExpandedNodes(TreeListNodes Nodes, Dictionary<string, bool> Values)
+		{
+			foreach (TreeListNode Node in Nodes)
+				if (Node.HasChildren)
+				{
+					Values[GetNodeKey(Node)] = Node.Expanded;
+					FillExpandedNodes(Node.Nodes, Values);
+				}
+		}
+
+		private void SetExpandedNodes(TreeListNodes Nodes, Dictionary<string, bool> Values)
+		{
+			foreach (TreeListNode Node in Nodes)
+				if (Node.HasChildren)
+				{
+					bool Expanded;
+					if (Values.TryGetValue(GetNodeKey(Node), out Expanded))
+						Node.Expanded = Expanded;
+					SetExpandedNodes(Node.Nodes, Values);
+				}
+		}
+
+		/// <summary>
+		/// Nothing is written, and false is returned, when no node has children.
+		/// </summary>
+		private bool SaveExpandedNodesToStream(Stream Stream)
+		{
+			Dictionary<string, bool> fData = new Dictionary<string, bool>();
+			FillExpandedNodes(TreeList.Nodes, fData);
+			if (fData.Count == 0)
+				return false;
+			CallBeforeSave(fData);
+			try
+			{
+				new CDictionarySerializer<string, bool>().Serialize(fData, Stream);
+			}
+			finally
+			{
+				CallAfterSave(fData);
+			}
+			return true;
+		}
+
+		/// <summary>
+		/// Nodes missing from the stored state keep their current state.
+		/// </summary>
+		private bool RestoreExpandedNodesFromStream(Stream Stream)
+		{
+			if (!CanRestore(Stream))
+				return false;
+			Dictionary<string, bool> fData = new CDictionarySerializer<string, bool>().Deserialize(Stream);
+			if (CUtils.IsNullOrEmpty(fData))
+				return false;
+			CallBeforeRestore(fData);
+			TreeList.BeginUpdate();
+			try
+			{
+				SetExpandedNodes(TreeList.Nodes, fData);
+			}
+			finally
+			{
+				TreeList.EndUpdate();
+				CallAfterRestore(fData);
+			}
+			return true;
+		}
+
+		public void SaveExpandedNodesToDefault()
+		{
+			if (TreeList == null)
+				return;
+			try
+			{
+				if (StoreType == CStoreType.IsolatedStorage)
+				{
+					using (IsolatedStorageFile fIsoStore = CIsolatedStorageHelper.GetIsolatedStore(IsolatedStorageScope))
+					using (IsolatedStorageFileStream fStream = CIsolatedStorageHelper.CreateIsolatedStorageFile(fIsoStore, LayoutFolder, GetDefaultExpandedNodesFileName()))
+						SaveExpandedNodesToStream(fStream);
+				}
+				else if (StoreType == CStoreType.ApplicationRegistry)
+				{
+					using (MemoryStream fStream = new MemoryStream())
+						if (SaveExpandedNodesToStream(fStream))
+							CRegistryHelper.Write(RegistryRoot, GetRegistrySubKey(), GetExpandedNodesKeyName(), CIOHelper.GetStreamData(fStream));
+				}
+				else
+					using (FileStream fStream = new FileStream(Path.Combine(CIOHelper.CreateDirectory(GetDirectoryName()), GetDefaultExpandedNodesFileName()), System.IO.FileMode.Create))
+						SaveExpandedNodesToStream(fStream);
+			}
+			catch (Exception e)
+			{
+				CallErrorEvent(e);
+			}
+		}
+
+		public bool RestoreExpandedNodesFromDefault()
+		{
+			if (TreeList == null)
+				return false;
+			try
+			{
+				if (StoreType == CStoreType.IsolatedStorage)
+				{
+					using (IsolatedStorageFile fIsoStore = CIsolatedStorageHelper.GetIsolatedStore(IsolatedStorageScope))
+					using (IsolatedStorageFileStream fStream = CIsolatedStorageHelper.OpenIsolatedStorageFile(fIsoStore, LayoutFolder, GetDefaultExpandedNodesFileName()))
+						return (fStream != null) && RestoreExpandedNodesFromStream(fStream);
+				}
+				else if (StoreType == CStoreType.ApplicationRegistry)
+				{
+					object fValue = "";
+					if (!CRegistryHelper.Read(RegistryRoot, GetRegistrySubKey(), GetExpandedNodesKeyName(), ref fValue))
+						return false;
+					using (MemoryStream fStream = new MemoryStream((byte[])fValue))
+						return RestoreExpandedNodesFromStream(fStream);
+				}
+				else
+				{
+					string fFileName = Path.Combine(GetDirectoryName(), GetDefaultExpandedNodesFileName());
+					if (!File.Exists(fFileName))
+						return false;
+					using (FileStream fStream = new FileStream(fFileName, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite))
+						return RestoreExpandedNodesFromStream(fStream);
+				}
+			}
+			catch (Exception e)
+			{
+				CallErrorEvent(e);
+				return false;
+			}
 		}
 
 		#endregion

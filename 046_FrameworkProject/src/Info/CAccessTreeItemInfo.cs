@@ -83,6 +83,16 @@ namespace Framework.Project.Info
 
 		public CAccessTreeItemDisplayType DisplayType { get; set; }
 
+		/// <summary>
+		/// How the item is drawn as a button, derived from DisplayType.
+		/// </summary>
+		public CButtonDisplayType ButtonDisplayType { get { return CProjectInfoHelper.GetButtonDisplayType(DisplayType); } }
+
+		/// <summary>
+		/// In a ribbon an item with child items becomes a page group or a drop-down menu.
+		/// </summary>
+		public CRibbonGroupType RibbonGroupType { get; set; }
+
 		public CRecordRequireType RecordRequireType { get; set; }
 
 		public bool RequiresRecord { get { return RecordRequireType != CRecordRequireType.None; } }
@@ -154,6 +164,8 @@ namespace Framework.Project.Info
 			Customizable = (bool)RowView["Customizable"];
 			StandardImage = (bool)RowView["StandardImage"];
 			RibbonStyle = (RibbonItemStyles)(byte)RowView["RibbonStyle"];
+			RibbonGroupType = (CRibbonGroupType)(byte)RowView["RibbonGroupType"];
+			DisplayType = (CAccessTreeItemDisplayType)(byte)RowView["DisplayType"];
 			KeyTip = (String)RowView["KeyTip"];
 			if ((int)RowView["PageID"] != 0)
 			{
@@ -192,6 +204,31 @@ namespace Framework.Project.Info
 			}
 			EnabledExpression = CExpressionInfo.GetExpressionInfo(Owner, (String)RowView["EnabledExpression"], EnabledExpressionMethodName);
 			VisibleExpression = CExpressionInfo.GetExpressionInfo(Owner, (String)RowView["VisibleExpression"], VisibleExpressionMethodName);
+		}
+
+		/// <summary>
+		/// Whether the item can be offered where it is shown (IsPart: on a part form rather than a
+		/// record list; IsWeb: on the web rather than Windows). Items without an object always can.
+		/// </summary>
+		public bool IsUseable(bool IsPart, bool IsWeb = false)
+		{
+			return CProjectInfoHelper.IsItemUseable(ObjectInfo, IsPart, IsWeb);
+		}
+
+		/// <summary>
+		/// An item that opens an access tree stands for the items of that tree; the report
+		/// containers stand for the report tree of the project or, for user reports, of the user's
+		/// project. Null for every other item.
+		/// </summary>
+		public CAccessTreeInfo GetObjectAsAccessTree(CUserProjectInfo UserProjectInfo)
+		{
+			if (ObjectInfo is CAccessTreeInfo)
+				return ObjectInfo as CAccessTreeInfo;
+			if (ObjectInfo is CReportsInfo)
+				return (ObjectInfo as CReportsInfo).ProjectInfo.Reports.GetAsTreeInfo((ObjectInfo as CReportsInfo).ProjectInfo);
+			if (ObjectInfo is CUserReportsInfo)
+				return UserProjectInfo.Reports.GetAsTreeInfo(UserProjectInfo.ProjectInfo);
+			return null;
 		}
 
 		/// <summary>
@@ -301,6 +338,8 @@ namespace Framework.Project.Info
 			Value.Customizable = Customizable;
 			Value.StandardImage = StandardImage;
 			Value.RibbonStyle = RibbonStyle;
+			Value.RibbonGroupType = RibbonGroupType;
+			Value.DisplayType = DisplayType;
 			Value.KeyTip = KeyTip;
 			Value.PageInfo = PageInfo;
 			Value.Validate = Validate;

@@ -119,6 +119,25 @@ namespace Framework.Project.Info
 		}
 
 		/// <summary>
+		/// Sets Value to the empty value of the item's type (see GetEmptyValue).
+		/// </summary>
+		public void SetEmptyValue()
+		{
+			Value = GetEmptyValue(ValueType);
+		}
+
+		/// <summary>
+		/// Like the group's, these need ConditionInfo to be set.
+		/// </summary>
+		public int LeftIndex { get { return ConditionInfo.GetLeftIndex(this); } }
+		public int TopIndex { get { return ConditionInfo.GetTopIndex(this); } }
+
+		public void Remove()
+		{
+			ConditionInfo.RemoveItem(this);
+		}
+
+		/// <summary>
 		/// Converts a single Value to the field's type; arrays, nulls and non-normal items are kept.
 		/// </summary>
 		public void CorrectValue()

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Drawing;
 using Framework.Utils;
 
@@ -104,6 +105,21 @@ namespace Framework.Project.Info
 			foreach (CConstantValue Item in this)
 				if (Item.IsSelectable(Visible, Active, IsSelectable))
 					Result.Add(Item);
+			return Result;
+		}
+
+		/// <summary>
+		/// The selectable values (see GetValues) as a table named TableName with a "Value" column
+		/// (the value's name for string fields, else its number) and a "Caption" column, in list
+		/// order.
+		/// </summary>
+		public DataTable GetAsDataTable(string TableName, bool IsString, bool Visible, bool Active, Func<CConstantValue, bool> IsSelectable)
+		{
+			DataTable Result = new DataTable(TableName);
+			Result.Columns.Add("Value", IsString ? typeof(string) : typeof(double));
+			Result.Columns.Add("Caption", typeof(string));
+			foreach (CConstantValue Item in GetValues(Visible, Active, IsSelectable))
+				Result.Rows.Add(IsString ? (object)Item.Name : Item.Value, Item.Caption);
 			return Result;
 		}
 

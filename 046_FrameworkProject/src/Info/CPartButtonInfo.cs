@@ -54,6 +54,15 @@ namespace Framework.Project.Info
 
 		public CNumberedObject ObjectInfo { get; set; }
 
+		/// <summary>
+		/// Whether the button can be offered where it is shown (IsPart: on a part form rather than
+		/// a record list; IsWeb: on the web rather than Windows). Buttons without an object always can.
+		/// </summary>
+		public bool IsUseable(bool IsPart, bool IsWeb = false)
+		{
+			return CProjectInfoHelper.IsItemUseable(ObjectInfo, IsPart, IsWeb);
+		}
+
 		public CPartOpenType PartOpenType { get; set; }
 
 		public bool RequiresConfirmation { get; set; }

@@ -53,12 +53,17 @@ namespace DevExpress.XtraBars
 		public void PerformClick() { Item.PerformClick( this ); }
 	}
 
-	/// <summary>The links of one holder; every change rebuilds the WinForms items that show them.</summary>
-	public class BarItemLinkCollection : CollectionBase
+	/// <summary>The links of one holder; every change rebuilds the WinForms items that show them. The collection
+	/// can also stand for its holder (the ribbon's page header links are passed where a holder is expected).</summary>
+	public class BarItemLinkCollection : CollectionBase, BarLinksHolder
 	{
 		internal BarItemLinkCollection( BarLinksHolder holder ) { Holder = holder; }
 
 		internal BarLinksHolder Holder { get; }
+
+		BarItemLinkCollection BarLinksHolder.ItemLinks => this;
+
+		BarManager BarLinksHolder.Manager => Holder?.Manager;
 		internal event EventHandler Changed;
 
 		public BarItemLink this[ int index ] => (BarItemLink)InnerList[ index ];

@@ -48,6 +48,13 @@ namespace DevExpress.XtraEditors
 		[DesignerSerializationVisibility( DesignerSerializationVisibility.Content )]
 		public RepositoryItem Properties => properties;
 
+		/// <summary>The editor's border (Properties.BorderStyle); NoBorder shows the editor without a frame.</summary>
+		public BorderStyles BorderStyle
+		{
+			get { return properties.BorderStyle; }
+			set { properties.BorderStyle = value; OnPropertiesChanged(); }
+		}
+
 		public virtual object EditValue
 		{
 			get { return editValue; }

@@ -45,10 +45,10 @@ namespace DevExpress.XtraEditors
 			if( IsPopupOpen || Properties.ReadOnly || !Enabled || !Properties.RaiseQueryPopUpCore() ) return;
 			if( popupForm == null || popupForm.IsDisposed ) popupForm = CreatePopupForm();
 			if( popupForm == null ) return;
-			popupForm.Closed -= PopupFormClosed;
-			popupForm.Closed += PopupFormClosed;
+			popupForm.Dismissed -= PopupFormClosed;
+			popupForm.Dismissed += PopupFormClosed;
 			OnBeforePopup();
-			popupForm.Show( this, new Point( 0, Height ) );
+			popupForm.ShowUnder( this );
 			Properties.RaisePopupCore();
 		}
 
@@ -63,8 +63,8 @@ namespace DevExpress.XtraEditors
 			if( closeMode != PopupCloseMode.Immediate && !Properties.RaiseQueryCloseUpCore() ) return;
 			object value = GetPopupValue();
 			bool accept = closeMode != PopupCloseMode.Cancel;
-			popupForm.Closed -= PopupFormClosed;
-			popupForm.Close();
+			popupForm.Dismissed -= PopupFormClosed;
+			popupForm.Hide();
 			CloseUpEventArgs e = new CloseUpEventArgs( value, accept );
 			Properties.RaiseCloseUpCore( e );
 			if( e.AcceptValue ) AcceptPopupValue( e.Value );
@@ -104,7 +104,7 @@ namespace DevExpress.XtraEditors
 			if( e.KeyCode == Keys.F4 || ( e.Alt && e.KeyCode == Keys.Down ) ) { ShowPopup(); e.Handled = true; }
 		}
 
-		void PopupFormClosed( object sender, ToolStripDropDownClosedEventArgs e )
+		void PopupFormClosed( object sender, EventArgs e )
 		{
 			// Closed by a click outside or Escape: no value is taken.
 			Properties.RaiseCloseUpCore( new CloseUpEventArgs( EditValue, false ) );
@@ -153,7 +153,7 @@ namespace DevExpress.XtraEditors
 		{
 			list = CreateListBox();
 			list.IntegralHeight = false;
-			list.BorderStyle = BorderStyle.FixedSingle;
+			list.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			list.Click += ( s, e ) => ClosePopup( PopupCloseMode.Normal );
 			list.KeyDown += ( s, e ) =>
 			{
@@ -170,7 +170,7 @@ namespace DevExpress.XtraEditors
 			foreach( object o in PopupItems() ) list.Items.Add( o );
 			list.EndUpdate();
 			list.Size = new Size( Width, Math.Max( 1, Math.Min( list.Items.Count, Properties.DropDownRows ) ) * list.ItemHeight + 4 );
-			( (ToolStripControlHost)PopupForm.Items[ 0 ] ).Size = list.Size;
+			PopupForm.ClientSize = list.Size;
 			list.SelectedIndex = SelectedPopupIndex();
 		}
 
@@ -258,7 +258,7 @@ namespace DevExpress.XtraEditors
 
 		internal override PopupBaseForm CreatePopupForm()
 		{
-			list = new CheckedListBox { CheckOnClick = true, IntegralHeight = false, BorderStyle = BorderStyle.FixedSingle };
+			list = new CheckedListBox { CheckOnClick = true, IntegralHeight = false, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle };
 			list.KeyDown += ( s, e ) => { if( e.KeyCode == Keys.Enter ) { ClosePopup( PopupCloseMode.Normal ); e.Handled = true; } };
 			return new PopupBaseForm( this, list );
 		}
@@ -268,7 +268,7 @@ namespace DevExpress.XtraEditors
 			list.Items.Clear();
 			foreach( CheckedListBoxItem i in Properties.Items ) list.Items.Add( i, i.CheckState );
 			list.Size = new Size( Math.Max( Width, 120 ), Math.Max( 1, Math.Min( list.Items.Count, 10 ) ) * list.ItemHeight + 6 );
-			( (ToolStripControlHost)PopupForm.Items[ 0 ] ).Size = list.Size;
+			PopupForm.ClientSize = list.Size;
 		}
 
 		internal override object GetPopupValue()
@@ -318,6 +318,23 @@ namespace DevExpress.XtraEditors
 			AutoSearchText = helper.Text ?? string.Empty;
 			if( canImmediatePopup ) ShowPopup();
 			ProcessFindItem( helper, pressedKey );
+		}
+
+		/// <summary>Leaving the editor with a text that matches no row's DisplayMember text raises ProcessNewValue,
+		/// unless AcceptEditorTextAsNewValueBase keeps the text as it is.</summary>
+		protected override void OnValidating( CancelEventArgs e )
+		{
+			base.OnValidating( e );
+			string text = Text ?? string.Empty;
+			if( e.Cancel || text.Length == 0 || Properties.AcceptEditorTextAsNewValueBase == Utils.DefaultBoolean.True ) return;
+			if( ListBindingHelper.GetList( Properties.DataSource ) is System.Collections.IEnumerable rows )
+				foreach( object row in rows )
+				{
+					PropertyDescriptor display = TypeDescriptor.GetProperties( row ).Find( Properties.DisplayMember, true );
+					if( string.Equals( Convert.ToString( display != null ? display.GetValue( row ) : row ), text, StringComparison.CurrentCultureIgnoreCase ) ) return;
+				}
+			ProcessNewValueEventArgs args = new ProcessNewValueEventArgs( text );
+			if( Properties.RaiseProcessNewValue( args ) ) EditValue = args.DisplayValue;
 		}
 
 		/// <summary>Selects the first row whose DisplayMember text starts with the search text.</summary>
@@ -413,6 +430,9 @@ namespace DevExpress.XtraEditors
 		public PopupContainerControl() { Visible = false; }
 
 		public PopupContainerEdit OwnerEdit { get; internal set; }
+
+		/// <summary>The repository item whose PopupControl this is (the last one it was given to or shown by).</summary>
+		public RepositoryItemPopupContainerEdit OwnerItem { get; internal set; }
 	}
 
 	/// <summary>An editor whose drop-down is Properties.PopupControl.</summary>
@@ -431,6 +451,7 @@ namespace DevExpress.XtraEditors
 			PopupContainerControl c = Properties.PopupControl;
 			if( c == null ) return null;
 			c.OwnerEdit = this;
+			c.OwnerItem = Properties;
 			c.Visible = true;
 			return new PopupContainerForm( this, c );
 		}

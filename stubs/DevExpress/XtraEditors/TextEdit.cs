@@ -24,7 +24,7 @@ namespace DevExpress.XtraEditors
 
 		public TextEdit()
 		{
-			maskBox.BorderStyle = BorderStyle.Fixed3D;
+			maskBox.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			maskBox.TextChanged += MaskBoxTextChanged;
 			AttachInner( maskBox );
 			Size = new Size( 100, maskBox.PreferredHeight );
@@ -117,6 +117,7 @@ namespace DevExpress.XtraEditors
 			maskBox.PasswordChar = p.PasswordChar;
 			maskBox.UseSystemPasswordChar = p.UseSystemPasswordChar;
 			maskBox.MaxLength = p.MaxLength > 0 ? p.MaxLength : 32767;
+			maskBox.BorderStyle = p.BorderStyle == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.Fixed3D;
 			maskBox.Visible = !IsTextEditorHidden;
 			UpdateMaskBoxProperties( false );
 			switch( p.Appearance.TextOptions.HAlignment != Utils.HorzAlignment.Default ? p.Appearance.TextOptions.HAlignment : p.DefaultAlignment )
@@ -338,6 +339,26 @@ namespace DevExpress.XtraEditors
 		{
 			base.OnClick( e );
 			ShowBrowser( EditValue );
+		}
+
+		/// <summary>A link with a picture and no text shows the picture instead of the text box.</summary>
+		internal override bool IsTextEditorHidden => Properties.Image != null && string.IsNullOrEmpty( Text );
+
+		internal override void OnPropertiesChanged()
+		{
+			base.OnPropertiesChanged();
+			Invalidate();
+		}
+
+		/// <summary>Draws the picture, vertically centred, where Properties.ImageAlignment puts it (centred by default).</summary>
+		protected override void OnPaint( PaintEventArgs e )
+		{
+			base.OnPaint( e );
+			Image image = Properties.Image;
+			if( image == null || !IsTextEditorHidden ) return;
+			Utils.HorzAlignment align = Properties.ImageAlignment;
+			int x = align == Utils.HorzAlignment.Near ? 0 : align == Utils.HorzAlignment.Far ? Width - image.Width : ( Width - image.Width ) / 2;
+			e.Graphics.DrawImage( image, x, ( Height - image.Height ) / 2, image.Width, image.Height );
 		}
 	}
 

@@ -208,6 +208,96 @@ namespace DevExpress.XtraRichEdit
 
 		public void SelectAll() { box.SelectAll(); }
 		public void DeselectAll() { box.Select( 0, 0 ); }
+
+		/// <summary>The bar manager whose menus the editor uses.</summary>
+		public DevExpress.Utils.Menu.IDXMenuManager MenuManager { get; set; }
+
+		/// <summary>Saves the document in a format. RTF and the text formats are written as the editor holds them,
+		/// OpenXml as a Word document of the text's paragraphs; Doc, OpenDocument and ePub are not supported.</summary>
+		public void SaveDocument( string fileName, DocumentFormat format )
+		{
+			if( format == DocumentFormat.Doc || format == DocumentFormat.OpenDocument || format == DocumentFormat.ePub || format == DocumentFormat.Undefined )
+				throw DevExpress.XtraGrid.Export.ExportWriters.NotSupported( format.ToString() );
+			if( format == DocumentFormat.OpenXml )
+			{
+				using( var doc = new NPOI.XWPF.UserModel.XWPFDocument() )
+				using( var stream = System.IO.File.Create( fileName ) )
+				{
+					foreach( string line in box.Lines ) doc.CreateParagraph().CreateRun().SetText( line );
+					doc.Write( stream );
+				}
+				return;
+			}
+			string text;
+			switch( format )
+			{
+				case DocumentFormat.Rtf: text = RtfText; break;
+				case DocumentFormat.Html: text = HtmlText; break;
+				case DocumentFormat.Mht: text = MhtText; break;
+				case DocumentFormat.WordML: text = WordMLText; break;
+				default: text = box.Text; break;
+			}
+			System.IO.File.WriteAllText( fileName, text, new System.Text.UTF8Encoding( false ) );
+		}
+
+		/// <summary>Writes the text as a PDF document, its paragraphs wrapped at 90 characters.</summary>
+		public void ExportToPdf( string fileName )
+		{
+			var lines = new System.Collections.Generic.List<string>();
+			foreach( string paragraph in box.Lines )
+			{
+				string rest = paragraph;
+				while( rest.Length > 90 )
+				{
+					int cut = rest.LastIndexOf( ' ', 90 );
+					if( cut <= 0 ) cut = 90;
+					lines.Add( rest.Substring( 0, cut ) );
+					rest = rest.Substring( cut ).TrimStart( ' ' );
+				}
+				lines.Add( rest );
+			}
+			using( var stream = System.IO.File.Create( fileName ) )
+				DevExpress.XtraReports.UI.ReportExport.Pdf( lines, stream );
+		}
+
+		/// <summary>Shows the print preview of the text.</summary>
+		public void ShowPrintPreview()
+		{
+			using( var doc = CreatePrintDocument() )
+			using( var dlg = new PrintPreviewDialog { Document = doc, UseAntiAlias = true } )
+				dlg.ShowDialog( FindForm() );
+		}
+
+		/// <summary>Asks for a printer, then prints the text.</summary>
+		public void ShowPrintDialog()
+		{
+			using( var doc = CreatePrintDocument() )
+			using( var dlg = new PrintDialog { Document = doc, UseEXDialog = true } )
+				if( dlg.ShowDialog( FindForm() ) == DialogResult.OK ) doc.Print();
+		}
+
+		/// <summary>Prints the text on the default printer.</summary>
+		public void Print()
+		{
+			using( var doc = CreatePrintDocument() ) doc.Print();
+		}
+
+		/// <summary>A document that prints the text in the editor's font, wrapped inside the page margins.</summary>
+		System.Drawing.Printing.PrintDocument CreatePrintDocument()
+		{
+			var doc = new System.Drawing.Printing.PrintDocument { DocumentName = Name };
+			string rest = string.Empty;
+			doc.BeginPrint += ( s, e ) => rest = box.Text;
+			doc.PrintPage += ( s, e ) =>
+			{
+				int chars, lines;
+				e.Graphics.MeasureString( rest, box.Font, e.MarginBounds.Size, System.Drawing.StringFormat.GenericTypographic, out chars, out lines );
+				e.Graphics.DrawString( rest.Substring( 0, chars ), box.Font, System.Drawing.Brushes.Black, e.MarginBounds, System.Drawing.StringFormat.GenericTypographic );
+				rest = rest.Substring( chars );
+				e.HasMorePages = rest.Length > 0 && chars > 0;
+			};
+			return doc;
+		}
 	}
 }
 

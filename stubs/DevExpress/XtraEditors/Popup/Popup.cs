@@ -2,27 +2,77 @@
 // calls in this code base only and built on plain System.Windows.Forms.
 namespace DevExpress.XtraEditors.Popup
 {
+	using System;
+	using System.Drawing;
 	using System.Windows.Forms;
 
-	/// <summary>The drop-down of a popup editor: a ToolStripDropDown hosting the popup content.</summary>
-	public class PopupBaseForm : ToolStripDropDown
+	/// <summary>The drop-down of a popup editor: a borderless form shown under the editor, hosting the popup
+	/// content. A click outside it (it loses activation), Escape or closing it only hides it, so the content
+	/// stays for the next drop-down.</summary>
+	public class PopupBaseForm : Form
 	{
-		readonly ToolStripControlHost host;
-
 		public PopupBaseForm( PopupBaseEdit ownerEdit, Control content )
 		{
 			OwnerEdit = ownerEdit;
 			Content = content;
-			AutoSize = true;
-			Padding = Padding.Empty;
-			host = new ToolStripControlHost( content ) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = content.Size };
-			Items.Add( host );
+			FormBorderStyle = FormBorderStyle.None;
+			ShowInTaskbar = false;
+			StartPosition = FormStartPosition.Manual;
+			ClientSize = content.Size;
+			Controls.Add( content );
 		}
 
 		public PopupBaseEdit OwnerEdit { get; }
 
 		/// <summary>The control shown in the drop-down.</summary>
 		public Control Content { get; }
+
+		/// <summary>Raised when the drop-down hides itself (a click outside, Escape, closing the window).</summary>
+		internal event EventHandler Dismissed;
+
+		/// <summary>Shows the drop-down under the editor, owned by the editor's form.</summary>
+		internal void ShowUnder( Control editor )
+		{
+			Owner = editor.FindForm();
+			Location = editor.PointToScreen( new Point( 0, editor.Height ) );
+			Show();
+			Content.Focus();
+		}
+
+		/// <summary>An undocked content follows the size of the drop-down.</summary>
+		protected override void OnResize( EventArgs e )
+		{
+			base.OnResize( e );
+			if( Content != null && Content.Dock == DockStyle.None ) Content.Size = ClientSize;
+		}
+
+		protected override void OnDeactivate( EventArgs e )
+		{
+			base.OnDeactivate( e );
+			Dismiss();
+		}
+
+		protected override bool ProcessDialogKey( Keys keyData )
+		{
+			if( keyData != Keys.Escape ) return base.ProcessDialogKey( keyData );
+			Dismiss();
+			return true;
+		}
+
+		protected override void OnFormClosing( FormClosingEventArgs e )
+		{
+			base.OnFormClosing( e );
+			if( e.CloseReason != CloseReason.UserClosing ) return;
+			e.Cancel = true;
+			Dismiss();
+		}
+
+		void Dismiss()
+		{
+			if( !Visible ) return;
+			Hide();
+			Dismissed?.Invoke( this, EventArgs.Empty );
+		}
 	}
 
 	/// <summary>Drop-down of a PopupContainerEdit.</summary>

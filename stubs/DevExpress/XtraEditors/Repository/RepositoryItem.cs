@@ -148,15 +148,33 @@ namespace DevExpress.XtraEditors.Repository
 		/// <summary>The text shown for a value: NullText for null, else the format's text, then CustomDisplayText.</summary>
 		public virtual string GetDisplayText( FormatInfo format, object editValue )
 		{
-			string text = editValue == null || editValue is DBNull ? NullText : ( format ?? DisplayFormat ).GetDisplayText( editValue );
-			if( CustomDisplayText != null )
-			{
-				CustomDisplayTextEventArgs e = new CustomDisplayTextEventArgs( editValue, text );
-				CustomDisplayText( ownerEdit ?? (object)this, e );
-				text = e.DisplayText;
-			}
-			return text;
+			string text = IsNullValue( editValue ) ? NullText : ( format ?? DisplayFormat ).GetDisplayText( editValue );
+			return RaiseCustomDisplayText( format, editValue, text );
 		}
+
+		/// <summary>Whether a value counts as empty: null or DBNull.</summary>
+		protected internal virtual bool IsNullValue( object editValue ) { return editValue == null || editValue is DBNull; }
+
+		/// <summary>The text shown for an empty value.</summary>
+		protected virtual string GetNullText( FormatInfo format ) { return NullText; }
+
+		/// <summary>The value as it is handed to the display format (this item changes nothing).</summary>
+		protected virtual object DoFormatEditValue( object editValue ) { return editValue; }
+
+		/// <summary>A display text as the editor shows it: never null.</summary>
+		protected virtual string GetNormalizedText( string text ) { return text ?? string.Empty; }
+
+		/// <summary>Lets the CustomDisplayText handlers replace the text shown for a value.</summary>
+		protected virtual string RaiseCustomDisplayText( FormatInfo format, object editValue, string displayText )
+		{
+			if( CustomDisplayText == null ) return displayText;
+			CustomDisplayTextEventArgs e = new CustomDisplayTextEventArgs( editValue, displayText );
+			CustomDisplayText( EventSender, e );
+			return e.DisplayText;
+		}
+
+		/// <summary>The sender of this item's events: the owner editor, else the item.</summary>
+		protected object GetEventSender() { return EventSender; }
 
 		public string GetDisplayText( object editValue ) { return GetDisplayText( DisplayFormat, editValue ); }
 

@@ -32,6 +32,10 @@ namespace DevExpress.XtraEditors.Repository
 		public bool UseSystemPasswordChar { get; set; }
 		public bool HideSelection { get; set; } = true;
 
+		/// <summary>When EditValueChanged fires: at once (Default) or after typing pauses (Buffered); this build
+		/// keeps the setting and fires at once.</summary>
+		public EditValueChangedFiringMode EditValueChangedFiringMode { get; set; }
+
 		/// <summary>Up/Down keys (or spin buttons) in the editor.</summary>
 		public event SpinEventHandler Spin;
 
@@ -62,6 +66,7 @@ namespace DevExpress.XtraEditors.Repository
 				maxLength = source.maxLength;
 				UseSystemPasswordChar = source.UseSystemPasswordChar;
 				HideSelection = source.HideSelection;
+				EditValueChangedFiringMode = source.EditValueChangedFiringMode;
 			}
 			finally
 			{
@@ -355,7 +360,6 @@ namespace DevExpress.XtraEditors.Repository
 		public decimal MaxValue { get; set; }
 		public decimal Increment { get; set; } = 1;
 		public bool IsFloatValue { get; set; } = true;
-		public EditValueChangedFiringMode EditValueChangedFiringMode { get; set; }
 
 		public override void Assign( RepositoryItem item )
 		{
@@ -366,7 +370,6 @@ namespace DevExpress.XtraEditors.Repository
 			MaxValue = source.MaxValue;
 			Increment = source.Increment;
 			IsFloatValue = source.IsFloatValue;
-			EditValueChangedFiringMode = source.EditValueChangedFiringMode;
 		}
 	}
 
@@ -471,7 +474,7 @@ namespace DevExpress.XtraEditors.Repository
 		public BorderStyles BorderStyle { get; set; }
 		public bool ShowMenu { get; set; } = true;
 		public CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
-		public int ZoomAccelerationFactor { get; set; } = 1;
+		public double ZoomAccelerationFactor { get; set; } = 1;
 
 		public override void Assign( RepositoryItem item )
 		{
@@ -494,6 +497,14 @@ namespace DevExpress.XtraEditors.Repository
 
 		public bool SingleClick { get; set; }
 
+		/// <summary>The picture shown with the link text.</summary>
+		public Image Image { get { return image; } set { image = value; OnPropertiesChanged(); } }
+		Image image;
+
+		/// <summary>Where the picture sits beside the text.</summary>
+		public HorzAlignment ImageAlignment { get { return imageAlignment; } set { imageAlignment = value; OnPropertiesChanged(); } }
+		HorzAlignment imageAlignment = HorzAlignment.Default;
+
 		internal bool RaiseOpenLink( OpenLinkEventArgs e ) { OpenLink?.Invoke( EventSender, e ); return e.Handled; }
 	}
 
@@ -501,7 +512,14 @@ namespace DevExpress.XtraEditors.Repository
 	{
 		public override string EditorTypeName => "PopupContainerEdit";
 
-		public PopupContainerControl PopupControl { get; set; }
+		PopupContainerControl popupControl;
+
+		public PopupContainerControl PopupControl
+		{
+			get { return popupControl; }
+			set { popupControl = value; if( value != null ) value.OwnerItem = this; }
+		}
+
 		public bool ShowPopupCloseButton { get; set; } = true;
 		public bool CloseOnOuterMouseClick { get; set; } = true;
 
@@ -518,9 +536,39 @@ namespace DevExpress.XtraEditors.Repository
 	{
 		public override string EditorTypeName => "LookUpEdit";
 
-		public object DataSource { get; set; }
+		/// <summary>Raised when the editor is left with a text that matches no row; a handler that sets Handled
+		/// makes e.DisplayValue the value.</summary>
+		public event ProcessNewValueEventHandler ProcessNewValue;
+
+		public object DataSource
+		{
+			get { return DataAdapter.DataSource; }
+			set { DataAdapter.DataSource = value; }
+		}
+
 		public string DisplayMember { get; set; } = string.Empty;
 		public string ValueMember { get; set; } = string.Empty;
+
+		/// <summary>The rows of the drop-down list before it scrolls.</summary>
+		public int DropDownRows { get; set; } = 7;
+
+		/// <summary>Whether the drop-down list shows its column headers.</summary>
+		public bool ShowHeader { get; set; } = true;
+
+		/// <summary>Whether typing opens the drop-down at once.</summary>
+		public bool ImmediatePopup { get; set; }
+
+		/// <summary>Whether a typed text that matches no row is kept as the value without ProcessNewValue.</summary>
+		public DefaultBoolean AcceptEditorTextAsNewValueBase { get; set; } = DefaultBoolean.Default;
+
+		/// <summary>Holds the data source the rows come from.</summary>
+		protected BindingSource DataAdapter { get; } = new BindingSource();
+
+		internal bool RaiseProcessNewValue( ProcessNewValueEventArgs e )
+		{
+			ProcessNewValue?.Invoke( EventSender, e );
+			return e.Handled;
+		}
 	}
 
 	public class RepositoryItemColorEdit : RepositoryItemPopupBase

@@ -138,6 +138,12 @@ namespace DevExpress.XtraReports.UI
 				foreach( VisualBrick b in row ) texts.Add( b.Text );
 				lines.Add( string.Join( "   ", texts ) );
 			}
+			Pdf( lines, stream );
+		}
+
+		/// <summary>A PDF with the given text lines, 60 a page, in Helvetica, on A4 pages.</summary>
+		internal static void Pdf( List<string> lines, Stream stream )
+		{
 			const int perPage = 60;
 			int pageCount = Math.Max( 1, ( lines.Count + perPage - 1 ) / perPage );
 			var objects = new List<string>();

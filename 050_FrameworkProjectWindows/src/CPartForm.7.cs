@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Data;
 using System.Drawing;
 using System.ComponentModel;
@@ -93,19 +94,7 @@ namespace Framework.Project.Windows
 				{
 					CProjectHelper.ObjectRelationEditorOpenEnabled = ObjectRelationEditorOpenEnabled;
 				}
-				Result.Handler.ContextMenu.DefaultViewSettings += ((CGridControl _Result, CContextMenuSettings Settings) =>
-				{					
-					if(!Settings.IsSelection) return;
-					// The tag is either the control info itself or a part table info; both paths
-					// lead to the record list settings whose name keys the stored default view
-					// settings.
-					CRecordListSettingsInfo RecordListSettingsInfo = _Result.Tag is CPartFormTableControlInfo ? (CRecordListSettingsInfo)((CPartFormTableControlInfo)_Result.Tag).PartTableInfo : ((CPartTableInfo)_Result.Tag).RecordListSettingsInfo;
-					// The conditional formats are rebuilt only when the default settings were
-					// actually copied onto the grid.
-					if(!Framework.Project.Data.CDataHelper.CopyDefaultViewSettings(RecordListSettingsInfo.Name, Settings, _Result)) return;
-					((CGridView)_Result.MainView).FormatConditions.Clear();
-					foreach(CObjectInfo Info in Settings.GridInfo.RealConditionalFormatInfos) if(Info is IConditionalFormatInfo) InitConditionalFormat((CGridView)_Result.MainView, (IConditionalFormatInfo)Info);					
-				});
+				Result.Handler.ContextMenu.DefaultSettings += OnDefaultViewSettings;
 			}
 			else if(TableInfo.ChooseConstantField != null)
 			{
@@ -180,11 +169,11 @@ namespace Framework.Project.Windows
 					// rebuilding the selection does not rewrite the table filter or the active row
 					// view once per selected row.
 					if(SuspendSelectionChanged) return;
-					FormInfo.UpdateTableFilter(Table, ControlInfo.PartTableInfo, this);
-					// The focused data row wins; with no focused row the table's current row is
-					// used only when no row filter is set, otherwise the active row view is
-					// cleared to null.
-					Table.ActiveRowView = View.GetFocusedDataRow() ?? (Table.DataView.RowFilter != "" ? null : Table.CurrentRow);
+					// When the controller row is null the change covers many rows: all rows of the
+					// choice data are sent, selected only if any row is still selected.
+					var CurrentRow = View.GetRow(e.ControllerRow);
+					var SelectedRows = View.GetSelectedRows();
+					CProjectHelper.SelectRows(Part, Table, Table.ObjectInfo, CurrentRow != null ? View.IsRowSelected(e.ControllerRow) : !CUtils.IsNullOrEmpty(SelectedRows), CurrentRow == null, false, true, CurrentRow == null ? (DataSource != null && !CUtils.IsNullOrEmpty(SelectedRows) ? new ArrayList(DataSource.DefaultView).ToArray() : null) : new object[] { CurrentRow });
 				};
 				View.DataSourceChanged += delegate(object Sender, EventArgs e)
 				{

@@ -10,5 +10,7 @@ namespace Framework.Project.Info
         CGridInfo GridInfo { get; }
 
         CProjectInfo ProjectInfo { get; }
+
+        string Caption { get; }
     }
 }

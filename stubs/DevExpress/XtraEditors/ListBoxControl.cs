@@ -123,4 +123,15 @@ namespace DevExpress.XtraEditors
 
 		public void SetItemCheckState( int index, CheckState state ) { CheckedList.SetItemCheckState( index, state ); }
 	}
+
+	/// <summary>The checked list's Add( value, description, checkState, enabled ) on its item list.</summary>
+	public static class CheckedListBoxItems
+	{
+		public static void Add( this ListBox.ObjectCollection items, object value, string description, CheckState checkState, bool enabled )
+		{
+			CheckedListBoxItem item = new CheckedListBoxItem( value, description, checkState ) { Enabled = enabled };
+			if( items is CheckedListBox.ObjectCollection ) ( (CheckedListBox.ObjectCollection)items ).Add( item, checkState );
+			else items.Add( item );
+		}
+	}
 }

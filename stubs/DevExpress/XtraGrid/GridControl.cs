@@ -306,9 +306,32 @@ namespace DevExpress.XtraGrid
 
 		public string RelationName { get; }
 		public BaseView LevelTemplate { get; internal set; }
+
+		/// <summary>The detail levels under this one, by relation name.</summary>
+		public GridLevelNodeCollection Nodes { get; } = new GridLevelNodeCollection();
+
+		internal GridLevelNode FindNested( BaseView view )
+		{
+			foreach( GridLevelNode node in Nodes )
+			{
+				GridLevelNode found = node.LevelTemplate == view ? node : node.FindNested( view );
+				if( found != null ) return found;
+			}
+			return null;
+		}
 	}
 
-	/// <summary>The root level; detail levels are not shown by this grid, so every view is on the main level.</summary>
+	public class GridLevelNodeCollection : Collection<GridLevelNode>
+	{
+		public GridLevelNode Add( string relationName, BaseView levelTemplate )
+		{
+			GridLevelNode node = new GridLevelNode( relationName, levelTemplate );
+			Add( node );
+			return node;
+		}
+	}
+
+	/// <summary>The root level; detail levels are kept in Nodes but not shown by this grid, so other views are on the main level.</summary>
 	public class GridLevelTree : GridLevelNode
 	{
 		readonly GridControl grid;
@@ -318,7 +341,8 @@ namespace DevExpress.XtraGrid
 		public GridLevelNode Find( BaseView view )
 		{
 			LevelTemplate = grid.MainView;
-			return view != null && grid.ViewCollection.Contains( view ) ? this : null;
+			GridLevelNode nested = view != null && view != grid.MainView ? FindNested( view ) : null;
+			return nested ?? ( view != null && grid.ViewCollection.Contains( view ) ? this : null );
 		}
 	}
 

@@ -488,6 +488,14 @@ namespace DevExpress.XtraTreeList
 			return n;
 		}
 
+		/// <summary>Adds a node as above and keeps tag in its Tag.</summary>
+		public TreeListNode AppendNode( object nodeData, TreeListNode parentNode, object tag )
+		{
+			TreeListNode n = AppendNode( nodeData, parentNode );
+			n.Tag = tag;
+			return n;
+		}
+
 		public TreeListNode AppendNode( object nodeData, int parentNodeId ) { return AppendNode( nodeData, FindNodeByID( parentNodeId ) ); }
 
 		internal static string FieldKey( TreeListColumn c ) { return string.IsNullOrEmpty( c.FieldName ) ? c.Name : c.FieldName; }

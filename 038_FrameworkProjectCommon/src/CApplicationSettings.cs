@@ -97,6 +97,23 @@ namespace Framework.Project.Common
 		}
 
 		/// <summary>
+		/// The file of the local designer help database; it need not exist.
+		/// </summary>
+		public string GetProjectDesignerHelpDatabaseFileName()
+		{
+			return GetLoaderLocalConnectionInfo().GetFileName( GetHelpLoaderLocalAccessInfo().DatabaseName );
+		}
+
+		/// <summary>
+		/// The file of the local user groups database (ProjectName + "_UserGroups" in the program
+		/// folder); it need not exist.
+		/// </summary>
+		public string GetProjectDesignerUserGroupsDatabaseFileName()
+		{
+			return GetLoaderLocalConnectionInfo().GetFileName( ProjectName + "_UserGroups" );
+		}
+
+		/// <summary>
 		/// Gives the local data the local file-based server and a database named after the project
 		/// when they are not set yet.
 		/// </summary>

@@ -352,8 +352,18 @@ namespace Framework.Project.Common {
 					ResumeAll();
 			}
 		}
+		/// <summary>
+		/// True while the part's rows are being cleared, so handlers can tell rows removed by a
+		/// clear from rows deleted one by one.
+		/// </summary>
+		public bool ClearingData { get; protected set; }
 		public override void ClearData() {
-			base.ClearData();
+			ClearingData = true;
+			try {
+				base.ClearData();
+			}finally {
+				ClearingData = false;
+			}
 			ClearRecordOwner();
 			if(ResetVirtualAutoIncrementFieldCurrentValuesWhenClearingData)
 				ResetVirtualAutoIncrementFieldCurrentValues();

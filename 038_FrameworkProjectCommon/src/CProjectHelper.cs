@@ -30,6 +30,14 @@ namespace Framework.Project.Common
         public static bool ObjectRelationEditorOpenEnabled { get; set; } = true;
 
         /// <summary>
+        /// The custom version, the demo user and the messenger settings may be changed; off until
+        /// the settings form's hidden hotkeys switch them on.
+        /// </summary>
+        public static bool CustomVersionChangeEnabled { get; set; }
+        public static bool DemoUserChangeEnabled { get; set; }
+        public static bool MessengerChangeEnabled { get; set; }
+
+        /// <summary>
         /// File dialog filters of the data transfer files, indexed by <see cref="CDataTransferFileType"/>.
         /// </summary>
         public static readonly string[] DataTransferFileFilters = { Framework.IO.CIOHelper.XmlFilesFilter, Framework.IO.CIOHelper.ExcelFilesFilter, Framework.IO.CIOHelper.ExcelOpenXmlFilesFilter };

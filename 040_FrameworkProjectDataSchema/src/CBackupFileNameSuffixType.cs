@@ -12,6 +12,7 @@ namespace Framework.Project.Data.Schema
 		/// </summary>
 		None = 0,
 		Date,
-		DateTime
+		DateTime,
+		CompanyCodeAndDate
 	}
 }

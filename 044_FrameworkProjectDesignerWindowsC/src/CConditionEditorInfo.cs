@@ -32,7 +32,11 @@ namespace Framework.Project.Designer.Windows.Common.Library
         public string FieldName { get; set; }
         public string ProjectIDFieldName { get; set; }
         public int ProjectID { get; set; }
-        public CFieldOwnerObjectType ObjectType { get; set; }
+        /// <summary>
+        /// A boxed object type enum (CFieldOwnerObjectType, CSelectionObjectType,
+        /// CReportDataObjectType ...); the project info's lookup dispatches on its runtime type.
+        /// </summary>
+        public object ObjectType { get; set; }
         public string ObjectIDFieldName { get; set; }
         public int ObjectID { get; set; }
         public string SubObjectIDFieldName { get; set; }

@@ -42,7 +42,7 @@ namespace Framework.Project.Designer.Windows.Common.Library
 				// snapshot as unsaved changes.
 				LClientPart.Modified = false;
 
-				CPartForm.CreateAndShow(LClientPart, LPartInfo.MainTableInfo.ControlInfo.TableFormInfo, null);
+				CPartForm.CreateAndShow(LClientPart, LPartInfo.MainTableInfo.ControlInfo.TableFormInfo);
 			}
 			return null;
 		}

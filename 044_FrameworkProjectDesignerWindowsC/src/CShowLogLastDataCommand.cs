@@ -31,7 +31,7 @@ namespace Framework.Project.Designer.Windows.Common.Library
 				CClientPart
 					LClientPart = CClientPart.Create(ProjectAdapter, LPartInfo, null, null, null, null);
 
-				CPartForm.CreateAndShow(LClientPart, LPartInfo.MainTableInfo.ControlInfo.TableFormInfo, null);
+				CPartForm.CreateAndShow(LClientPart, LPartInfo.MainTableInfo.ControlInfo.TableFormInfo);
 			}
 			return null;
 		}

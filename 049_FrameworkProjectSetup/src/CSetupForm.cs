@@ -39,6 +39,7 @@ using DevExpress.XtraBars;
 using System.Globalization;
 using System.ComponentModel;
 using System.Resources;
+using CBaseForm = Framework.Project.Windows.CBaseForm;
 
 namespace Framework.Project.Setup
 {
@@ -323,7 +324,7 @@ namespace Framework.Project.Setup
         {
             this.DatabaseType = DatabaseType;
 
-            btnInstallDatabaseServer.Enabled = (DatabaseType == CDatabaseType.MSSql);
+            btnInstallDatabaseServer.Enabled = (DatabaseType == CDatabaseType.MSSqlServer);
         }
 
         /// <summary>
@@ -1037,7 +1038,7 @@ namespace Framework.Project.Setup
                 {
                     // The default instance follows the chosen edition: Express uses LocalDB, and
                     // the others use the local SQLEXPRESS instance.
-                    Settings.ConnectionInfo = new CDbServerConnectionInfo(SqlServerEdition == CSqlServerEdition.Express ? @"(LOCALDB)\V11.0" : @".\SQLEXPRESS", true);
+                    Settings.ConnectionInfo = new CDbServerConnectionInfo(SqlServerEdition == CSqlServerEdition.Express ? @"(LOCALDB)\V11.0" : @".\SQLEXPRESS", true, null, null);
                 }
 
                 // With AskConnectionInfo false, only the saved connection is tested. If that test
@@ -1204,7 +1205,7 @@ namespace Framework.Project.Setup
             {
                 // CommonProjects must be set before CreateProjectApplication, which is expected to
                 // read it.
-                CProjectAdapterBase.CommonProjects = CProjectHelper.CreateProjectListWithLoader(true, false, false, CProjectInfoState.None);
+                CProjectAdapterBase.CommonProjects = CProjectHelper.CreateProjectListWithLoader(true, false, false, CProjectInfoState.Nothing);
 
                 try
                 {
@@ -1367,9 +1368,9 @@ namespace Framework.Project.Setup
                 // Starts true for any MSSql connection. It is cleared by the first database that
                 // can be backed up but is not local. Without Ask the loop never runs, and this
                 // stays true.
-                bool LocalMSSqlServerConnection = (Settings.ConnectionInfo.DatabaseType == CDatabaseType.MSSql);
+                bool LocalMSSqlServerConnection = (Settings.ConnectionInfo.DatabaseType == CDatabaseType.MSSqlServer);
 
-                if (Ask && (Settings.ConnectionInfo.DatabaseType == CDatabaseType.MSSql))
+                if (Ask && (Settings.ConnectionInfo.DatabaseType == CDatabaseType.MSSqlServer))
                 {
                     foreach (CDatabaseInfo DatabaseInfo in Databases)
                     {
@@ -1588,7 +1589,7 @@ namespace Framework.Project.Setup
 
                 try
                 {
-                    if (!CBaseForm.Helper.CheckAuthentication(CAuthenticationType.U))
+                    if (!CBaseForm.Helper.CheckAuthentication(CAuthenticationType.UserInformation))
                     {
                         return false;
                     }
@@ -1608,7 +1609,7 @@ namespace Framework.Project.Setup
 
                         // The count only feeds the confirmation text. With zero rows the table is
                         // still truncated and shrunk without a second question.
-                        int Count = CDbSchemaChanger.ExecuteAndLogCommand(Connection, SqlBuilder.GetAggregateValueSelect(Projects.LogsTable.KeyFieldInfo, CAggregateFunction.Count).ToSql(Settings.ConnectionInfo.DatabaseType), null, CCommandExecuteType.ExecuteScalar);
+                        int Count = CDbSchemaChanger.ExecuteAndLogCommand(Connection, SqlBuilder.GetAggregateValueSelect(Projects.LogsTable.KeyFieldInfo, CAggregateFunction.Count, null).ToSql(Settings.ConnectionInfo.DatabaseType), null, CCommandExecuteType.Scalar);
 
                         if (Count > 0)
                         {
@@ -1618,7 +1619,7 @@ namespace Framework.Project.Setup
                             }
                         }
 
-                        CDbSchemaChanger.ExecuteAndLogCommand(Connection, SqlBuilder.GetTruncateTable(Projects.LogsTable).ToSql(Settings.ConnectionInfo.DatabaseType), null, CCommandExecuteType.ExecuteNonQuery);
+                        CDbSchemaChanger.ExecuteAndLogCommand(Connection, SqlBuilder.GetTruncateTable(Projects.LogsTable).ToSql(Settings.ConnectionInfo.DatabaseType), null, CCommandExecuteType.NonQuery);
                         
                         CDbSchemaChanger.ShrinkDatabase(Settings.ConnectionInfo, AccessInfo);
                     }
@@ -1680,9 +1681,10 @@ namespace Framework.Project.Setup
 
                     try
                     {
-                        // The loader reads from the connection just set up, so it is copied into
-                        // OriginalLoaderConnectionInfo before the setup project list is built.
-                        Settings.ConnectionInfo.CopyTo(Settings.OriginalLoaderConnectionInfo);
+                        // The loader reads from the connection just set up, so a copy of it becomes
+                        // OriginalLoaderConnectionInfo (null until set) before the setup project
+                        // list is built.
+                        Settings.OriginalLoaderConnectionInfo = Settings.ConnectionInfo.Copy();
 
                         CProjectInfoList SetupProjects = CProjectHelper.CreateProjectListWithLoader(false, false, true, null);
                         // Only the projects that already exist in CommonProjects are loaded from
@@ -1937,7 +1939,7 @@ namespace Framework.Project.Setup
 
                     if (Ask)
                     {
-                        if (Result == CCreateDefaultUserResult.AlreadyExists)
+                        if (Result == CCreateDefaultUserResult.Exists)
                         {
                             MessageBox.Show(this, Properties.Resources.strDefaultUserCreatedBefore, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
@@ -1993,7 +1995,7 @@ namespace Framework.Project.Setup
 
                 try
                 {
-                    if (!CBaseForm.Helper.CheckAuthentication(CAuthenticationType.U))
+                    if (!CBaseForm.Helper.CheckAuthentication(CAuthenticationType.UserInformation))
                     {
                         return;
                     }
@@ -2051,7 +2053,7 @@ namespace Framework.Project.Setup
 
                 try
                 {
-                    if (Ask && !CBaseForm.Helper.CheckAuthentication(CAuthenticationType.U))
+                    if (Ask && !CBaseForm.Helper.CheckAuthentication(CAuthenticationType.UserInformation))
                     {
                         return false;
                     }
@@ -2138,7 +2140,7 @@ namespace Framework.Project.Setup
 
         protected virtual bool LicenseSettings()
         {
-            return CLicenseWindowsHelper.Show(Settings.LicenseInfo, Settings.LicenseSettings);
+            return CLicenseWindowsHelper.Show(Settings.LicenseInfo, Settings.LicenseSettings, null);
         }
 
         /// <summary>
@@ -2228,8 +2230,9 @@ namespace Framework.Project.Setup
 
         protected virtual void bbiExportUserReports_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // Combines the part and table flags, so both kinds are exported together.
-            ExportUserDatas(CUserDataTableType.Part | CUserDataTableType.Table);
+            // Combines the part report and data object (table) report flags, so both kinds are
+            // exported together.
+            ExportUserDatas(CUserDataTableType.Reports | CUserDataTableType.DataObjectReports);
         }
 
         protected virtual void btnCreateDefaultUser_Click(object sender, EventArgs e)

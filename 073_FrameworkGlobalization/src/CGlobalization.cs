@@ -117,6 +117,25 @@ namespace Framework.Globalization
     }
 
     /// <summary>
+    /// The cultures for which a satellite resource assembly of Type's assembly ships: the
+    /// subfolders of the assembly's folder that are named after a culture and hold
+    /// the assembly name plus ".resources.dll".
+    /// </summary>
+    public static IEnumerable<CultureInfo> EnumSatelliteLanguages(Type Type)
+    {
+      string DirectoryName = System.IO.Path.GetDirectoryName(Type.Assembly.Location);
+      string FileName = Type.Assembly.GetName().Name + ".resources.dll";
+      foreach (string SubDirectoryName in System.IO.Directory.GetDirectories(DirectoryName))
+      {
+        if (!System.IO.File.Exists(System.IO.Path.Combine(SubDirectoryName, FileName)))
+          continue;
+        CultureInfo Culture = GetCulture(System.IO.Path.GetFileName(SubDirectoryName), null, true);
+        if (Culture != null)
+          yield return Culture;
+      }
+    }
+
+    /// <summary>
     /// The culture names of the list, joined by ';' (the form the culture lists are stored in).
     /// </summary>
     public static string GetCultureNames(IEnumerable<CultureInfo> Cultures)

@@ -186,6 +186,15 @@ namespace Framework.Registry {
 		}
 
 		/// <summary>
+		/// True when Windows PowerShell is installed: its setup sets the DWORD "Install" to 1 below
+		/// HKLM\SOFTWARE\Microsoft\PowerShell\1 (every version keeps that key).
+		/// </summary>
+		public static bool IsPowerShellInstalled() {
+			object Value = null;
+			return Read( RegistryHive.LocalMachine, @"SOFTWARE\Microsoft\PowerShell\1", "Install", ref Value ) && Convert.ToInt32( Value ) == 1;
+		}
+
+		/// <summary>
 		/// Makes Windows run CommandLine once at the user's next log-on (the RunOnce key), under Name.
 		/// </summary>
 		public static bool WriteToStartup( string Name, string CommandLine ) {

@@ -168,6 +168,15 @@ namespace Framework.Project.Info
 			return CProjectInfoHelper.GetCheckVersionMessage(Version, this.Version, Name, Properties.Resources.strDatabaseVersionGreaterThanRequiredVersion, Properties.Resources.strDatabaseVersionLessThanRequiredVersion);
 		}
 
+		/// <summary>
+		/// The database name qualified by its project's name ("[Project].[Database]"), so messages
+		/// that span several projects tell the databases apart; the plain name without a project.
+		/// </summary>
+		public string GetLongName()
+		{
+			return ProjectInfo == null ? Name : CProjectInfoHelper.JoinObjectNames(ProjectInfo.Name, Name);
+		}
+
 		public bool IsProjectDesignerDatabase()
 		{
 			return IsProjectDesignerDatabase(CProjectInfoHelper.ProjectDesignerDatabaseName);

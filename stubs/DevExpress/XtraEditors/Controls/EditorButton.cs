@@ -60,6 +60,12 @@ namespace DevExpress.XtraEditors.Controls
 			Shortcut = shortcut;
 		}
 
+		public EditorButton( ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, HorzAlignment imageAlignment, Image image, KeyShortcut shortcut, string toolTip )
+			: this( kind, caption, width, enabled, visible, isLeft, imageAlignment, image, shortcut )
+		{
+			this.toolTip = toolTip ?? string.Empty;
+		}
+
 		public EditorButton( ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, ImageLocation imageLocation, Image image, KeyShortcut shortcut,
 			AppearanceObject appearance, string toolTip, object tag, SuperToolTip superTip, bool enableImageTransparency )
 			: this( kind, caption, width, enabled, visible, isLeft, HorzAlignment.Center, image, shortcut )

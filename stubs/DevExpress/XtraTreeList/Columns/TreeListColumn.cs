@@ -119,6 +119,16 @@ namespace DevExpress.XtraTreeList.Columns
 					default: return typeof( object );
 				}
 			}
+			set
+			{
+				if( value == null ) UnboundType = UnboundColumnType.Bound;
+				else if( value == typeof( int ) ) UnboundType = UnboundColumnType.Integer;
+				else if( value == typeof( decimal ) ) UnboundType = UnboundColumnType.Decimal;
+				else if( value == typeof( DateTime ) ) UnboundType = UnboundColumnType.DateTime;
+				else if( value == typeof( string ) ) UnboundType = UnboundColumnType.String;
+				else if( value == typeof( bool ) ) UnboundType = UnboundColumnType.Boolean;
+				else UnboundType = UnboundColumnType.Object;
+			}
 		}
 
 		public SummaryItemType SummaryFooter { get; set; } = SummaryItemType.None;

@@ -102,14 +102,14 @@ namespace DevExpress.Utils
 		public int FontSizeDelta
 		{
 			get { return font == null ? 0 : (int)Math.Round( font.Size - System.Windows.Forms.Control.DefaultFont.Size ); }
-			set { Font baseFont = System.Windows.Forms.Control.DefaultFont; Font = new Font( baseFont.FontFamily, baseFont.Size + value, font != null ? font.Style : baseFont.Style ); }
+			set { Font baseFont = System.Windows.Forms.Control.DefaultFont; Font = new Font( baseFont.Name, baseFont.Size + value, font != null ? font.Style : baseFont.Style ); }
 		}
 
 		/// <summary>Styles added to the default font.</summary>
 		public FontStyle FontStyleDelta
 		{
 			get { return font == null ? FontStyle.Regular : font.Style; }
-			set { Font f = Font; Font = new Font( f.FontFamily, f.Size, value ); }
+			set { Font f = Font; Font = new Font( f.Name, f.Size, value ); }
 		}
 
 		/// <summary>Shortcut for TextOptions.HAlignment.</summary>

@@ -309,7 +309,7 @@ namespace DevExpress.XtraEditors
 		public HyperLinkEdit()
 		{
 			MaskBox.ForeColor = Color.Blue;
-			MaskBox.Font = new Font( MaskBox.Font, FontStyle.Underline );
+			MaskBox.Font = new Font( MaskBox.Font.Name, MaskBox.Font.Size, FontStyle.Underline );
 			MaskBox.Cursor = Cursors.Hand;
 		}
 

@@ -461,7 +461,7 @@ namespace DevExpress.XtraLayout
 				else if( item is LayoutGroup group && group.Parent != null && group.GroupBordersVisible && group.TextVisible )
 				{
 					e.Graphics.DrawRectangle( SystemPens.ControlDark, new Rectangle( item.Bounds.X, item.Bounds.Y, item.Bounds.Width - 1, item.Bounds.Height - 1 ) );
-					TextRenderer.DrawText( e.Graphics, group.Text, new Font( Font, FontStyle.Bold ), new Point( item.Bounds.X + 4, item.Bounds.Y + 3 ), ForeColor );
+					using( Font bold = new Font( Font.Name, Font.Size, FontStyle.Bold ) ) TextRenderer.DrawText( e.Graphics, group.Text, bold, new Point( item.Bounds.X + 4, item.Bounds.Y + 3 ), ForeColor );
 				}
 				else if( item is TabbedGroup tabbed && tabbed.TabPages.Count > 0 )
 				{

@@ -280,7 +280,7 @@ namespace DevExpress.XtraNavBar
 				{
 					AppearanceObject a = group.Appearance.Options.UseBackColor ? group.Appearance : Appearance.GroupHeader;
 					using( var back = new SolidBrush( a.Options.UseBackColor ? a.BackColor : SystemColors.ControlLight ) ) g.FillRectangle( back, r );
-					DrawText( g, ( group.Expanded ? "▾ " : "▸ " ) + group.Caption, a.Options.UseFont ? a.Font : new Font( Font, FontStyle.Bold ), a.Options.UseForeColor ? a.ForeColor : SystemColors.ControlText, r, group.SmallImage );
+					using( Font bold = new Font( Font.Name, Font.Size, FontStyle.Bold ) ) DrawText( g, ( group.Expanded ? "▾ " : "▸ " ) + group.Caption, a.Options.UseFont ? a.Font : bold, a.Options.UseForeColor ? a.ForeColor : SystemColors.ControlText, r, group.SmallImage );
 				}
 				else if( entry.Value is NavBarItemLink link )
 				{

@@ -266,7 +266,7 @@ namespace DevExpress.XtraPrinting
 
 		internal static void DrawPage( Page page, Graphics g, Rectangle bounds )
 		{
-			using( var font = new Font( FontFamily.GenericSansSerif, 9f ) )
+			using( var font = new Font( Control.DefaultFont.Name, 9f ) )
 			{
 				float y = bounds.Top;
 				foreach( List<VisualBrick> row in page.Rows )

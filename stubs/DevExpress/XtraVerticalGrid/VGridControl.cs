@@ -269,7 +269,7 @@ namespace DevExpress.XtraVerticalGrid
 				if( cells.Length == 0 )
 				{
 					int i = grid.Rows.Add( new string( ' ', level * 3 ) + r.Properties.Caption, string.Empty );
-					grid.Rows[ i ].DefaultCellStyle.Font = new Font( grid.Font, FontStyle.Bold );
+					grid.Rows[ i ].DefaultCellStyle.Font = new Font( grid.Font.Name, grid.Font.Size, FontStyle.Bold );
 					grid.Rows[ i ].ReadOnly = true;
 					shown.Add( new KeyValuePair<BaseRow, int>( r, -1 ) );
 				}

@@ -171,6 +171,8 @@ namespace Framework.Globalization
     /// <summary>
     /// The cultures with their display names, keyed by the value ValueType says a culture is
     /// stored as; AddNone puts the empty choice (CLanguageHelper.None, keyed DBNull) first.
+    /// FullCultureName keeps the culture itself and shows its full name (the cultural texts form
+    /// reads its culture column as CultureInfo).
     /// </summary>
     public static Dictionary<object, string> GetCultures(CultureInfo[] Cultures, CCultureValueType ValueType, bool AddNone)
     {
@@ -189,14 +191,14 @@ namespace Framework.Globalization
             Key = Culture.Name;
             break;
           case CCultureValueType.FullCultureName:
-            Key = GetFullCultureName(Culture);
+            Key = Culture;
             break;
           default:
             Key = Culture;
             break;
         }
         if (!Result.ContainsKey(Key))
-          Result.Add(Key, Culture.DisplayName);
+          Result.Add(Key, ValueType == CCultureValueType.FullCultureName ? GetFullCultureName(Culture) : Culture.DisplayName);
       }
       return Result;
     }

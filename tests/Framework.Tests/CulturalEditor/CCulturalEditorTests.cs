@@ -1,5 +1,8 @@
 using System.Globalization;
+using System.Reflection;
 using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
 using Framework.Globalization;
 using Framework.Windows.CulturalEditor;
 using Xunit;
@@ -58,6 +61,27 @@ namespace Framework.Tests.CulturalEditor
 				CMultiCulturalText Stored = new CMultiCulturalText((string)Editor.EditValue);
 				Assert.Equal(1, Stored.Count);
 				Assert.Equal("Bonjour", Stored["fr-FR"].Value);
+			}
+		}
+
+		[Fact]
+		public void TextsFormButtonsRemoveAllRemoveAndAddAsTheirCaptionsSay()
+		{
+			using (CCulturalTextsForm Form = new CCulturalTextsForm(new CMultiCulturalText(TwoCultures()), CultureInfo.GetCultureInfo("en-US"), null, null))
+			{
+				Form.Show();
+				Application.DoEvents();
+				ButtonEdit Buttons = (ButtonEdit)typeof(CCulturalTextsForm).GetField("txtButtons", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Form);
+				DevExpress.XtraTreeList.TreeList Values = (DevExpress.XtraTreeList.TreeList)typeof(CCulturalTextsForm).GetField("lstValues", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Form);
+				Assert.Equal(2, Values.Nodes.Count);
+
+				// The form captions the first button "remove all", the second "remove", the third "add".
+				Buttons.PerformClick(Buttons.Properties.Buttons[0]);
+				Assert.Equal(0, Values.Nodes.Count);
+				Buttons.PerformClick(Buttons.Properties.Buttons[2]);
+				Assert.Equal(1, Values.Nodes.Count);
+				Buttons.PerformClick(Buttons.Properties.Buttons[1]);
+				Assert.Equal(0, Values.Nodes.Count);
 			}
 		}
 

@@ -122,8 +122,14 @@ namespace DevExpress.XtraEditors.Controls
 			return Count - 1;
 		}
 
+		/// <summary>The button a new editor starts with; designer code lists it again when it is kept.</summary>
+		internal EditorButton Default;
+
+		/// <summary>Adds the buttons; a list given while the editor still has only its starting button replaces that button.</summary>
 		public void AddRange( EditorButton[] buttons )
 		{
+			if( Count == 1 && this[ 0 ] == Default ) RemoveAt( 0 );
+			Default = null;
 			foreach( EditorButton b in buttons ) base.Add( b );
 		}
 

@@ -120,7 +120,7 @@ namespace DevExpress.XtraEditors.Repository
 
 		public RepositoryItemButtonEdit()
 		{
-			Buttons.Add( new EditorButton() );
+			Buttons.Add( Buttons.Default = new EditorButton() );
 			Buttons.Changed += ( s, e ) => OnPropertiesChanged();
 		}
 

@@ -4,6 +4,7 @@ namespace DevExpress.XtraEditors
 {
 	using System;
 	using System.Collections.Generic;
+	using System.Linq;
 	using System.ComponentModel;
 	using System.Drawing;
 	using System.Windows.Forms;
@@ -112,7 +113,8 @@ namespace DevExpress.XtraEditors
 		public CheckMode CheckMode { get; set; }
 		public CheckStyles CheckStyle { get; set; }
 		public bool CheckOnClick { get { return CheckedList.CheckOnClick; } set { CheckedList.CheckOnClick = value; } }
-		public CheckedListBox.CheckedItemCollection CheckedItems => CheckedList.CheckedItems;
+		/// <summary>The values of the checked items (a CheckedListBoxItem gives its Value).</summary>
+		public List<object> CheckedItems => CheckedList.CheckedItems.Cast<object>().Select( i => i is CheckedListBoxItem ? ( (CheckedListBoxItem)i ).Value : i ).ToList();
 		public int CheckedItemsCount => CheckedList.CheckedItems.Count;
 
 		public void SetItemChecked( int index, bool value ) { CheckedList.SetItemChecked( index, value ); }

@@ -2159,6 +2159,17 @@ namespace Framework.Project.Adapter.Native
         }
 
         /// <summary>
+        /// The row of this session in the active users: project, user and session.
+        /// </summary>
+        private CConditionInfo GetActiveUserFilter(CTableInfo ObjectInfo)
+        {
+            return new CConditionInfo(ObjectInfo.Fields,
+                new CConditionItemInfo(ObjectInfo["ProjectID"], ProjectInfo.ID),
+                new CConditionItemInfo(ObjectInfo["UserID"], UserInfo.ID),
+                new CConditionItemInfo(ObjectInfo["SessionID"], ID));
+        }
+
+        /// <summary>
         /// Writes this session's row into the active users: an existing row of the session gets the
         /// current company, period and access time, otherwise a new row is added.
         /// </summary>
@@ -2169,10 +2180,7 @@ namespace Framework.Project.Adapter.Native
             try
             {
                 var ObjectInfo = Projects.ActiveUsersTable;
-                var Filter = new CConditionInfo(ObjectInfo.Fields,
-                    new CConditionItemInfo(ObjectInfo["ProjectID"], ProjectInfo.ID),
-                    new CConditionItemInfo(ObjectInfo["UserID"], UserInfo.ID),
-                    new CConditionItemInfo(ObjectInfo["SessionID"], ID));
+                var Filter = GetActiveUserFilter(ObjectInfo);
                 LastAccessTime = GetTime();
                 if (ExecuteNonQuery(SqlBuilder.GetUpdate(ObjectInfo, Filter,
                     new CFieldValue(ObjectInfo["CompanyID"], CompanyInfo.ID),
@@ -2205,10 +2213,7 @@ namespace Framework.Project.Adapter.Native
             try
             {
                 var ObjectInfo = Projects.ActiveUsersTable;
-                var Filter = new CConditionInfo(ObjectInfo.Fields,
-                    new CConditionItemInfo(ObjectInfo["ProjectID"], ProjectInfo.ID),
-                    new CConditionItemInfo(ObjectInfo["UserID"], UserInfo.ID),
-                    new CConditionItemInfo(ObjectInfo["SessionID"], ID));
+                var Filter = GetActiveUserFilter(ObjectInfo);
                 var Result = ExecuteNonQuery(SqlBuilder.GetDelete(ObjectInfo, Filter), true, false) > 0;
                 var RecordsInfo = Projects.ActiveRecordsTable;
                 ExecuteNonQuery(SqlBuilder.GetDelete(RecordsInfo, new CConditionInfo(RecordsInfo.Fields,
@@ -2272,10 +2277,7 @@ namespace Framework.Project.Adapter.Native
             try
             {
                 var ObjectInfo = Projects.ActiveUsersTable;
-                var Filter = new CConditionInfo(ObjectInfo.Fields,
-                    new CConditionItemInfo(ObjectInfo["ProjectID"], ProjectInfo.ID),
-                    new CConditionItemInfo(ObjectInfo["UserID"], UserInfo.ID),
-                    new CConditionItemInfo(ObjectInfo["SessionID"], ID));
+                var Filter = GetActiveUserFilter(ObjectInfo);
                 return ExecuteNonQuery(SqlBuilder.GetUpdate(ObjectInfo, Filter, new CFieldValue(ObjectInfo["CompanyID"], CompanyInfo.ID)), true, false) > 0;
             }
             finally
@@ -2291,10 +2293,7 @@ namespace Framework.Project.Adapter.Native
             try
             {
                 var ObjectInfo = Projects.ActiveUsersTable;
-                var Filter = new CConditionInfo(ObjectInfo.Fields,
-                    new CConditionItemInfo(ObjectInfo["ProjectID"], ProjectInfo.ID),
-                    new CConditionItemInfo(ObjectInfo["UserID"], UserInfo.ID),
-                    new CConditionItemInfo(ObjectInfo["SessionID"], ID));
+                var Filter = GetActiveUserFilter(ObjectInfo);
                 return ExecuteNonQuery(SqlBuilder.GetUpdate(ObjectInfo, Filter,
                     new CFieldValue(ObjectInfo["CompanyID"], CompanyInfo.ID),
                     new CFieldValue(ObjectInfo["PeriodID"], PeriodInfo.ID)), true, false) > 0;

@@ -64,6 +64,14 @@ namespace Framework.Project.Windows {
 			Helper.PrepareConfiguration();
 		}
 
+		/// <summary>
+		/// The context made is the current one, and the first adapter that initializes becomes its adapter.
+		/// </summary>
+		protected CApplicationContextBase() {
+			Current = this;
+			CProjectAdapterBase.AfterInitialize += ProjectAdapterAfterInitializeHandler;
+		}
+
 		public static string GetInitialDirectoryHandler() {
 			return CLocalSettings.Default.InitialDirectory;
 		}

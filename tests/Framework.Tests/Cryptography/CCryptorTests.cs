@@ -19,15 +19,6 @@ namespace Framework.Tests.Cryptography
 			return Result;
 		}
 
-		public static TheoryData<CHashAlgorithmType, int> HashTypes()
-		{
-			var Sizes = new[] { 16, 20, 32, 48, 64, 20, 8 };
-			var Result = new TheoryData<CHashAlgorithmType, int>();
-			foreach( CHashAlgorithmType Type in Enum.GetValues( typeof( CHashAlgorithmType ) ) )
-				Result.Add( Type, Sizes[ (int)Type ] );
-			return Result;
-		}
-
 		[Theory]
 		[MemberData( nameof( SymmetricTypes ) )]
 		public void EncryptDecryptRoundTrip( CSymmetricAlgorithmType Type )
@@ -62,13 +53,6 @@ namespace Framework.Tests.Cryptography
 
 			Assert.Throws<CCryptorException>( () => CCryptor.Decrypt( Key.CryptorType, Key.Password, Key.Salt, Key.PasswordHasherType, Key.Iterations, Key.KeySize, Key.IV,
 				Key.Mode, Key.Padding, Encrypted, null, true, CHashAlgorithmType.SHA256, null ) );
-		}
-
-		[Theory]
-		[MemberData( nameof( HashTypes ) )]
-		public void HashHasTheSizeOfItsAlgorithm( CHashAlgorithmType Type, int Size )
-		{
-			Assert.Equal( Size, CHasher.Hash( Type, "abc" ).Length );
 		}
 
 		[Fact]

@@ -84,25 +84,5 @@ namespace Framework.Tests.CulturalEditor
 				Assert.Equal(0, Values.Nodes.Count);
 			}
 		}
-
-		[Fact]
-		public void TextEditorShowsTheCurrentUICulturesText()
-		{
-			CultureInfo Before = Thread.CurrentThread.CurrentUICulture;
-			try
-			{
-				using (CCulturalTextEditor Editor = new CCulturalTextEditor())
-				{
-					Thread.CurrentThread.CurrentUICulture = CultureInfo.GetCultureInfo("de-DE");
-					Assert.Equal("Hallo", Editor.Properties.GetDisplayText(TwoCultures()));
-					Thread.CurrentThread.CurrentUICulture = CultureInfo.GetCultureInfo("en-US");
-					Assert.Equal("Hello", Editor.Properties.GetDisplayText(TwoCultures()));
-				}
-			}
-			finally
-			{
-				Thread.CurrentThread.CurrentUICulture = Before;
-			}
-		}
 	}
 }

@@ -4,11 +4,9 @@ namespace Framework.Tests.DataWindows
 	using System.Linq;
 	using System.Reflection;
 	using System.Windows.Forms;
-	using DevExpress.XtraEditors;
 	using Framework.Data;
 	using Framework.Data.Sql;
 	using Framework.Data.Windows;
-	using Framework.Tests.Data;
 	using Xunit;
 
 	[Collection( "Windows" )]
@@ -45,12 +43,34 @@ namespace Framework.Tests.DataWindows
 		}
 
 		[Fact]
-		public void IsServerExistsIsFalseForAWrongPassword()
+		public void ChoosingOracleTurnsOffTrustedLoginAndTheTypedUserIsTakenOver()
 		{
-			CDbServerConnectionInfo ConnectionInfo = CMySqlTestServer.CreateConnectionInfo();
-			ConnectionInfo.Password += "-wrong";
+			var ConnectionInfo = new CDbServerConnectionInfo( CDatabaseType.MSSqlServer, "db01", true, "", "" );
 
-			Assert.False( CDataWindowsHelper.IsServerExists( ConnectionInfo, false ) );
+			using( var Form = new CDbServerConnectionForm( ConnectionInfo, true ) )
+			{
+				Form.Show();
+				Application.DoEvents();
+				Assert.True( Form.chkTrustedConnection.Checked );
+				Assert.False( Form.grbUser.Enabled );
+				int UserNameChanges = 0;
+				Form.txtUserName.EditValueChanged += ( Sender, E ) => UserNameChanges++;
+
+				Form.cmbDatabaseType.SelectedItem = CDatabaseType.Oracle;
+				Form.txtUserName.EditValue = "scott";
+				Form.txtPassword.Text = "tiger";
+				Form.GetFromView();
+
+				Assert.Contains( "Oracle", Form.Text );
+				Assert.False( Form.chkTrustedConnection.Checked );
+				Assert.False( Form.chkTrustedConnection.Enabled );
+				Assert.True( Form.grbUser.Enabled );
+				Assert.Equal( 1, UserNameChanges );
+				Assert.Equal( "scott", Form.txtUserName.Text );
+				Assert.Equal( "scott", ConnectionInfo.UserName );
+				Assert.Equal( "tiger", ConnectionInfo.Password );
+				Assert.False( ConnectionInfo.TrustedConnection );
+			}
 		}
 	}
 }

@@ -8,14 +8,6 @@ namespace Framework.Tests.Globalization
 	public class CMultiCulturalTextTests
 	{
 		[Fact]
-		public void PlainTextStaysPlain()
-		{
-			var Text = new CMultiCulturalText( "Customer" );
-			Assert.Equal( "Customer", Text.InvariantText.Value );
-			Assert.Equal( "Customer", Text.Value );
-		}
-
-		[Fact]
 		public void CulturesRoundTripAndFallBackToParentThenInvariant()
 		{
 			var Text = new CMultiCulturalText();

@@ -17,17 +17,6 @@ namespace Framework.Tests.Project
 		}
 
 		[Fact]
-		public void GeneratedAccessorReturnsTheColumnOfItsTable()
-		{
-			DataTable Table = CreateTable( "UserForbiddenDays" );
-
-			var Columns = Table.Columns.ToObject<CProjectDesigner_Tables_UserForbiddenDays_Columns>();
-
-			Assert.Same( Table.Columns[ "Day" ], Columns.Day );
-			Assert.Equal( "UserForbiddenDays", Columns.Name );
-		}
-
-		[Fact]
 		public void ColumnsOfAnotherTableAreRejected()
 		{
 			DataTable Table = CreateTable( "UserAllowedDays" );

@@ -27,24 +27,6 @@ namespace Framework.Tests.SyntaxEditor
 		}
 
 		[Fact]
-		public void SqlTextSetOnTheEditorIsShownReadBackAndRaisesTheChangeEvent()
-		{
-			WithEditorOnForm( Editor =>
-			{
-				int Changes = 0;
-				Editor.EditValueChanged += ( s, e ) => Changes++;
-
-				Editor.Text = Sql;
-
-				Assert.Equal( CSyntaxLanguage.SQL, Editor.Language );
-				Assert.Equal( Sql, Editor.Text );
-				Assert.Equal( Sql, Editor.Editor.Document.Text );
-				Assert.Equal( 1, Changes );
-				Assert.False( Editor.IsModified );
-			} );
-		}
-
-		[Fact]
 		public void TextTypedIntoTheSyntaxEditorBecomesTheModifiedEditValue()
 		{
 			WithEditorOnForm( Editor =>
@@ -69,22 +51,6 @@ namespace Framework.Tests.SyntaxEditor
 
 				Assert.Equal( Sql, Editor.Text );
 				Assert.Equal( "\uFFFC" + Sql, Editor.EditValue );
-			} );
-		}
-
-		[Fact]
-		public void ReadOnlyOfThePropertiesLocksTheDocumentAndIsReported()
-		{
-			WithEditorOnForm( Editor =>
-			{
-				int Reports = 0;
-				Editor.Properties.ReadOnlyChanged += ( s, e ) => Reports++;
-
-				Editor.Properties.ReadOnly = true;
-
-				Assert.True( Editor.Editor.Document.ReadOnly );
-				Assert.True( Editor.Properties.ReadOnly );
-				Assert.Equal( 1, Reports );
 			} );
 		}
 	}

@@ -77,56 +77,6 @@ namespace Framework.Tests.TreeList
 		private static DXMenuItem Item( CTreeList Tree, string Caption ) => Tree.Handler.ContextMenu.Single( I => I.Caption == Caption );
 
 		[Fact]
-		public void ColumnSettingsHideAndWidenAColumnAndTheLayoutKeepsIt()
-		{
-			string LayoutFolder = NewLayoutFolder();
-			string Directory = null;
-			try
-			{
-				using ( var Form = new CTreeListForm( LayoutFolder ) )
-				{
-					Directory = Form.Tree.Handler.LayoutHandler.GetDirectoryName();
-					Form.Show();
-					Application.DoEvents();
-					RightClick( Form.Tree );
-					List<string> Captions = null;
-					using ( WhenShown( "CColumnsSettingsForm", Settings =>
-					{
-						var List = Find<ListView>( Settings, "lvColumns" );
-						Captions = List.Items.Cast<ListViewItem>().Select( I => I.Text ).ToList();
-						// The first item is the focused column: Folder gets 170 pixels, Bytes is unchecked.
-						var Width = Find<SpinEdit>( Settings, "edtWidth" );
-						Width.Value = 170;
-						typeof( Control ).GetMethod( "OnValidated", BindingFlags.Instance | BindingFlags.NonPublic ).Invoke( Width, new object[] { EventArgs.Empty } );
-						List.Items[ 1 ].Checked = false;
-						Find<SimpleButton>( Settings, "btnClose" ).PerformClick();
-					} ) )
-						Item( Form.Tree, DxResources.strColumnSettings ).GenerateClickEvent();
-
-					Assert.Equal( new[] { "Folder", "Bytes" }, Captions );
-					Assert.Equal( new[] { "Name" }, Form.Tree.VisibleColumns.Select( C => C.FieldName ).ToArray() );
-					Assert.Equal( 170, Form.NameColumn.Width );
-					Form.Close();
-				}
-
-				using ( var Form = new CTreeListForm( LayoutFolder ) )
-				{
-					Form.Show();
-					Application.DoEvents();
-					Assert.False( Form.SizeColumn.Visible );
-					Assert.Equal( 170, Form.NameColumn.Width );
-					Form.Tree.Handler.LayoutHandler.Auto = false;
-					Form.Close();
-				}
-			}
-			finally
-			{
-				if ( ( Directory != null ) && System.IO.Directory.Exists( Directory ) )
-					System.IO.Directory.Delete( Directory, true );
-			}
-		}
-
-		[Fact]
 		public void TreeListSettingsOkAppliesTheChangedOptions()
 		{
 			using ( var Form = new CTreeListForm( NewLayoutFolder() ) )

@@ -40,7 +40,7 @@ namespace Framework.License
 		/// dongle 에 존재
 		/// </summary>
 		Dongle = 1,
-		None = 2, Local = 3
+		None = 2, Local = Registry
 	}
 
 	#endregion
@@ -110,7 +110,7 @@ namespace Framework.License
 		MayRegisterProject	= 3,
 		MustRegisterProject	= 4,
 		User = MayRegisterCustomer, UserAndMachine = MustRegisterCustomer, Project = MayRegisterProject, ProjectAndMachine = MustRegisterProject,
-		SerialString = 5
+		SerialString = MustRegisterProject
 	}
     #endregion
 

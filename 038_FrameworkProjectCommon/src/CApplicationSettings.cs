@@ -186,9 +186,9 @@ namespace Framework.Project.Common
 
 		#region License
 
-		public bool LicenseEnabled { get; set; }
-		public bool LicenseEditingEnabled { get; set; }
-		public bool AutoLicenseControlEnabled { get; set; }
+		public bool LicenseEnabled { get; set; } = true;
+		public bool LicenseEditingEnabled { get; set; } = true;
+		public bool AutoLicenseControlEnabled { get; set; } = true;
 		public bool AutoUpdateControlEnabled { get; set; }
 		[XmlIgnore] public CLicenseInfo LicenseInfo { get; set; } = new CLicenseInfo();
 		[XmlIgnore] public CLicenseSettings LicenseSettings { get; set; } = new CLicenseSettings();

@@ -179,7 +179,8 @@ namespace Framework.Project.Common
                 SetBackupSettings(Settings.MonthlyBackupSettings, Item.AutoBackupDatabasesMonthly, Item.DatabaseAutoBackupFileCountMonthly, Item.DatabaseAutoBackupIntervalMonthly);
                 SetBackupSettings(Settings.YearlyBackupSettings, Item.AutoBackupDatabasesYearly, Item.DatabaseAutoBackupFileCountYearly, Item.DatabaseAutoBackupIntervalYearly);
                 Settings.AllowDemoUserSignUp = Item.AllowDemoUserSignUp ?? false;
-                Settings.DemoUserValidDayCount = Item.DemoUserValidDayCount ?? 0;
+                if (Item.DemoUserValidDayCount != null)
+                    Settings.DemoUserValidDayCount = Item.DemoUserValidDayCount.Value;
                 Settings.ReferenceDemoUserID = Item.ReferenceDemoUserID ?? 0;
                 Settings.AutoEnableNewDemoUser = Item.AutoEnableNewDemoUser ?? false;
                 Settings.MessengerEnabled = Item.MessengerEnabled ?? false;

@@ -22,10 +22,22 @@ namespace Framework.Tests.Data
 			return new CDbServerConnectionInfoWithDatabaseType { DatabaseType = CDatabaseType.MySql, ServerAddress = Server, TrustedConnection = false, UserName = UserName, Password = Password };
 		}
 
-		public static void Execute( DbConnection Connection, string CommandText )
+		/// <summary>
+		/// Runs the command with the values as its parameters @p0, @p1, ...
+		/// </summary>
+		public static void Execute( DbConnection Connection, string CommandText, params object[] Values )
 		{
 			using( DbCommand Command = CDbHelper.CreateCommand( Connection, CommandText ) )
+			{
+				for( int Index = 0; Index < Values.Length; Index++ )
+				{
+					DbParameter Parameter = Command.CreateParameter();
+					Parameter.ParameterName = "@p" + Index;
+					Parameter.Value = Values[ Index ];
+					Command.Parameters.Add( Parameter );
+				}
 				Command.ExecuteNonQuery();
+			}
 		}
 	}
 }

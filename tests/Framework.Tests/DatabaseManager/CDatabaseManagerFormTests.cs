@@ -58,8 +58,14 @@ namespace Framework.Tests.DatabaseManager
 
 		private string NameOf( int ID )
 		{
-			using( DbCommand Command = CDbHelper.CreateCommand( Connection, "SELECT Name FROM Items WHERE ID = " + ID ) )
+			using( DbCommand Command = CDbHelper.CreateCommand( Connection, "SELECT Name FROM Items WHERE ID = @ID" ) )
+			{
+				DbParameter Parameter = Command.CreateParameter();
+				Parameter.ParameterName = "@ID";
+				Parameter.Value = ID;
+				Command.Parameters.Add( Parameter );
 				return (string)Command.ExecuteScalar();
+			}
 		}
 
 		[Fact]

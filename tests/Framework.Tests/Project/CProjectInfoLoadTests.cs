@@ -73,7 +73,7 @@ namespace Framework.Tests.Project
 				else if( Type == typeof( string ) )
 					Fields.Add( new CSqlFieldSchema( Property.Name, CSqlDataType.Memo, Nullable: false, DefaultValue: "''" ) );
 				else if( Type == typeof( Guid ) )
-					Fields.Add( new CSqlFieldSchema( Property.Name, CSqlDataType.Guid, Nullable: false, DefaultValue: "'" + Guid.Empty + "'" ) );
+					Fields.Add( new CSqlFieldSchema( Property.Name, CSqlDataType.Guid, Nullable: false, DefaultValue: "'00000000-0000-0000-0000-000000000000'" ) );
 				else if( Type == typeof( DateTime ) )
 					Fields.Add( new CSqlFieldSchema( Property.Name, CSqlDataType.DateTime, Nullable: false, DefaultValue: "'2000-01-01'" ) );
 				else
@@ -84,11 +84,19 @@ namespace Framework.Tests.Project
 
 		private void Execute( params string[] Commands )
 		{
+			foreach( string Command in Commands )
+				ExecuteWithValues( Command );
+		}
+
+		/// <summary>
+		/// Runs the command with the values as its parameters @p0, @p1, ...
+		/// </summary>
+		private void ExecuteWithValues( string Command, params object[] Values )
+		{
 			using( DbConnection Connection = CMySqlTestServer.CreateConnectionInfo().CreateConnection( DatabaseName ) )
 			{
 				Connection.Open();
-				foreach( string Command in Commands )
-					CMySqlTestServer.Execute( Connection, Command );
+				CMySqlTestServer.Execute( Connection, Command, Values );
 			}
 		}
 
@@ -115,11 +123,11 @@ namespace Framework.Tests.Project
 			Execute( "INSERT INTO `Databases` (ProjectID, DatabaseID, SeqID, DatabaseName) VALUES (1, 1, 1, 'Sales')",
 				"INSERT INTO Tables (ProjectID, TableID, SeqID, TableName, Caption, DatabaseID) VALUES (1, 1, 1, 'Customers', 'Customers', 1)",
 				"INSERT INTO Fields (ProjectID, TableID, FieldID, SeqID, FieldName, Caption, DataSize, Updatable) VALUES (1, 1, 1, 1, 'CustomerName', 'Name', 50, 1)",
-				"INSERT INTO Parts (ProjectID, PartID, SeqID, PartName, Caption) VALUES (1, 1, 1, 'CustomerList', 'Customers')",
-				"INSERT INTO AccessTreeItems (ProjectID, TreeID, SeqID, UID, ItemID, ItemName, Caption, Expanded, RequiresConfirmation) " +
-				"VALUES (1, 1, 1, '" + SalesUID + "', 1, 'Sales', 'Sales', 1, 1)",
-				"INSERT INTO AccessTreeItems (ProjectID, TreeID, SeqID, UID, ItemID, ItemName, Caption, ParentItemID, PartOpenType, ObjectType, ObjectProjectID, ObjectID) " +
-				"VALUES (1, 1, 2, '" + Guid.NewGuid() + "', 2, 'Customers', 'Customers', 1, 1, " + (byte)CAccessTreeItemObjectType.Part + ", 1, 1)" );
+				"INSERT INTO Parts (ProjectID, PartID, SeqID, PartName, Caption) VALUES (1, 1, 1, 'CustomerList', 'Customers')" );
+			ExecuteWithValues( "INSERT INTO AccessTreeItems (ProjectID, TreeID, SeqID, UID, ItemID, ItemName, Caption, Expanded, RequiresConfirmation) " +
+				"VALUES (1, 1, 1, @p0, 1, 'Sales', 'Sales', 1, 1)", SalesUID.ToString() );
+			ExecuteWithValues( "INSERT INTO AccessTreeItems (ProjectID, TreeID, SeqID, UID, ItemID, ItemName, Caption, ParentItemID, PartOpenType, ObjectType, ObjectProjectID, ObjectID) " +
+				"VALUES (1, 1, 2, @p0, 2, 'Customers', 'Customers', 1, 1, @p1, 1, 1)", Guid.NewGuid().ToString(), (byte)CAccessTreeItemObjectType.Part );
 
 			CProjectInfo ProjectInfo = LoadProject();
 
@@ -136,8 +144,8 @@ namespace Framework.Tests.Project
 		[Fact]
 		public void CircularParentItemsAreRejected()
 		{
-			Execute( "INSERT INTO AccessTreeItems (ProjectID, TreeID, SeqID, UID, ItemID, ItemName, ParentItemID) VALUES " +
-				"(1, 1, 1, '" + Guid.NewGuid() + "', 1, 'A', 2), (1, 1, 2, '" + Guid.NewGuid() + "', 2, 'B', 1)" );
+			ExecuteWithValues( "INSERT INTO AccessTreeItems (ProjectID, TreeID, SeqID, UID, ItemID, ItemName, ParentItemID) VALUES " +
+				"(1, 1, 1, @p0, 1, 'A', 2), (1, 1, 2, @p1, 2, 'B', 1)", Guid.NewGuid().ToString(), Guid.NewGuid().ToString() );
 
 			CAccessTreeInfo<CAccessTreeItemObjectType> Tree = LoadProject().AccessTrees.GetByID( 1 );
 

@@ -6,6 +6,7 @@ namespace Framework.Tests.ProjectAdapter
 	using Framework.Cryptography;
 	using Framework.Data;
 	using Framework.Data.Sql;
+	using Framework.License;
 	using Framework.Project.Adapter.Native;
 	using Framework.Project.Common;
 	using Framework.Project.Info;
@@ -18,6 +19,8 @@ namespace Framework.Tests.ProjectAdapter
 	/// <summary>
 	/// The native adapter on the designer project itself (ID 1, no separate designer project), whose
 	/// Users and Settings tables are designed as rows in the designer database on the MariaDB server.
+	/// Tests that log in behind the licence check turn it off themselves; Dispose puts the licence
+	/// settings back.
 	/// </summary>
 	public class CNativeProjectAdapterTests : IDisposable
 	{
@@ -40,6 +43,9 @@ namespace Framework.Tests.ProjectAdapter
 			}
 		}
 
+		private readonly bool LicenseEnabled = CApplicationSettings.Default.LicenseEnabled;
+		private readonly CLicenseInfo LicenseInfo = CApplicationSettings.Default.LicenseInfo;
+
 		public CNativeProjectAdapterTests()
 		{
 			using( DbConnection Server = CMySqlTestServer.CreateConnectionInfo().CreateConnection() )
@@ -55,6 +61,8 @@ namespace Framework.Tests.ProjectAdapter
 
 		public void Dispose()
 		{
+			CApplicationSettings.Default.LicenseEnabled = LicenseEnabled;
+			CApplicationSettings.Default.LicenseInfo = LicenseInfo;
 			if( Adapter != null && Adapter.Initialized )
 				Adapter.UnInitialize();
 			CMySqlTestServer.Execute( Connection, "DROP DATABASE " + CSqlCommand.GetQuotedName( DatabaseName, DatabaseType ) );
@@ -72,30 +80,29 @@ namespace Framework.Tests.ProjectAdapter
 		/// </summary>
 		private void CreateAdapter( params string[] ExtraCommands )
 		{
-			string Hash = CHasher.GetHashedPassword( 1, "anna", "secret" );
-			string Field = "INSERT INTO Fields (ProjectID, TableID, FieldID, SeqID, FieldName, Caption, DataType, DataSize, Updatable) VALUES ";
 			// Three wrong entries are allowed before the user is set passive.
-			foreach( string Command in new[] {
-				"INSERT INTO Projects (ProjectID, ProjectName, Caption, Version, HelpVersion, DesignerProjectAvailable, MasterDatabaseID, AllowedWrongPasswordEntryCount) VALUES (1, 'ProjectDesigner', 'Designer', '1.1', '1.1', 0, 1, 3)",
-				"INSERT INTO Applications (ProjectID, ApplicationID, SeqID, ApplicationName) VALUES (1, 1, 1, 'Desktop')",
-				"INSERT INTO `Databases` (ProjectID, DatabaseID, SeqID, DatabaseName) VALUES (1, 1, 1, '" + DatabaseName + "')",
-				"INSERT INTO Tables (ProjectID, TableID, SeqID, TableName, Caption, DatabaseID) VALUES (1, 1, 1, 'Users', 'Users', 1), (1, 2, 2, 'Settings', 'Settings', 1)",
-				Field + "(1, 1, 1, 1, 'ProjectID', 'Project', " + (byte)CDataType.Int + ", 0, 1), (1, 1, 2, 2, 'UserName', 'Name', 0, 50, 1), " +
-					"(1, 1, 3, 3, 'UserID', 'ID', " + (byte)CDataType.Int + ", 0, 1), (1, 1, 4, 4, 'UserType', 'Type', " + (byte)CDataType.Byte + ", 0, 1), " +
-					"(1, 1, 5, 5, 'Password', 'Password', 0, 200, 1), (1, 1, 6, 6, 'GeneratedPassword', 'Generated', 0, 200, 1), " +
-					"(1, 1, 7, 7, 'Status', 'Status', " + (byte)CDataType.Byte + ", 0, 1), (1, 1, 8, 8, 'WrongPasswordEntryCount', 'Wrong', " + (byte)CDataType.Short + ", 0, 1), " +
-					"(1, 1, 9, 9, 'LastAuthenticationTime', 'Last', " + (byte)CDataType.DateTime + ", 0, 1), (1, 1, 10, 10, 'EMail', 'EMail', 0, 100, 1)",
-				Field + "(1, 2, 1, 1, 'ProjectID', 'Project', " + (byte)CDataType.Int + ", 0, 1), (1, 2, 2, 2, 'LoginDisabled', 'Disabled', " + (byte)CDataType.Bool + ", 0, 1)",
-				"INSERT INTO Indexes (ProjectID, TableID, SeqID, IndexID, IndexName, IndexType) VALUES (1, 1, 1, 1, 'PK_Users', " + (byte)CIndexType.PrimaryKey + ")",
-				"INSERT INTO IndexFields (ProjectID, TableID, IndexID, SeqID, FieldID, FieldName) VALUES (1, 1, 1, 1, 3, 'UserID')",
-				// The user row is written back through a data adapter (needs a key), and the user loader reads
-				// columns the Users data class does not list.
-				"ALTER TABLE Users ADD PRIMARY KEY (UserID), ADD IF NOT EXISTS Name VARCHAR(50) NOT NULL DEFAULT '', ADD IF NOT EXISTS ManagerUserID INT NOT NULL DEFAULT 0, " +
-					"ADD IF NOT EXISTS RenewedPasswordValidityDuration SMALLINT NOT NULL DEFAULT 0, ADD IF NOT EXISTS UnrepeatedPasswordCount SMALLINT NOT NULL DEFAULT 0",
-				"INSERT INTO Settings (ProjectID, LoginDisabled) VALUES (1, 0)",
-				"INSERT INTO Users (ProjectID, UserName, UserID, NeverExpires, PasswordNeverExpires, UserType, Password, Status, LastAuthenticationTime) VALUES (1, 'anna', 7, 1, 1, " +
-					(byte)CUserType.System + ", '" + Hash + "', " + (byte)CItemStatus.Active + ", '2020-01-01')" } )
-				CMySqlTestServer.Execute( Connection, Command );
+			CMySqlTestServer.Execute( Connection, "INSERT INTO Projects (ProjectID, ProjectName, Caption, Version, HelpVersion, DesignerProjectAvailable, MasterDatabaseID, AllowedWrongPasswordEntryCount) " +
+				"VALUES (1, 'ProjectDesigner', 'Designer', '1.1', '1.1', 0, 1, 3)" );
+			CMySqlTestServer.Execute( Connection, "INSERT INTO Applications (ProjectID, ApplicationID, SeqID, ApplicationName) VALUES (1, 1, 1, 'Desktop')" );
+			CMySqlTestServer.Execute( Connection, "INSERT INTO `Databases` (ProjectID, DatabaseID, SeqID, DatabaseName) VALUES (1, 1, 1, @p0)", DatabaseName );
+			CMySqlTestServer.Execute( Connection, "INSERT INTO Tables (ProjectID, TableID, SeqID, TableName, Caption, DatabaseID) VALUES (1, 1, 1, 'Users', 'Users', 1), (1, 2, 2, 'Settings', 'Settings', 1)" );
+			// Data types: @p0 Int, @p1 Byte, @p2 Short, @p3 DateTime, @p4 Bool (Text is 0).
+			CMySqlTestServer.Execute( Connection, "INSERT INTO Fields (ProjectID, TableID, FieldID, SeqID, FieldName, Caption, DataType, DataSize, Updatable) VALUES " +
+				"(1, 1, 1, 1, 'ProjectID', 'Project', @p0, 0, 1), (1, 1, 2, 2, 'UserName', 'Name', 0, 50, 1), (1, 1, 3, 3, 'UserID', 'ID', @p0, 0, 1), " +
+				"(1, 1, 4, 4, 'UserType', 'Type', @p1, 0, 1), (1, 1, 5, 5, 'Password', 'Password', 0, 200, 1), (1, 1, 6, 6, 'GeneratedPassword', 'Generated', 0, 200, 1), " +
+				"(1, 1, 7, 7, 'Status', 'Status', @p1, 0, 1), (1, 1, 8, 8, 'WrongPasswordEntryCount', 'Wrong', @p2, 0, 1), " +
+				"(1, 1, 9, 9, 'LastAuthenticationTime', 'Last', @p3, 0, 1), (1, 1, 10, 10, 'EMail', 'EMail', 0, 100, 1), " +
+				"(1, 2, 1, 1, 'ProjectID', 'Project', @p0, 0, 1), (1, 2, 2, 2, 'LoginDisabled', 'Disabled', @p4, 0, 1)",
+				(byte)CDataType.Int, (byte)CDataType.Byte, (byte)CDataType.Short, (byte)CDataType.DateTime, (byte)CDataType.Bool );
+			CMySqlTestServer.Execute( Connection, "INSERT INTO Indexes (ProjectID, TableID, SeqID, IndexID, IndexName, IndexType) VALUES (1, 1, 1, 1, 'PK_Users', @p0)", (byte)CIndexType.PrimaryKey );
+			CMySqlTestServer.Execute( Connection, "INSERT INTO IndexFields (ProjectID, TableID, IndexID, SeqID, FieldID, FieldName) VALUES (1, 1, 1, 1, 3, 'UserID')" );
+			// The user row is written back through a data adapter (needs a key), and the user loader reads
+			// columns the Users data class does not list.
+			CMySqlTestServer.Execute( Connection, "ALTER TABLE Users ADD PRIMARY KEY (UserID), ADD IF NOT EXISTS Name VARCHAR(50) NOT NULL DEFAULT '', ADD IF NOT EXISTS ManagerUserID INT NOT NULL DEFAULT 0, " +
+				"ADD IF NOT EXISTS RenewedPasswordValidityDuration SMALLINT NOT NULL DEFAULT 0, ADD IF NOT EXISTS UnrepeatedPasswordCount SMALLINT NOT NULL DEFAULT 0" );
+			CMySqlTestServer.Execute( Connection, "INSERT INTO Settings (ProjectID, LoginDisabled) VALUES (1, 0)" );
+			CMySqlTestServer.Execute( Connection, "INSERT INTO Users (ProjectID, UserName, UserID, NeverExpires, PasswordNeverExpires, UserType, Password, Status, LastAuthenticationTime) " +
+				"VALUES (1, 'anna', 7, 1, 1, @p0, @p1, @p2, '2020-01-01')", (byte)CUserType.System, CHasher.GetHashedPassword( 1, "anna", "secret" ), (byte)CItemStatus.Active );
 			foreach( string Command in ExtraCommands )
 				CMySqlTestServer.Execute( Connection, Command );
 			var Application = new CTestApplication();
@@ -107,8 +114,26 @@ namespace Framework.Tests.ProjectAdapter
 		}
 
 		[Fact]
+		public void LogInWithoutAnActivatedLicenceIsRefused()
+		{
+			CreateAdapter();
+			CApplicationSettings.Default.LicenseEnabled = true;
+
+			CAuthenticateResult NoLicence = Adapter.Authenticate( "anna", "secret", false, true );
+			// A serial that was stored but never activated.
+			CApplicationSettings.Default.LicenseInfo = new CLicenseInfo();
+			CApplicationSettings.Default.LicenseInfo.SerialInfo.ProjectID = 1;
+			CApplicationSettings.Default.LicenseInfo.SerialInfo.SerialID = 1;
+			CAuthenticateResult NotActivated = Adapter.Authenticate( "anna", "secret", false, true );
+
+			Assert.Equal( new object[] { CAuthenticationResult.LicenseNotValid, 0, CAuthenticationResult.LicenseNotValid, 0, false },
+				new object[] { NoLicence.Result, NoLicence.UserID, NotActivated.Result, NotActivated.UserID, Adapter.IsAuthenticated } );
+		}
+
+		[Fact]
 		public void UserIsAuthenticatedAndWrongPasswordRefused()
 		{
+			CApplicationSettings.Default.LicenseEnabled = false;
 			CreateAdapter();
 
 			CAuthenticateResult Wrong = Adapter.Authenticate( "anna", "wrong", false, true );
@@ -121,11 +146,12 @@ namespace Framework.Tests.ProjectAdapter
 		[Fact]
 		public void NewPartRecordIsSavedAndLoadedAgain()
 		{
+			CApplicationSettings.Default.LicenseEnabled = false;
+			CMySqlTestServer.Execute( Connection, "INSERT INTO Fields (ProjectID, TableID, FieldID, SeqID, FieldName, Caption, DataType, DataSize, Updatable) " +
+				"VALUES (1, 3, 1, 1, 'CustomerID', 'ID', @p0, 0, 1), (1, 3, 2, 2, 'CustomerName', 'Name', 0, 50, 1)", (byte)CDataType.Int );
+			CMySqlTestServer.Execute( Connection, "INSERT INTO Indexes (ProjectID, TableID, SeqID, IndexID, IndexName, IndexType) VALUES (1, 3, 1, 1, 'PK_Customers', @p0)", (byte)CIndexType.PrimaryKey );
 			CreateAdapter(
 				"INSERT INTO Tables (ProjectID, TableID, SeqID, TableName, Caption, DatabaseID, KeyFieldID) VALUES (1, 3, 3, 'Customers', 'Customers', 1, 1)",
-				"INSERT INTO Fields (ProjectID, TableID, FieldID, SeqID, FieldName, Caption, DataType, DataSize, Updatable) VALUES (1, 3, 1, 1, 'CustomerID', 'ID', " +
-					(byte)CDataType.Int + ", 0, 1), (1, 3, 2, 2, 'CustomerName', 'Name', 0, 50, 1)",
-				"INSERT INTO Indexes (ProjectID, TableID, SeqID, IndexID, IndexName, IndexType) VALUES (1, 3, 1, 1, 'PK_Customers', " + (byte)CIndexType.PrimaryKey + ")",
 				"INSERT INTO IndexFields (ProjectID, TableID, IndexID, SeqID, FieldID, FieldName) VALUES (1, 3, 1, 1, 1, 'CustomerID')",
 				"INSERT INTO Parts (ProjectID, PartID, SeqID, PartName, Caption, MainPartTableID) VALUES (1, 1, 1, 'CustomerList', 'Customers', 1)",
 				"INSERT INTO PartTables (ProjectID, PartID, PartTableID, SeqID, PartTableName, Caption, TableProjectID, TableID) VALUES (1, 1, 1, 1, 'Customers', 'Customers', 1, 3)",

@@ -580,7 +580,7 @@ namespace Framework.Project.Data
 
 		public static String GetRowFilter(CDataObjectInfo ObjectInfo, CConditionInfo ConditionInfo, Boolean CustomCommands = true)
 		{
-			// Row filters are always rendered in Firebird syntax by the shared invariant builder,
+			// Row filters are always rendered in MSAccess syntax by the shared invariant builder,
 			// whatever database type the instance uses.
 			return InvariantSqlBuilder.GetCondition(ObjectInfo, ConditionInfo, true, CustomCommands).ToSql(CDatabaseType.MSAccess);
 		}

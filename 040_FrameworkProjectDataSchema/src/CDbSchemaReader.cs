@@ -308,12 +308,13 @@ namespace Framework.Project.Data.Schema
                                 }
                             }
                             fieldInfo.Owner = ObjectInfo;
-                            // Long string columns are widened regardless of the type guessed
-                            // above. Over 10000 characters becomes BigString, and over 1073741823
-                            // (2^30 − 1) becomes Memo. For example, MaxLength 2147483647 gives
-                            // Memo, and 20000 gives BigString.
+                            // Long string columns are set regardless of the type guessed above,
+                            // as the readers above map them: over 1073741823 (2^30 − 1) characters
+                            // is unbounded text and becomes Memo (as ntext, NCLOB, LONGTEXT); up to
+                            // that, a string keeps its declared length as Text (as (N)VARCHAR).
+                            // For example, MaxLength 2147483647 gives Memo, and 20000 gives Text.
                             if (column.DataType == typeof(string) && column.MaxLength > 10000)
-                                fieldInfo.DataType = column.MaxLength > 1073741823 ? CDataType.Memo : CDataType.Memo;
+                                fieldInfo.DataType = column.MaxLength > 1073741823 ? CDataType.Memo : CDataType.Text;
                             fieldInfo.CorrectName();
                             ObjectInfo.AddField(fieldInfo);
                         }

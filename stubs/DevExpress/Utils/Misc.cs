@@ -5,7 +5,14 @@ namespace DevExpress.Utils.Controls
 	/// <summary>Base of option sets.</summary>
 	public class BaseOptions
 	{
-		public virtual void Assign( BaseOptions options ) { }
+		/// <summary>Copies the options' state: each public read-write property the two option sets share.</summary>
+		public virtual void Assign( BaseOptions options )
+		{
+			if( options == null || options == this ) return;
+			foreach( System.Reflection.PropertyInfo p in GetType().GetProperties() )
+				if( p.CanRead && p.CanWrite && p.GetIndexParameters().Length == 0 && p.DeclaringType.IsInstanceOfType( options ) )
+					p.SetValue( this, p.GetValue( options, null ), null );
+		}
 	}
 }
 

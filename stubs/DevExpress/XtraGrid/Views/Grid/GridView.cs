@@ -322,7 +322,13 @@ namespace DevExpress.XtraGrid.Views.Grid
 
 		public int GetRowLevel( int rowHandle ) { return IsGroupRow( rowHandle ) ? -rowHandle - 1 : GroupCount; }
 
-		public object GetGroupRowValue( int rowHandle ) { return null; }
+		/// <summary>A group row stands for its level (GetRowLevel); its value is that level's grouped column in the
+		/// focused row (else the first row), whose groups the stand-in's flat rows stand in.</summary>
+		public object GetGroupRowValue( int rowHandle )
+		{
+			int level = GetRowLevel( rowHandle ), row = IsDataRow( FocusedRowHandle ) ? FocusedRowHandle : 0;
+			return IsGroupRow( rowHandle ) && level < GroupCount ? GetRowCellValue( row, GroupedColumns[ level ] ) : null;
+		}
 
 		public int GetParentRowHandle( int rowHandle ) { return GridControl.InvalidRowHandle; }
 

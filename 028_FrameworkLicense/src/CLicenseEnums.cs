@@ -23,7 +23,12 @@ namespace Framework.License
 		/// 등록 완료
 		/// </summary>
 		Registered			= 3,
-		Trial = 4, PreActivated = 5, NotActivated = 6
+		Trial = 4, PreActivated = 5, NotActivated = 6,
+		/// <summary>
+		/// Names the messenger server's licence panel uses for the licence form's result: an
+		/// activated serial is a valid licence, a deactivated one is no longer found.
+		/// </summary>
+		LicenseIsValid = Activated, LicenseNotFound = DeActivated
 	}
 	#endregion
 	#region public enum CLicenseStorageType
@@ -93,7 +98,7 @@ namespace Framework.License
         Request,
         Response,
         Storage,
-        OnlySerial = Info, Activation = Request, Required = Response, LicenseProject = Response
+        OnlySerial = Info, Original = Info, Activation = Request, Required = Response, LicenseProject = Response
     }
     #endregion
 

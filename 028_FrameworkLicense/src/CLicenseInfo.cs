@@ -38,7 +38,7 @@ namespace Framework.License
 
         public int RandomValue { get; set; }
 
-        public CSerialInfo SerialInfo { get; protected set; }
+        public CSerialInfo SerialInfo { get; set; }
 
         public DateTime LastRunTime { get; set; }
 

@@ -1,14 +1,15 @@
 using System;
+using Framework.License;
 using Framework.Net.Sockets.Packet;
 
 namespace Framework.Messenger
 {
 	/// <summary>
-	/// The server added the licence a client sent. The licence, command, process and screen shot requests are not handled by the managers
-	/// of this assembly yet; the type carries the header's meaning only.
+	/// The server added the licence a client sent: its info.
 	/// </summary>
 	[Serializable]
 	public class CClientLicenseAdded : CPackageSerializable
 	{
+		public CLicenseInfo LicenseInfo { get; set; }
 	}
 }

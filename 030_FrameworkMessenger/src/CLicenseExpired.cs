@@ -1,14 +1,15 @@
 using System;
+using Framework.License;
 using Framework.Net.Sockets.Packet;
 
 namespace Framework.Messenger
 {
 	/// <summary>
-	/// The user's licence expired. The licence, command, process and screen shot requests are not handled by the managers
-	/// of this assembly yet; the type carries the header's meaning only.
+	/// The user's licence expired: its info.
 	/// </summary>
 	[Serializable]
 	public class CLicenseExpired : CPackageSerializable
 	{
+		public CLicenseInfo LicenseInfo { get; set; }
 	}
 }

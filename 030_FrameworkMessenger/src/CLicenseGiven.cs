@@ -1,14 +1,17 @@
 using System;
+using Framework.License;
 using Framework.Net.Sockets.Packet;
 
 namespace Framework.Messenger
 {
 	/// <summary>
-	/// The server gave a licence to a user. The licence, command, process and screen shot requests are not handled by the managers
-	/// of this assembly yet; the type carries the header's meaning only.
+	/// The server gave a licence to a user: the licence's info and the user's ID.
 	/// </summary>
 	[Serializable]
 	public class CLicenseGiven : CPackageSerializable
 	{
+		public CLicenseInfo LicenseInfo { get; set; }
+
+		public Guid User { get; set; }
 	}
 }

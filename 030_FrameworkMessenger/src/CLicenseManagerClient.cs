@@ -11,21 +11,13 @@ namespace Framework.Messenger
 	/// holds; null while it holds none.
 	/// </summary>
 	[ToolboxBitmap(typeof(CLicenseManagerClient), "LicenseManagerClient.bmp")]
-	public class CLicenseManagerClient : Component
+	public class CLicenseManagerClient : CLicenseManager
 	{
-		protected static byte[] LICENSEREQUESTHEADER = CPacketManager.HashHeader("LICENSEREQUEST");
-		protected static byte[] LICENSEGIVENHEADER = CPacketManager.HashHeader("LICENSEGIVEN");
-		protected static byte[] LICENSENOTGIVENHEADER = CPacketManager.HashHeader("LICENSENOTGIVEN");
-		protected static byte[] LICENSEREMOVEDHEADER = CPacketManager.HashHeader("LICENSEREMOVED");
-		protected static byte[] LICENSEEXPIREDHEADER = CPacketManager.HashHeader("LICENSEEXPIRED");
-		protected static byte[] LICENSEDISABLEDHEADER = CPacketManager.HashHeader("LICENSEDISABLED");
-		protected static byte[] LICENSEDEACTIVATEDHEADER = CPacketManager.HashHeader("LICENSEDEACTIVATED");
-
 		public CLicenseManagerClient()
 		{
 			Handlers = new[]
 			{
-				new CPacketHandler(LICENSEGIVENHEADER, (s, Data, Size) => LicenseGiven?.Invoke(s, CPackageSerializable.DeSerialize<CLicenseGiven>(CPacketManager.GetBytes(Data, 0, Size)))),
+				new CPacketHandler(LICENSEGIVENHEADER, (s, Data, Size) => { CLicenseGiven Given = CPackageSerializable.DeSerialize<CLicenseGiven>(CPacketManager.GetBytes(Data, 0, Size)); LicenseInfo = Given.LicenseInfo; LicenseGiven?.Invoke(s, Given); }),
 				new CPacketHandler(LICENSENOTGIVENHEADER, (s, Data, Size) => LicenseNotGiven?.Invoke(s, CPackageSerializable.DeSerialize<CLicenseNotGiven>(CPacketManager.GetBytes(Data, 0, Size)))),
 				new CPacketHandler(LICENSEREMOVEDHEADER, (s, Data, Size) => { LicenseInfo = null; LicenseRemoved?.Invoke(s, CPackageSerializable.DeSerialize<CLicenseRemoved>(CPacketManager.GetBytes(Data, 0, Size))); }),
 				new CPacketHandler(LICENSEEXPIREDHEADER, (s, Data, Size) => LicenseExpired?.Invoke(s, CPackageSerializable.DeSerialize<CLicenseExpired>(CPacketManager.GetBytes(Data, 0, Size)))),

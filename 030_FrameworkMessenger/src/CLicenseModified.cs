@@ -1,14 +1,15 @@
 using System;
+using Framework.License;
 using Framework.Net.Sockets.Packet;
 
 namespace Framework.Messenger
 {
 	/// <summary>
-	/// A licence was changed on the server. The licence, command, process and screen shot requests are not handled by the managers
-	/// of this assembly yet; the type carries the header's meaning only.
+	/// A licence was changed on the server: its new info.
 	/// </summary>
 	[Serializable]
 	public class CLicenseModified : CPackageSerializable
 	{
+		public CLicenseInfo LicenseInfo { get; set; }
 	}
 }

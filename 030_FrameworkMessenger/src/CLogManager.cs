@@ -12,7 +12,7 @@ namespace Framework.Messenger
 {
 	/// <summary>
 	/// Collects what the server's managers report (log-ins, messages, transfers, notifications,
-	/// unknown packets) as CLogEventArgs lines, keeps the last MAXLOGCOUNT of them and raises Log
+	/// unknown packets, licences given and expired) as CLogEventArgs lines, keeps the last MAXLOGCOUNT of them and raises Log
 	/// for each; with AutoLogToFile each line also goes to the file log. Each Log* switch turns
 	/// one manager's entries on or off.
 	/// </summary>
@@ -158,11 +158,27 @@ namespace Framework.Messenger
 			}
 		}
 
-		/// <summary>
-		/// The licence manager raises no entries yet (see CLicenseManagerServer).
-		/// </summary>
+		private CLicenseManagerServer FLicenseManager;
+
 		[DefaultValue(null)]
-		public CLicenseManagerServer LicenseManager { get; set; }
+		public CLicenseManagerServer LicenseManager
+		{
+			get { return FLicenseManager; }
+			set
+			{
+				if (FLicenseManager != null)
+				{
+					FLicenseManager.LicenseGiven -= LicenseManager_LicenseGiven;
+					FLicenseManager.LicenseExpired -= LicenseManager_LicenseExpired;
+				}
+				FLicenseManager = value;
+				if (FLicenseManager != null)
+				{
+					FLicenseManager.LicenseGiven += LicenseManager_LicenseGiven;
+					FLicenseManager.LicenseExpired += LicenseManager_LicenseExpired;
+				}
+			}
+		}
 
 		/// <summary>
 		/// Writes every kept line to FileName, one per line.
@@ -261,6 +277,18 @@ namespace Framework.Messenger
 		{
 			if (LogDataTransferManager)
 				Add(GetUser(e.Sender), GetUser(e.Receiver), "DataTransferCompleted");
+		}
+
+		private void LicenseManager_LicenseGiven(object sender, CLicenseGiven e)
+		{
+			if (LogLicenseManager)
+				Add(GetUser(e.User), null, "LicenseGiven", e.LicenseInfo.SerialInfo.ProjectID + " - " + e.LicenseInfo.SerialInfo.SerialID);
+		}
+
+		private void LicenseManager_LicenseExpired(object sender, CLicenseExpired e)
+		{
+			if (LogLicenseManager)
+				Add(null, null, "LicenseExpired", e.LicenseInfo.SerialInfo.ProjectID + " - " + e.LicenseInfo.SerialInfo.SerialID);
 		}
 
 		private void DatabaseNotificationManager_Notification(object sender, CDatabaseNotification e)

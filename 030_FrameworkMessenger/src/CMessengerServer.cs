@@ -222,6 +222,8 @@ namespace Framework.Messenger
             if (Configuration.CanHandleAuthentication && IsPasswordsEmpty())
                 SetDatabaseSettings();
             LogSettings.Assign(LogManager);
+            if (Configuration.Projects != null)
+                LicenseManager.Projects.AddRange(Configuration.Projects);
             PacketManager.Compressed = Configuration.Compressed;
             PacketManager.Secure = Configuration.Secure;
             if (SetAddress)

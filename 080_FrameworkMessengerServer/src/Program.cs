@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Threading;
+using System.Windows.Forms;
 
 namespace Framework.Messenger.Server
 {
@@ -9,10 +10,12 @@ namespace Framework.Messenger.Server
 	/// Arguments (all optional): --test (the test configuration), --address A and --port P (where
 	/// it listens; default 127.0.0.1:8888), --passwords FILE (users are checked against this
 	/// password list instead of the shared default password), --no-settings (no registry
-	/// settings are read).
+	/// settings are read), --window (the server's window with its log and licence panels; the
+	/// server runs until the window is closed).
 	/// </summary>
 	public static class Program
 	{
+		[STAThread]
 		public static int Main(string[] Args)
 		{
 			bool Test = Array.IndexOf(Args, "--test") != -1;
@@ -34,6 +37,14 @@ namespace Framework.Messenger.Server
 			CMessengerServerRunner Runner = new CMessengerServerRunner(Configuration);
 			if (!Runner.Start())
 				return 1;
+
+			if (Array.IndexOf(Args, "--window") != -1)
+			{
+				Application.EnableVisualStyles();
+				Application.Run(new CMessengerServerForm(Runner.MessengerServer));
+				Runner.Stop();
+				return 0;
+			}
 
 			ManualResetEvent Stopped = new ManualResetEvent(false);
 			Console.CancelKeyPress += (Sender, e) => { e.Cancel = true; Stopped.Set(); };

@@ -8,14 +8,16 @@ namespace Framework.Messenger.Server
 {
 	/// <summary>
 	/// The running server's window: its log (CLogControl on the server's log manager) above its
-	/// licences (CLicenseControl on the server's licence manager, loaded when the window opens).
+	/// licences (CLicenseControl on the server's licence manager, loaded when the window opens), which
+	/// asks the licence web server at LicenseServer.
 	/// </summary>
 	public class CMessengerServerForm : CBaseXtraForm
 	{
-		public CMessengerServerForm(CMessengerServer MessengerServer)
+		public CMessengerServerForm(CMessengerServer MessengerServer, string LicenseServer)
 		{
 			LogControl = new CLogControl { Dock = DockStyle.Fill, Settings = MessengerServer.LogSettings, LogManager = MessengerServer.LogManager };
 			LicenseControl = new CLicenseControl { Dock = DockStyle.Fill, LicenseManager = MessengerServer.LicenseManager };
+			LicenseControl.LicenseSettings.WebAddress = LicenseServer;
 			SplitContainer Split = new SplitContainer { Dock = DockStyle.Fill, Orientation = Orientation.Horizontal };
 			Split.Panel1.Controls.Add(LogControl);
 			Split.Panel2.Controls.Add(LicenseControl);

@@ -11,7 +11,8 @@ namespace Framework.Messenger.Server
 	/// it listens; default 127.0.0.1:8888), --passwords FILE (users are checked against this
 	/// password list instead of the shared default password), --no-settings (no registry
 	/// settings are read), --window (the server's window with its log and licence panels; the
-	/// server runs until the window is closed).
+	/// server runs until the window is closed), --license-server URL (the licence web server the
+	/// licence panel asks; default http://127.0.0.1:8099/, where the licence-server stand-in runs).
 	/// </summary>
 	public static class Program
 	{
@@ -20,12 +21,14 @@ namespace Framework.Messenger.Server
 		{
 			bool Test = Array.IndexOf(Args, "--test") != -1;
 			CMessengerServerConfiguration Configuration = CMessengerServer.CreateConfiguration(Test);
+			string LicenseServer = "http://127.0.0.1:8099/";
 
 			for (int I = 0; I < Args.Length - 1; I++)
 				switch (Args[I])
 				{
 					case "--address": Configuration.Address = Args[I + 1]; break;
 					case "--port": Configuration.Port = ushort.Parse(Args[I + 1]); break;
+					case "--license-server": LicenseServer = Args[I + 1]; break;
 					case "--passwords":
 						Configuration.PasswordsUrl = new Uri(Path.GetFullPath(Args[I + 1])).AbsoluteUri;
 						Configuration.CanHandleAuthentication = true;
@@ -41,7 +44,7 @@ namespace Framework.Messenger.Server
 			if (Array.IndexOf(Args, "--window") != -1)
 			{
 				Application.EnableVisualStyles();
-				Application.Run(new CMessengerServerForm(Runner.MessengerServer));
+				Application.Run(new CMessengerServerForm(Runner.MessengerServer, LicenseServer));
 				Runner.Stop();
 				return 0;
 			}

@@ -40,7 +40,7 @@ namespace Framework.Tests.License
 			return Result;
 		}
 
-		private static int GetFreePort()
+		internal static int GetFreePort()
 		{
 			TcpListener Listener = new TcpListener( IPAddress.Loopback, 0 );
 			Listener.Start();
@@ -49,17 +49,17 @@ namespace Framework.Tests.License
 			return Port;
 		}
 
-		private static T Find<T>( Form Form, string Name ) where T : Control
+		internal static T Find<T>( Form Form, string Name ) where T : Control
 		{
 			return (T)Form.Controls.Find( Name, true ).Single();
 		}
 
-		private static string GetPage( Form Form )
+		internal static string GetPage( Form Form )
 		{
 			return Find<XtraTabControl>( Form, "tcLicense" ).SelectedTabPage.Name;
 		}
 
-		private static void Click( Form Form, string Name )
+		internal static void Click( Form Form, string Name )
 		{
 			Find<SimpleButton>( Form, Name ).PerformClick();
 			Application.DoEvents();
@@ -68,7 +68,7 @@ namespace Framework.Tests.License
 		/// <summary>
 		/// Accepts the licence text and goes on to the process type page (its Next shows a message box).
 		/// </summary>
-		private static void GoToProcessType( Form Form )
+		internal static void GoToProcessType( Form Form )
 		{
 			Find<CheckEdit>( Form, "rbAcceptLicense" ).Checked = true;
 			Click( Form, "btnLicense_Next" );
@@ -79,7 +79,7 @@ namespace Framework.Tests.License
 		/// Runs Show while Script works on the open licence form; the form is closed after the script
 		/// if the script left it open. Message boxes are closed as they appear and their text returned.
 		/// </summary>
-		private static List<string> RunWizard( Func<bool> Show, Action<Form> Script, out bool Result )
+		internal static List<string> RunWizard( Func<bool> Show, Action<Form> Script, out bool Result )
 		{
 			List<string> Messages = new List<string>();
 			System.Exception ScriptException = null;

@@ -933,7 +933,8 @@ namespace DevExpress.XtraTreeList
 		{
 			TreeListNode n = e.Node.Tag as TreeListNode;
 			if( n == null || customDrawNodeCell == null || e.Bounds.IsEmpty ) { e.DrawDefault = true; return; }
-			bool selected = ( e.State & TreeNodeStates.Selected ) != 0;
+			// With InvertSelection the focused row keeps the normal look (only its focused cell would be inverted).
+			bool selected = ( e.State & TreeNodeStates.Selected ) != 0 && !OptionsSelection.InvertSelection;
 			Font font = e.Node.NodeFont ?? view.Font;
 			int x = e.Bounds.Left;
 			List<TreeListColumn> cols = visible.Count > 0 ? visible : new List<TreeListColumn>( Columns );

@@ -23,7 +23,7 @@ namespace Framework.Messenger
 
 		public bool Active { get; set; } = true;
 
-		public bool Valid { get; set; }
+		public bool Valid { get; internal set; }
 
 		public bool Expired
 		{

@@ -4,8 +4,7 @@ using Framework.Net.Sockets.Packet;
 namespace Framework.Messenger
 {
 	/// <summary>
-	/// The user's licence was deactivated. The licence, command, process and screen shot requests are not handled by the managers
-	/// of this assembly yet; the type carries the header's meaning only.
+	/// The user's licence was deactivated. The packet carries the header's meaning only.
 	/// </summary>
 	[Serializable]
 	public class CLicenseDeActivated : CPackageSerializable

@@ -4,8 +4,7 @@ using Framework.Net.Sockets.Packet;
 namespace Framework.Messenger
 {
 	/// <summary>
-	/// The server had no licence for the user who asked. The licence, command, process and screen shot requests are not handled by the managers
-	/// of this assembly yet; the type carries the header's meaning only.
+	/// The server had no licence for the user who asked. The packet carries the header's meaning only.
 	/// </summary>
 	[Serializable]
 	public class CLicenseNotGiven : CPackageSerializable

@@ -169,7 +169,6 @@ namespace Framework.Tests.MessengerWindows
 		{
 			var Runner = StartServer();
 			var Window = ShowWindow( Runner );
-			var Messages = new List<string>();
 			var Configuration = new CMessengerClientConfiguration { RequiresAuthentication = false, RequiresLicense = true, CanLoadSettings = false, DefaultUserName = "Cem", Port = Runner.MessengerServer.Configuration.Port };
 			var ClientWindow = new CMessengerClientForm( Configuration );
 			// Closes the message boxes and, should no answer come, the waiting licence window.
@@ -178,10 +177,7 @@ namespace Framework.Tests.MessengerWindows
 			Closer.Tick += ( Sender, e ) =>
 			{
 				foreach( Form Open in Application.OpenForms.Cast<Form>().Where( F => F.GetType().Name == "MessageBoxForm" || ( F is CGetLicenseForm && DateTime.Now > Until ) ).ToArray() )
-				{
-					Messages.Add( Open.Controls.OfType<Control>().Select( C => C.Text ).FirstOrDefault( T => !string.IsNullOrEmpty( T ) ) ?? Open.Text );
 					Open.Close();
-				}
 			};
 			try
 			{

@@ -162,6 +162,13 @@ namespace DevExpress.XtraTab
 
 		public void EndInit() { }
 
+		/// <summary>The tabs fill the control at once, also when the size is set under a suspended layout.</summary>
+		protected override void OnSizeChanged( EventArgs e )
+		{
+			base.OnSizeChanged( e );
+			tabs.Size = ClientSize;
+		}
+
 		void SelectPage( XtraTabPage page )
 		{
 			if( page == selectedPage ) return;

@@ -2,6 +2,7 @@ namespace Framework.Tests.License
 {
 	using System;
 	using System.Collections.Generic;
+	using System.Drawing;
 	using System.Linq;
 	using System.Net;
 	using System.Net.Sockets;
@@ -66,10 +67,28 @@ namespace Framework.Tests.License
 		}
 
 		/// <summary>
+		/// Each named control is shown whole: no control that holds it, up to the window, cuts it off.
+		/// </summary>
+		private static void AssertReachable( Form Form, params string[] Names )
+		{
+			foreach( string Name in Names )
+			{
+				Control Control = Find<Control>( Form, Name );
+				Assert.True( Control.Visible, Name + " is hidden" );
+				Rectangle Area = Control.RectangleToScreen( Control.ClientRectangle );
+				for( Control Holder = Control.Parent; Holder != null; Holder = Holder.Parent )
+				{
+					Assert.True( Holder.RectangleToScreen( Holder.ClientRectangle ).Contains( Area ), Name + " lies outside " + Holder.Name );
+				}
+			}
+		}
+
+		/// <summary>
 		/// Accepts the licence text and goes on to the process type page (its Next shows a message box).
 		/// </summary>
 		private static void GoToProcessType( Form Form )
 		{
+			AssertReachable( Form, "rbUnAcceptLicense", "rbAcceptLicense", "btnLicense_Next", "btnLicense_Cancel" );
 			Find<CheckEdit>( Form, "rbAcceptLicense" ).Checked = true;
 			Click( Form, "btnLicense_Next" );
 			Assert.Equal( "tpProcessType", GetPage( Form ) );
@@ -143,6 +162,7 @@ namespace Framework.Tests.License
 				Find<CheckEdit>( Form, "rbActivate_Phone" ).Checked = true;
 				Click( Form, "btnProcessType_Next" );
 				Assert.Equal( "tpSerialNumber", GetPage( Form ) );
+				AssertReachable( Form, "txtSerialNumber", "btnSerialNumber_Next", "btnSerialNumber_Cancel" );
 
 				Find<TextEdit>( Form, "txtSerialNumber" ).Text = "   ";
 				Click( Form, "btnSerialNumber_Next" );

@@ -143,7 +143,8 @@ namespace DevExpress.XtraBars
 			strip.Stretch = OptionsBar.UseWholeRow || IsMainMenu || IsStatusBar;
 			strip.GripStyle = OptionsBar.DrawDragBorder && !IsMainMenu && !IsStatusBar ? ToolStripGripStyle.Visible : ToolStripGripStyle.Hidden;
 			if( dockStyle == BarDockStyle.Left || dockStyle == BarDockStyle.Right ) strip.LayoutStyle = ToolStripLayoutStyle.VerticalStackWithOverflow;
-			else if( OptionsBar.MultiLine ) strip.LayoutStyle = ToolStripLayoutStyle.Flow;
+			// A main menu (it has no overflow button) wraps the items that don't fit its width into more lines.
+			else if( OptionsBar.MultiLine || IsMainMenu ) strip.LayoutStyle = ToolStripLayoutStyle.Flow;
 			BarViewBuilder.Fill( strip.Items, ItemLinks, false );
 			control = new CustomBarControl( this, strip ) { Visible = IsShown, Name = BarName };
 			return control;

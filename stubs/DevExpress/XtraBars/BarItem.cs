@@ -169,11 +169,13 @@ namespace DevExpress.XtraBars
 			view.Visible = IsVisibleAtRuntime && ( link == null || link.Visible );
 			view.Image = ( link?.UserGlyph ) ?? GetImage();
 			bool inMenu = view.Owner is ToolStripDropDown || view is ToolStripMenuItem;
-			BarItemPaintStyle style = link != null && link.PaintStyle != BarItemPaintStyle.Standard ? link.PaintStyle : PaintStyle;
-			if( !inMenu ) view.DisplayStyle = view.Image == null || style == BarItemPaintStyle.CaptionGlyph || style == BarItemPaintStyle.Caption ? ToolStripItemDisplayStyle.ImageAndText : ToolStripItemDisplayStyle.Image;
+			// On a bar the caption stands beside the image, so each item can be told apart.
+			if( !inMenu ) view.DisplayStyle = ToolStripItemDisplayStyle.ImageAndText;
 			if( view is ToolStripMenuItem menuItem && ItemShortcut != null && ItemShortcut.IsExist && ToolStripManager.IsValidShortcut( ItemShortcut.Key ) )
 				menuItem.ShortcutKeys = ItemShortcut.Key;
 			view.Owner?.PerformLayout();
+			// A strip is as high as its items: a changed caption sizes the bar's dock again.
+			( view.Owner?.Parent?.Parent as BarDockControl )?.LayoutStrips();
 		}
 
 		internal Image GetImage()

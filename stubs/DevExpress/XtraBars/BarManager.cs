@@ -155,7 +155,7 @@ namespace DevExpress.XtraBars
 		public Control Form
 		{
 			get { return form; }
-			set { form = value; Arrange(); }
+			set { form = value; if( value != null ) BarShortcutFilter.Register( this ); Arrange(); }
 		}
 
 		public Bar MainMenu
@@ -195,6 +195,19 @@ namespace DevExpress.XtraBars
 			var e = new ShortcutItemClickEventArgs( item, item.ItemShortcut );
 			ShortcutItemClick?.Invoke( this, e );
 			return !e.Cancel;
+		}
+
+		/// <summary>Runs the enabled, shown item whose ItemShortcut is key, unless a ShortcutItemClick handler cancels it;
+		/// true when an item has that shortcut.</summary>
+		internal bool ProcessShortcut( Keys key )
+		{
+			foreach( BarItem item in Items )
+				if( item.ItemShortcut != null && item.ItemShortcut.IsExist && item.ItemShortcut.Key == key && item.Enabled && item.IsVisibleAtRuntime && item.Links.Count > 0 )
+				{
+					if( RaiseShortcutItemClick( item ) ) item.PerformClick();
+					return true;
+				}
+			return false;
 		}
 
 		/// <summary>Shows the popup menu when the control is right-clicked.</summary>
@@ -295,10 +308,42 @@ namespace DevExpress.XtraBars
 			if( disposing )
 			{
 				IsDisposing = true;
+				BarShortcutFilter.Unregister( this );
 				foreach( Bar bar in Bars.ToArray() ) bar.Dispose();
 				foreach( BarItem item in Items.ToArray() ) item.Dispose();
 			}
 			base.Dispose( disposing );
+		}
+	}
+
+	/// <summary>Hands a key pressed in a manager's form (or container) to that manager's item shortcuts, the
+	/// innermost manager first, before the focused control sees the key.</summary>
+	sealed class BarShortcutFilter : IMessageFilter
+	{
+		const int WM_KEYDOWN = 0x100, WM_SYSKEYDOWN = 0x104;
+		static readonly List<BarManager> managers = new List<BarManager>();
+		[ThreadStatic] static BarShortcutFilter filter;
+
+		internal static void Register( BarManager manager )
+		{
+			lock( managers ) if( !managers.Contains( manager ) ) managers.Add( manager );
+			if( filter == null ) Application.AddMessageFilter( filter = new BarShortcutFilter() );
+		}
+
+		internal static void Unregister( BarManager manager ) { lock( managers ) managers.Remove( manager ); }
+
+		public bool PreFilterMessage( ref Message m )
+		{
+			if( m.Msg != WM_KEYDOWN && m.Msg != WM_SYSKEYDOWN ) return false;
+			Control target = Control.FromChildHandle( m.HWnd );
+			if( target == null ) return false;
+			Keys key = ( (Keys)(int)(long)m.WParam & Keys.KeyCode ) | Control.ModifierKeys;
+			BarManager[] all;
+			lock( managers ) all = managers.ToArray();
+			for( Control c = target; c != null; c = c.Parent )
+				foreach( BarManager manager in all )
+					if( manager.Form == c && manager.ProcessShortcut( key ) ) return true;
+			return false;
 		}
 	}
 
@@ -323,8 +368,8 @@ namespace DevExpress.XtraBars
 			{
 				if( !( control is CustomBarControl strip ) || !strip.Bar.IsShown ) continue;
 				int row = strip.Bar.DockRow;
-				Size size = strip.GetPreferredSize( Size.Empty );
 				bool wholeRow = strip.Strip.Stretch;
+				Size size = strip.GetPreferredSize( wholeRow && !vertical && Width > 0 ? new Size( Width, 0 ) : Size.Empty );
 				if( row != lastRow || wholeRow || position > 0 && ( vertical ? position + size.Height > Height : position + size.Width > Width ) )
 				{
 					offset += lineSize;
@@ -332,8 +377,10 @@ namespace DevExpress.XtraBars
 					position = 0;
 					lastRow = row;
 				}
-				if( vertical ) strip.SetBounds( offset, position, size.Width, wholeRow ? Height : size.Height );
-				else strip.SetBounds( position, offset, wholeRow ? Width : size.Width, size.Height );
+				// A bar longer than the dock keeps to the dock; the strip moves the items that don't fit into its overflow.
+				int room = ( vertical ? Height : Width ) - position;
+				if( vertical ) strip.SetBounds( offset, position, size.Width, wholeRow ? Height : room > 0 ? Math.Min( size.Height, room ) : size.Height );
+				else strip.SetBounds( position, offset, wholeRow ? Width : room > 0 ? Math.Min( size.Width, room ) : size.Width, size.Height );
 				position += vertical ? size.Height : size.Width;
 				lineSize = Math.Max( lineSize, vertical ? size.Width : size.Height );
 				if( wholeRow ) position = int.MaxValue / 2;
@@ -345,11 +392,7 @@ namespace DevExpress.XtraBars
 		protected override void OnResize( EventArgs e )
 		{
 			base.OnResize( e );
-			foreach( Control control in Controls )
-				if( control is CustomBarControl strip && strip.Strip.Stretch )
-				{
-					if( Dock == DockStyle.Left || Dock == DockStyle.Right ) strip.Height = Height; else strip.Width = Width;
-				}
+			LayoutStrips();
 		}
 	}
 }

@@ -4,6 +4,7 @@ namespace Framework.Tests.DatabaseManager
 	using System.Collections.Generic;
 	using System.Data;
 	using System.Data.Common;
+	using System.Drawing;
 	using System.Linq;
 	using System.Windows.Forms;
 	using Framework.Data;
@@ -71,6 +72,21 @@ namespace Framework.Tests.DatabaseManager
 			Assert.Equal( 2, Form.gvGrid.RowCount );
 			Assert.Equal( "Pear", Form.gvGrid.GetRowCellValue( 1, "Name" ) );
 			Assert.StartsWith( "2 records selected", Form.bsiStatus.Caption );
+			// The status bar is as high as the caption it shows.
+			Control StatusBar = Form.barStatus.GetBarControl();
+			ToolStripItem Status = ( (ToolStrip)StatusBar.Controls[0] ).Items[0];
+			Assert.Equal( Form.bsiStatus.Caption, Status.Text );
+			Assert.True( StatusBar.Height >= Status.GetPreferredSize( Size.Empty ).Height );
+		}
+
+		[Fact]
+		public void EscapeClosesTheWindow()
+		{
+			// Esc pressed in the SQL editor reaches the Close button's bar shortcut.
+			Message KeyDown = Message.Create( Form.SqlEditor.Handle, 0x100, (IntPtr)Keys.Escape, IntPtr.Zero );
+
+			Assert.True( Application.FilterMessage( ref KeyDown ) );
+			Assert.False( Form.Visible );
 		}
 
 		[Fact]

@@ -37,6 +37,9 @@ namespace DevExpress.XtraEditors
 
 		public bool IsPopupOpen => popupForm != null && popupForm.Visible;
 
+		/// <summary>Without its text editor a drop-down editor still shows its value beside the buttons; only typing is off.</summary>
+		internal override bool IsTextEditorHidden => false;
+
 		/// <summary>The open (or last) drop-down; null before the first one was made.</summary>
 		protected PopupBaseForm PopupForm => popupForm;
 

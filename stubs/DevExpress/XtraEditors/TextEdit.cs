@@ -14,6 +14,13 @@ namespace DevExpress.XtraEditors
 	/// <summary>The text box inside a TextEdit.</summary>
 	public class MaskBox : TextBox
 	{
+		/// <summary>A multi-line box fills its editor again once its window exists, where the runtime gives it back
+		/// the height it had as a one-line box.</summary>
+		protected override void OnHandleCreated( EventArgs e )
+		{
+			base.OnHandleCreated( e );
+			if( Multiline ) Parent?.PerformLayout();
+		}
 	}
 
 	/// <summary>A one-line text editor hosting a MaskBox. Typing sets EditValue to the text.</summary>

@@ -32,6 +32,9 @@ namespace Framework.Tests.DevExpressEditors
 				Form.GetFromView();
 
 				Assert.Contains( "Oracle", Form.Text );
+				// The type list takes no typing, yet shows the chosen type beside its button.
+				Assert.True( Form.cmbDatabaseType.MaskBox.Visible );
+				Assert.Equal( "Oracle", Form.cmbDatabaseType.MaskBox.Text );
 				Assert.False( Form.chkTrustedConnection.Checked );
 				Assert.False( Form.chkTrustedConnection.Enabled );
 				Assert.True( Form.grbUser.Enabled );

@@ -1,6 +1,7 @@
 namespace Framework.Tests.MessengerWindows
 {
 	using System;
+	using System.Linq;
 	using System.Threading;
 	using System.Windows.Forms;
 	using Framework.Messenger;
@@ -71,6 +72,16 @@ namespace Framework.Tests.MessengerWindows
 
 					// Ayşe opens the chat with Bora from her list and sends a line.
 					CChatForm ChatA = A.MessageManagerWindows.ShowChatWindow( A.MessengerClient.UserManager.Items[UserB.ID] );
+					// An empty line can't be sent; each button of the chat's bar shows its caption within the bar.
+					Assert.False( ChatA.Chat.btnSend.Enabled );
+					ToolStrip Bar = ChatA.Chat.Controls.Find( "Standard", true ).OfType<ToolStrip>().Single();
+					Assert.NotEmpty( Bar.Items.OfType<ToolStripButton>() );
+					foreach( ToolStripButton Button in Bar.Items.OfType<ToolStripButton>() )
+					{
+						Assert.NotEqual( "", Button.Text );
+						Assert.NotEqual( ToolStripItemDisplayStyle.Image, Button.DisplayStyle );
+						Assert.True( Bar.ClientRectangle.Contains( Button.Bounds ), Button.Text + " lies outside the bar" );
+					}
 					ChatA.Chat.Controls.Find( "txtMessage", true )[0].Text = "Merhaba Bora";
 					ChatA.Chat.btnSend.PerformClick();
 

@@ -141,8 +141,9 @@ namespace DevExpress.XtraTab
 			set
 			{
 				showTabHeader = value;
-				if( value == DefaultBoolean.False ) { tabs.Appearance = TabAppearance.FlatButtons; tabs.ItemSize = new Size( 0, 1 ); tabs.SizeMode = TabSizeMode.Fixed; }
-				else { tabs.Appearance = TabAppearance.Normal; tabs.SizeMode = TabSizeMode.Normal; }
+				if( value == DefaultBoolean.False ) { tabs.Appearance = TabAppearance.FlatButtons; tabs.ItemSize = new Size( 0, 1 ); tabs.SizeMode = TabSizeMode.Fixed; tabs.Dock = DockStyle.None; }
+				else { tabs.Appearance = TabAppearance.Normal; tabs.SizeMode = TabSizeMode.Normal; tabs.Dock = DockStyle.Fill; }
+				FitTabs();
 			}
 		}
 
@@ -166,7 +167,16 @@ namespace DevExpress.XtraTab
 		protected override void OnSizeChanged( EventArgs e )
 		{
 			base.OnSizeChanged( e );
-			tabs.Size = ClientSize;
+			FitTabs();
+		}
+
+		/// <summary>Without headers the page area alone fills the control; the header row and borders lie outside it.</summary>
+		void FitTabs()
+		{
+			if( tabs.Dock == DockStyle.Fill ) { tabs.Size = ClientSize; return; }
+			tabs.Bounds = new Rectangle( Point.Empty, ClientSize );
+			Rectangle page = tabs.DisplayRectangle;
+			tabs.Bounds = new Rectangle( -page.X, -page.Y, ClientSize.Width + tabs.Width - page.Width, ClientSize.Height + tabs.Height - page.Height );
 		}
 
 		void SelectPage( XtraTabPage page )

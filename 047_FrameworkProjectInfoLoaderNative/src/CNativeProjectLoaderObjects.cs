@@ -24,14 +24,17 @@ namespace Framework.Project.Info.Loader.Native
     }
     /// <summary>
     /// Disposes the adapter before the connection it uses, and clears both so a repeated call does
-    /// nothing.
+    /// nothing. Holds the connection's lock, so a load running on another thread ends first.
     /// </summary>
     public void UnInitialize()
     {
-      if (this.DataAdapter != null) this.DataAdapter.Dispose();
-      this.DataAdapter = null;
-      if (Connection != null) Connection.Dispose();
-      Connection = null;
+      lock (Connection ?? new object())
+      {
+        if (this.DataAdapter != null) this.DataAdapter.Dispose();
+        this.DataAdapter = null;
+        if (Connection != null) Connection.Dispose();
+        Connection = null;
+      }
     }
 
     public CLoaderBase Loader { get; protected set; }

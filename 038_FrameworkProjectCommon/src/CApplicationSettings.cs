@@ -186,7 +186,11 @@ namespace Framework.Project.Common
 
 		#region License
 
-		public bool LicenseEnabled { get; set; }
+		/// <summary>
+		/// The licence is checked unless a process turns this off for itself; it is not stored, so no
+		/// settings file turns the check off.
+		/// </summary>
+		[XmlIgnore] public bool LicenseEnabled { get; set; } = true;
 		public bool LicenseEditingEnabled { get; set; }
 		public bool AutoLicenseControlEnabled { get; set; }
 		public bool AutoUpdateControlEnabled { get; set; }

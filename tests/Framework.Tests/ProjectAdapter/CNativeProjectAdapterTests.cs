@@ -42,6 +42,8 @@ namespace Framework.Tests.ProjectAdapter
 
 		public CNativeProjectAdapterTests()
 		{
+			// No licence can be made here: the tests run behind the licence check.
+			CApplicationSettings.Default.LicenseEnabled = false;
 			using( DbConnection Server = CMySqlTestServer.CreateConnectionInfo().CreateConnection() )
 			{
 				Server.Open();

@@ -93,7 +93,7 @@ namespace Framework.Project.Common
 		/// </summary>
 		public string GetProjectDesignerDatabaseFileName()
 		{
-			return GetLoaderLocalConnectionInfo().GetFileName( GetLoaderLocalAccessInfo().DatabaseName );
+			return CDbHelper.GetDefaultFileBasedDatabaseFileName( AppDomain.CurrentDomain.BaseDirectory, GetLoaderLocalAccessInfo().DatabaseName );
 		}
 
 		/// <summary>
@@ -101,7 +101,7 @@ namespace Framework.Project.Common
 		/// </summary>
 		public string GetProjectDesignerHelpDatabaseFileName()
 		{
-			return GetLoaderLocalConnectionInfo().GetFileName( GetHelpLoaderLocalAccessInfo().DatabaseName );
+			return CDbHelper.GetDefaultFileBasedDatabaseFileName( AppDomain.CurrentDomain.BaseDirectory, GetHelpLoaderLocalAccessInfo().DatabaseName );
 		}
 
 		/// <summary>
@@ -110,7 +110,7 @@ namespace Framework.Project.Common
 		/// </summary>
 		public string GetProjectDesignerUserGroupsDatabaseFileName()
 		{
-			return GetLoaderLocalConnectionInfo().GetFileName( ProjectName + "_UserGroups" );
+			return CDbHelper.GetDefaultFileBasedDatabaseFileName( AppDomain.CurrentDomain.BaseDirectory, ProjectName + "_UserGroups" );
 		}
 
 		/// <summary>

@@ -1,0 +1,80 @@
+-- The designer database file (ProjectDesigner.db) that the setup and the runtime start from. Remade by
+--   cd 046_FrameworkProject/Data && python3 ProjectDesigner.Model.py > ProjectDesigner.Model.sql && rm -f ProjectDesigner.db && sqlite3 ProjectDesigner.db < ProjectDesigner.sql
+-- ProjectDesigner.Model.sql (made from ../src/Objects) makes every designer table and defines project 1,
+-- the designer project, with its tables, fields, indexes, parts, managed views and constants. This file
+-- adds the projects themselves and project 2, the example "Sales" project: customers and their orders.
+.read ProjectDesigner.Model.sql
+BEGIN;
+
+INSERT INTO "Projects" ("ProjectID", "SeqID", "ProjectName", "Caption", "Version", "HelpVersion", "MasterDatabaseID", "MasterDatabaseName",
+  "DesignerProjectAvailable", "AllowedWrongPasswordEntryCount", "MenuAccessTreeID", "MenuAccessTreeName", "NavigationAccessTreeID", "NavigationAccessTreeName") VALUES
+(1, 2, 'ProjectDesigner', 'Project Designer', '1.0.0.0', '1.0.0.0', 1, 'ProjectDesigner', 1, 3, 0, '', 0, ''),
+(2, 1, 'Sales', 'Sales', '1.0.0.0', '1.0.0.0', 1, 'Sales', 1, 3, 1, 'Main', 1, 'Main');
+INSERT INTO "Applications" ("ProjectID", "SeqID", "ApplicationID", "ApplicationName", "Caption") VALUES
+(1, 1, 1, 'Windows', 'Windows'),
+(2, 1, 1, 'Windows', 'Windows');
+INSERT INTO "ProjectDependencies" ("ProjectID", "SeqID", "DependentProjectID", "DependentProjectName", "DependentProjectCaption") VALUES
+(2, 1, 1, 'ProjectDesigner', 'Project Designer');
+
+-- Project 2: one database, customers and their orders.
+INSERT INTO "Databases" ("ProjectID", "SeqID", "DatabaseID", "DatabaseName", "Version", "CanBackup") VALUES (2, 1, 1, 'Sales', '1.0.0.0', 1);
+INSERT INTO "_Version_" ("ID", "ProjectID", "DatabaseID", "Major", "Minor", "Build", "Revision") VALUES (X'5f0c9b3e2a7d4c41b8e6a1d03c9e7f21', 2, 1, 1, 0, 0, 0);
+INSERT INTO "Tables" ("ProjectID", "ProjectName", "SeqID", "TableID", "TableName", "Caption", "DatabaseID", "DatabaseName", "KeyFieldID", "KeyFieldName") VALUES
+(2, 'Sales', 1, 1, 'Customers', 'Customers', 1, 'Sales', 1, 'CustomerID'),
+(2, 'Sales', 2, 2, 'Orders', 'Orders', 1, 'Sales', 1, 'OrderID');
+-- DataType: 0 text, 3 int, 7 decimal, 11 date and time.
+INSERT INTO "Fields" ("ProjectID", "TableID", "SeqID", "FieldID", "FieldName", "Caption", "DataType", "DataSize", "Precision", "Scale", "Nullable",
+  "AutoIncrement", "ReadOnly", "Required", "Visible", "Updatable", "Copyable", "RecordList", "Find", "Filter") VALUES
+(2, 1, 1, 1, 'CustomerID', 'Customer No', 3, 0, 0, 0, 0, 1, 1, 0, 1, 1, 0, 1, 1, 1),
+(2, 1, 2, 2, 'CustomerName', 'Name', 0, 100, 0, 0, 0, 0, 0, 1, 1, 1, 1, 1, 1, 1),
+(2, 1, 3, 3, 'City', 'City', 0, 50, 0, 0, 1, 0, 0, 0, 1, 1, 1, 1, 1, 1),
+(2, 2, 1, 1, 'OrderID', 'Order No', 3, 0, 0, 0, 0, 1, 1, 0, 1, 1, 0, 1, 1, 1),
+(2, 2, 2, 2, 'CustomerID', 'Customer No', 3, 0, 0, 0, 0, 0, 0, 1, 1, 1, 1, 1, 1, 1),
+(2, 2, 3, 3, 'OrderDate', 'Date', 11, 0, 0, 0, 1, 0, 0, 0, 1, 1, 1, 1, 1, 1),
+(2, 2, 4, 4, 'Amount', 'Amount', 7, 0, 18, 2, 1, 0, 0, 0, 1, 1, 1, 1, 1, 1);
+-- IndexType: 3 primary key, 0 index.
+INSERT INTO "Indexes" ("ProjectID", "TableID", "SeqID", "IndexID", "IndexName", "IndexType") VALUES
+(2, 1, 1, 1, 'PK_Customers', 3),
+(2, 2, 1, 1, 'PK_Orders', 3),
+(2, 2, 2, 2, 'IX_Orders_CustomerID', 0);
+INSERT INTO "IndexFields" ("ProjectID", "TableID", "IndexID", "SeqID", "FieldID", "FieldName") VALUES
+(2, 1, 1, 1, 1, 'CustomerID'),
+(2, 2, 1, 1, 1, 'OrderID'),
+(2, 2, 2, 1, 2, 'CustomerID');
+
+-- The part: a customer with their orders below, and its record list of customers.
+INSERT INTO "Parts" ("ProjectID", "ProjectName", "SeqID", "PartID", "PartName", "Caption", "MainPartTableID", "MainPartTableName", "MainTableProjectID", "MainTableID") VALUES
+(2, 'Sales', 1, 1, 'Customers', 'Customers', 1, 'Customers', 2, 1);
+INSERT INTO "PartTables" ("ProjectID", "PartID", "SeqID", "PartTableID", "PartTableName", "TableProjectID", "TableProjectName", "TableID", "TableName", "Caption",
+  "ParentPartTableID", "ParentPartTableName", "AllFieldsVisible", "AllFieldsRecordList", "CreateEditors", "CreateGrid", "CreateToolbar", "CreateStandardButtons") VALUES
+(2, 1, 1, 1, 'Customers', 2, 'Sales', 1, 'Customers', 'Customer', 0, '', 1, 1, 1, 0, 1, 1),
+(2, 1, 2, 2, 'Orders', 2, 'Sales', 2, 'Orders', 'Orders', 1, 'Customers', 1, 1, 0, 1, 1, 1);
+INSERT INTO "ParentPartTableFieldRelations" ("ProjectID", "PartID", "PartTableID", "TableProjectID", "TableID", "SeqID", "ParentPartTableID", "ParentPartTableName",
+  "ParentTableProjectID", "ParentTableID", "RelationedFieldID", "RelationedFieldName", "RelationFieldID", "RelationFieldName") VALUES
+(2, 1, 2, 2, 2, 1, 1, 'Customers', 2, 1, 2, 'CustomerID', 1, 'CustomerID');
+
+-- A grid report over the customers (ReportType 0 grid; data object type 0 table).
+INSERT INTO "Reports" ("ProjectID", "ProjectName", "SeqID", "ReportID", "ReportName", "Caption", "ReportType") VALUES
+(2, 'Sales', 1, 1, 'CustomerList', 'Customer list', 0);
+INSERT INTO "ReportDataObjects" ("ProjectID", "ReportID", "SeqID", "DataObjectID", "DataObjectName", "Caption", "ObjectProjectID", "ObjectProjectName", "ObjectType", "ObjectID", "ObjectName") VALUES
+(2, 1, 1, 1, 'Customers', 'Customers', 2, 'Sales', 0, 1, 'Customers');
+
+-- The menu: a folder with the part (ObjectType 6, opened as a list) and the report (ObjectType 8).
+INSERT INTO "AccessTrees" ("ProjectID", "SeqID", "TreeID", "TreeName", "Caption") VALUES (2, 1, 1, 'Main', 'Main menu');
+INSERT INTO "AccessTreeItems" ("ProjectID", "TreeID", "SeqID", "UID", "ItemID", "ItemName", "Caption", "ParentItemID", "ParentItemName", "Expanded",
+  "ObjectType", "ObjectProjectID", "ObjectProjectName", "ObjectID", "ObjectName", "PartOpenType") VALUES
+(2, 1, 1, X'8d2f6a1c0b3e4f5a9c7d2e1f0a4b6c81', 1, 'Sales', 'Sales', 0, '', 1, 0, 0, '', 0, '', 0),
+(2, 1, 2, X'8d2f6a1c0b3e4f5a9c7d2e1f0a4b6c82', 2, 'Customers', 'Customers', 1, 'Sales', 0, 6, 2, 'Sales', 1, 'Customers', 0),
+(2, 1, 3, X'8d2f6a1c0b3e4f5a9c7d2e1f0a4b6c83', 3, 'CustomerList', 'Customer list', 1, 'Sales', 0, 8, 2, 'Sales', 1, 'CustomerList', 0);
+
+-- The user data (database ProjectDesigner_User): the settings of both projects, a user group and a system
+-- user of the example project. UserType 0 system, Status 0 active; the password "admin" is hashed as the
+-- native adapter checks it: Base64(MD5("2:admin:admin")), salted with the project ID.
+INSERT INTO "Settings" ("ProjectID", "LoginDisabled", "LogEnabled") VALUES (1, 0, 0), (2, 0, 0);
+INSERT INTO "UserGroups" ("ProjectID", "SeqID", "GroupID", "GroupName", "Status") VALUES (2, 1, 1, 'Sales staff', 0);
+INSERT INTO "Users" ("ProjectID", "SeqID", "UserID", "UserName", "Password", "Name", "FullName", "UserType", "Status", "NeverExpires", "PasswordNeverExpires",
+  "LastAuthenticationTime") VALUES
+(2, 1, 1, 'admin', 'rHjIjwcXhBOggEP0HUX86Q==', 'Administrator', 'Administrator', 0, 0, 1, 1, '2000-01-01 00:00:00');
+INSERT INTO "UserGroupUsers" ("ProjectID", "GroupID", "SeqID", "UserID", "UserName", "GroupName", "Status") VALUES (2, 1, 1, 1, 'admin', 'Sales staff', 0);
+
+COMMIT;

@@ -1,0 +1,90 @@
+namespace Framework.Tests.Project
+{
+	using System;
+	using System.Data.Common;
+	using Framework.Data;
+	using Framework.Data.Sql;
+	using Framework.Project.Common;
+	using Framework.Project.Info;
+	using Framework.Project.Info.Loader.Native;
+	using Framework.Project.Objects;
+	using Framework.Tests.Data;
+	using Xunit;
+
+	/// <summary>
+	/// The shipped designer database file (ProjectDesigner.db in the program folder), read through the
+	/// settings' local loader path over SQLite: the designer project defines itself, and the example
+	/// project has its tables, part, report and menu.
+	/// </summary>
+	public class CProjectDesignerDatabaseTests
+	{
+		private static CProjectInfoList LoadProjects( out CNativeProjectLoader Loader )
+		{
+			CApplicationSettings Settings = CApplicationSettings.Default;
+			Loader = new CNativeProjectLoader( new CNativeProjectLoaderConfiguration( 1, Settings.GetLoaderLocalConnectionInfo(), Settings.GetLoaderLocalAccessInfo() ) );
+			Loader.Initialize();
+			return new CProjectInfoList( 1, Loader );
+		}
+
+		[Fact]
+		public void ShippedFileHoldsTheDesignerAndTheExampleProject()
+		{
+			CProjectInfoList Projects = LoadProjects( out CNativeProjectLoader Loader );
+			try
+			{
+				CProjectInfo Designer = Projects.GetByID( 1 );
+				CProjectInfo Sales = Projects.GetByID( 2 );
+
+				Assert.Equal( new object[] { "ProjectDesigner", 6, "ProjectDesigner_User" }, new object[] { Designer.Name, Designer.Databases.Count, Designer.Tables[ "Users" ].DatabaseInfo.Name } );
+				Assert.Equal( CDataType.Text, Designer.Tables[ "Users" ][ "UserName" ].DataType );
+				Assert.Equal( "Users", Designer.Parts[ "Users" ].MainTableInfo.TableInfo.Name );
+				Assert.Equal( "UserCount", Designer.ToObject<CProjectDesigner>( true ).ManagedViews.ActiveUserCount.UserCount.Name );
+				Assert.Equal( "MenuAndRibbon", Designer.Constants[ "DefaultMenuControlType" ].Values[ 3 ].Name );
+
+				CPartInfo Customers = Sales.Parts[ "Customers" ];
+				Assert.Equal( new[] { "Customers", "Orders" }, new[] { Sales.Tables[ 0 ].Name, Sales.Tables[ 1 ].Name } );
+				Assert.Equal( CIndexType.PrimaryKey, Sales.Tables[ "Orders" ].Indexes[ "PK_Orders" ].IndexType );
+				Assert.Same( Customers.MainTableInfo, Customers.Tables[ "Orders" ].ParentTableInfo );
+				Assert.NotNull( Sales.Reports[ "CustomerList" ] );
+				Assert.Same( Customers, Sales.AccessTrees.GetByID( 1 ).Items[ "Customers" ].ObjectInfo );
+			}
+			finally
+			{
+				Loader.UnInitialize();
+			}
+		}
+
+		[Fact]
+		public void CheckProjectsComparesTheShippedFileWithTheServer()
+		{
+			string DatabaseName = "framework_tests_" + Guid.NewGuid().ToString( "N" ).Substring( 0, 12 );
+			CApplicationSettings Settings = CApplicationSettings.Default;
+			CDbServerConnectionInfo LoaderConnectionInfo = Settings.LoaderConnectionInfo;
+			CDbAccessInfo LoaderAccessInfo = Settings.LoaderAccessInfo;
+			using( DbConnection Server = CMySqlTestServer.CreateConnectionInfo().CreateConnection() )
+			{
+				Server.Open();
+				CMySqlTestServer.Execute( Server, "CREATE DATABASE " + DatabaseName );
+				try
+				{
+					// The server holds both projects, in an older version than the file.
+					CMySqlTestServer.Execute( Server, "CREATE TABLE " + DatabaseName + ".Projects (ProjectID INT, SeqID INT, ProjectName VARCHAR(50), Caption VARCHAR(50), Version VARCHAR(20), " +
+						"HelpVersion VARCHAR(20), MasterDatabaseID INT, Culture INT, DesignerProjectAvailable TINYINT(1), SupportUrl VARCHAR(50), ErrorReportUrl VARCHAR(50))" );
+					CMySqlTestServer.Execute( Server, "INSERT INTO " + DatabaseName + ".Projects VALUES (1, 2, 'ProjectDesigner', '', '0.9', '0.9', 1, 0, 1, '', ''), (2, 1, 'Sales', '', '0.9', '0.9', 1, 0, 1, '', '')" );
+					CMySqlTestServer.Execute( Server, "CREATE TABLE " + DatabaseName + ".`Databases` (ProjectID INT, SeqID INT, DatabaseID INT, DatabaseName VARCHAR(50), Version VARCHAR(20), DataFileOwnerDatabaseID INT)" );
+					CMySqlTestServer.Execute( Server, "INSERT INTO " + DatabaseName + ".`Databases` VALUES (1, 1, 1, 'ProjectDesigner', '0.9', 0), (2, 1, 1, 'Sales', '0.9', 0)" );
+					Settings.LoaderConnectionInfo = CMySqlTestServer.CreateConnectionInfo();
+					Settings.LoaderAccessInfo = new CDbAccessInfo( DatabaseName );
+
+					Assert.False( CProjectHelper.CheckProjects() );
+				}
+				finally
+				{
+					Settings.LoaderConnectionInfo = LoaderConnectionInfo;
+					Settings.LoaderAccessInfo = LoaderAccessInfo;
+					CMySqlTestServer.Execute( Server, "DROP DATABASE " + DatabaseName );
+				}
+			}
+		}
+	}
+}

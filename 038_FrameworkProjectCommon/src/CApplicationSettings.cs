@@ -106,7 +106,7 @@ namespace Framework.Project.Common
 		/// </summary>
 		public string GetProjectDesignerDatabaseFileName()
 		{
-			return GetLoaderLocalConnectionInfo().GetFileName( GetLoaderLocalAccessInfo().DatabaseName );
+			return CDbHelper.GetDefaultFileBasedDatabaseFileName( AppDomain.CurrentDomain.BaseDirectory, GetLoaderLocalAccessInfo().DatabaseName );
 		}
 
 		/// <summary>
@@ -114,7 +114,7 @@ namespace Framework.Project.Common
 		/// </summary>
 		public string GetProjectDesignerHelpDatabaseFileName()
 		{
-			return GetLoaderLocalConnectionInfo().GetFileName( GetHelpLoaderLocalAccessInfo().DatabaseName );
+			return CDbHelper.GetDefaultFileBasedDatabaseFileName( AppDomain.CurrentDomain.BaseDirectory, GetHelpLoaderLocalAccessInfo().DatabaseName );
 		}
 
 		/// <summary>
@@ -123,7 +123,7 @@ namespace Framework.Project.Common
 		/// </summary>
 		public string GetProjectDesignerUserGroupsDatabaseFileName()
 		{
-			return GetLoaderLocalConnectionInfo().GetFileName( ProjectName + "_UserGroups" );
+			return CDbHelper.GetDefaultFileBasedDatabaseFileName( AppDomain.CurrentDomain.BaseDirectory, ProjectName + "_UserGroups" );
 		}
 
 		/// <summary>

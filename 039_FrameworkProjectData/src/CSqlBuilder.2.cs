@@ -374,7 +374,7 @@ namespace Framework.Project.Data
         {
             // Unlike the part-table path, a plain table applies no default filter of its own; only
             // the caller's Filter is used.
-            return this.GetSelect(Fields, Filter, "", this.GetOrderedFields(TableInfo, OrderedFields, Order), SelectionType, TopSelectionType, SelectionAmount, EnableLockType);
+            return this.GetSelect((CDataObjectInfo) TableInfo, Fields, Filter, "", this.GetOrderedFields(TableInfo, OrderedFields, Order), SelectionType, TopSelectionType, SelectionAmount, EnableLockType);
         }
 
         public CSqlSelectCommand GetPartTableSelect(CPartTableInfo TableInfo, CFieldInfoList Fields = null, CConditionInfo Filter = null, COrderedFieldInfoList OrderedFields = null, bool Order = true, CRecordSelectionType? SelectionType = new CRecordSelectionType?(), CRecordTopSelectionType? TopSelectionType = new CRecordTopSelectionType?(), int? SelectionAmount = new int?(), bool EnableLockType = false)
@@ -385,7 +385,7 @@ namespace Framework.Project.Data
 
         public CSqlSelectCommand GetViewSelect(CViewInfo ViewInfo, CFieldInfoList Fields = null, CConditionInfo Filter = null, COrderedFieldInfoList OrderedFields = null, bool Order = true, CRecordSelectionType? SelectionType = new CRecordSelectionType?(), CRecordTopSelectionType? TopSelectionType = new CRecordTopSelectionType?(), int? SelectionAmount = new int?(), bool EnableLockType = false)
         {
-            return this.GetSelect(Fields, Filter, "", this.GetOrderedFields(ViewInfo, OrderedFields, Order), SelectionType, TopSelectionType, SelectionAmount, EnableLockType);
+            return this.GetSelect((CDataObjectInfo) ViewInfo, Fields, Filter, "", this.GetOrderedFields(ViewInfo, OrderedFields, Order), SelectionType, TopSelectionType, SelectionAmount, EnableLockType);
         }
 
         public CSqlSelectCommand GetManagedViewSelect(CManagedViewInfo ViewInfo, CFieldInfoList Fields = null, CConditionInfo Filter = null, COrderedFieldInfoList OrderedFields = null, bool Order = true, CRecordSelectionType? SelectionType = new CRecordSelectionType?(), CRecordTopSelectionType? TopSelectionType = new CRecordTopSelectionType?(), int? SelectionAmount = new int?(), bool EnableLockType = false)

@@ -199,11 +199,14 @@ namespace Framework.Project.Windows {
 		}
 
 		/// <summary>
-		/// The first adapter reported is kept. Later initializations do not replace it.
+		/// The first adapter reported is kept. Later initializations do not replace it. The local
+		/// settings, which load through it, load here on this thread, before a data object's
+		/// finalizer can touch them on the finalizer thread.
 		/// </summary>
 		public virtual void ProjectAdapterAfterInitializeHandler(object sender, CProjectAdapterBase e) {
 			if (ProjectAdapter == null) {
 				ProjectAdapter = e;
+				CUtils.DoNothing(CLocalSettings.Default.Asynchronous);
 			}
 		}
 
@@ -452,7 +455,12 @@ namespace Framework.Project.Windows {
 		public bool CheckLocalDatabase(CNativeProjectAdapter LocalProjectAdapter) {
 			// The database is looked up by the key "ProjectDesigner_Local".
 			CDatabaseInfo Database = LocalProjectAdapter.DesignerProjectInfo.Databases["ProjectDesigner_Local"];
-			if (!CDbSchemaChanger.CheckDatabase(LocalProjectAdapter.ConnectionInfo, LocalProjectAdapter.SqlBuilder.AccessInfos.GetAccessInfo(Database, LocalProjectAdapter.DatabaseType), Database, true, true)) {
+			CDbAccessInfo AccessInfo = LocalProjectAdapter.SqlBuilder.AccessInfos.GetAccessInfo(Database, LocalProjectAdapter.DatabaseType);
+			// Empty stands for the database of the adapter's own connection, which is checked then.
+			if (ReferenceEquals(AccessInfo, CDbAccessInfo.Empty)) {
+				AccessInfo = LocalProjectAdapter.SqlBuilder.AccessInfos.AccessInfo;
+			}
+			if (!CDbSchemaChanger.CheckDatabase(LocalProjectAdapter.ConnectionInfo, AccessInfo, Database, true, true)) {
 				ExitThreadByTimer();
 				return false;
 			}

@@ -121,7 +121,8 @@ namespace Framework.Project.Info
         UserInformation,
         Parameters,
         SystemUserOnly,
-        Undefined
+        // A log-in form given no type is the start's: the user signs in, with company and period.
+        Undefined = CompanyAndPeriod
     }
 
     /// <summary>

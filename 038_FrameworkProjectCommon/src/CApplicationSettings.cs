@@ -234,8 +234,12 @@ namespace Framework.Project.Common
 		public bool ProducerCompanyVisible { get; set; }
 		public string ProducerCompanyWebAddress { get; set; }
 		public string ProducerCompanyEMailAddress { get; set; }
-		[XmlIgnore] public Image ProducerCompanySmallLogo { get; set; }
-		[XmlIgnore] public Image ProducerCompanyMediumLogo { get; set; }
+		/// <summary>
+		/// The producer's logos on the main form's menu and in its producer panel; blank until a
+		/// product sets its own.
+		/// </summary>
+		[XmlIgnore] public Image ProducerCompanySmallLogo { get; set; } = new Bitmap( 16, 16 );
+		[XmlIgnore] public Image ProducerCompanyMediumLogo { get; set; } = new Bitmap( 32, 32 );
 		public bool SupporterEnabled { get; set; }
 		public string SupporterUrl { get; set; }
 		public string SupporterUserName { get; set; }

@@ -163,6 +163,9 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
 	public class TabbedView : BaseView
 	{
 		TabControl tabs;
+		// Set while the tab row is rebuilt: selecting a tab then activates no form, whose
+		// activation would rebuild the row again.
+		bool rebuilding;
 
 		public TabbedView() { Controller = new TabbedViewController( this ); }
 
@@ -185,22 +188,28 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
 		/// <summary>Rebuilds the tab row from the documents.</summary>
 		internal override void OnDocumentsChanged()
 		{
+			if( rebuilding ) return;
 			foreach( Document removed in Group.Items.Where( d => !Documents.Contains( d ) ).ToArray() ) Group.Items.Remove( removed );
 			Form parent = Manager?.MdiParent;
 			if( parent == null ) return;
 			if( tabs == null || tabs.IsDisposed )
 			{
 				tabs = new TabControl { Dock = DockStyle.Top, Height = 24 };
-				tabs.SelectedIndexChanged += ( s, e ) => ( tabs.SelectedTab?.Tag as Document )?.Form.Activate();
+				tabs.SelectedIndexChanged += ( s, e ) => { if( !rebuilding ) ( tabs.SelectedTab?.Tag as Document )?.Form.Activate(); };
 				tabs.MouseUp += TabsMouseUp;
 				parent.Controls.Add( tabs );
 			}
-			tabs.TabPages.Clear();
-			foreach( Document document in Group.Items )
-				tabs.TabPages.Add( new TabPage( document.Caption ) { Tag = document, BackColor = document.Appearance.Header.BackColor } );
-			tabs.Visible = Group.Items.Count > 0;
-			Form active = parent.ActiveMdiChild;
-			foreach( TabPage page in tabs.TabPages ) if( ( page.Tag as Document ).Form == active ) tabs.SelectedTab = page;
+			rebuilding = true;
+			try
+			{
+				tabs.TabPages.Clear();
+				foreach( Document document in Group.Items )
+					tabs.TabPages.Add( new TabPage( document.Caption ) { Tag = document, BackColor = document.Appearance.Header.BackColor } );
+				tabs.Visible = Group.Items.Count > 0;
+				Form active = parent.ActiveMdiChild;
+				foreach( TabPage page in tabs.TabPages ) if( ( page.Tag as Document ).Form == active ) tabs.SelectedTab = page;
+			}
+			finally { rebuilding = false; }
 		}
 
 		void TabsMouseUp( object sender, MouseEventArgs e )

@@ -14,7 +14,7 @@ namespace Framework.Tests.ProjectData
 
 	/// <summary>
 	/// A part whose main table is a designed table, loaded from a designer database on the MariaDB
-	/// server; the select the SQL builder writes for the part table runs there.
+	/// server; the selects the SQL builder writes for the part table and for the table run there.
 	/// </summary>
 	public class CSqlBuilderTests : IDisposable
 	{
@@ -61,13 +61,15 @@ namespace Framework.Tests.ProjectData
 			Loader.Initialize();
 			CPartInfo PartInfo = new CProjectInfoList( 1, Loader ).GetByID( 1 ).Parts[ "CustomerList" ];
 
-			CSqlSelectCommand Select = new CSqlBuilder( CMySqlTestServer.CreateConnectionInfo() ).GetPartTableSelect( PartInfo.MainTableInfo );
+			CSqlBuilder Builder = new CSqlBuilder( CMySqlTestServer.CreateConnectionInfo() );
 
-			using( DataTable Rows = CDbHelper.FillTable( DatabaseType, Connection, Select.ToSql( DatabaseType ), null ) )
-			{
-				Rows.DefaultView.Sort = "CustomerName";
-				Assert.Equal( new object[] { "Alpha", "Beta" }, new[] { Rows.DefaultView[ 0 ][ "CustomerName" ], Rows.DefaultView[ 1 ][ "CustomerName" ] } );
-			}
+			// The part table's select, and the plain table's select of all its fields.
+			foreach( CSqlSelectCommand Select in new[] { Builder.GetPartTableSelect( PartInfo.MainTableInfo ), Builder.GetTableSelect( PartInfo.ProjectInfo.Tables[ "Customers" ] ) } )
+				using( DataTable Rows = CDbHelper.FillTable( DatabaseType, Connection, Select.ToSql( DatabaseType ), null ) )
+				{
+					Rows.DefaultView.Sort = "CustomerName";
+					Assert.Equal( new object[] { "Alpha", "Beta" }, new[] { Rows.DefaultView[ 0 ][ "CustomerName" ], Rows.DefaultView[ 1 ][ "CustomerName" ] } );
+				}
 		}
 	}
 }

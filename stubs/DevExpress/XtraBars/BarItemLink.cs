@@ -188,12 +188,17 @@ namespace DevExpress.XtraBars
 	public class LinksInfo : Collection<LinkPersistInfo>
 	{
 		readonly BarItemLinkCollection links;
+		// Set while a range is added: the bar is rebuilt once at its end, not once per link.
+		bool addingRange;
 
 		internal LinksInfo( BarItemLinkCollection links ) { this.links = links; }
 
 		public void AddRange( LinkPersistInfo[] items )
 		{
-			foreach( LinkPersistInfo info in items ) Add( info );
+			addingRange = true;
+			try { foreach( LinkPersistInfo info in items ) Add( info ); }
+			finally { addingRange = false; }
+			links.OnChanged();
 		}
 
 		protected override void InsertItem( int index, LinkPersistInfo item )
@@ -202,7 +207,7 @@ namespace DevExpress.XtraBars
 			int linkIndex = index + 1 < Count && this[ index + 1 ].Link != null ? links.IndexOf( this[ index + 1 ].Link ) : links.Count;
 			BarItemLink link = links.Insert( linkIndex < 0 ? links.Count : linkIndex, item.Item, item.BeginGroup );
 			item.ApplyTo( link );
-			links.OnChanged();
+			if( !addingRange ) links.OnChanged();
 		}
 
 		protected override void RemoveItem( int index )

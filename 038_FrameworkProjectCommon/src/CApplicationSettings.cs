@@ -52,7 +52,7 @@ namespace Framework.Project.Common
 		public CDbServerConnectionInfo LoaderConnectionInfo { get; set; } = new CDbServerConnectionInfo();
 		public CDbAccessInfo LoaderAccessInfo { get; set; } = new CDbAccessInfo( CProjectInfoHelper.ProjectDesignerDatabaseName );
 		public CDbServerConnectionInfo UserLoaderConnectionInfo { get; set; } = new CDbServerConnectionInfo();
-		public CDbAccessInfo UserLoaderAccessInfo { get; set; } = new CDbAccessInfo();
+		public CDbAccessInfo UserLoaderAccessInfo { get; set; } = new CDbAccessInfo( CProjectInfoHelper.ProjectDesignerDatabaseName + "_User" );
 		public CDbServerConnectionInfo HelpLoaderConnectionInfo { get; set; } = new CDbServerConnectionInfo();
 		public CDbAccessInfo HelpLoaderAccessInfo { get; set; } = new CDbAccessInfo( CProjectInfoHelper.ProjectDesignerDatabaseName + "_Help" );
 		public CDbServerConnectionInfo LocalDataConnectionInfo { get; set; }

@@ -373,8 +373,8 @@ namespace Framework.Project.Data
         public CSqlSelectCommand GetTableSelect(CTableInfo TableInfo, CFieldInfoList Fields = null, CConditionInfo Filter = null, COrderedFieldInfoList OrderedFields = null, bool Order = true, CRecordSelectionType? SelectionType = new CRecordSelectionType?(), CRecordTopSelectionType? TopSelectionType = new CRecordTopSelectionType?(), int? SelectionAmount = new int?(), bool EnableLockType = false)
         {
             // Unlike the part-table path, a plain table applies no default filter of its own; only
-            // the caller's Filter is used.
-            return this.GetSelect(Fields, Filter, "", this.GetOrderedFields(TableInfo, OrderedFields, Order), SelectionType, TopSelectionType, SelectionAmount, EnableLockType);
+            // the caller's Filter is used. The table is passed on, so a null Fields selects its fields.
+            return this.GetSelect((CDataObjectInfo) TableInfo, Fields, Filter, "", this.GetOrderedFields(TableInfo, OrderedFields, Order), SelectionType, TopSelectionType, SelectionAmount, EnableLockType);
         }
 
         public CSqlSelectCommand GetPartTableSelect(CPartTableInfo TableInfo, CFieldInfoList Fields = null, CConditionInfo Filter = null, COrderedFieldInfoList OrderedFields = null, bool Order = true, CRecordSelectionType? SelectionType = new CRecordSelectionType?(), CRecordTopSelectionType? TopSelectionType = new CRecordTopSelectionType?(), int? SelectionAmount = new int?(), bool EnableLockType = false)

@@ -27,6 +27,10 @@ NAME_SIZE = 100
 NULLABLE = {'ApplicationType', 'DefaultRecords', 'ExpireTime', 'IneffectiveValue', 'LastRunTime', 'Layout', 'MaxValue', 'MinValue', 'Parameters',
             'PasswordExpireTime'}
 PRIMARY_KEY, UNIQUE = 3, 1  # CIndexType
+# Tables and part tables the adapter looks up by name (CProjectAdapterBase.SetProjectInfos) that have no folder:
+# the rights of each data object type, made like DataObjectRights, and all of them in the UserGroups part.
+RIGHTS_TABLES = ['TableRights', 'ViewRights', 'ManagedViewRights', 'UnManagedViewRights', 'UnitedViewRights', 'ProcedureRights']
+EXTRA_PART_TABLES = {'UserGroups': ['DataObjectRights'] + RIGHTS_TABLES}
 # The groups the user-data transfer picks the user database's tables by (CTableInfo.CanTransferData).
 USER_GROUPS = ['Users', 'UserGroups', 'UserGroupUsers', 'Companies', 'CompanyRights']
 
@@ -140,6 +144,8 @@ class Table:
                     break
         if 'SeqID' in names and after_seq is not None and after_seq <= 2 and key[-1:] != [k for k in key[-1:] if own(k)]:
             key.append('SeqID')
+        if not key and 'ID' in names:
+            key = ['ID']
         self.key = key
         self.own_id = key[-1] if len(key) > 1 and key[-1] != 'SeqID' else None
 
@@ -155,9 +161,15 @@ def read_tables():
                 continue
             types = property_types('CProjectDesigner_Tables_' + name)
             tables.append(Table(name, database, fields, types))
-        # The database version the schema code writes into every database.
-        tables.append(Table('_Version_', database, ['ID', 'ProjectID', 'DatabaseID', 'Major', 'Minor', 'Build', 'Revision'], {'ID': GUID}))
+    rights = next(t for t in tables if t.name == 'DataObjectRights')
+    for name in RIGHTS_TABLES:
+        tables.append(Table(name, rights.database, [f for f, _ in rights.fields], dict(rights.fields)))
     return tables
+
+
+# The database version table the model adds to every database by itself (CProjectInfoHelper.CreateVersionTable):
+# the file has it, the model rows don't.
+VERSION_TABLE = Table('_Version_', 'ProjectDesigner', ['ID', 'ProjectID', 'DatabaseID', 'Major', 'Minor', 'Build', 'Revision'], {'ID': GUID})
 
 
 def sql(value):
@@ -224,13 +236,12 @@ def enum_values(name):
 
 def main(out):
     tables = read_tables()
-    by_name = {t.name: t for t in tables if t.name != '_Version_'}
+    by_name = {t.name: t for t in tables}
     w = lambda line: out.write(line + '\n')
     w('-- Made by ProjectDesigner.Model.py from ../src/Objects; do not edit by hand.')
     w('BEGIN;')
-    for table in tables:
-        if table.name != '_Version_' or table.database == 'ProjectDesigner':
-            w(create_table(table))
+    for table in tables + [VERSION_TABLE]:
+        w(create_table(table))
     for i, database in enumerate(DATABASES, 1):
         insert('Databases', ProjectID=1, SeqID=i, DatabaseID=i, DatabaseName=database, Version='1.0.0.0', CanBackup=True)
         w('INSERT INTO "_Version_" (ID, ProjectID, DatabaseID, Major, Minor, Build, Revision) VALUES (randomblob(16), 1, %d, 1, 0, 0, 0);' % i)
@@ -260,29 +271,39 @@ def main(out):
             insert('Indexes', ProjectID=1, TableID=table_id, SeqID=index_id, IndexID=index_id, IndexName=index_name, IndexType=index_type)
             for seq, f in enumerate(index_fields, 1):
                 insert('IndexFields', ProjectID=1, TableID=table_id, IndexID=index_id, SeqID=seq, FieldID=field_ids[f], FieldName=f)
-    # Parts: the first table listed is the main table, the others hang under it by the main
-    # table's key fields that they hold.
+    # Parts: the first table listed is the main table; the others hang under it by the main table's
+    # key fields that they hold (or, for a main table keyed by ID, by their ID field the main table
+    # is named after); a table that has none of them is left out.
     part_id = 0
     for path in sorted(glob.glob(os.path.join(PD, 'Parts', '*', 'TableNames.cs'))):
         part = os.path.basename(os.path.dirname(path))
         names = [v for _, v in constants(path) if v in by_name]
+        names += [v for v in EXTRA_PART_TABLES.get(part, []) if v not in names]
         if not names:
             continue
         part_id += 1
-        insert('Parts', ProjectID=1, ProjectName='ProjectDesigner', SeqID=part_id, PartID=part_id, PartName=part, Caption=part, MainPartTableID=1, MainPartTableName=names[0],
-               MainTableProjectID=1, MainTableID=by_name[names[0]].id)
         main = by_name[names[0]]
-        for part_table_id, name in enumerate(names, 1):
+        main_fields = [f for f, _ in main.fields]
+        insert('Parts', ProjectID=1, ProjectName='ProjectDesigner', SeqID=part_id, PartID=part_id, PartName=part, Caption=part, MainPartTableID=1, MainPartTableName=main.name,
+               MainTableProjectID=1, MainTableID=main.id)
+        part_table_id = 0
+        for name in names:
             table = by_name[name]
+            fields = [f for f, _ in table.fields]
+            relations = [(k, k) for k in main.key if k in fields and k != 'SeqID']
+            if not relations and main.key == ['ID']:
+                relations = [(f, 'ID') for f in fields if f.endswith('ID') and f != 'ID' and f[:-2] in main.name][:1]
+            if part_table_id and not relations:
+                continue
+            part_table_id += 1
             insert('PartTables', ProjectID=1, PartID=part_id, SeqID=part_table_id, PartTableID=part_table_id, PartTableName=name, TableProjectID=1,
-                     TableProjectName='ProjectDesigner', TableID=table.id, TableName=name, Caption=name, ParentPartTableID=0 if part_table_id == 1 else 1,
-                     ParentPartTableName='' if part_table_id == 1 else names[0])
+                   TableProjectName='ProjectDesigner', TableID=table.id, TableName=name, Caption=name, ParentPartTableID=0 if part_table_id == 1 else 1,
+                   ParentPartTableName='' if part_table_id == 1 else main.name)
             if part_table_id > 1:
-                fields = [f for f, _ in table.fields]
-                for seq, f in enumerate([k for k in main.key if k in fields], 1):
+                for seq, (f, parent) in enumerate(relations, 1):
                     insert('ParentPartTableFieldRelations', ProjectID=1, PartID=part_id, PartTableID=part_table_id, TableProjectID=1, TableID=table.id, SeqID=seq,
-                           ParentPartTableID=1, ParentPartTableName=names[0], ParentTableProjectID=1, ParentTableID=main.id, RelationedFieldID=fields.index(f) + 1,
-                           RelationedFieldName=f, RelationFieldID=[g for g, _ in main.fields].index(f) + 1, RelationFieldName=f)
+                           ParentPartTableID=1, ParentPartTableName=main.name, ParentTableProjectID=1, ParentTableID=main.id, RelationedFieldID=fields.index(f) + 1,
+                           RelationedFieldName=f, RelationFieldID=main_fields.index(parent) + 1, RelationFieldName=parent)
     # Managed views: each derives from the table that holds most of its fields (those are read from
     # it, the others are virtual), typed by the view's data class.
     view_id = 0

@@ -6,9 +6,10 @@
 .read ProjectDesigner.Model.sql
 BEGIN;
 
+-- The adapter wants the designer project at version 1.1 exactly (CProjectAdapterBase.ProjectVersions).
 INSERT INTO "Projects" ("ProjectID", "SeqID", "ProjectName", "Caption", "Version", "HelpVersion", "MasterDatabaseID", "MasterDatabaseName",
   "DesignerProjectAvailable", "AllowedWrongPasswordEntryCount", "MenuAccessTreeID", "MenuAccessTreeName", "NavigationAccessTreeID", "NavigationAccessTreeName") VALUES
-(1, 2, 'ProjectDesigner', 'Project Designer', '1.0.0.0', '1.0.0.0', 1, 'ProjectDesigner', 1, 3, 0, '', 0, ''),
+(1, 2, 'ProjectDesigner', 'Project Designer', '1.1', '1.1', 1, 'ProjectDesigner', 1, 3, 0, '', 0, ''),
 (2, 1, 'Sales', 'Sales', '1.0.0.0', '1.0.0.0', 1, 'Sales', 1, 3, 1, 'Main', 1, 'Main');
 INSERT INTO "Applications" ("ProjectID", "SeqID", "ApplicationID", "ApplicationName", "Caption") VALUES
 (1, 1, 1, 'Windows', 'Windows'),

@@ -79,13 +79,14 @@ namespace Framework.Project.Setup
 
         /// <summary>
         /// ShowDialog is modal and the using block disposes the form once it closes, so nothing may
-        /// keep a reference to it afterwards.
+        /// keep a reference to it afterwards. The form has made itself the current context's main
+        /// form, and a form can't own itself.
         /// </summary>
         public static void Show(CDatabaseType DatabaseType)
         {
             using (CSetupForm Form = Create(DatabaseType))
             {
-                Form.ShowDialog(MainForm);
+                Form.ShowDialog(MainForm != Form ? MainForm : null);
             }
         }
 
@@ -1114,8 +1115,9 @@ namespace Framework.Project.Setup
         }
 
         /// <summary>
-        /// Shows the connection dialog. On success the connection is saved to the default location
-        /// and also to ConnectionFileName when one was given, with its directory created if needed.
+        /// Shows the connection dialog. On success the connection is saved with the settings, where
+        /// the loaders and the runtime read it, and also to ConnectionFileName when one was given,
+        /// with its directory created if needed.
         /// </summary>
         public bool ConnectDatabaseServer()
         {
@@ -1123,7 +1125,7 @@ namespace Framework.Project.Setup
             {
                 if (ConnectionSuccessful = CDbServerConnectionForm.Show(Settings.ConnectionInfo, false))
                 {
-                    Settings.ConnectionInfo.Save();
+                    Settings.SaveAndAssignToLoaderAndLocalConnectionInfos();
 
                     if (!string.IsNullOrEmpty(ConnectionFileName))
                     {

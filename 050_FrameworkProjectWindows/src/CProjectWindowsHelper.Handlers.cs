@@ -27,11 +27,12 @@ namespace Framework.Project.Windows
 		/// <summary>
 		/// Loads the local settings through the designer's LocalSettings part. Loading the part reads
 		/// the settings file of this computer and copies it into CLocalSettings.Default. Without a
-		/// project adapter nothing is loaded, and the next read of a setting tries again.
+		/// project adapter, or with one no longer initialized, nothing is loaded, and the next read of a
+		/// setting tries again.
 		/// </summary>
 		private void LocalSettingsLoadSettingsHandler(object sender, EventArgs e)
 		{
-			if (ProjectAdapter == null || ProjectAdapter.DesignerProjectInfo == null)
+			if (ProjectAdapter == null || !ProjectAdapter.Initialized || ProjectAdapter.DesignerProjectInfo == null)
 				return;
 
 			using (CClientPart ClientPart = CClientPart.Create(ProjectAdapter, ProjectAdapter.DesignerProjectInfo.ToObject<CProjectDesigner>(true).Parts.LocalSettings.Object))
@@ -47,7 +48,7 @@ namespace Framework.Project.Windows
 		/// </summary>
 		private void LocalSettingsSaveSettingsHandler(object sender, EventArgs e)
 		{
-			if (ProjectAdapter == null || ProjectAdapter.DesignerProjectInfo == null)
+			if (ProjectAdapter == null || !ProjectAdapter.Initialized || ProjectAdapter.DesignerProjectInfo == null)
 				return;
 
 			using (CClientPart ClientPart = CClientPart.Create(ProjectAdapter, ProjectAdapter.DesignerProjectInfo.ToObject<CProjectDesigner>(true).Parts.LocalSettings.Object))

@@ -36,6 +36,11 @@ namespace Framework.Project.Info  {
 		#endregion Связи
 		#region Свойства таблиц
 		public static CSqlRecordSelectionType ToRecordSelectionType(CRecordSelectionType Value) {
+			// The values after DistinctRow tell which records a caller wants, not how SELECT reads
+			// them: they select all rows.
+			if (Value > CRecordSelectionType.DistinctRow) {
+				return CSqlRecordSelectionType.All;
+			}
 			return (CSqlRecordSelectionType)Value;
 		}
 		public static CSqlRecordTopSelectionType ToRecordTopSelectionType(CRecordTopSelectionType Value) {

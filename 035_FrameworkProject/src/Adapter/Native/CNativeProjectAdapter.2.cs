@@ -1486,14 +1486,18 @@ namespace Framework.Project.Adapter.Native
         {
             lock (SyncRoot)
             {
+                // The first read of a local setting loads them through this adapter, so it is read
+                // while the transaction still counts: the load then joins it instead of beginning
+                // a second one on the same connection.
+                bool LogTransactionCounts = CLocalSettings.Default.LogDatabaseTransactionCounts;
                 if (TransactionCounter == 0)
                 {
-                    if (CLocalSettings.Default.LogDatabaseTransactionCounts)
+                    if (LogTransactionCounts)
                         CConsoleLogger.Log(GetType().Name + "-" + GetHashCode() + "-Transaction Can't Commit-" + GetTransactionCounterText(), true, true);
                     return false;
                 }
                 TransactionCounter--;
-                if (CLocalSettings.Default.LogDatabaseTransactionCounts)
+                if (LogTransactionCounts)
                     CConsoleLogger.Log(GetType().Name + "-" + GetHashCode() + "-Transaction Committing-" + GetTransactionCounterText(), true, true);
                 if (TransactionCounter == 0)
                 {
@@ -1520,14 +1524,18 @@ namespace Framework.Project.Adapter.Native
         {
             lock (SyncRoot)
             {
+                // The first read of a local setting loads them through this adapter, so it is read
+                // while the transaction still counts: the load then joins it instead of beginning
+                // a second one on the same connection.
+                bool LogTransactionCounts = CLocalSettings.Default.LogDatabaseTransactionCounts;
                 if (TransactionCounter == 0)
                 {
-                    if (CLocalSettings.Default.LogDatabaseTransactionCounts)
+                    if (LogTransactionCounts)
                         CConsoleLogger.Log(GetType().Name + "-" + GetHashCode() + "-Transaction Can't Rollback-" + GetTransactionCounterText(), true, true);
                     return false;
                 }
                 TransactionCounter--;
-                if (CLocalSettings.Default.LogDatabaseTransactionCounts)
+                if (LogTransactionCounts)
                     CConsoleLogger.Log(GetType().Name + "-" + GetHashCode() + "-Transaction Rollbacking-" + GetTransactionCounterText(), true, true);
                 if (TransactionCounter == 0)
                 {

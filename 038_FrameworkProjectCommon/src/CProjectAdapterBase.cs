@@ -431,9 +431,9 @@ namespace Framework.Project.Common
 						for (int J = 0; J < 2; J++)
 						{
 							if (J == 0)
-								TableInfo = DesignerProjectInfo.Tables[TableNames[I]];
+								TableInfo = DesignerProjectInfo.Tables[TableNames[I], false];
 							else
-								TableInfo = PartInfo.Tables[TableNames[I]];
+								TableInfo = PartInfo.Tables[TableNames[I], false];
 							
 							if (TableInfo != null && TableInfo[FieldNames[I]].ObjectRelationGroup != null)
 							{

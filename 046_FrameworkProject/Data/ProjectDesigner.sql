@@ -8,7 +8,7 @@ BEGIN;
 
 INSERT INTO "Projects" ("ProjectID", "SeqID", "ProjectName", "Caption", "Version", "HelpVersion", "MasterDatabaseID", "MasterDatabaseName",
   "DesignerProjectAvailable", "AllowedWrongPasswordEntryCount", "MenuAccessTreeID", "MenuAccessTreeName", "NavigationAccessTreeID", "NavigationAccessTreeName") VALUES
-(1, 2, 'ProjectDesigner', 'Project Designer', '1.0.0.0', '1.0.0.0', 1, 'ProjectDesigner', 1, 3, 0, '', 0, ''),
+(1, 2, 'ProjectDesigner', 'Project Designer', '1.1', '1.1', 1, 'ProjectDesigner', 1, 3, 0, '', 0, ''),
 (2, 1, 'Sales', 'Sales', '1.0.0.0', '1.0.0.0', 1, 'Sales', 1, 3, 1, 'Main', 1, 'Main');
 INSERT INTO "Applications" ("ProjectID", "SeqID", "ApplicationID", "ApplicationName", "Caption") VALUES
 (1, 1, 1, 'Windows', 'Windows'),
@@ -77,4 +77,42 @@ INSERT INTO "Users" ("ProjectID", "SeqID", "UserID", "UserName", "Password", "Na
 (2, 1, 1, 'admin', 'rHjIjwcXhBOggEP0HUX86Q==', 'Administrator', 'Administrator', 0, 0, 1, 1, '2000-01-01 00:00:00');
 INSERT INTO "UserGroupUsers" ("ProjectID", "GroupID", "SeqID", "UserID", "UserName", "GroupName", "Status") VALUES (2, 1, 1, 1, 'admin', 'Sales staff', 0);
 
+COMMIT;
+
+-- The runtime's other jobs (reports, commands, unattended exports, companies and periods) on the example project.
+-- Mail and FTP go to the hosts on this machine that the README's "Mail and FTP hosts" starts: SMTP on
+-- 127.0.0.1:8025, FTP on 127.0.0.1:2121, both with user "framework", password "framework" (kept plain: the
+-- settings loader uses a password it can't decrypt as it stands).
+-- The loader reads rights dependencies (047 LoadRightDependencies), a table no object class describes; the
+-- example has none.
+CREATE TABLE "RightDependencies" ("RowID" INTEGER PRIMARY KEY AUTOINCREMENT, "ProjectID" INT NOT NULL DEFAULT 0, "SeqID" INT NOT NULL DEFAULT 0,
+  "SourceProjectID" INT NOT NULL DEFAULT 0, "SourceObjectType" TINYINT NOT NULL DEFAULT 0, "SourceObjectID" INT NOT NULL DEFAULT 0, "SubSourceObjectID" INT NOT NULL DEFAULT 0,
+  "TargetProjectID" INT NOT NULL DEFAULT 0, "TargetObjectType" TINYINT NOT NULL DEFAULT 0, "TargetObjectID" INT NOT NULL DEFAULT 0, "SubTargetObjectID" INT NOT NULL DEFAULT 0,
+  "UserAccessible" BIT NOT NULL DEFAULT 0, UNIQUE ("ProjectID", "SeqID"));
+BEGIN;
+INSERT INTO "EMailSettings" ("ProjectID", "Enabled", "ServerAddress", "Port", "EnableSsl", "UserName", "Password", "From", "DisplayName", "DefaultSubject") VALUES
+(2, 1, '127.0.0.1', 8025, 0, 'framework', 'framework', 'sales@localhost', 'Sales', 'Sales');
+INSERT INTO "FtpSettings" ("ProjectID", "Enabled", "ServerAddress", "Port", "EnableSsl", "UserName", "Password", "Directory") VALUES
+(2, 1, '127.0.0.1', 2121, 0, 'framework', 'framework', '');
+-- Two companies, each with two periods (years).
+INSERT INTO "Companies" ("ProjectID", "ProjectName", "SeqID", "CompanyID", "CompanyName", "LongName", "DefaultDatabase", "Status") VALUES
+(2, 'Sales', 1, 1, 'North', 'North Trading', 1, 0),
+(2, 'Sales', 2, 2, 'South', 'South Trading', 0, 0);
+INSERT INTO "Periods" ("ProjectID", "CompanyID", "CompanyName", "SeqID", "PeriodID", "PeriodName", "StartDate", "EndDate", "DefaultDatabase", "Status") VALUES
+(2, 1, 'North', 1, 1, '2025', '2025-01-01 00:00:00', '2025-12-31 00:00:00', 0, 0),
+(2, 1, 'North', 2, 2, '2026', '2026-01-01 00:00:00', '2026-12-31 00:00:00', 1, 0),
+(2, 2, 'South', 1, 1, '2025', '2025-01-01 00:00:00', '2025-12-31 00:00:00', 0, 0),
+(2, 2, 'South', 2, 2, '2026', '2026-01-01 00:00:00', '2026-12-31 00:00:00', 1, 0);
+-- Commands bound by type name to the runtime's own commands (assembly Framework.Project.Windows), on a "Tools"
+-- folder of the menu (ObjectType 9 command).
+INSERT INTO "Assemblies" ("ProjectID", "SeqID", "AssemblyID", "AssemblyName", "FileName") VALUES
+(2, 1, 1, 'Framework.Project.Windows', 'Framework.Project.Windows.dll');
+INSERT INTO "Commands" ("ProjectID", "ProjectName", "SeqID", "CommandID", "CommandName", "Caption", "WindowsAssemblyID", "WindowsAssemblyName", "WindowsTypeName") VALUES
+(2, 'Sales', 1, 1, 'DoFtpProcesses', 'FTP processes', 1, 'Framework.Project.Windows', 'Framework.Project.Windows.CDoFtpProcessesCommand'),
+(2, 'Sales', 2, 2, 'CorrectSequenceIDs', 'Correct sequence IDs', 1, 'Framework.Project.Windows', 'Framework.Project.Windows.CCorrectSequenceIDsCommand');
+INSERT INTO "AccessTreeItems" ("ProjectID", "TreeID", "SeqID", "UID", "ItemID", "ItemName", "Caption", "ParentItemID", "ParentItemName", "Expanded",
+  "ObjectType", "ObjectProjectID", "ObjectProjectName", "ObjectID", "ObjectName", "PartOpenType") VALUES
+(2, 1, 4, X'8d2f6a1c0b3e4f5a9c7d2e1f0a4b6c84', 4, 'Tools', 'Tools', 0, '', 1, 0, 0, '', 0, '', 0),
+(2, 1, 5, X'8d2f6a1c0b3e4f5a9c7d2e1f0a4b6c85', 5, 'DoFtpProcesses', 'FTP processes', 4, 'Tools', 0, 9, 2, 'Sales', 1, 'DoFtpProcesses', 0),
+(2, 1, 6, X'8d2f6a1c0b3e4f5a9c7d2e1f0a4b6c86', 6, 'CorrectSequenceIDs', 'Correct sequence IDs', 4, 'Tools', 0, 9, 2, 'Sales', 2, 'CorrectSequenceIDs', 0);
 COMMIT;

@@ -114,5 +114,21 @@ INSERT INTO "AccessTreeItems" ("ProjectID", "TreeID", "SeqID", "UID", "ItemID", 
   "ObjectType", "ObjectProjectID", "ObjectProjectName", "ObjectID", "ObjectName", "PartOpenType") VALUES
 (2, 1, 4, X'8d2f6a1c0b3e4f5a9c7d2e1f0a4b6c84', 4, 'Tools', 'Tools', 0, '', 1, 0, 0, '', 0, '', 0),
 (2, 1, 5, X'8d2f6a1c0b3e4f5a9c7d2e1f0a4b6c85', 5, 'DoFtpProcesses', 'FTP processes', 4, 'Tools', 0, 9, 2, 'Sales', 1, 'DoFtpProcesses', 0),
-(2, 1, 6, X'8d2f6a1c0b3e4f5a9c7d2e1f0a4b6c86', 6, 'CorrectSequenceIDs', 'Correct sequence IDs', 4, 'Tools', 0, 9, 2, 'Sales', 2, 'CorrectSequenceIDs', 0);
+(2, 1, 6, X'8d2f6a1c0b3e4f5a9c7d2e1f0a4b6c86', 6, 'CorrectSequenceIDs', 'Correct sequence IDs', 4, 'Tools', 0, 9, 2, 'Sales', 2, 'CorrectSequenceIDs', 0),
+(2, 1, 7, X'8d2f6a1c0b3e4f5a9c7d2e1f0a4b6c87', 7, 'CustomerReport', 'Customer report', 1, 'Sales', 0, 8, 2, 'Sales', 2, 'CustomerReport', 0);
+-- A standard (designed) report over the customers (ReportType 1), previewed, designed and exported by the report
+-- reporter; its design starts empty and is saved from the designer.
+INSERT INTO "Reports" ("ProjectID", "ProjectName", "SeqID", "ReportID", "ReportName", "Caption", "ReportType") VALUES
+(2, 'Sales', 2, 2, 'CustomerReport', 'Customer report', 1);
+INSERT INTO "ReportDataObjects" ("ProjectID", "ReportID", "SeqID", "DataObjectID", "DataObjectName", "Caption", "ObjectProjectID", "ObjectProjectName", "ObjectType", "ObjectID", "ObjectName") VALUES
+(2, 2, 1, 1, 'Customers', 'Customers', 2, 'Sales', 0, 1, 'Customers');
+-- The start page help text (ObjectType 1 start-up, ContentType 0 HTML), shown at start when the local settings ask for it.
+INSERT INTO "Helps" ("ProjectID", "SeqID", "HelpID", "UID", "Caption", "ObjectType", "ContentType", "Visible", "Html", "PlainText") VALUES
+(2, 1, 1, X'8d2f6a1c0b3e4f5a9c7d2e1f0a4b6c91', 'Welcome to Sales', 1, 0, 1, X'3c68746d6c3e3c626f64793e3c68313e53616c65733c2f68313e3c703e437573746f6d65727320616e64207468656972206f72646572733a206f70656e2053616c65732c20437573746f6d6572732066726f6d20746865206d656e752e3c2f703e3c2f626f64793e3c2f68746d6c3e', 'Sales. Customers and their orders: open Sales, Customers from the menu.');
+-- A second system user (password "anna", hashed as admin's), so two users of the example can use the messenger
+-- together, and whose mail address the forgot-password mail goes to.
+INSERT INTO "Users" ("ProjectID", "SeqID", "UserID", "UserName", "Password", "Name", "FullName", "EMail", "UserType", "Status", "NeverExpires", "PasswordNeverExpires",
+  "LastAuthenticationTime") VALUES
+(2, 2, 2, 'anna', 'uDsaQ/JAwB1cjT89Fa9EQQ==', 'Anna', 'Anna', 'anna@localhost', 0, 0, 1, 1, '2000-01-01 00:00:00');
+INSERT INTO "UserGroupUsers" ("ProjectID", "GroupID", "SeqID", "UserID", "UserName", "GroupName", "Status") VALUES (2, 1, 2, 2, 'anna', 'Sales staff', 0);
 COMMIT;

@@ -94,6 +94,22 @@ INSERT INTO "EMailSettings" ("ProjectID", "Enabled", "ServerAddress", "Port", "E
 (2, 1, '127.0.0.1', 8025, 0, 'framework', 'framework', 'sales@localhost', 'Sales', 'Sales');
 INSERT INTO "FtpSettings" ("ProjectID", "Enabled", "ServerAddress", "Port", "EnableSsl", "UserName", "Password", "Directory") VALUES
 (2, 1, '127.0.0.1', 2121, 0, 'framework', 'framework', '');
+-- The designer project's local settings part: its data directories belong to the settings row by SettingID = ID
+-- (names the model's relation rule does not pair); the runtime's start stops on a child part table without one.
+INSERT INTO "ParentPartTableFieldRelations" ("ProjectID", "PartID", "PartTableID", "TableProjectID", "TableID", "SeqID", "ParentPartTableID", "ParentPartTableName",
+  "ParentTableProjectID", "ParentTableID", "RelationedFieldID", "RelationedFieldName", "RelationedFieldDataType", "RelationFieldID", "RelationFieldName") 
+SELECT 1, P."PartID", C."PartTableID", 1, C."TableID", 1, M."PartTableID", M."PartTableName", 1, M."TableID", CF."FieldID", CF."FieldName", 0, MF."FieldID", MF."FieldName"
+FROM "Parts" P JOIN "PartTables" M ON M."ProjectID" = 1 AND M."PartID" = P."PartID" AND M."PartTableName" = 'LocalSettings'
+JOIN "PartTables" C ON C."ProjectID" = 1 AND C."PartID" = P."PartID" AND C."PartTableName" = 'LocalSettingDataDirectories'
+JOIN "Fields" CF ON CF."ProjectID" = 1 AND CF."TableID" = C."TableID" AND CF."FieldName" = 'SettingID'
+JOIN "Fields" MF ON MF."ProjectID" = 1 AND MF."TableID" = M."TableID" AND MF."FieldName" = 'ID'
+WHERE P."ProjectID" = 1 AND P."PartName" = 'LocalSettings';
+-- The relation needs a unique side: the settings row's ID gets a unique index (IndexType 1).
+INSERT INTO "Indexes" ("ProjectID", "TableID", "SeqID", "IndexID", "IndexName", "IndexType")
+SELECT 1, T."TableID", 2, 2, 'UI_LocalSettings', 1 FROM "Tables" T WHERE T."ProjectID" = 1 AND T."TableName" = 'LocalSettings';
+INSERT INTO "IndexFields" ("ProjectID", "TableID", "IndexID", "SeqID", "FieldID", "FieldName")
+SELECT 1, F."TableID", 2, 1, F."FieldID", F."FieldName" FROM "Fields" F JOIN "Tables" T ON T."ProjectID" = 1 AND T."TableID" = F."TableID" AND T."TableName" = 'LocalSettings'
+WHERE F."ProjectID" = 1 AND F."FieldName" = 'ID';
 -- Two companies, each with two periods (years).
 INSERT INTO "Companies" ("ProjectID", "ProjectName", "SeqID", "CompanyID", "CompanyName", "LongName", "DefaultDatabase", "Status") VALUES
 (2, 'Sales', 1, 1, 'North', 'North Trading', 1, 0),

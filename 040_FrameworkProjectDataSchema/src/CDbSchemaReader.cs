@@ -190,6 +190,12 @@ namespace Framework.Project.Data.Schema
                     foreach (DataRowView r in table.DefaultView)
                     {
                         string dataTypeString = (string)r["DATA_TYPE"];
+                        // The server names tinyint and char bare; the MySql type list holds them as the
+                        // columns are declared: TINYINT UNSIGNED (byte), TINYINT(1) (bool), CHAR(36) (guid).
+                        if (CUtils.InvariantCompare(dataTypeString, "tinyint"))
+                            dataTypeString = CUtils.InvariantCompare((string)r["COLUMN_TYPE"], "tinyint(1)") ? "TINYINT(1)" : "TINYINT UNSIGNED";
+                        else if (CUtils.InvariantCompare(dataTypeString, "char"))
+                            dataTypeString = "CHAR(36)";
                         int characterMaximumLength = (int)CUtils.GetNotNullLongValue(r["CHARACTER_MAXIMUM_LENGTH"]);
                         int numericPrecision = CUtils.GetNotNullIntValue(r["NUMERIC_PRECISION"]);
                         int numericScale = CUtils.GetNotNullIntValue(r["NUMERIC_SCALE"]);

@@ -54,7 +54,11 @@ namespace Framework.Tests.ProjectData
 
 			CTableInfo Customers = AddTable( DatabaseInfo, "Customers",
 				new CFieldInfo( 1, "CustomerID", "CustomerID", CDataType.Int, 0, false, true, false ),
-				new CFieldInfo( 2, "CustomerName", "CustomerName", CDataType.Text, 50, false, true, true ) );
+				new CFieldInfo( 2, "CustomerName", "CustomerName", CDataType.Text, 50, false, true, true ),
+				// Types the server names otherwise than they are declared (tinyint, char).
+				new CFieldInfo( 3, "Status", "Status", CDataType.Byte, 0, false, true, false ),
+				new CFieldInfo( 4, "Active", "Active", CDataType.Bool, 0, false, true, false ),
+				new CFieldInfo( 5, "UID", "UID", CDataType.Guid, 0, false, true, true ) );
 			CTableInfo Orders = AddTable( DatabaseInfo, "Orders",
 				new CFieldInfo( 1, "OrderID", "OrderID", CDataType.Int, 0, false, true, false ),
 				new CFieldInfo( 2, "CustomerID", "CustomerID", CDataType.Int, 0, false, true, false ) );

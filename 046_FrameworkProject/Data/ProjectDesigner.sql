@@ -83,12 +83,40 @@ COMMIT;
 -- Mail and FTP go to the hosts on this machine that the README's "Mail and FTP hosts" starts: SMTP on
 -- 127.0.0.1:8025, FTP on 127.0.0.1:2121, both with user "framework", password "framework" (kept plain: the
 -- settings loader uses a password it can't decrypt as it stands).
--- The loader reads rights dependencies (047 LoadRightDependencies), a table no object class describes; the
--- example has none.
+-- The loader reads rights dependencies (047 LoadRightDependencies), a table no object class describes: the designer
+-- project gets it in its model (database ProjectDesigner, so the server's databases are made with it) and the file
+-- its table; the example has none. DataType 4 long, 3 int, 1 byte, 12 bool.
 CREATE TABLE "RightDependencies" ("RowID" INTEGER PRIMARY KEY AUTOINCREMENT, "ProjectID" INT NOT NULL DEFAULT 0, "SeqID" INT NOT NULL DEFAULT 0,
   "SourceProjectID" INT NOT NULL DEFAULT 0, "SourceObjectType" TINYINT NOT NULL DEFAULT 0, "SourceObjectID" INT NOT NULL DEFAULT 0, "SubSourceObjectID" INT NOT NULL DEFAULT 0,
   "TargetProjectID" INT NOT NULL DEFAULT 0, "TargetObjectType" TINYINT NOT NULL DEFAULT 0, "TargetObjectID" INT NOT NULL DEFAULT 0, "SubTargetObjectID" INT NOT NULL DEFAULT 0,
   "UserAccessible" BIT NOT NULL DEFAULT 0, UNIQUE ("ProjectID", "SeqID"));
+CREATE TEMPORARY TABLE "RightDependencyFields" ("FieldID" INT, "FieldName" TEXT, "DataType" INT);
+INSERT INTO "RightDependencyFields" VALUES
+(1, 'RowID', 4),
+(2, 'ProjectID', 3),
+(3, 'SeqID', 3),
+(4, 'SourceProjectID', 3),
+(5, 'SourceObjectType', 1),
+(6, 'SourceObjectID', 3),
+(7, 'SubSourceObjectID', 3),
+(8, 'TargetProjectID', 3),
+(9, 'TargetObjectType', 1),
+(10, 'TargetObjectID', 3),
+(11, 'SubTargetObjectID', 3),
+(12, 'UserAccessible', 12);
+INSERT INTO "Tables" ("ProjectID", "ProjectName", "SeqID", "TableID", "TableName", "Caption", "DatabaseID", "DatabaseName", "KeyFieldID", "KeyFieldName")
+SELECT 1, 'ProjectDesigner', MAX("SeqID") + 1, MAX("TableID") + 1, 'RightDependencies', 'RightDependencies', 1, 'ProjectDesigner', 1, 'RowID' FROM "Tables" WHERE "ProjectID" = 1;
+INSERT INTO "Fields" ("ProjectID", "TableID", "SeqID", "FieldID", "FieldName", "Caption", "DataType", "Nullable", "AutoIncrement", "ReadOnly", "Visible", "Updatable", "Copyable", "RecordList")
+SELECT 1, T."TableID", F."FieldID", F."FieldID", F."FieldName", F."FieldName", F."DataType", 0, F."FieldID" = 1, F."FieldID" = 1, 1, 1, F."FieldID" <> 1, 1
+FROM "Tables" T, "RightDependencyFields" F WHERE T."ProjectID" = 1 AND T."TableName" = 'RightDependencies';
+INSERT INTO "Indexes" ("ProjectID", "TableID", "SeqID", "IndexID", "IndexName", "IndexType")
+SELECT 1, "TableID", 1, 1, 'PK_RightDependencies', 3 FROM "Tables" WHERE "ProjectID" = 1 AND "TableName" = 'RightDependencies'
+UNION ALL SELECT 1, "TableID", 2, 2, 'UI_RightDependencies', 1 FROM "Tables" WHERE "ProjectID" = 1 AND "TableName" = 'RightDependencies';
+INSERT INTO "IndexFields" ("ProjectID", "TableID", "IndexID", "SeqID", "FieldID", "FieldName")
+SELECT 1, T."TableID", 1, 1, 1, 'RowID' FROM "Tables" T WHERE T."ProjectID" = 1 AND T."TableName" = 'RightDependencies'
+UNION ALL SELECT 1, T."TableID", 2, 1, 2, 'ProjectID' FROM "Tables" T WHERE T."ProjectID" = 1 AND T."TableName" = 'RightDependencies'
+UNION ALL SELECT 1, T."TableID", 2, 2, 3, 'SeqID' FROM "Tables" T WHERE T."ProjectID" = 1 AND T."TableName" = 'RightDependencies';
+DROP TABLE "RightDependencyFields";
 BEGIN;
 INSERT INTO "EMailSettings" ("ProjectID", "Enabled", "ServerAddress", "Port", "EnableSsl", "UserName", "Password", "From", "DisplayName", "DefaultSubject") VALUES
 (2, 1, '127.0.0.1', 8025, 0, 'framework', 'framework', 'sales@localhost', 'Sales', 'Sales');

@@ -155,8 +155,9 @@ def read_tables():
                 continue
             types = property_types('CProjectDesigner_Tables_' + name)
             tables.append(Table(name, database, fields, types))
-        # The database version the schema code writes into every database.
-        tables.append(Table('_Version_', database, ['ID', 'ProjectID', 'DatabaseID', 'Major', 'Minor', 'Build', 'Revision'], {'ID': GUID}))
+        # The database version the schema code writes into every database, its parts integers as the code makes and reads them.
+        tables.append(Table('_Version_', database, ['ID', 'ProjectID', 'DatabaseID', 'Major', 'Minor', 'Build', 'Revision'],
+                            {'ID': GUID, 'Major': INT, 'Minor': INT, 'Build': INT, 'Revision': INT}))
     return tables
 
 

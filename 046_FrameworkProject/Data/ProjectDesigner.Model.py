@@ -169,7 +169,8 @@ def read_tables():
 
 # The database version table the model adds to every database by itself (CProjectInfoHelper.CreateVersionTable):
 # the file has it, the model rows don't.
-VERSION_TABLE = Table('_Version_', 'ProjectDesigner', ['ID', 'ProjectID', 'DatabaseID', 'Major', 'Minor', 'Build', 'Revision'], {'ID': GUID})
+VERSION_TABLE = Table('_Version_', 'ProjectDesigner', ['ID', 'ProjectID', 'DatabaseID', 'Major', 'Minor', 'Build', 'Revision'],
+                      {'ID': GUID, 'Major': INT, 'Minor': INT, 'Build': INT, 'Revision': INT})
 
 
 def sql(value):

@@ -79,3 +79,85 @@ INSERT INTO "Users" ("ProjectID", "SeqID", "UserID", "UserName", "Password", "Na
 INSERT INTO "UserGroupUsers" ("ProjectID", "GroupID", "SeqID", "UserID", "UserName", "GroupName", "Status") VALUES (2, 1, 1, 1, 'admin', 'Sales staff', 0);
 
 COMMIT;
+
+-- The runtime's other jobs (reports, commands, unattended exports, companies and periods) on the example project.
+-- Mail and FTP go to the hosts on this machine that the README's "Mail and FTP hosts" starts: SMTP on
+-- 127.0.0.1:8025, FTP on 127.0.0.1:2121, both with user "framework", password "framework" (kept plain: the
+-- settings loader uses a password it can't decrypt as it stands).
+-- The loader reads rights dependencies (047 LoadRightDependencies), a table no object class describes: the designer
+-- project gets it in its model (database ProjectDesigner, so the server's databases are made with it) and the file
+-- its table; the example has none. DataType 4 long, 3 int, 1 byte, 12 bool.
+CREATE TABLE "RightDependencies" ("RowID" INTEGER PRIMARY KEY AUTOINCREMENT, "ProjectID" INT NOT NULL DEFAULT 0, "SeqID" INT NOT NULL DEFAULT 0,
+  "SourceProjectID" INT NOT NULL DEFAULT 0, "SourceObjectType" TINYINT NOT NULL DEFAULT 0, "SourceObjectID" INT NOT NULL DEFAULT 0, "SubSourceObjectID" INT NOT NULL DEFAULT 0,
+  "TargetProjectID" INT NOT NULL DEFAULT 0, "TargetObjectType" TINYINT NOT NULL DEFAULT 0, "TargetObjectID" INT NOT NULL DEFAULT 0, "SubTargetObjectID" INT NOT NULL DEFAULT 0,
+  "UserAccessible" BIT NOT NULL DEFAULT 0, UNIQUE ("ProjectID", "SeqID"));
+CREATE TEMPORARY TABLE "RightDependencyFields" ("FieldID" INT, "FieldName" TEXT, "DataType" INT);
+INSERT INTO "RightDependencyFields" VALUES
+(1, 'RowID', 4),
+(2, 'ProjectID', 3),
+(3, 'SeqID', 3),
+(4, 'SourceProjectID', 3),
+(5, 'SourceObjectType', 1),
+(6, 'SourceObjectID', 3),
+(7, 'SubSourceObjectID', 3),
+(8, 'TargetProjectID', 3),
+(9, 'TargetObjectType', 1),
+(10, 'TargetObjectID', 3),
+(11, 'SubTargetObjectID', 3),
+(12, 'UserAccessible', 12);
+INSERT INTO "Tables" ("ProjectID", "ProjectName", "SeqID", "TableID", "TableName", "Caption", "DatabaseID", "DatabaseName", "KeyFieldID", "KeyFieldName")
+SELECT 1, 'ProjectDesigner', MAX("SeqID") + 1, MAX("TableID") + 1, 'RightDependencies', 'RightDependencies', 1, 'ProjectDesigner', 1, 'RowID' FROM "Tables" WHERE "ProjectID" = 1;
+INSERT INTO "Fields" ("ProjectID", "TableID", "SeqID", "FieldID", "FieldName", "Caption", "DataType", "Nullable", "AutoIncrement", "ReadOnly", "Visible", "Updatable", "Copyable", "RecordList")
+SELECT 1, T."TableID", F."FieldID", F."FieldID", F."FieldName", F."FieldName", F."DataType", 0, F."FieldID" = 1, F."FieldID" = 1, 1, 1, F."FieldID" <> 1, 1
+FROM "Tables" T, "RightDependencyFields" F WHERE T."ProjectID" = 1 AND T."TableName" = 'RightDependencies';
+INSERT INTO "Indexes" ("ProjectID", "TableID", "SeqID", "IndexID", "IndexName", "IndexType")
+SELECT 1, "TableID", 1, 1, 'PK_RightDependencies', 3 FROM "Tables" WHERE "ProjectID" = 1 AND "TableName" = 'RightDependencies'
+UNION ALL SELECT 1, "TableID", 2, 2, 'UI_RightDependencies', 1 FROM "Tables" WHERE "ProjectID" = 1 AND "TableName" = 'RightDependencies';
+INSERT INTO "IndexFields" ("ProjectID", "TableID", "IndexID", "SeqID", "FieldID", "FieldName")
+SELECT 1, T."TableID", 1, 1, 1, 'RowID' FROM "Tables" T WHERE T."ProjectID" = 1 AND T."TableName" = 'RightDependencies'
+UNION ALL SELECT 1, T."TableID", 2, 1, 2, 'ProjectID' FROM "Tables" T WHERE T."ProjectID" = 1 AND T."TableName" = 'RightDependencies'
+UNION ALL SELECT 1, T."TableID", 2, 2, 3, 'SeqID' FROM "Tables" T WHERE T."ProjectID" = 1 AND T."TableName" = 'RightDependencies';
+DROP TABLE "RightDependencyFields";
+BEGIN;
+INSERT INTO "EMailSettings" ("ProjectID", "Enabled", "ServerAddress", "Port", "EnableSsl", "UserName", "Password", "From", "DisplayName", "DefaultSubject") VALUES
+(2, 1, '127.0.0.1', 8025, 0, 'framework', 'framework', 'sales@localhost', 'Sales', 'Sales');
+INSERT INTO "FtpSettings" ("ProjectID", "Enabled", "ServerAddress", "Port", "EnableSsl", "UserName", "Password", "Directory") VALUES
+(2, 1, '127.0.0.1', 2121, 0, 'framework', 'framework', '');
+-- Two companies, each with two periods (years).
+INSERT INTO "Companies" ("ProjectID", "ProjectName", "SeqID", "CompanyID", "CompanyName", "LongName", "DefaultDatabase", "Status") VALUES
+(2, 'Sales', 1, 1, 'North', 'North Trading', 1, 0),
+(2, 'Sales', 2, 2, 'South', 'South Trading', 0, 0);
+INSERT INTO "Periods" ("ProjectID", "CompanyID", "CompanyName", "SeqID", "PeriodID", "PeriodName", "StartDate", "EndDate", "DefaultDatabase", "Status") VALUES
+(2, 1, 'North', 1, 1, '2025', '2025-01-01 00:00:00', '2025-12-31 00:00:00', 0, 0),
+(2, 1, 'North', 2, 2, '2026', '2026-01-01 00:00:00', '2026-12-31 00:00:00', 1, 0),
+(2, 2, 'South', 1, 1, '2025', '2025-01-01 00:00:00', '2025-12-31 00:00:00', 0, 0),
+(2, 2, 'South', 2, 2, '2026', '2026-01-01 00:00:00', '2026-12-31 00:00:00', 1, 0);
+-- Commands bound by type name to the runtime's own commands (assembly Framework.Project.Windows), on a "Tools"
+-- folder of the menu (ObjectType 9 command).
+INSERT INTO "Assemblies" ("ProjectID", "SeqID", "AssemblyID", "AssemblyName", "FileName") VALUES
+(2, 1, 1, 'Framework.Project.Windows', 'Framework.Project.Windows.dll');
+INSERT INTO "Commands" ("ProjectID", "ProjectName", "SeqID", "CommandID", "CommandName", "Caption", "WindowsAssemblyID", "WindowsAssemblyName", "WindowsTypeName") VALUES
+(2, 'Sales', 1, 1, 'DoFtpProcesses', 'FTP processes', 1, 'Framework.Project.Windows', 'Framework.Project.Windows.CDoFtpProcessesCommand'),
+(2, 'Sales', 2, 2, 'CorrectSequenceIDs', 'Correct sequence IDs', 1, 'Framework.Project.Windows', 'Framework.Project.Windows.CCorrectSequenceIDsCommand');
+INSERT INTO "AccessTreeItems" ("ProjectID", "TreeID", "SeqID", "UID", "ItemID", "ItemName", "Caption", "ParentItemID", "ParentItemName", "Expanded",
+  "ObjectType", "ObjectProjectID", "ObjectProjectName", "ObjectID", "ObjectName", "PartOpenType") VALUES
+(2, 1, 4, X'8d2f6a1c0b3e4f5a9c7d2e1f0a4b6c84', 4, 'Tools', 'Tools', 0, '', 1, 0, 0, '', 0, '', 0),
+(2, 1, 5, X'8d2f6a1c0b3e4f5a9c7d2e1f0a4b6c85', 5, 'DoFtpProcesses', 'FTP processes', 4, 'Tools', 0, 9, 2, 'Sales', 1, 'DoFtpProcesses', 0),
+(2, 1, 6, X'8d2f6a1c0b3e4f5a9c7d2e1f0a4b6c86', 6, 'CorrectSequenceIDs', 'Correct sequence IDs', 4, 'Tools', 0, 9, 2, 'Sales', 2, 'CorrectSequenceIDs', 0),
+(2, 1, 7, X'8d2f6a1c0b3e4f5a9c7d2e1f0a4b6c87', 7, 'CustomerReport', 'Customer report', 1, 'Sales', 0, 8, 2, 'Sales', 2, 'CustomerReport', 0);
+-- A standard (designed) report over the customers (ReportType 1), previewed, designed and exported by the report
+-- reporter; its design starts empty and is saved from the designer.
+INSERT INTO "Reports" ("ProjectID", "ProjectName", "SeqID", "ReportID", "ReportName", "Caption", "ReportType") VALUES
+(2, 'Sales', 2, 2, 'CustomerReport', 'Customer report', 1);
+INSERT INTO "ReportDataObjects" ("ProjectID", "ReportID", "SeqID", "DataObjectID", "DataObjectName", "Caption", "ObjectProjectID", "ObjectProjectName", "ObjectType", "ObjectID", "ObjectName") VALUES
+(2, 2, 1, 1, 'Customers', 'Customers', 2, 'Sales', 0, 1, 'Customers');
+-- The start page help text (ObjectType 1 start-up, ContentType 0 HTML), shown at start when the local settings ask for it.
+INSERT INTO "Helps" ("ProjectID", "SeqID", "HelpID", "UID", "Caption", "ObjectType", "ContentType", "Visible", "Html", "PlainText") VALUES
+(2, 1, 1, X'8d2f6a1c0b3e4f5a9c7d2e1f0a4b6c91', 'Welcome to Sales', 1, 0, 1, X'3c68746d6c3e3c626f64793e3c68313e53616c65733c2f68313e3c703e437573746f6d65727320616e64207468656972206f72646572733a206f70656e2053616c65732c20437573746f6d6572732066726f6d20746865206d656e752e3c2f703e3c2f626f64793e3c2f68746d6c3e', 'Sales. Customers and their orders: open Sales, Customers from the menu.');
+-- A second system user (password "anna", hashed as admin's), so two users of the example can use the messenger
+-- together, and whose mail address the forgot-password mail goes to.
+INSERT INTO "Users" ("ProjectID", "SeqID", "UserID", "UserName", "Password", "Name", "FullName", "EMail", "UserType", "Status", "NeverExpires", "PasswordNeverExpires",
+  "LastAuthenticationTime") VALUES
+(2, 2, 2, 'anna', 'uDsaQ/JAwB1cjT89Fa9EQQ==', 'Anna', 'Anna', 'anna@localhost', 0, 0, 1, 1, '2000-01-01 00:00:00');
+INSERT INTO "UserGroupUsers" ("ProjectID", "GroupID", "SeqID", "UserID", "UserName", "GroupName", "Status") VALUES (2, 1, 2, 2, 'anna', 'Sales staff', 0);
+COMMIT;

@@ -78,3 +78,115 @@ INSERT INTO "Users" ("ProjectID", "SeqID", "UserID", "UserName", "Password", "Na
 INSERT INTO "UserGroupUsers" ("ProjectID", "GroupID", "SeqID", "UserID", "UserName", "GroupName", "Status") VALUES (2, 1, 1, 1, 'admin', 'Sales staff', 0);
 
 COMMIT;
+
+-- Project 1's menu, forms and commands: what a designer user reaches from the main form.
+BEGIN;
+-- The assemblies the designer project names (CProjectDesigner_Assemblies), each with its built file.
+INSERT INTO "Assemblies" ("ProjectID", "SeqID", "AssemblyID", "AssemblyName", "FileName") VALUES
+(1, 1, 1, 'FrameworkProjectDesignerWindowsCommonLibrary', 'Framework.Project.Designer.Windows.Common.Library.dll'),
+(1, 2, 2, 'FrameworkProjectWindows', 'Framework.Project.Windows.dll'),
+(1, 3, 3, 'FrameworkProjectInfo', 'Framework.Project.dll'),
+(1, 4, 4, 'FrameworkProjectAdapterNative', 'Framework.Project.Adapter.Native.dll'),
+(1, 5, 5, 'FrameworkProjectClient', 'Framework.Project.Client.dll'),
+(1, 6, 6, 'FrameworkWindowsCulturalEditor', 'Framework.Windows.CulturalEditor.dll'),
+(1, 7, 7, 'FrameworkWindowsSyntaxEditor', 'Framework.Windows.SyntaxEditor.dll'),
+(1, 8, 8, 'FrameworkWindowsCertificateEditor', 'Framework.Windows.CertificateEditor.dll'),
+(1, 9, 9, 'DevExpressXtraEditors', 'DevExpress.dll');
+
+-- The part commands (Parts/<Part>/CommandNames.cs) that have a class in the designer's Windows library
+-- (assembly 1); the other command names have none and stay without a row. CommandType 2 part and record
+-- list; RecordRequireType 1 the command works on the active record, 0 on none.
+INSERT INTO "PartCommands" ("ProjectID", "PartID", "SeqID", "CommandID", "CommandName", "Caption", "CommandType", "RecordRequireType",
+  "WindowsAssemblyID", "WindowsAssemblyName", "WindowsTypeName")
+SELECT 1, P."PartID", C."SeqID", C."SeqID", C."CommandName", C."Caption", 2, C."RecordRequireType", 1, 'FrameworkProjectDesignerWindowsCommonLibrary', C."TypeName"
+FROM "Parts" P JOIN (
+  SELECT 'Companies' AS "PartName", 1 AS "SeqID", 'CheckDatabases' AS "CommandName", 'Check databases' AS "Caption", 1 AS "RecordRequireType", 'CCheckCompanyDatabasesCommand' AS "TypeName"
+  UNION ALL SELECT 'Periods', 1, 'CheckDatabases', 'Check databases', 1, 'CCheckPeriodDatabasesCommand'
+  UNION ALL SELECT 'Currencies', 1, 'GetCurrenciesFromInternet', 'Get currencies from the Internet', 0, 'CGetCurrenciesFromInternetCommand'
+  UNION ALL SELECT 'CurrencyPrices', 1, 'GetCurrencyPricesFromInternet', 'Get currency prices from the Internet', 0, 'CGetCurrencyPricesFromInternetCommand'
+  UNION ALL SELECT 'CurrencyPrices', 2, 'GetCurrencyPricesFromInternetWithDateRange', 'Get currency prices of a date range from the Internet', 0, 'CGetCurrencyPricesFromInternetWithDateRangeCommand'
+  UNION ALL SELECT 'DataObjectUserFilters', 1, 'ChooseDataObjectUserFilter', 'Choose filter', 1, 'CChooseDataObjectUserFilterCommand'
+  UNION ALL SELECT 'DefaultValues', 1, 'DefaultValues', 'Default values', 1, 'CDefaultValuesCommand'
+  UNION ALL SELECT 'Documents', 1, 'SignPdf', 'Sign PDF', 1, 'CSignPdfCommand'
+  UNION ALL SELECT 'EMails', 1, 'Send', 'Send', 1, 'CEMailSendCommand'
+  UNION ALL SELECT 'EMails', 2, 'Forward', 'Forward', 1, 'CEMailForwardCommand'
+  UNION ALL SELECT 'Logs', 1, 'ShowData', 'Show data', 1, 'CShowLogDataCommand'
+  UNION ALL SELECT 'Logs', 2, 'ShowLastData', 'Show last data', 1, 'CShowLogLastDataCommand'
+  UNION ALL SELECT 'Logs', 3, 'SaveData', 'Save data to file', 1, 'CSaveLogDataToFileCommand'
+  UNION ALL SELECT 'Reports', 1, 'DesignReport', 'Design report', 1, 'CDesignReportCommand'
+  UNION ALL SELECT 'Reports', 2, 'ShowReportDesignText', 'Show report design text', 1, 'CShowReportDesignTextCommand'
+  UNION ALL SELECT 'Reports', 3, 'PreviewReport', 'Preview report', 1, 'CPreviewReportCommand'
+  UNION ALL SELECT 'Reports', 4, 'LoadReportFromFile', 'Load report from file', 1, 'CLoadReportFromFileCommand'
+  UNION ALL SELECT 'Reports', 5, 'SaveReportToFile', 'Save report to file', 1, 'CSaveReportToFileCommand'
+  UNION ALL SELECT 'Reports', 6, 'LoadReportResourceFromFile', 'Load report resource from file', 1, 'CLoadReportResourceFromFileCommand'
+  UNION ALL SELECT 'Reports', 7, 'SaveReportResourceToFile', 'Save report resource to file', 1, 'CSaveReportResourceToFileCommand'
+  UNION ALL SELECT 'Reports', 8, 'CreateAbsentParameters', 'Create absent parameters', 1, 'CCreateAbsentReportParametersCommand'
+  UNION ALL SELECT 'Reports', 9, 'AssignParameterNamesToFiltersByFieldName', 'Assign parameter names to filters by field name', 1, 'CAssignParameterNamesToFiltersByFieldName'
+  UNION ALL SELECT 'UserReports', 1, 'DesignReport', 'Design report', 1, 'CDesignUserReportCommand'
+  UNION ALL SELECT 'UserReports', 2, 'ShowReportDesignText', 'Show report design text', 1, 'CShowReportDesignTextCommand'
+  UNION ALL SELECT 'UserReports', 3, 'CleanReportDesign', 'Clean report design', 1, 'CCleanReportDesignCommand'
+  UNION ALL SELECT 'UserReports', 4, 'PreviewReport', 'Preview report', 1, 'CPreviewUserReportCommand'
+  UNION ALL SELECT 'UserReports', 5, 'LoadReportFromFile', 'Load report from file', 1, 'CLoadReportFromFileCommand'
+  UNION ALL SELECT 'UserReports', 6, 'SaveReportToFile', 'Save report to file', 1, 'CSaveReportToFileCommand'
+  UNION ALL SELECT 'UserReports', 7, 'LoadReportResourceFromFile', 'Load report resource from file', 1, 'CLoadReportResourceFromFileCommand'
+  UNION ALL SELECT 'UserReports', 8, 'SaveReportResourceToFile', 'Save report resource to file', 1, 'CSaveReportResourceToFileCommand'
+  UNION ALL SELECT 'UserReports', 9, 'CreateAbsentParameters', 'Create absent parameters', 1, 'CCreateAbsentReportParametersCommand'
+  UNION ALL SELECT 'UserReports', 10, 'AssignParameterNamesToFiltersByFieldName', 'Assign parameter names to filters by field name', 1, 'CAssignParameterNamesToFiltersByFieldName'
+  UNION ALL SELECT 'DataObjectReports', 1, 'DesignReport', 'Design report', 1, 'CDesignDataObjectReportCommand'
+  UNION ALL SELECT 'DataObjectUserReports', 1, 'DesignReport', 'Design report', 1, 'CDesignDataObjectUserReportCommand'
+  UNION ALL SELECT 'SqlCommands', 1, 'CreateAbsentParameters', 'Create absent parameters', 1, 'CCreateAbsentParametersCommand'
+  UNION ALL SELECT 'UnManagedViews', 1, 'CreateAbsentParameters', 'Create absent parameters', 1, 'CCreateAbsentParametersCommand'
+  UNION ALL SELECT 'Parts', 1, 'SingleRecordPartReports', 'Single record reports', 1, 'CSingleRecordPartReportsCommand'
+  UNION ALL SELECT 'Parts', 2, 'SingleRecordPartUserReports', 'Single record user reports', 1, 'CSingleRecordPartUserReportsCommand'
+) C ON C."PartName" = P."PartName"
+WHERE P."ProjectID" = 1;
+-- The report file commands of the data-object reports are those of the reports.
+INSERT INTO "PartCommands" ("ProjectID", "PartID", "SeqID", "CommandID", "CommandName", "Caption", "CommandType", "RecordRequireType",
+  "WindowsAssemblyID", "WindowsAssemblyName", "WindowsTypeName")
+SELECT 1, D."PartID", R."SeqID", R."CommandID", R."CommandName", R."Caption", 2, 1, 1, R."WindowsAssemblyName", R."WindowsTypeName"
+FROM "Parts" D JOIN "PartCommands" R ON R."ProjectID" = 1 AND R."SeqID" BETWEEN 2 AND 7 AND R."CommandName" <> 'PreviewReport'
+  AND R."PartID" = (SELECT "PartID" FROM "Parts" WHERE "ProjectID" = 1 AND "PartName" = 'Reports')
+WHERE D."ProjectID" = 1 AND D."PartName" IN ('DataObjectReports', 'DataObjectUserReports');
+-- The data-object and part report lists of the design objects.
+INSERT INTO "PartCommands" ("ProjectID", "PartID", "SeqID", "CommandID", "CommandName", "Caption", "CommandType", "RecordRequireType",
+  "WindowsAssemblyID", "WindowsAssemblyName", "WindowsTypeName")
+SELECT 1, P."PartID", 10 + C."SeqID", 10 + C."SeqID", C."CommandName", C."Caption", 2, 1, 1, 'FrameworkProjectDesignerWindowsCommonLibrary', C."TypeName"
+FROM "Parts" P, (SELECT 1 AS "SeqID", 'DataObjectReports' AS "CommandName", 'Reports' AS "Caption", 'CDataObjectReportsCommand' AS "TypeName"
+  UNION ALL SELECT 2, 'DataObjectUserReports', 'User reports', 'CDataObjectUserReportsCommand') C
+WHERE P."ProjectID" = 1 AND P."PartName" IN ('Tables', 'Views', 'ManagedViews', 'UnManagedViews', 'UnitedViews', 'Procedures', 'Parts', 'PartManagers')
+  AND NOT (P."PartName" = 'PartManagers' AND C."SeqID" = 2);
+
+-- A form for each part over its main part table (opening a record takes a part's first form); the user,
+-- user group, settings, mail and filter parts get the designer's own forms.
+INSERT INTO "PartForms" ("ProjectID", "PartID", "SeqID", "FormID", "FormName", "Caption", "PartTableID", "PartTableName", "WindowsAssemblyID", "WindowsAssemblyName", "WindowsTypeName")
+SELECT 1, "PartID", 1, 1, "PartName", "Caption", "MainPartTableID", "MainPartTableName", CASE WHEN "TypeName" = '' THEN 0 ELSE 1 END,
+  CASE WHEN "TypeName" = '' THEN '' ELSE 'FrameworkProjectDesignerWindowsCommonLibrary' END, "TypeName"
+FROM (SELECT "PartID", "PartName", "Caption", "MainPartTableID", "MainPartTableName",
+  CASE "PartName" WHEN 'Users' THEN 'CUserForm' WHEN 'UserGroups' THEN 'CUserGroupForm' WHEN 'Settings' THEN 'CSettingsForm' WHEN 'EMails' THEN 'CEMailForm'
+    WHEN 'DataObjectUserFilters' THEN 'CDataObjectUserFilterForm' WHEN 'UserDataObjectFilters' THEN 'CUserDataObjectFilterForm'
+    WHEN 'UserObjectRelationFilters' THEN 'CUserObjectRelationFilterForm' ELSE '' END AS "TypeName"
+  FROM "Parts" WHERE "ProjectID" = 1);
+
+-- The menu: a folder for each designer database, holding the parts whose main table lies in it (ObjectType 6,
+-- opened as a list). Item IDs: a folder's is its database's ID, a part's 100 + the part's ID; the UID is the
+-- item ID written as sixteen digits.
+UPDATE "Projects" SET "MenuAccessTreeID" = 1, "MenuAccessTreeName" = 'Designer', "NavigationAccessTreeID" = 1, "NavigationAccessTreeName" = 'Designer' WHERE "ProjectID" = 1;
+INSERT INTO "AccessTrees" ("ProjectID", "SeqID", "TreeID", "TreeName", "Caption") VALUES (1, 1, 1, 'Designer', 'Designer menu');
+INSERT INTO "AccessTreeItems" ("ProjectID", "TreeID", "SeqID", "UID", "ItemID", "ItemName", "Caption", "ParentItemID", "ParentItemName", "Expanded")
+SELECT 1, 1, "DatabaseID", CAST(printf('%016d', "DatabaseID") AS BLOB), "DatabaseID", "DatabaseName",
+  CASE "DatabaseID" WHEN 1 THEN 'Design' WHEN 2 THEN 'Users and data' WHEN 3 THEN 'Local' WHEN 4 THEN 'Logs' WHEN 5 THEN 'Documents' ELSE 'Help' END, 0, '', 1
+FROM "Databases" WHERE "ProjectID" = 1;
+INSERT INTO "AccessTreeItems" ("ProjectID", "TreeID", "SeqID", "UID", "ItemID", "ItemName", "Caption", "ParentItemID", "ParentItemName",
+  "ObjectType", "ObjectProjectID", "ObjectProjectName", "ObjectID", "ObjectName", "PartOpenType")
+SELECT 1, 1, 100 + P."PartID", CAST(printf('%016d', 100 + P."PartID") AS BLOB), 100 + P."PartID", P."PartName", P."Caption", D."DatabaseID", D."DatabaseName",
+  6, 1, 'ProjectDesigner', P."PartID", P."PartName", 0
+FROM "Parts" P JOIN "Tables" T ON T."ProjectID" = P."MainTableProjectID" AND T."TableID" = P."MainTableID"
+  JOIN "Databases" D ON D."ProjectID" = T."ProjectID" AND D."DatabaseID" = T."DatabaseID"
+WHERE P."ProjectID" = 1;
+
+-- The designer's system user: "admin" with password "admin", hashed as the example's user is, with the
+-- designer project's ID: Base64(MD5("1:admin:admin")).
+INSERT INTO "Users" ("ProjectID", "SeqID", "UserID", "UserName", "Password", "Name", "FullName", "UserType", "Status", "NeverExpires", "PasswordNeverExpires",
+  "LastAuthenticationTime") VALUES
+(1, 1, 1, 'admin', 'UtrbdvK9CyZN+nIylcG/bg==', 'Administrator', 'Administrator', 0, 0, 1, 1, '2000-01-01 00:00:00');
+COMMIT;

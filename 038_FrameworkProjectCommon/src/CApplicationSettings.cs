@@ -26,10 +26,23 @@ namespace Framework.Project.Common
 		}
 
 		/// <summary>
-		/// Shared instance, loaded from the default path when the class is first touched; a missing
-		/// or unreadable file gives the defaults.
+		/// Shared instance, loaded when the class is first touched: the settings saved in the file
+		/// store; before the first save, the settings shipped as plain XML beside the program; else
+		/// the defaults. The local data gets its connection either way.
 		/// </summary>
-		public static CApplicationSettings Default { get; set; } = Load<CApplicationSettings>( false );
+		public static CApplicationSettings Default { get; set; } = LoadDefault();
+
+		private static CApplicationSettings LoadDefault()
+		{
+			CApplicationSettings Result = Load<CApplicationSettings>( true );
+			if ( Result == null )
+			{
+				string ShippedFileName = Path.Combine( AppDomain.CurrentDomain.BaseDirectory, new CApplicationSettings().SettingsFileName );
+				Result = File.Exists( ShippedFileName ) ? CSettingsBase.Load<CApplicationSettings>( ShippedFileName ) : new CApplicationSettings();
+			}
+			Result.PrepareLocalConnectionInfos( false );
+			return Result;
+		}
 
 		#region Project
 
@@ -52,7 +65,7 @@ namespace Framework.Project.Common
 		public CDbServerConnectionInfo LoaderConnectionInfo { get; set; } = new CDbServerConnectionInfo();
 		public CDbAccessInfo LoaderAccessInfo { get; set; } = new CDbAccessInfo( CProjectInfoHelper.ProjectDesignerDatabaseName );
 		public CDbServerConnectionInfo UserLoaderConnectionInfo { get; set; } = new CDbServerConnectionInfo();
-		public CDbAccessInfo UserLoaderAccessInfo { get; set; } = new CDbAccessInfo();
+		public CDbAccessInfo UserLoaderAccessInfo { get; set; } = new CDbAccessInfo( CProjectInfoHelper.ProjectDesignerDatabaseName + "_User" );
 		public CDbServerConnectionInfo HelpLoaderConnectionInfo { get; set; } = new CDbServerConnectionInfo();
 		public CDbAccessInfo HelpLoaderAccessInfo { get; set; } = new CDbAccessInfo( CProjectInfoHelper.ProjectDesignerDatabaseName + "_Help" );
 		public CDbServerConnectionInfo LocalDataConnectionInfo { get; set; }
@@ -93,7 +106,7 @@ namespace Framework.Project.Common
 		/// </summary>
 		public string GetProjectDesignerDatabaseFileName()
 		{
-			return GetLoaderLocalConnectionInfo().GetFileName( GetLoaderLocalAccessInfo().DatabaseName );
+			return CDbHelper.GetDefaultFileBasedDatabaseFileName( AppDomain.CurrentDomain.BaseDirectory, GetLoaderLocalAccessInfo().DatabaseName );
 		}
 
 		/// <summary>
@@ -101,7 +114,7 @@ namespace Framework.Project.Common
 		/// </summary>
 		public string GetProjectDesignerHelpDatabaseFileName()
 		{
-			return GetLoaderLocalConnectionInfo().GetFileName( GetHelpLoaderLocalAccessInfo().DatabaseName );
+			return CDbHelper.GetDefaultFileBasedDatabaseFileName( AppDomain.CurrentDomain.BaseDirectory, GetHelpLoaderLocalAccessInfo().DatabaseName );
 		}
 
 		/// <summary>
@@ -110,7 +123,7 @@ namespace Framework.Project.Common
 		/// </summary>
 		public string GetProjectDesignerUserGroupsDatabaseFileName()
 		{
-			return GetLoaderLocalConnectionInfo().GetFileName( ProjectName + "_UserGroups" );
+			return CDbHelper.GetDefaultFileBasedDatabaseFileName( AppDomain.CurrentDomain.BaseDirectory, ProjectName + "_UserGroups" );
 		}
 
 		/// <summary>

@@ -236,7 +236,8 @@ def main(out):
         w('INSERT INTO "_Version_" (ID, ProjectID, DatabaseID, Major, Minor, Build, Revision) VALUES (randomblob(16), 1, %d, 1, 0, 0, 0);' % i)
     for group_id, group in enumerate(USER_GROUPS, 1):
         insert('TableGroups', ProjectID=1, SeqID=group_id, GroupID=group_id, GroupName=group, Caption=group)
-    for table_id, table in enumerate(tables, 1):
+    # The code adds the version table to every database itself (CProjectInfoHelper.CreateVersionTable).
+    for table_id, table in enumerate([t for t in tables if t.name != '_Version_'], 1):
         table.id = table_id
         database_id = DATABASES.index(table.database) + 1
         group = table.name if table.database == 'ProjectDesigner_User' and table.name in USER_GROUPS else ''

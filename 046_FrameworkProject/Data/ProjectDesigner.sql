@@ -156,6 +156,106 @@ FROM "Parts" P, (SELECT 1 AS "SeqID", 'DataObjectReports' AS "CommandName", 'Rep
 WHERE P."ProjectID" = 1 AND P."PartName" IN ('Tables', 'Views', 'ManagedViews', 'UnManagedViews', 'UnitedViews', 'Procedures', 'Parts', 'PartManagers')
   AND NOT (P."PartName" = 'PartManagers' AND C."SeqID" = 2);
 
+-- The user group part's rights to data objects: DataObjectRights for all of them, and a table of the same
+-- fields for each kind of object (the adapter sets up the designer tables and the part tables of these
+-- names); they hang under the group by project and group.
+CREATE TEMP TABLE "RightTables" ("TableID" INT, "TableName" TEXT);
+INSERT INTO "RightTables" SELECT (SELECT MAX("TableID") FROM "Tables" WHERE "ProjectID" = 1) + N."Seq", N."Name"
+FROM (SELECT 1 AS "Seq", 'TableRights' AS "Name" UNION ALL SELECT 2, 'ViewRights' UNION ALL SELECT 3, 'ManagedViewRights' UNION ALL SELECT 4, 'UnManagedViewRights'
+  UNION ALL SELECT 5, 'UnitedViewRights' UNION ALL SELECT 6, 'ProcedureRights') N;
+CREATE TEMP TABLE "RightSource" AS SELECT "TableID" FROM "Tables" WHERE "ProjectID" = 1 AND "TableName" = 'DataObjectRights';
+CREATE TEMP TABLE "NewRows" AS SELECT T.*, R."TableID" AS "NewTableID", R."TableName" AS "NewTableName" FROM "Tables" T, "RightTables" R
+WHERE T."ProjectID" = 1 AND T."TableID" = (SELECT "TableID" FROM "RightSource");
+UPDATE "NewRows" SET "RowID" = NULL, "TableID" = "NewTableID", "SeqID" = "NewTableID", "TableName" = "NewTableName", "Caption" = "NewTableName";
+ALTER TABLE "NewRows" DROP COLUMN "NewTableID";
+ALTER TABLE "NewRows" DROP COLUMN "NewTableName";
+INSERT INTO "Tables" SELECT * FROM "NewRows";
+DROP TABLE "NewRows";
+CREATE TEMP TABLE "NewRows" AS SELECT F.*, R."TableID" AS "NewTableID" FROM "Fields" F, "RightTables" R WHERE F."ProjectID" = 1 AND F."TableID" = (SELECT "TableID" FROM "RightSource");
+UPDATE "NewRows" SET "RowID" = NULL, "TableID" = "NewTableID";
+ALTER TABLE "NewRows" DROP COLUMN "NewTableID";
+INSERT INTO "Fields" SELECT * FROM "NewRows";
+DROP TABLE "NewRows";
+CREATE TEMP TABLE "NewRows" AS SELECT I.*, R."TableID" AS "NewTableID", R."TableName" AS "NewTableName" FROM "Indexes" I, "RightTables" R WHERE I."ProjectID" = 1 AND I."TableID" = (SELECT "TableID" FROM "RightSource");
+UPDATE "NewRows" SET "RowID" = NULL, "TableID" = "NewTableID", "IndexName" = replace("IndexName", 'DataObjectRights', "NewTableName");
+ALTER TABLE "NewRows" DROP COLUMN "NewTableID";
+ALTER TABLE "NewRows" DROP COLUMN "NewTableName";
+INSERT INTO "Indexes" SELECT * FROM "NewRows";
+DROP TABLE "NewRows";
+CREATE TEMP TABLE "NewRows" AS SELECT I.*, R."TableID" AS "NewTableID" FROM "IndexFields" I, "RightTables" R WHERE I."ProjectID" = 1 AND I."TableID" = (SELECT "TableID" FROM "RightSource");
+UPDATE "NewRows" SET "RowID" = NULL, "TableID" = "NewTableID";
+ALTER TABLE "NewRows" DROP COLUMN "NewTableID";
+INSERT INTO "IndexFields" SELECT * FROM "NewRows";
+DROP TABLE "NewRows";
+INSERT INTO "PartTables" ("ProjectID", "PartID", "SeqID", "PartTableID", "PartTableName", "TableProjectID", "TableProjectName", "TableID", "TableName", "Caption",
+  "ParentPartTableID", "ParentPartTableName")
+SELECT 1, P."PartID", 31 + N."Seq", 31 + N."Seq", T."TableName", 1, 'ProjectDesigner', T."TableID", T."TableName", T."TableName", 1, 'UserGroups'
+FROM "Parts" P, "Tables" T JOIN (SELECT 1 AS "Seq", 'DataObjectRights' AS "Name" UNION ALL SELECT 2, 'TableRights' UNION ALL SELECT 3, 'ViewRights'
+  UNION ALL SELECT 4, 'ManagedViewRights' UNION ALL SELECT 5, 'UnManagedViewRights' UNION ALL SELECT 6, 'UnitedViewRights' UNION ALL SELECT 7, 'ProcedureRights') N ON N."Name" = T."TableName"
+WHERE P."ProjectID" = 1 AND P."PartName" = 'UserGroups' AND T."ProjectID" = 1;
+INSERT INTO "ParentPartTableFieldRelations" ("ProjectID", "PartID", "PartTableID", "TableProjectID", "TableID", "SeqID", "ParentPartTableID", "ParentPartTableName",
+  "ParentTableProjectID", "ParentTableID", "RelationedFieldID", "RelationedFieldName", "RelationFieldID", "RelationFieldName")
+SELECT 1, PT."PartID", PT."PartTableID", 1, PT."TableID", R."SeqID", 1, 'UserGroups', 1, R."ParentTableID", F."FieldID", F."FieldName", R."RelationFieldID", R."RelationFieldName"
+FROM "PartTables" PT JOIN "ParentPartTableFieldRelations" R ON R."ProjectID" = 1 AND R."PartID" = PT."PartID"
+  AND R."PartTableID" = (SELECT "PartTableID" FROM "PartTables" WHERE "ProjectID" = 1 AND "PartID" = PT."PartID" AND "PartTableName" = 'PartRights')
+  JOIN "Fields" F ON F."ProjectID" = 1 AND F."TableID" = PT."TableID" AND F."FieldName" = R."RelationedFieldName"
+WHERE PT."ProjectID" = 1 AND PT."PartID" = (SELECT "PartID" FROM "Parts" WHERE "ProjectID" = 1 AND "PartName" = 'UserGroups') AND PT."PartTableID" >= 32;
+
+-- The right dependencies the loader reads with every project (a designer table that the object classes
+-- describe by their entity class alone): the table and its model, keyed by project and sequence.
+CREATE TABLE "RightDependencies" ("RowID" INTEGER PRIMARY KEY AUTOINCREMENT, "RowCreateTime" DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP, "RowCreateUserID" INT NOT NULL DEFAULT 0, "RowUpdateTime" DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP, "RowUpdateUserID" INT NOT NULL DEFAULT 0, "ProjectID" INT NOT NULL DEFAULT 0, "SeqID" INT NOT NULL DEFAULT 0, "SourceObjectType" TINYINT NOT NULL DEFAULT 0, "SourceProjectID" INT NOT NULL DEFAULT 0, "SourceProjectName" NVARCHAR(100) NOT NULL DEFAULT '', "SourceObjectID" INT NOT NULL DEFAULT 0, "SourceObjectName" NVARCHAR(100) NOT NULL DEFAULT '', "SubSourceObjectID" INT NOT NULL DEFAULT 0, "SubSourceObjectName" NVARCHAR(100) NOT NULL DEFAULT '', "TargetObjectType" TINYINT NOT NULL DEFAULT 0, "TargetProjectID" INT NOT NULL DEFAULT 0, "TargetProjectName" NVARCHAR(100) NOT NULL DEFAULT '', "TargetObjectID" INT NOT NULL DEFAULT 0, "TargetObjectName" NVARCHAR(100) NOT NULL DEFAULT '', "SubTargetObjectID" INT NOT NULL DEFAULT 0, "SubTargetObjectName" NVARCHAR(100) NOT NULL DEFAULT '', "UserAccessible" BIT NOT NULL DEFAULT 0, UNIQUE ("ProjectID", "SeqID"));
+INSERT INTO "Tables" ("ProjectID", "ProjectName", "SeqID", "TableID", "TableName", "Caption", "DatabaseID", "DatabaseName", "KeyFieldID", "KeyFieldName")
+SELECT 1, 'ProjectDesigner', MAX("TableID") + 1, MAX("TableID") + 1, 'RightDependencies', 'RightDependencies', 1, 'ProjectDesigner', 1, 'RowID' FROM "Tables" WHERE "ProjectID" = 1;
+CREATE TEMP TABLE "RightDependencyFields" ("SeqID" INT, "FieldID" INT, "FieldName" TEXT, "Caption" TEXT, "DataType" INT, "DataSize" INT, "Nullable" INT,
+  "DatabaseDefaultValue" TEXT, "AutoIncrement" INT, "ReadOnly" INT, "Visible" INT, "Updatable" INT, "Copyable" INT, "RecordList" INT);
+INSERT INTO "RightDependencyFields" VALUES
+(1, 1, 'RowID', 'RowID', 4, 0, 0, '', 1, 1, 1, 1, 0, 1),
+(2, 2, 'RowCreateTime', 'RowCreateTime', 11, 0, 0, 'CURRENT_TIMESTAMP', 0, 0, 1, 1, 1, 1),
+(3, 3, 'RowCreateUserID', 'RowCreateUserID', 3, 0, 0, '0', 0, 0, 1, 1, 1, 1),
+(4, 4, 'RowUpdateTime', 'RowUpdateTime', 11, 0, 0, 'CURRENT_TIMESTAMP', 0, 0, 1, 1, 1, 1),
+(5, 5, 'RowUpdateUserID', 'RowUpdateUserID', 3, 0, 0, '0', 0, 0, 1, 1, 1, 1),
+(6, 6, 'ProjectID', 'ProjectID', 3, 0, 0, '0', 0, 0, 1, 1, 1, 1),
+(7, 7, 'SeqID', 'SeqID', 3, 0, 0, '0', 0, 0, 1, 1, 1, 1),
+(8, 8, 'SourceObjectType', 'SourceObjectType', 1, 0, 0, '0', 0, 0, 1, 1, 1, 1),
+(9, 9, 'SourceProjectID', 'SourceProjectID', 3, 0, 0, '0', 0, 0, 1, 1, 1, 1),
+(10, 10, 'SourceProjectName', 'SourceProjectName', 0, 100, 0, '''''', 0, 0, 1, 1, 1, 1),
+(11, 11, 'SourceObjectID', 'SourceObjectID', 3, 0, 0, '0', 0, 0, 1, 1, 1, 1),
+(12, 12, 'SourceObjectName', 'SourceObjectName', 0, 100, 0, '''''', 0, 0, 1, 1, 1, 1),
+(13, 13, 'SubSourceObjectID', 'SubSourceObjectID', 3, 0, 0, '0', 0, 0, 1, 1, 1, 1),
+(14, 14, 'SubSourceObjectName', 'SubSourceObjectName', 0, 100, 0, '''''', 0, 0, 1, 1, 1, 1),
+(15, 15, 'TargetObjectType', 'TargetObjectType', 1, 0, 0, '0', 0, 0, 1, 1, 1, 1),
+(16, 16, 'TargetProjectID', 'TargetProjectID', 3, 0, 0, '0', 0, 0, 1, 1, 1, 1),
+(17, 17, 'TargetProjectName', 'TargetProjectName', 0, 100, 0, '''''', 0, 0, 1, 1, 1, 1),
+(18, 18, 'TargetObjectID', 'TargetObjectID', 3, 0, 0, '0', 0, 0, 1, 1, 1, 1),
+(19, 19, 'TargetObjectName', 'TargetObjectName', 0, 100, 0, '''''', 0, 0, 1, 1, 1, 1),
+(20, 20, 'SubTargetObjectID', 'SubTargetObjectID', 3, 0, 0, '0', 0, 0, 1, 1, 1, 1),
+(21, 21, 'SubTargetObjectName', 'SubTargetObjectName', 0, 100, 0, '''''', 0, 0, 1, 1, 1, 1),
+(22, 22, 'UserAccessible', 'UserAccessible', 12, 0, 0, '0', 0, 0, 1, 1, 1, 1);
+INSERT INTO "Fields" ("ProjectID", "TableID", "SeqID", "FieldID", "FieldName", "Caption", "DataType", "DataSize", "Nullable", "DatabaseDefaultValue",
+  "AutoIncrement", "ReadOnly", "Visible", "Updatable", "Copyable", "RecordList")
+SELECT 1, T."TableID", F.* FROM "RightDependencyFields" F, "Tables" T WHERE T."ProjectID" = 1 AND T."TableName" = 'RightDependencies';
+INSERT INTO "Indexes" ("ProjectID", "TableID", "SeqID", "IndexID", "IndexName", "IndexType")
+SELECT 1, "TableID", 1, 1, 'PK_RightDependencies', 3 FROM "Tables" WHERE "ProjectID" = 1 AND "TableName" = 'RightDependencies'
+UNION ALL SELECT 1, "TableID", 2, 2, 'UI_RightDependencies', 1 FROM "Tables" WHERE "ProjectID" = 1 AND "TableName" = 'RightDependencies';
+INSERT INTO "IndexFields" ("ProjectID", "TableID", "IndexID", "SeqID", "FieldID", "FieldName")
+SELECT 1, "TableID", 1, 1, 1, 'RowID' FROM "Tables" WHERE "ProjectID" = 1 AND "TableName" = 'RightDependencies'
+UNION ALL SELECT 1, "TableID", 2, 1, 6, 'ProjectID' FROM "Tables" WHERE "ProjectID" = 1 AND "TableName" = 'RightDependencies'
+UNION ALL SELECT 1, "TableID", 2, 2, 7, 'SeqID' FROM "Tables" WHERE "ProjectID" = 1 AND "TableName" = 'RightDependencies';
+
+-- The local settings' data directories hang under their settings row by its ID, which is unique.
+INSERT INTO "Indexes" ("ProjectID", "TableID", "SeqID", "IndexID", "IndexName", "IndexType")
+SELECT 1, "TableID", 2, 2, 'UI_LocalSettings', 1 FROM "Tables" WHERE "ProjectID" = 1 AND "TableName" = 'LocalSettings';
+INSERT INTO "IndexFields" ("ProjectID", "TableID", "IndexID", "SeqID", "FieldID", "FieldName")
+SELECT 1, T."TableID", 2, 1, F."FieldID", 'ID' FROM "Tables" T JOIN "Fields" F ON F."ProjectID" = 1 AND F."TableID" = T."TableID" AND F."FieldName" = 'ID'
+WHERE T."ProjectID" = 1 AND T."TableName" = 'LocalSettings';
+INSERT INTO "ParentPartTableFieldRelations" ("ProjectID", "PartID", "PartTableID", "TableProjectID", "TableID", "SeqID", "ParentPartTableID", "ParentPartTableName",
+  "ParentTableProjectID", "ParentTableID", "RelationedFieldID", "RelationedFieldName", "RelationFieldID", "RelationFieldName")
+SELECT 1, PT."PartID", PT."PartTableID", 1, PT."TableID", 1, 1, 'LocalSettings', 1, P."MainTableID", C."FieldID", C."FieldName", K."FieldID", K."FieldName"
+FROM "Parts" P JOIN "PartTables" PT ON PT."ProjectID" = 1 AND PT."PartID" = P."PartID" AND PT."PartTableName" = 'LocalSettingDataDirectories'
+  JOIN "Fields" C ON C."ProjectID" = 1 AND C."TableID" = PT."TableID" AND C."FieldName" = 'SettingID'
+  JOIN "Fields" K ON K."ProjectID" = 1 AND K."TableID" = P."MainTableID" AND K."FieldName" = 'ID'
+WHERE P."ProjectID" = 1 AND P."PartName" = 'LocalSettings';
+
 -- A form for each part over its main part table (opening a record takes a part's first form); the user,
 -- user group, settings, mail and filter parts get the designer's own forms.
 INSERT INTO "PartForms" ("ProjectID", "PartID", "SeqID", "FormID", "FormName", "Caption", "PartTableID", "PartTableName", "WindowsAssemblyID", "WindowsAssemblyName", "WindowsTypeName")
@@ -170,7 +270,8 @@ FROM (SELECT "PartID", "PartName", "Caption", "MainPartTableID", "MainPartTableN
 -- The menu: a folder for each designer database, holding the parts whose main table lies in it (ObjectType 6,
 -- opened as a list). Item IDs: a folder's is its database's ID, a part's 100 + the part's ID; the UID is the
 -- item ID written as sixteen digits.
-UPDATE "Projects" SET "MenuAccessTreeID" = 1, "MenuAccessTreeName" = 'Designer', "NavigationAccessTreeID" = 1, "NavigationAccessTreeName" = 'Designer' WHERE "ProjectID" = 1;
+-- The adapter takes the designer project only in version 1.1 (CProjectAdapterBase.ProjectVersions).
+UPDATE "Projects" SET "Version" = '1.1', "MenuAccessTreeID" = 1, "MenuAccessTreeName" = 'Designer', "NavigationAccessTreeID" = 1, "NavigationAccessTreeName" = 'Designer' WHERE "ProjectID" = 1;
 INSERT INTO "AccessTrees" ("ProjectID", "SeqID", "TreeID", "TreeName", "Caption") VALUES (1, 1, 1, 'Designer', 'Designer menu');
 INSERT INTO "AccessTreeItems" ("ProjectID", "TreeID", "SeqID", "UID", "ItemID", "ItemName", "Caption", "ParentItemID", "ParentItemName", "Expanded")
 SELECT 1, 1, "DatabaseID", CAST(printf('%016d', "DatabaseID") AS BLOB), "DatabaseID", "DatabaseName",

@@ -256,6 +256,14 @@ FROM "Parts" P JOIN "PartTables" PT ON PT."ProjectID" = 1 AND PT."PartID" = P."P
   JOIN "Fields" K ON K."ProjectID" = 1 AND K."TableID" = P."MainTableID" AND K."FieldName" = 'ID'
 WHERE P."ProjectID" = 1 AND P."PartName" = 'LocalSettings';
 
+-- The parts whose client or server side has its own class: the client parts put the settings they load into
+-- the settings objects (assembly 5), the server parts keep passwords, databases and notices (assembly 4).
+UPDATE "Parts" SET "ClientAssemblyID" = 5, "ClientAssemblyName" = 'FrameworkProjectClient', "ClientTypeName" = 'C' || "PartName" || 'Part'
+WHERE "ProjectID" = 1 AND "PartName" IN ('LocalSettings', 'Settings', 'EMailSettings', 'FtpSettings', 'EMails');
+UPDATE "Parts" SET "ServerAssemblyID" = 4, "ServerAssemblyName" = 'FrameworkProjectAdapterNative', "ServerTypeName" = 'C' || "PartName" || 'Part'
+WHERE "ProjectID" = 1 AND "PartName" IN ('Settings', 'EMailSettings', 'FtpSettings', 'Users', 'Companies', 'Periods', 'ScheduledObjects', 'PartProcessNotifications',
+  'DataExportParts', 'DataExportFields');
+
 -- A form for each part over its main part table (opening a record takes a part's first form); the user,
 -- user group, settings, mail and filter parts get the designer's own forms.
 INSERT INTO "PartForms" ("ProjectID", "PartID", "SeqID", "FormID", "FormName", "Caption", "PartTableID", "PartTableName", "WindowsAssemblyID", "WindowsAssemblyName", "WindowsTypeName")

@@ -786,9 +786,10 @@ namespace Framework.Project.Windows {
 			try {
 				if (CreateProjectApplicationAndCheckLocalDatabase(CheckDatabases)) {
 					// Without required authentication, the login success path runs directly and
-					// opens the main form.
+					// opens the main form. The start's log-in is the full one, with company and
+					// period: only it takes a user name and reports its success.
 					if (ProjectAdapter.ProjectInfo.RequiresAuthentication) {
-						CreateLogInForm().Show();
+						CreateLogInForm(CAuthenticationType.CompanyAndPeriod).Show();
 					}
 					else {
 						LogInFormSuccess(this, EventArgs.Empty);

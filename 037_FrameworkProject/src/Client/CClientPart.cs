@@ -76,8 +76,9 @@ namespace Framework.Project.Client
         protected override void CallDataColumnChangedEvent(object sender, DataColumnChangeEventArgs e)
         {
             // Column-change notifications are routed through SynchronizeMethod so handlers bound
-            // to controls run on the UI thread.
-            CUtils.SynchronizeMethod(new DataColumnChangeEventHandler(base.CallDataColumnChangedEvent), sender, e);
+            // to controls run on the UI thread. The base call stands in a lambda: Mono invokes a
+            // delegate made from a base method virtually, which would call this override again.
+            CUtils.SynchronizeMethod(new DataColumnChangeEventHandler((Sender, Args) => base.CallDataColumnChangedEvent(Sender, Args)), sender, e);
         }
 
         public override void Prepare(CProjectAdapterBase ProjectAdapter, CPartInfo PartInfo, CConditionInfo InitialFilter = null, CDataObjectBase RecordList = null, CShowMessageEventHandler ShowMessage = null, CExceptionEventHandler Error = null)
@@ -196,7 +197,7 @@ namespace Framework.Project.Client
 
         public override bool OnNewRecord()
         {
-            return (bool)CUtils.SynchronizeMethod(new Func<bool>(base.OnNewRecord));
+            return (bool)CUtils.SynchronizeMethod(new Func<bool>(() => base.OnNewRecord()));
         }
 
         public override void CancelNewRecord()
@@ -265,7 +266,7 @@ namespace Framework.Project.Client
         {
             // Copying bound data is marshalled to the UI thread like the other data-changing
             // calls.
-            CUtils.SynchronizeMethod(new CCopyDataDelegate(base.CopyData), Data, ControlIdentityUniqueIndex, Calculate);
+            CUtils.SynchronizeMethod(new CCopyDataDelegate((CopiedData, ControlIdentity, Calculating) => base.CopyData(CopiedData, ControlIdentity, Calculating)), Data, ControlIdentityUniqueIndex, Calculate);
         }
 
         /// <summary>

@@ -786,10 +786,9 @@ namespace Framework.Project.Windows {
 			try {
 				if (CreateProjectApplicationAndCheckLocalDatabase(CheckDatabases)) {
 					// Without required authentication, the login success path runs directly and
-					// opens the main form. The start's log-in is the full one, with company and
-					// period: only it takes a user name and reports its success.
+					// opens the main form.
 					if (ProjectAdapter.ProjectInfo.RequiresAuthentication) {
-						CreateLogInForm(CAuthenticationType.CompanyAndPeriod).Show();
+						CreateLogInForm().Show();
 					}
 					else {
 						LogInFormSuccess(this, EventArgs.Empty);

@@ -1,5 +1,6 @@
 -- The designer database file (ProjectDesigner.db) that the setup and the runtime start from. Remade by
 --   cd 046_FrameworkProject/Data && python3 ProjectDesigner.Model.py > ProjectDesigner.Model.sql && rm -f ProjectDesigner.db && sqlite3 ProjectDesigner.db < ProjectDesigner.sql
+--   rm -f ProjectDesigner_Help.db Sales_UserGroups.db && sqlite3 ProjectDesigner_Help.db < ProjectDesigner_Help.sql && sqlite3 Sales_UserGroups.db < Sales_UserGroups.sql
 -- ProjectDesigner.Model.sql (made from ../src/Objects) makes every designer table and defines project 1,
 -- the designer project, with its tables, fields, indexes, parts, managed views and constants. This file
 -- adds the projects themselves and project 2, the example "Sales" project: customers and their orders.

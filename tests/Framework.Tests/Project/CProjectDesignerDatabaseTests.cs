@@ -1,7 +1,12 @@
 namespace Framework.Tests.Project
 {
 	using System;
+	using System.Data;
 	using System.Data.Common;
+	using System.IO;
+	using System.Text;
+	using Framework.Project.Adapter.Native;
+	using Framework.Project.Designer.Common.Library;
 	using Framework.Data;
 	using Framework.Data.Sql;
 	using Framework.Project.Common;
@@ -84,6 +89,73 @@ namespace Framework.Tests.Project
 					Settings.LoaderAccessInfo = LoaderAccessInfo;
 					CMySqlTestServer.Execute( Server, "DROP DATABASE " + DatabaseName );
 				}
+			}
+		}
+
+		[Fact]
+		public void HelpLoaderReadsTheExampleProjectsHelpFromTheShippedHelpFile()
+		{
+			CApplicationSettings Settings = CApplicationSettings.Default;
+			Assert.True( File.Exists( Settings.GetProjectDesignerHelpDatabaseFileName() ) );
+			var Loader = new CNativeProjectHelpLoader( new CNativeProjectLoaderConfiguration( 2, Settings.GetLoaderLocalConnectionInfo(), Settings.GetHelpLoaderLocalAccessInfo() ) );
+			Loader.Initialize();
+			try
+			{
+				DataTable Helps = Loader.LoadHelps( 2, true );
+				Assert.Equal( "Sales", Helps.DefaultView[ 0 ][ "Caption" ] );
+				Assert.StartsWith( "Sales keeps customers", Encoding.UTF8.GetString( Loader.LoadHelpContent( 2, 1, CHelpContentType.Text, false ) ) );
+			}
+			finally
+			{
+				Loader.UnInitialize();
+			}
+		}
+
+		private class CTestApplication : CProjectApplicationBase
+		{
+			public CTestApplication() : base( 1 )
+			{
+			}
+
+			public CProjectAdapterBase Adapter { get; set; }
+
+			public override CProjectAdapterBase GetProjectAdapter()
+			{
+				return Adapter;
+			}
+		}
+
+		[Fact]
+		public void UserGroupsImportTakesTheExampleProjectsGroupFromTheShippedFile()
+		{
+			// The import's target is a copy of the designer database, whose group has no part rights (0) yet.
+			string Directory = Path.Combine( Path.GetTempPath(), "framework_tests_" + Guid.NewGuid().ToString( "N" ).Substring( 0, 12 ) );
+			System.IO.Directory.CreateDirectory( Directory );
+			File.Copy( CApplicationSettings.Default.GetProjectDesignerDatabaseFileName(), Path.Combine( Directory, "ProjectDesigner.db" ) );
+			var ConnectionInfo = new CDbServerConnectionInfo( CDbHelper.GetDefaultFileBasedDatabaseType(), Directory );
+			var LoaderConfiguration = new CNativeProjectLoaderConfiguration( 1, ConnectionInfo, new CDbAccessInfo( "ProjectDesigner" ) );
+			var Application = new CTestApplication();
+			// All designer databases are the one file, as in the import's own file adapter.
+			var Configuration = new CNativeProjectAdapterConfiguration( 1, LoaderConfiguration, LoaderConfiguration, LoaderConfiguration, ConnectionInfo, new CDbAccessInfo( "ProjectDesigner" ), false ) { DbAccessInfosPrepared = true };
+			var Adapter = CNativeProjectAdapter.Create( Application, Configuration );
+			Application.Adapter = Adapter;
+			// SQLite takes no read-uncommitted transaction (the setup imports into the server).
+			Adapter.TransactionDisabled = true;
+			try
+			{
+				Adapter.InitializeForSetup();
+				Assert.True( CProjectDesignerCommon.ImportProjectUserGroups( Adapter, new CDbServerConnectionInfo( CDbHelper.GetDefaultFileBasedDatabaseType(), AppDomain.CurrentDomain.BaseDirectory ), new CDbAccessInfo( "Sales_UserGroups" ) ) );
+
+				CTableInfo UserGroups = Adapter.DesignerProjectInfo.Tables[ "UserGroups" ];
+				DataTable Groups = Adapter.LoadDataObject( UserGroups, UserGroups.PhysicalFields );
+				Groups.DefaultView.RowFilter = "ProjectID = 2";
+				Assert.Equal( new object[] { 1, "Sales staff", (byte)1 }, new object[] { Groups.DefaultView.Count, Groups.DefaultView[ 0 ][ "GroupName" ], Convert.ToByte( Groups.DefaultView[ 0 ][ "PartsAccessLevel" ] ) } );
+			}
+			finally
+			{
+				if( Adapter.Initialized )
+					Adapter.UnInitialize();
+				System.IO.Directory.Delete( Directory, true );
 			}
 		}
 	}

@@ -354,7 +354,7 @@ namespace Framework.Project.Info
         {
             get
             {
-                return this.Fields[CProjectInfoHelper.RowCreateTimeField.Name];
+                return this.Fields[CProjectInfoHelper.RowCreateTimeField.Name, false];
             }
         }
         /// <summary>
@@ -365,7 +365,7 @@ namespace Framework.Project.Info
         {
             get
             {
-                return this.Fields[CProjectInfoHelper.RowCreateUserIDField.Name];
+                return this.Fields[CProjectInfoHelper.RowCreateUserIDField.Name, false];
             }
         }
         /// <summary>
@@ -376,7 +376,7 @@ namespace Framework.Project.Info
         {
             get
             {
-                return this.Fields[CProjectInfoHelper.RowUpdateTimeField.Name];
+                return this.Fields[CProjectInfoHelper.RowUpdateTimeField.Name, false];
             }
         }
         /// <summary>
@@ -387,7 +387,7 @@ namespace Framework.Project.Info
         {
             get
             {
-                return this.Fields[CProjectInfoHelper.RowUpdateUserIDField.Name];
+                return this.Fields[CProjectInfoHelper.RowUpdateUserIDField.Name, false];
             }
         }
         #endregion
@@ -3857,7 +3857,7 @@ namespace Framework.Project.Info
             // of the chosen group and of every ancestor group.
             if (OnlyOwnCreatedObjectsAccessible == COnlyOwnCreatedObjectsAccessible.User || OnlyOwnCreatedObjectsAccessible == COnlyOwnCreatedObjectsAccessible.UserGroup)
             {
-                if (this.Fields[CProjectInfoHelper.RowCreateUserIDField.Name] != null)
+                if (this.Fields[CProjectInfoHelper.RowCreateUserIDField.Name, false] != null)
                 {
                     CList<int> UserIDs = new CList<int>() { UserInfo.ID };
                     // UserGroup widening happens only when a specific right chose the group. A

@@ -133,6 +133,19 @@ namespace DevExpress.XtraGrid.Export
 			return sb.ToString();
 		}
 
+		/// <summary>The rows as one sheet of a workbook file: XLS when binary, else XLSX (NPOI writes it).</summary>
+		public static void ToWorkbook( string[][] table, string filePath, bool binary )
+		{
+			NPOI.SS.UserModel.IWorkbook book = binary ? (NPOI.SS.UserModel.IWorkbook)new NPOI.HSSF.UserModel.HSSFWorkbook() : new NPOI.XSSF.UserModel.XSSFWorkbook();
+			NPOI.SS.UserModel.ISheet sheet = book.CreateSheet( "Sheet1" );
+			for( int r = 0; r < table.Length; r++ )
+			{
+				NPOI.SS.UserModel.IRow row = sheet.CreateRow( r );
+				for( int c = 0; c < table[ r ].Length; c++ ) row.CreateCell( c ).SetCellValue( table[ r ][ c ] ?? string.Empty );
+			}
+			using( FileStream stream = File.Create( filePath ) ) book.Write( stream );
+		}
+
 		public static Exception NotSupported( string format )
 		{
 			return new NotSupportedException( "Export to " + format + " needs a document renderer, which this build does not have." );

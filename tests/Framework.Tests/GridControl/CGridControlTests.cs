@@ -182,10 +182,16 @@ namespace Framework.Tests.GridControl
 			}
 		}
 
+		private static string WorkbookText( string FileName )
+		{
+			using ( FileStream Stream = File.OpenRead( FileName ) )
+				return string.Join( ",", new NPOI.XSSF.UserModel.XSSFWorkbook( Stream ).GetSheetAt( 0 ).Cast<NPOI.SS.UserModel.IRow>().SelectMany( Row => Row.Cells ).Select( Cell => Cell.StringCellValue ) );
+		}
+
 		[Fact]
 		public void ExportMenuWritesEachFormatTheStandInRenders()
 		{
-			var Formats = new[] { IOResources.strCsv, IOResources.strTxt, IOResources.strHtml, IOResources.strMht, IOResources.strXml };
+			var Formats = new[] { IOResources.strCsv, IOResources.strTxt, IOResources.strHtml, IOResources.strMht, IOResources.strXml, IOResources.strXlsx };
 			string Folder = Path.Combine( Path.GetTempPath(), "CGridControlTests-" + Guid.NewGuid().ToString( "N" ) );
 			Directory.CreateDirectory( Folder );
 			using ( var Form = new CGridForm( NewLayoutFolder() ) )
@@ -208,7 +214,7 @@ namespace Framework.Tests.GridControl
 
 						Assert.True( File.Exists( FileName ), Format );
 						// The MHT file holds the HTML encoded inside a MIME message.
-						Assert.Contains( Format == IOResources.strMht ? "MIME-Version" : "Zurich", File.ReadAllText( FileName ) );
+						Assert.Contains( Format == IOResources.strMht ? "MIME-Version" : "Zurich", Format == IOResources.strXlsx ? WorkbookText( FileName ) : File.ReadAllText( FileName ) );
 					}
 					Assert.Equal( ( Formats.Length, Formats.Length ), ( Before, After ) );
 				}

@@ -177,9 +177,9 @@ namespace DevExpress.XtraGrid.Views.Base
 
 		public void ExportToMht( string filePath ) { File.WriteAllText( filePath, ExportWriters.ToMht( ExportWriters.ToHtml( ViewCaption, GetExportTable() ) ), Encoding.ASCII ); }
 
-		public void ExportToXls( string filePath ) { throw ExportWriters.NotSupported( "XLS" ); }
+		public void ExportToXls( string filePath ) { ExportWriters.ToWorkbook( GetExportTable(), filePath, true ); }
 
-		public void ExportToXlsx( string filePath ) { throw ExportWriters.NotSupported( "XLSX" ); }
+		public void ExportToXlsx( string filePath ) { ExportWriters.ToWorkbook( GetExportTable(), filePath, false ); }
 
 		public void ExportToPdf( string filePath ) { throw ExportWriters.NotSupported( "PDF" ); }
 
@@ -195,9 +195,9 @@ namespace DevExpress.XtraGrid.Views.Base
 
 		public void ExportToMht( string filePath, MhtExportOptions options ) { ExportToMht( filePath ); }
 
-		public void ExportToXls( string filePath, XlsExportOptions options ) { throw ExportWriters.NotSupported( "XLS" ); }
+		public void ExportToXls( string filePath, XlsExportOptions options ) { ExportToXls( filePath ); }
 
-		public void ExportToXlsx( string filePath, XlsxExportOptions options ) { throw ExportWriters.NotSupported( "XLSX" ); }
+		public void ExportToXlsx( string filePath, XlsxExportOptions options ) { ExportToXlsx( filePath ); }
 
 		public void ExportToPdf( string filePath, PdfExportOptions options ) { throw ExportWriters.NotSupported( "PDF" ); }
 

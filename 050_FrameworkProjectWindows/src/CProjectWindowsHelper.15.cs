@@ -42,7 +42,7 @@ namespace Framework.Project.Windows {
 		public Boolean CreateAndShowChangePasswordForm(CProjectAdapterBase ProjectAdapter, String UserName) {
 			// The form is disposed after the modal call, so only the OK result leaves this method.
 			using(CChangePasswordForm Form = this.CreateChangePasswordForm(ProjectAdapter, UserName))
-				return this.ShowForm(Form, CFormDisplayType.Normal) == DialogResult.OK;
+				return this.ShowForm(Form, CFormDisplayType.Modal) == DialogResult.OK;
 		}
 
 		public CForgotPasswordForm CreateForgotPasswordForm(CProjectAdapterBase ProjectAdapter) {
@@ -52,7 +52,7 @@ namespace Framework.Project.Windows {
 		}
 		public Boolean CreateAndShowForgotPasswordForm(CProjectAdapterBase ProjectAdapter) {
 			using (CForgotPasswordForm Form = this.CreateForgotPasswordForm(ProjectAdapter))
-				return this.ShowForm(Form, CFormDisplayType.Normal) == DialogResult.OK;
+				return this.ShowForm(Form, CFormDisplayType.Modal) == DialogResult.OK;
 		}
 
 		public Boolean ForgotPassword(Form Form, CProjectAdapterBase ProjectAdapter, String UserNameEMail) {

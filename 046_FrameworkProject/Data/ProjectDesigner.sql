@@ -283,3 +283,46 @@ INSERT INTO "Users" ("ProjectID", "SeqID", "UserID", "UserName", "Password", "Na
   "LastAuthenticationTime") VALUES
 (1, 1, 1, 'admin', 'UtrbdvK9CyZN+nIylcG/bg==', 'Administrator', 'Administrator', 0, 0, 1, 1, '2000-01-01 00:00:00');
 COMMIT;
+
+-- Faults in the example project (project 2) that running the runtime on it found, mended here:
+-- 1. PartTables.AllFieldsVisible / AllFieldsRecordList are CDefaultNoYes (Default 0, No 1, Yes 2; CPartFormTableControlInfo,
+--    CPartInfo.2): 1 hid every field. Both are Yes.
+-- 2. Fields.CreateEditor / CreateRecordListEditor 0 made no editors; WindowsDefaultEditor / WindowsRecordListDefaultEditor 1
+--    take the data type's editor (CFieldInfo's own default).
+-- 3. The part's form (CFormInfo reads the Form_* columns): every create flag and item on, shown as CFormDisplayType.MdiChild (2).
+-- 4. The part had no form, so Open said "Part Main Table Form Not Assigned": form 1 on the main part table, which points at it.
+-- 5. The designer's UserGroupUsers hangs under the UserGroups part by (ProjectID, GroupID) and under the Users part by
+--    (ProjectID, UserID); CPartTableInfo wants each set to lead an index (CIndexInfoList.AreIndexFirstFields), and its one
+--    unique index (ProjectID, GroupID, UserID) leads with the first only, so an index leads with the second.
+--    Its UserID is the user's (Users.UserID), no number of its own: the model marks it virtual auto-increment as the table's
+--    name ends in "Users", and a relation between two such fields is refused, so it is a plain field.
+BEGIN;
+UPDATE "PartTables" SET "AllFieldsVisible" = 2, "AllFieldsRecordList" = 2 WHERE "ProjectID" = 2;
+UPDATE "Fields" SET "CreateEditor" = 1, "CreateRecordListEditor" = 1, "WindowsDefaultEditor" = 1, "WindowsRecordListDefaultEditor" = 1 WHERE "ProjectID" = 2;
+UPDATE "Parts" SET "Form_DisplayType" = 2,
+  "Form_CreateMenu" = 1, "Form_CreateToolbar" = 1, "Form_CreateContextMenu" = 1, "Form_CreateRelationedObjectsMenu" = 1,
+  "Form_CreateRelationedObjectsToolbar" = 1, "Form_CreateRelationedObjectsContextMenu" = 1, "Form_CreateCommandsMenu" = 1,
+  "Form_CreateCommandsToolbar" = 1, "Form_CreateCommandsContextMenu" = 1, "Form_CreateStatusbar" = 1, "Item_File" = 1, "Item_Edit" = 1,
+  "Item_Appearance" = 1, "Item_Help" = 1, "Item_Toolbars" = 1, "Item_New" = 1, "Item_View" = 1, "Item_Open" = 1, "Item_Delete" = 1, "Item_Copy" = 1,
+  "Item_Movement" = 1, "Item_Refresh" = 1, "Item_Navigation" = 1, "Item_RelationedRecords" = 1, "Item_RecordInfo" = 1, "Item_Close" = 1,
+  "Item_Printing" = 1, "Item_Reporting" = 1, "Item_BatchChange" = 1, "Item_BatchCopy" = 1, "Item_BatchDelete" = 1, "Item_Export" = 1, "Item_Import" =
+  1, "Item_Find" = 1, "Item_TextFind" = 1, "Item_Filter" = 1, "Item_TextFilter" = 1, "Item_Filters" = 1, "Item_Order" = 1, "Item_Group" = 1,
+  "Item_Position" = 1
+WHERE "ProjectID" = 2 AND "PartID" = 1;
+INSERT INTO "PartForms" ("ProjectID", "PartID", "SeqID", "FormID", "FormName", "Caption", "PartTableID", "PartTableName", "DisplayType",
+  "CreateMenu", "CreateToolbar", "CreateContextMenu", "CreateRelationedObjectsMenu", "CreateRelationedObjectsToolbar",
+  "CreateRelationedObjectsContextMenu", "CreateCommandsMenu", "CreateCommandsToolbar", "CreateCommandsContextMenu", "CreateStandardButtons",
+  "CreateStatusbar", "CreateEditors", "CreateGrid", "CreateChildTableObjects", "Item_File", "Item_Edit", "Item_Appearance", "Item_Help",
+  "Item_Toolbars", "Item_New", "Item_Save", "Item_SaveAndClose", "Item_SaveAndNew", "Item_Check", "Item_CheckAndClose", "Item_Delete", "Item_Copy",
+  "Item_Cancel", "Item_Refresh", "Item_Navigation", "Item_RelationedRecords", "Item_RecordInfo", "Item_Close", "Item_Printing", "Item_Reporting",
+  "Item_CopyFrom", "Item_BatchCopy", "Item_Export", "Item_Import", "Item_ViewMode", "Item_EditMode") VALUES
+(2, 1, 1, 1, 'Customers', 'Customer', 1, 'Customers', 2, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1);
+UPDATE "PartTables" SET "FormID" = 1, "FormName" = 'Customers' WHERE "ProjectID" = 2 AND "PartID" = 1 AND "PartTableID" = 1;
+INSERT INTO "Indexes" ("ProjectID", "TableID", "SeqID", "IndexID", "IndexName", "IndexType")
+SELECT 1, "TableID", 3, 3, 'IX_UserGroupUsers_UserID', 0 FROM "Tables" WHERE "ProjectID" = 1 AND "TableName" = 'UserGroupUsers';
+INSERT INTO "IndexFields" ("ProjectID", "TableID", "IndexID", "SeqID", "FieldID", "FieldName")
+SELECT 1, T."TableID", 3, CASE F."FieldName" WHEN 'ProjectID' THEN 1 ELSE 2 END, F."FieldID", F."FieldName" FROM "Tables" T JOIN "Fields" F ON F."ProjectID" = 1 AND F."TableID" = T."TableID"
+WHERE T."ProjectID" = 1 AND T."TableName" = 'UserGroupUsers' AND F."FieldName" IN ('ProjectID', 'UserID');
+UPDATE "Fields" SET "VirtualAutoIncrement" = 0
+WHERE "ProjectID" = 1 AND "FieldName" = 'UserID' AND "TableID" = (SELECT "TableID" FROM "Tables" WHERE "ProjectID" = 1 AND "TableName" = 'UserGroupUsers');
+COMMIT;

@@ -52,6 +52,17 @@ namespace Framework.Tests.Project
 				Assert.Same( Customers.MainTableInfo, Customers.Tables[ "Orders" ].ParentTableInfo );
 				Assert.NotNull( Sales.Reports[ "CustomerList" ] );
 				Assert.Same( Customers, Sales.AccessTrees.GetByID( 1 ).Items[ "Customers" ].ObjectInfo );
+
+				// The example part opens: its main table has its form, every field is shown and gets the data type's editor.
+				CPartTableInfo Main = Customers.MainTableInfo;
+				Assert.Same( Customers.Forms.GetByID( 1 ), Main.ControlInfo.TableFormInfo );
+				Assert.Equal( CFormDisplayType.MdiChild, Main.ControlInfo.TableFormInfo.DisplayType );
+				Assert.Equal( new[] { CDefaultNoYes.Yes, CDefaultNoYes.Yes }, new[] { Main.ControlInfo.AllFieldsVisible, Main.AllFieldsRecordList } );
+				CFieldInfo Name = Sales.Tables[ "Customers" ][ "CustomerName" ];
+				Assert.Equal( new[] { true, true, true, true }, new[] { Name.CreateEditor, Name.CreateRecordListEditor, Name.WindowsDefaultEditor, Name.WindowsRecordListDefaultEditor } );
+				// The designer's Users part (change password) relates UserGroupUsers by fields that lead one of its indexes.
+				CPartTableInfo GroupUsers = Designer.Parts[ "Users" ].Tables[ "UserGroupUsers" ];
+				Assert.True( GroupUsers.Indexes.AreIndexFirstFields( GroupUsers.ParentTableFieldRelations.RelationedFields.PhysicalFields ) );
 			}
 			finally
 			{

@@ -206,7 +206,11 @@ namespace Framework.Project.Windows {
 		public virtual void ProjectAdapterAfterInitializeHandler(object sender, CProjectAdapterBase e) {
 			if (ProjectAdapter == null) {
 				ProjectAdapter = e;
-				CUtils.DoNothing(CLocalSettings.Default.Asynchronous);
+				// The setup makes the adapter before the project's databases exist: their local
+				// settings load when first read.
+				if (!CProjectInfoHelper.SetupMode) {
+					CUtils.DoNothing(CLocalSettings.Default.Asynchronous);
+				}
 			}
 		}
 

@@ -9,6 +9,7 @@ namespace Framework.Tests.Setup
 	using Framework.Data;
 	using Framework.Data.Sql;
 	using Framework.Project.Common;
+	using Framework.Project.Info;
 	using Framework.Project.Setup;
 	using Framework.Tests.Data;
 	using Framework.Windows;
@@ -26,6 +27,7 @@ namespace Framework.Tests.Setup
 		private readonly CDatabaseType DefaultDatabaseType = CDbHelper.DefaultDatabaseType;
 		private readonly CApplicationSettings Settings = CApplicationSettings.Default;
 		private readonly CBaseApplicationContext Context = CBaseApplicationContext.Current;
+		private readonly bool SetupMode = CProjectInfoHelper.SetupMode;
 		private readonly CDbServerConnectionInfo ConnectionInfo;
 		private readonly int ProjectID;
 		private readonly string ProjectName;
@@ -54,6 +56,8 @@ namespace Framework.Tests.Setup
 		public void Dispose()
 		{
 			CBaseApplicationContext.Current = Context;
+			// The setup form switches it on for the process.
+			CProjectInfoHelper.SetupMode = SetupMode;
 			Settings.ConnectionInfo = ConnectionInfo;
 			Settings.ProjectID = ProjectID;
 			Settings.ProjectName = ProjectName;
@@ -128,6 +132,7 @@ namespace Framework.Tests.Setup
 				Assert.True( Run( () => SetupForm.CheckDatabases( false, false ) ), string.Join( Environment.NewLine, Messages ) );
 				Assert.Equal( Questions, Messages.Count );
 				Assert.Equal( Columns, QueryCount( "SELECT COUNT(*) FROM information_schema.COLUMNS WHERE TABLE_SCHEMA IN ('" + string.Join( "','", DatabaseNames ) + "')" ) );
+
 			}
 			Assert.Equal( 2L, QueryCount( "SELECT COUNT(*) FROM ProjectDesigner.Projects WHERE ProjectID IN (1, 2)" ) );
 			Assert.True( QueryCount( "SELECT COUNT(*) FROM information_schema.TABLES WHERE TABLE_SCHEMA = 'Sales'" ) > 0 );

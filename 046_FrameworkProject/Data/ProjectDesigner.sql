@@ -281,4 +281,15 @@ WHERE P."ProjectID" = 1;
 INSERT INTO "Users" ("ProjectID", "SeqID", "UserID", "UserName", "Password", "Name", "FullName", "UserType", "Status", "NeverExpires", "PasswordNeverExpires",
   "LastAuthenticationTime") VALUES
 (1, 1, 1, 'admin', 'UtrbdvK9CyZN+nIylcG/bg==', 'Administrator', 'Administrator', 0, 0, 1, 1, '2000-01-01 00:00:00');
+-- The Users part relates its UserGroupUsers rows by ProjectID and UserID, which must lead an index of the table
+-- (CPartTableInfo.ControlParentTableFieldRelations): the setup's default user is saved through that part.
+INSERT INTO "Indexes" ("ProjectID", "TableID", "SeqID", "IndexID", "IndexName", "Explanation", "IndexType", "Clustered", "IgnoreEmptyValues", "NonUniqueMessage")
+SELECT 1, "TableID", 3, 3, 'IX_UserGroupUsers_UserID', '', 0, 0, 0, '' FROM "Tables" WHERE "ProjectID" = 1 AND "TableName" = 'UserGroupUsers';
+INSERT INTO "IndexFields" ("ProjectID", "TableID", "IndexID", "SeqID", "FieldID", "FieldName", "OrderType")
+SELECT 1, F."TableID", 3, CASE F."FieldName" WHEN 'ProjectID' THEN 1 ELSE 2 END, F."FieldID", F."FieldName", 0
+FROM "Fields" F JOIN "Tables" T ON T."ProjectID" = 1 AND T."TableID" = F."TableID"
+WHERE F."ProjectID" = 1 AND T."TableName" = 'UserGroupUsers' AND F."FieldName" IN ('ProjectID', 'UserID');
+-- A group's member is a user of Users, not a number the link row draws.
+UPDATE "Fields" SET "VirtualAutoIncrement" = 0 WHERE "ProjectID" = 1 AND "FieldName" = 'UserID'
+  AND "TableID" = (SELECT "TableID" FROM "Tables" WHERE "ProjectID" = 1 AND "TableName" = 'UserGroupUsers');
 COMMIT;

@@ -420,7 +420,8 @@ namespace Framework.Project.Info
 
             form.Layout = this.Loader.LoadPartFormLayout(this.ProjectInfo.ID, this.ID, form.ID);
 
-            if (form.Layout == null)
+            // IsNull reads the field; the Layout getter would call this handler again.
+            if (form.IsNull())
                 form.Layout = new byte[0];
         }
 

@@ -57,6 +57,8 @@ namespace Framework.Tests.Project
 				CPartTableInfo Main = Customers.MainTableInfo;
 				Assert.Same( Customers.Forms.GetByID( 1 ), Main.ControlInfo.TableFormInfo );
 				Assert.Equal( CFormDisplayType.MdiChild, Main.ControlInfo.TableFormInfo.DisplayType );
+				// A form whose stored layout is NULL is fetched once through the loader and kept as loaded.
+				Assert.NotNull( Main.ControlInfo.TableFormInfo.Layout );
 				Assert.Equal( new[] { CDefaultNoYes.Yes, CDefaultNoYes.Yes }, new[] { Main.ControlInfo.AllFieldsVisible, Main.AllFieldsRecordList } );
 				CFieldInfo Name = Sales.Tables[ "Customers" ][ "CustomerName" ];
 				Assert.Equal( new[] { true, true, true, true }, new[] { Name.CreateEditor, Name.CreateRecordListEditor, Name.WindowsDefaultEditor, Name.WindowsRecordListDefaultEditor } );

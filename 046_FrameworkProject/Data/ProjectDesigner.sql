@@ -296,6 +296,16 @@ COMMIT;
 --    unique index (ProjectID, GroupID, UserID) leads with the first only, so an index leads with the second.
 --    Its UserID is the user's (Users.UserID), no number of its own: the model marks it virtual auto-increment as the table's
 --    name ends in "Users", and a relation between two such fields is refused, so it is a plain field.
+-- 6. Creating the default user saves the designer's UserGroups and Users parts with one row in one child table at most;
+--    the model leaves every part table's AllowEmptyRecord 0, so each other, empty, child table gave "Empty Records".
+--    The designer's child part tables may be empty.
+-- 7. Saving a designer part checks every part's parent relations (CPartTableInfo.ControlParentTableFieldRelations): a child
+--    part table tied to its main table by ProjectID alone is unique on neither side, so the save stopped there. The model
+--    ties such tables (PreviousObjectNames, Documents, ...) when the main table's key has no field of theirs but ProjectID:
+--    they are no children of one record, and leave their parts.
+-- 8. As in 5: UserConstantValues hangs under UserConstants by (ProjectID, ConstantID), which leads no index of it, so an index
+--    leads with it; and a child's field tied to a virtual auto-increment field of its main table is that record's number
+--    (UserID, GroupID), no virtual auto-increment of its own.
 BEGIN;
 UPDATE "PartTables" SET "AllFieldsVisible" = 2, "AllFieldsRecordList" = 2 WHERE "ProjectID" = 2;
 UPDATE "Fields" SET "CreateEditor" = 1, "CreateRecordListEditor" = 1, "WindowsDefaultEditor" = 1, "WindowsRecordListDefaultEditor" = 1 WHERE "ProjectID" = 2;
@@ -325,4 +335,19 @@ SELECT 1, T."TableID", 3, CASE F."FieldName" WHEN 'ProjectID' THEN 1 ELSE 2 END,
 WHERE T."ProjectID" = 1 AND T."TableName" = 'UserGroupUsers' AND F."FieldName" IN ('ProjectID', 'UserID');
 UPDATE "Fields" SET "VirtualAutoIncrement" = 0
 WHERE "ProjectID" = 1 AND "FieldName" = 'UserID' AND "TableID" = (SELECT "TableID" FROM "Tables" WHERE "ProjectID" = 1 AND "TableName" = 'UserGroupUsers');
+UPDATE "PartTables" SET "AllowEmptyRecord" = 1 WHERE "ProjectID" = 1 AND "ParentPartTableID" <> 0;
+DELETE FROM "PartTables" WHERE "ProjectID" = 1 AND ("PartID", "PartTableName") IN (SELECT P."PartID", T."Name" FROM "Parts" P JOIN (SELECT 'Databases' "Part",
+  'PreviousObjectNames' "Name" UNION SELECT 'Procedures', 'PreviousObjectNames' UNION SELECT 'Views', 'PreviousObjectNames' UNION SELECT 'EMails', 'Documents'
+  UNION SELECT 'PartProcessNotifications', 'PartProcessNotificationEMails' UNION SELECT 'UserDataObjects', 'UserDataObjectFields') T ON T."Part" = P."PartName"
+  WHERE P."ProjectID" = 1);
+DELETE FROM "ParentPartTableFieldRelations" WHERE "ProjectID" = 1 AND NOT EXISTS (SELECT 1 FROM "PartTables" T
+  WHERE T."ProjectID" = 1 AND T."PartID" = "ParentPartTableFieldRelations"."PartID" AND T."PartTableID" = "ParentPartTableFieldRelations"."PartTableID");
+INSERT INTO "Indexes" ("ProjectID", "TableID", "SeqID", "IndexID", "IndexName", "IndexType")
+SELECT 1, "TableID", 3, 3, 'IX_UserConstantValues_ConstantID', 0 FROM "Tables" WHERE "ProjectID" = 1 AND "TableName" = 'UserConstantValues';
+INSERT INTO "IndexFields" ("ProjectID", "TableID", "IndexID", "SeqID", "FieldID", "FieldName")
+SELECT 1, T."TableID", 3, CASE F."FieldName" WHEN 'ProjectID' THEN 1 ELSE 2 END, F."FieldID", F."FieldName" FROM "Tables" T JOIN "Fields" F ON F."ProjectID" = 1 AND F."TableID" = T."TableID"
+WHERE T."ProjectID" = 1 AND T."TableName" = 'UserConstantValues' AND F."FieldName" IN ('ProjectID', 'ConstantID');
+UPDATE "Fields" SET "VirtualAutoIncrement" = 0 WHERE "ProjectID" = 1 AND ("TableID", "FieldName") IN (SELECT T."TableID", R."RelationedFieldName" FROM "PartTables" T
+  JOIN "ParentPartTableFieldRelations" R ON R."ProjectID" = 1 AND R."PartID" = T."PartID" AND R."PartTableID" = T."PartTableID"
+  JOIN "Fields" F ON F."ProjectID" = 1 AND F."TableID" = R."ParentTableID" AND F."FieldName" = R."RelationFieldName" AND F."VirtualAutoIncrement" = 1 WHERE T."ProjectID" = 1);
 COMMIT;

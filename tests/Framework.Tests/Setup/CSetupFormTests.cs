@@ -28,6 +28,7 @@ namespace Framework.Tests.Setup
 		private readonly CApplicationSettings Settings = CApplicationSettings.Default;
 		private readonly CBaseApplicationContext Context = CBaseApplicationContext.Current;
 		private readonly bool SetupMode = CProjectInfoHelper.SetupMode;
+		private readonly bool LicenseEnabled = CApplicationSettings.Default.LicenseEnabled;
 		private readonly CDbServerConnectionInfo ConnectionInfo;
 		private readonly int ProjectID;
 		private readonly string ProjectName;
@@ -58,6 +59,7 @@ namespace Framework.Tests.Setup
 			CBaseApplicationContext.Current = Context;
 			// The setup form switches it on for the process.
 			CProjectInfoHelper.SetupMode = SetupMode;
+			Settings.LicenseEnabled = LicenseEnabled;
 			Settings.ConnectionInfo = ConnectionInfo;
 			Settings.ProjectID = ProjectID;
 			Settings.ProjectName = ProjectName;
@@ -133,6 +135,8 @@ namespace Framework.Tests.Setup
 				Assert.Equal( Questions, Messages.Count );
 				Assert.Equal( Columns, QueryCount( "SELECT COUNT(*) FROM information_schema.COLUMNS WHERE TABLE_SCHEMA IN ('" + string.Join( "','", DatabaseNames ) + "')" ) );
 
+				// The default user (sa / sa) is made in the example project, in the Administrators group.
+				Assert.True( Run( () => SetupForm.CreateDefaultUser( false, false ) ), string.Join( Environment.NewLine, Messages ) );
 			}
 			Assert.Equal( 2L, QueryCount( "SELECT COUNT(*) FROM ProjectDesigner.Projects WHERE ProjectID IN (1, 2)" ) );
 			Assert.True( QueryCount( "SELECT COUNT(*) FROM information_schema.TABLES WHERE TABLE_SCHEMA = 'Sales'" ) > 0 );

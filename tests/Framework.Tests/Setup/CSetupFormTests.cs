@@ -2,144 +2,42 @@ namespace Framework.Tests.Setup
 {
 	using System;
 	using System.Collections.Generic;
-	using System.Data.Common;
 	using System.Linq;
-	using System.Reflection;
-	using System.Windows.Forms;
-	using Framework.Data;
-	using Framework.Data.Sql;
-	using Framework.Project.Common;
-	using Framework.Project.Info;
-	using Framework.Project.Setup;
-	using Framework.Tests.Data;
-	using Framework.Windows;
 	using Xunit;
 
 	/// <summary>
 	/// The setup's jobs through its own form on the MariaDB server, for the projects of the shipped
 	/// designer database file (the shipped settings beside the program name the example project).
-	/// The designer databases have fixed names: the test drops them before and after.
 	/// </summary>
 	[Collection( "Windows" )]
 	public class CSetupFormTests : IDisposable
 	{
-		private static readonly string[] DatabaseNames = { "ProjectDesigner", "ProjectDesigner_User", "ProjectDesigner_Local", "ProjectDesigner_Log", "ProjectDesigner_Document", "ProjectDesigner_Help", "Sales" };
-		private readonly CDatabaseType DefaultDatabaseType = CDbHelper.DefaultDatabaseType;
-		private readonly CApplicationSettings Settings = CApplicationSettings.Default;
-		private readonly CBaseApplicationContext Context = CBaseApplicationContext.Current;
-		private readonly bool SetupMode = CProjectInfoHelper.SetupMode;
-		private readonly bool LicenseEnabled = CApplicationSettings.Default.LicenseEnabled;
-		private readonly CDbServerConnectionInfo ConnectionInfo;
-		private readonly int ProjectID;
-		private readonly string ProjectName;
-		private readonly List<string> Messages = new List<string>();
-
-		public CSetupFormTests()
-		{
-			CDbHelper.DefaultDatabaseType = CDatabaseType.MySql;
-			// The test host has no entry assembly: the parts' assemblies are found beside the setup, as in the program.
-			if( AppDomain.CurrentDomain.RelativeSearchPath == null )
-				AppDomain.CurrentDomain.AppendPrivatePath( System.IO.Path.GetDirectoryName( typeof( CSetupForm ).Assembly.Location ) );
-			DropDatabases();
-			Settings.LicenseEnabled = false;
-			// As the settings shipped beside the program name it (the test host's base directory is another).
-			ProjectID = Settings.ProjectID;
-			ProjectName = Settings.ProjectName;
-			Settings.ProjectID = 2;
-			Settings.ProjectName = "Sales";
-			// As the setup's connect job leaves them: the server in the connection and loader infos.
-			ConnectionInfo = Settings.ConnectionInfo;
-			Settings.ConnectionInfo = CMySqlTestServer.CreateConnectionInfo();
-			foreach( CDbServerConnectionInfo LoaderConnectionInfo in new[] { Settings.LoaderConnectionInfo, Settings.UserLoaderConnectionInfo, Settings.HelpLoaderConnectionInfo } )
-				Settings.ConnectionInfo.CopyTo( LoaderConnectionInfo );
-		}
+		private readonly CSetupDatabases Setup = new CSetupDatabases();
 
 		public void Dispose()
 		{
-			CBaseApplicationContext.Current = Context;
-			// The setup form switches it on for the process.
-			CProjectInfoHelper.SetupMode = SetupMode;
-			Settings.LicenseEnabled = LicenseEnabled;
-			Settings.ConnectionInfo = ConnectionInfo;
-			Settings.ProjectID = ProjectID;
-			Settings.ProjectName = ProjectName;
-			DropDatabases();
-			CDbHelper.DefaultDatabaseType = DefaultDatabaseType;
-		}
-
-		private static void DropDatabases()
-		{
-			using( DbConnection Server = CMySqlTestServer.CreateConnectionInfo().CreateConnection() )
-			{
-				Server.Open();
-				foreach( string Name in DatabaseNames )
-					CMySqlTestServer.Execute( Server, "DROP DATABASE IF EXISTS " + Name );
-			}
-		}
-
-		private static long QueryCount( string CommandText )
-		{
-			using( DbConnection Server = CMySqlTestServer.CreateConnectionInfo().CreateConnection() )
-			{
-				Server.Open();
-				using( DbCommand Command = CDbHelper.CreateCommand( Server, CommandText ) )
-					return Convert.ToInt64( Command.ExecuteScalar() );
-			}
-		}
-
-		/// <summary>
-		/// Runs a job of the form as a user would: the question to create a missing database is
-		/// answered yes, the one to choose a database directory (SQL Server's) no; any other window
-		/// that shows modally (an error) is closed. The texts are kept in Messages.
-		/// </summary>
-		private bool Run( Func<bool> Job )
-		{
-			FieldInfo MessageField = typeof( MessageBox ).GetNestedType( "MessageBoxForm", BindingFlags.NonPublic )?.GetField( "msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic );
-			using( var Answerer = new Timer { Interval = 100 } )
-			{
-				Answerer.Tick += ( sender, e ) =>
-				{
-					foreach( Form Dialog in Application.OpenForms.Cast<Form>().Where( F => F.Modal ).ToArray() )
-					{
-						string Message = Dialog.GetType() == MessageField?.DeclaringType ? (string)MessageField.GetValue( Dialog ) : ( Dialog as Framework.Exception.Windows.CExceptionForm )?.Exception?.ToString() ?? Dialog.GetType().Name;
-						Messages.Add( Message );
-						string Answer = Message.Contains( "Directory" ) ? "No" : "Yes";
-						Button Button = Dialog.Controls.OfType<Button>().FirstOrDefault( B => B.Text.Replace( "&", "" ) == Answer );
-						if( Button != null )
-							Button.PerformClick();
-						else
-							Dialog.Close();
-					}
-				};
-				Answerer.Start();
-				return Job();
-			}
+			Setup.Dispose();
 		}
 
 		[Fact]
 		public void CheckDatabasesAndImportProjectsMakeBothProjectsDatabasesAndACheckThenFindsNothingToChange()
 		{
-			// The test host has command-line arguments: the context makes the form, and doesn't show it modally.
-			using( var SetupForm = (CSetupForm)( (ApplicationContext)new CApplicationContext( CDatabaseType.MySql ) ).MainForm )
-			{
-				SetupForm.CreateControl();
-				// As the set up job runs them.
-				bool Checked = Run( () => SetupForm.CheckDatabases( false, false ) );
-				bool Imported = Checked && Run( () => SetupForm.ImportProjects( false, false, false ) );
-				Assert.True( Checked && Imported, string.Join( Environment.NewLine, Messages ) );
-				Assert.Equal( DatabaseNames.Length, Messages.Count( M => M.StartsWith( "Couldnt Find Database" ) ) );
+			string[] DatabaseNames = CSetupDatabases.DatabaseNames;
+			List<string> Messages = Setup.Messages;
+			// As the set up job runs them.
+			Assert.True( Setup.CheckDatabasesAndImportProjects(), string.Join( Environment.NewLine, Messages ) );
+			Assert.Equal( DatabaseNames.Length, Messages.Count( M => M.StartsWith( "Couldnt Find Database" ) ) );
 
-				int Questions = Messages.Count;
-				long Columns = QueryCount( "SELECT COUNT(*) FROM information_schema.COLUMNS WHERE TABLE_SCHEMA IN ('" + string.Join( "','", DatabaseNames ) + "')" );
-				Assert.True( Run( () => SetupForm.CheckDatabases( false, false ) ), string.Join( Environment.NewLine, Messages ) );
-				Assert.Equal( Questions, Messages.Count );
-				Assert.Equal( Columns, QueryCount( "SELECT COUNT(*) FROM information_schema.COLUMNS WHERE TABLE_SCHEMA IN ('" + string.Join( "','", DatabaseNames ) + "')" ) );
+			int Questions = Messages.Count;
+			long Columns = CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM information_schema.COLUMNS WHERE TABLE_SCHEMA IN ('" + string.Join( "','", DatabaseNames ) + "')" );
+			Assert.True( Setup.Run( () => Setup.SetupForm.CheckDatabases( false, false ) ), string.Join( Environment.NewLine, Messages ) );
+			Assert.Equal( Questions, Messages.Count );
+			Assert.Equal( Columns, CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM information_schema.COLUMNS WHERE TABLE_SCHEMA IN ('" + string.Join( "','", DatabaseNames ) + "')" ) );
 
-				// The default user (sa / sa) is made in the example project, in the Administrators group.
-				Assert.True( Run( () => SetupForm.CreateDefaultUser( false, false ) ), string.Join( Environment.NewLine, Messages ) );
-			}
-			Assert.Equal( 2L, QueryCount( "SELECT COUNT(*) FROM ProjectDesigner.Projects WHERE ProjectID IN (1, 2)" ) );
-			Assert.True( QueryCount( "SELECT COUNT(*) FROM information_schema.TABLES WHERE TABLE_SCHEMA = 'Sales'" ) > 0 );
+			// The default user (sa / sa) is made in the example project, in the Administrators group.
+			Assert.True( Setup.Run( () => Setup.SetupForm.CreateDefaultUser( false, false ) ), string.Join( Environment.NewLine, Messages ) );
+			Assert.Equal( 2L, CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner.Projects WHERE ProjectID IN (1, 2)" ) );
+			Assert.True( CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM information_schema.TABLES WHERE TABLE_SCHEMA = 'Sales'" ) > 0 );
 		}
 	}
 }

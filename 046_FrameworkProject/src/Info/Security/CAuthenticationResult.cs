@@ -14,7 +14,7 @@ namespace Framework.Project.Info.Security
 		Success = Successful,
 		OK = Successful,
 		UnSuccessful,
-		UserNotFoundOrPasswordWrong,
+		UserNotFoundOrPasswordWrong = UnSuccessful,
 		Passive,
 		Expired,
 		PasswordExpired,

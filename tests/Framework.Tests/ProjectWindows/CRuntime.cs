@@ -1,0 +1,294 @@
+namespace Framework.Tests.ProjectWindows
+{
+	using System;
+	using System.Collections.Generic;
+	using System.Data;
+	using System.Data.Common;
+	using System.Diagnostics;
+	using System.Linq;
+	using System.Threading;
+	using System.Windows.Forms;
+	using Framework.Data;
+	using Framework.Data.Sql;
+	using Framework.Project.Common;
+	using Framework.Project.Info;
+	using Framework.Project.Windows;
+	using Framework.Tests.Data;
+	using Framework.Tests.Setup;
+	using Xunit;
+
+	/// <summary>
+	/// The tests that run the runtime program on the example project: the databases of both projects
+	/// are set up once for them by the setup's own form, and dropped after them.
+	/// </summary>
+	[CollectionDefinition( "Runtime" )]
+	public class CRuntimeCollection : ICollectionFixture<CRuntimeDatabases>
+	{
+	}
+
+	public class CRuntimeDatabases : IDisposable
+	{
+		private readonly CSetupDatabases Setup = new CSetupDatabases();
+
+		public CRuntimeDatabases()
+		{
+			if( !Setup.CheckDatabasesAndImportProjects() )
+			{
+				string Messages = string.Join( Environment.NewLine, Setup.Messages );
+				Setup.Dispose();
+				throw new InvalidOperationException( Messages );
+			}
+			// Until the setup imports the example's user data (setup4): its rows of the shipped designer database file, as given.
+			if( CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner_User.Users WHERE ProjectID = 2" ) == 0 )
+				using( var File = new System.Data.SQLite.SQLiteConnection( "Data Source=" + System.IO.Path.Combine( AppDomain.CurrentDomain.BaseDirectory, "ProjectDesigner.db" ) ) )
+				using( DbConnection Server = CMySqlTestServer.CreateConnectionInfo().CreateConnection() )
+				{
+					File.Open();
+					Server.Open();
+					foreach( string Table in new[] { "Settings", "UserGroups", "Users", "UserGroupUsers" } )
+					{
+						var Rows = new DataTable();
+						new System.Data.SQLite.SQLiteDataAdapter( "SELECT * FROM " + Table + " WHERE ProjectID = 2", File ).Fill( Rows );
+						CMySqlTestServer.Execute( Server, "DELETE FROM ProjectDesigner_User." + Table + " WHERE ProjectID = 2" );
+						string[] Columns = Rows.Columns.Cast<DataColumn>().Where( C => C.ColumnName != "RowID" ).Select( C => C.ColumnName ).ToArray();
+						foreach( DataRow Row in Rows.Rows )
+							CMySqlTestServer.Execute( Server, "INSERT INTO ProjectDesigner_User." + Table + " (" + string.Join( ", ", Columns ) + ") VALUES (" + string.Join( ", ", Columns.Select( ( C, I ) => "@p" + I ) ) + ")", Columns.Select( C => Row[ C ] ).ToArray() );
+					}
+				}
+		}
+
+		public void Dispose()
+		{
+			Setup.Dispose();
+		}
+	}
+
+	/// <summary>
+	/// The runtime program as a user starts it: its own Program.Main in an application domain of its
+	/// own, with the program as the domain's entry assembly (so it reads its product's settings), on a
+	/// thread of its own; the licence check is switched off in that domain only. Message boxes and
+	/// error windows the program shows are answered as the setup's test answers them (the first start
+	/// creates the local database file beside the program) while the test waits, and their texts kept
+	/// in Messages.
+	/// </summary>
+	public sealed class CRuntime : IDisposable
+	{
+		public static readonly TimeSpan Timeout = TimeSpan.FromSeconds( 60 );
+		private readonly AppDomain Domain;
+		private readonly CDriver Driver;
+		private readonly Thread Thread;
+		private Exception EndException;
+
+		/// <summary>
+		/// Starts the program and waits for its log-in form.
+		/// </summary>
+		public CRuntime()
+		{
+			Domain = AppDomain.CreateDomain( "Runtime", null, AppDomain.CurrentDomain.SetupInformation );
+			Driver = (CDriver)Domain.CreateInstanceAndUnwrap( typeof( CDriver ).Assembly.FullName, typeof( CDriver ).FullName );
+			Driver.Prepare();
+			string Program = typeof( Framework.Project.Runtime.Program ).Assembly.Location;
+			Thread = new Thread( () =>
+			{
+				try
+				{
+					Domain.ExecuteAssembly( Program );
+				}
+				catch( Exception Exception )
+				{
+					EndException = Exception;
+				}
+			} );
+			Thread.SetApartmentState( ApartmentState.STA );
+			Thread.Start();
+			if( !Driver.WaitFor( typeof( CLogInForm ) ) )
+				throw new InvalidOperationException( "No log-in form: " + EndException + string.Join( Environment.NewLine, Messages ) );
+		}
+
+		/// <summary>The texts of the message boxes and error windows answered so far.</summary>
+		public string[] Messages => Driver.Messages.ToArray();
+
+		/// <summary>
+		/// Logs in through the log-in form. Gives null when the main form opens, else the text of the message shown.
+		/// </summary>
+		public string LogIn( string UserName, string Password, bool RememberMe = false )
+		{
+			return Driver.LogIn( UserName, Password, RememberMe );
+		}
+
+		/// <summary>
+		/// Runs the job on the program's thread against its main form (null before the log-in: the job then finds the
+		/// log-in form in Application.OpenForms), answering the message boxes it shows, and gives its result. The job is
+		/// a lambda that captures nothing (it crosses into the program's domain); a value it needs goes in as the argument.
+		/// </summary>
+		public TResult Invoke<TArgument, TResult>( Func<CMainForm, TArgument, TResult> Job, TArgument Argument )
+		{
+			return (TResult)Driver.Invoke( Job, Argument );
+		}
+
+		public TResult Invoke<TResult>( Func<CMainForm, TResult> Job )
+		{
+			return Invoke( ( MainForm, Argument ) => Argument( MainForm ), Job );
+		}
+
+		/// <summary>
+		/// Clicks the main form's menu item of the example's menu of this name, and waits until the program is idle again.
+		/// </summary>
+		public void OpenMenuItem( string ItemName )
+		{
+			Invoke( ( MainForm, Name ) =>
+			{
+				MainForm.BarManager.Items.First( I => ( I.Tag as CAccessTreeItemInfo )?.Name == Name ).PerformClick();
+				return true;
+			}, ItemName );
+		}
+
+		/// <summary>
+		/// The open forms of the program, by type name.
+		/// </summary>
+		public string[] OpenForms => Driver.GetOpenForms();
+
+		/// <summary>
+		/// Ends the program (its context's exit, as the main form's exit item does) and its domain.
+		/// </summary>
+		public void Dispose()
+		{
+			Driver.Exit();
+			var Watch = Stopwatch.StartNew();
+			while( !Thread.Join( 100 ) && Watch.Elapsed < Timeout )
+				Driver.AnswerDialogs();
+			AppDomain.Unload( Domain );
+		}
+
+		/// <summary>
+		/// Lives in the program's domain.
+		/// </summary>
+		public class CDriver : MarshalByRefObject
+		{
+			public readonly List<string> Messages = new List<string>();
+
+			public override object InitializeLifetimeService()
+			{
+				return null;
+			}
+
+			/// <summary>
+			/// As the setup's connect job leaves the settings, in memory: the server in the connection and loader infos; licensing off.
+			/// </summary>
+			public void Prepare()
+			{
+				CDbHelper.DefaultDatabaseType = CDatabaseType.MySql;
+				CApplicationSettings Settings = CApplicationSettings.Default;
+				Settings.LicenseEnabled = false;
+				Settings.ProjectID = 2;
+				Settings.ProjectName = "Sales";
+				Settings.ConnectionInfo = CMySqlTestServer.CreateConnectionInfo();
+				foreach( CDbServerConnectionInfo LoaderConnectionInfo in new[] { Settings.LoaderConnectionInfo, Settings.UserLoaderConnectionInfo, Settings.HelpLoaderConnectionInfo } )
+					Settings.ConnectionInfo.CopyTo( LoaderConnectionInfo );
+			}
+
+			private static Form[] GetForms()
+			{
+				lock( Application.OpenForms )
+					return Application.OpenForms.Cast<Form>().ToArray();
+			}
+
+			public string[] GetOpenForms()
+			{
+				return GetForms().Where( F => F.Visible ).Select( F => F.GetType().Name ).ToArray();
+			}
+
+			private string Describe()
+			{
+				return string.Join( ", ", GetForms().Select( F => F.GetType().Name + ( F.Visible ? "" : " (hidden)" ) + ( F.Modal ? " (modal)" : "" ) ) ) + Environment.NewLine + string.Join( Environment.NewLine, Messages );
+			}
+
+			/// <summary>
+			/// Answers the message boxes and error windows shown, keeping their texts.
+			/// </summary>
+			public void AnswerDialogs()
+			{
+				foreach( Form Dialog in GetForms().Where( F => F.Modal && ( F.GetType().DeclaringType == typeof( MessageBox ) || F is Framework.Exception.Windows.CExceptionForm ) ) )
+					try
+					{
+						Dialog.Invoke( new Action( () =>
+						{
+							if( Dialog.Visible )
+								Messages.Add( CSetupDatabases.Answer( Dialog ) );
+						} ) );
+					}
+					catch( ObjectDisposedException )
+					{
+					}
+					catch( InvalidOperationException )
+					{
+					}
+			}
+
+			/// <summary>
+			/// Waits, answering dialogs, until the condition holds or the time is up.
+			/// </summary>
+			private bool WaitUntil( Func<bool> Condition )
+			{
+				var Watch = Stopwatch.StartNew();
+				while( !Condition() )
+				{
+					if( Watch.Elapsed > Timeout )
+						return false;
+					AnswerDialogs();
+					Thread.Sleep( 100 );
+				}
+				return true;
+			}
+
+			public bool WaitFor( Type FormType )
+			{
+				return WaitUntil( () => GetForms().Any( F => F.GetType() == FormType && F.Visible && F.IsHandleCreated ) );
+			}
+
+			private static TForm Find<TForm>() where TForm : Form
+			{
+				return GetForms().OfType<TForm>().FirstOrDefault( F => F.Visible && F.IsHandleCreated );
+			}
+
+			public string LogIn( string UserName, string Password, bool RememberMe )
+			{
+				CLogInForm LogInForm = Find<CLogInForm>();
+				int Count = Messages.Count;
+				LogInForm.Invoke( new Action( () =>
+				{
+					LogInForm.txtUserName.Text = UserName;
+					LogInForm.txtPassword.Text = Password;
+					LogInForm.chkRememberMe.Checked = RememberMe;
+					LogInForm.btnLogIn.PerformClick();
+				} ) );
+				if( !WaitUntil( () => Find<CMainForm>() != null || Messages.Count > Count ) )
+					throw new TimeoutException( "Log-in: " + Describe() );
+				return Messages.Count > Count ? Messages[ Count ] : null;
+			}
+
+			public object Invoke( Delegate Job, object Argument )
+			{
+				CMainForm MainForm = Find<CMainForm>();
+				Control Target = (Control)MainForm ?? Find<CLogInForm>();
+				IAsyncResult Result = Target.BeginInvoke( Job, MainForm, Argument );
+				if( !WaitUntil( () => Result.IsCompleted ) )
+					throw new TimeoutException( "Job: " + Describe() );
+				return Target.EndInvoke( Result );
+			}
+
+			public void Exit()
+			{
+				Form Target = GetForms().FirstOrDefault( F => F.IsHandleCreated );
+				if( Target != null )
+					try
+					{
+						Target.BeginInvoke( new Action( () => CApplicationContextBase.Current.ExitThread() ) );
+					}
+					catch( InvalidOperationException )
+					{
+					}
+			}
+		}
+	}
+}

@@ -1,0 +1,28 @@
+namespace Framework.Tests.ProjectWindows
+{
+	using System.Linq;
+	using DevExpress.XtraBars;
+	using Framework.Project.Info;
+	using Framework.Project.Info.Security;
+	using Xunit;
+
+	/// <summary>
+	/// The runtime program's jobs on the example project (Sales), started as a user starts it.
+	/// </summary>
+	[Collection( "Runtime" )]
+	public class CRuntimeTests
+	{
+		[Fact]
+		public void WrongPasswordIsRefusedAndAdminLogsInToTheExampleMenu()
+		{
+			using( var Runtime = new CRuntime() )
+			{
+				Assert.Equal( CProjectInfoHelper.GetAuthenticationResultText( CAuthenticationResult.UnSuccessful ), Runtime.LogIn( "admin", "wrong" ) );
+				Assert.Null( Runtime.LogIn( "admin", "admin" ) );
+
+				string[] Menu = Runtime.Invoke( MainForm => MainForm.barMainMenu.LinksPersistInfo.Cast<LinkPersistInfo>().Select( L => L.Item.Caption ).ToArray() );
+				Assert.Contains( "Sales", Menu );
+			}
+		}
+	}
+}

@@ -351,3 +351,59 @@ UPDATE "Fields" SET "VirtualAutoIncrement" = 0 WHERE "ProjectID" = 1 AND ("Table
   JOIN "ParentPartTableFieldRelations" R ON R."ProjectID" = 1 AND R."PartID" = T."PartID" AND R."PartTableID" = T."PartTableID"
   JOIN "Fields" F ON F."ProjectID" = 1 AND F."TableID" = R."ParentTableID" AND F."FieldName" = R."RelationFieldName" AND F."VirtualAutoIncrement" = 1 WHERE T."ProjectID" = 1);
 COMMIT;
+
+-- The example's part form layout (PartForms.Layout): outside layout design the form makes only the controls its stored
+-- layout names, so the Customers form lists its editors and the orders grid. Stored as the form saves it, the item list
+-- below compressed (raw deflate, CCompression.Compress(xml, 1)):
+--   <Layout>
+--     <property name="#LayoutVersion"></property>
+--     <property name="Items">
+--       <property name="Item1">
+--         <property name="TypeName">LayoutGroup</property>
+--         <property name="Name">Root</property>
+--         <property name="ParentName"></property>
+--         <property name="ControlName"></property>
+--         <property name="Text"></property>
+--         <property name="TextVisible">false</property>
+--         <property name="Visibility">Always</property>
+--         <property name="GroupBordersVisible">false</property>
+--       </property>
+--       <property name="Item2">
+--         <property name="TypeName">LayoutControlItem</property>
+--         <property name="Name">lytitmcntrlCustomerID</property>
+--         <property name="ParentName">Root</property>
+--         <property name="ControlName">cntrlCustomerID</property>
+--         <property name="Text">Customer No</property>
+--         <property name="TextVisible">true</property>
+--         <property name="Visibility">Always</property>
+--       </property>
+--       <property name="Item3">
+--         <property name="TypeName">LayoutControlItem</property>
+--         <property name="Name">lytitmcntrlCustomerName</property>
+--         <property name="ParentName">Root</property>
+--         <property name="ControlName">cntrlCustomerName</property>
+--         <property name="Text">Name</property>
+--         <property name="TextVisible">true</property>
+--         <property name="Visibility">Always</property>
+--       </property>
+--       <property name="Item4">
+--         <property name="TypeName">LayoutControlItem</property>
+--         <property name="Name">lytitmcntrlCity</property>
+--         <property name="ParentName">Root</property>
+--         <property name="ControlName">cntrlCity</property>
+--         <property name="Text">City</property>
+--         <property name="TextVisible">true</property>
+--         <property name="Visibility">Always</property>
+--       </property>
+--       <property name="Item5">
+--         <property name="TypeName">LayoutControlItem</property>
+--         <property name="Name">lytitmgrdcntrlchldtblOrders</property>
+--         <property name="ParentName">Root</property>
+--         <property name="ControlName">grdcntrlchldtblOrders</property>
+--         <property name="Text">Orders</property>
+--         <property name="TextVisible">false</property>
+--         <property name="Visibility">Always</property>
+--       </property>
+--     </property>
+--   </Layout>
+UPDATE "PartForms" SET "Layout" = X'c596dd4ac4301085ef7d8a121f60f1efae16740559905564d9fbee366a20ed94648ae6ed4d9a563669d944e9d6cb3267e64ce74ba64d9f72050d66674992d6026a2a5025555ed25b726e435b2a24838a64e9a2178ca957484b494c6458c9c42ebad830ba51355d6b479259c347014ded9a8d15b529af0018d6bee482566833c2ea25542880c7ca37f40bfde98c356c745b26d98eeb577dcbb9a4e1565a3de30c15c9eef867ae6438a79ddf3d8842833beee7d7f24f80e17619cdad1b9b49f20b0fa1dbe172850ccbbd1e375f3612a1a462f5104e3ec41977001ca4bff6b384fb0e9335845b7460a3682661eddb8ef1ba9a999701e9f735c43d25b13847cb2c5efb7353e684753d172cbd40668214e5d45da868edbfc0b9393d9c7751b4cb68ffc10bdcf1e776679f1cd41f5d2db4d81e9d0538d9d7ce9dcde153bae8ff64be01' WHERE "ProjectID" = 2 AND "PartID" = 1 AND "FormID" = 1;

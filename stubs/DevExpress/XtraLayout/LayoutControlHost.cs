@@ -369,7 +369,8 @@ namespace DevExpress.XtraLayout
 
 		public void Clear()
 		{
-			foreach( LayoutControlItem item in Items.OfType<LayoutControlItem>() ) if( item.Control != null ) Controls.Remove( item.Control );
+			// The controls stay on the layout control, hidden, for a restored layout to place again by name.
+			foreach( LayoutControlItem item in Items.OfType<LayoutControlItem>() ) if( item.Control != null ) item.Control.Visible = false;
 			root.Items.Clear();
 			HiddenItems.Clear();
 			Relayout();
@@ -526,47 +527,114 @@ namespace DevExpress.XtraLayout
 			Relayout();
 		}
 
-		/// <summary>Saves the version, the hidden items and the selected tab pages (visibility and order only).</summary>
+		static readonly Dictionary<Type, string> typeNames = new Dictionary<Type, string> { { typeof( LayoutControlItem ), "LayoutControlItem" },
+			{ typeof( LayoutControlGroup ), "LayoutGroup" }, { typeof( TabbedControlGroup ), "TabbedGroup" }, { typeof( EmptySpaceItem ), "EmptySpaceItem" },
+			{ typeof( SimpleLabelItem ), "SimpleLabelItem" }, { typeof( SimpleSeparator ), "SimpleSeparator" }, { typeof( SplitterItem ), "SplitterItem" } };
+
+		/// <summary>
+		/// Saves the item list: the version, then each item (the root first, a group before its items) as a node of named
+		/// properties: TypeName, Name, ParentName (its group, or "Customization" when hidden), TabbedGroupParentName (a tab
+		/// page's tabbed group), ControlName, Text, TextVisible, Visibility, GroupBordersVisible, SelectedTabPageName.
+		/// </summary>
 		public void SaveLayoutToStream( Stream stream )
 		{
 			using( XmlWriter writer = XmlWriter.Create( stream, new XmlWriterSettings { Indent = true, CloseOutput = false } ) )
 			{
-				writer.WriteStartElement( "LayoutControl" );
-				writer.WriteAttributeString( "LayoutVersion", LayoutVersion ?? string.Empty );
-				foreach( BaseLayoutItem item in HiddenItems )
+				writer.WriteStartElement( "Layout" );
+				WriteProperty( writer, "#LayoutVersion", LayoutVersion ?? string.Empty );
+				writer.WriteStartElement( "property" );
+				writer.WriteAttributeString( "name", "Items" );
+				int index = 0;
+				foreach( BaseLayoutItem item in Items )
 				{
-					writer.WriteStartElement( "Hidden" );
-					writer.WriteAttributeString( "Name", item.Name );
+					writer.WriteStartElement( "property" );
+					writer.WriteAttributeString( "name", "Item" + ++index );
+					WriteProperty( writer, "TypeName", typeNames.TryGetValue( item.GetType(), out string typeName ) ? typeName : item.GetType().Name );
+					WriteProperty( writer, "Name", item.Name );
+					var group = item as LayoutGroup;
+					WriteProperty( writer, "ParentName", item.IsHidden ? "Customization" : item.Parent?.Name ?? string.Empty );
+					WriteProperty( writer, "TabbedGroupParentName", group?.ParentTabbedGroup?.Name ?? string.Empty );
+					WriteProperty( writer, "ControlName", ( item as LayoutControlItem )?.ControlName ?? string.Empty );
+					WriteProperty( writer, "Text", item.Text );
+					WriteProperty( writer, "TextVisible", item.TextVisible ? "true" : "false" );
+					WriteProperty( writer, "Visibility", item.Visibility.ToString() );
+					if( group != null ) WriteProperty( writer, "GroupBordersVisible", group.GroupBordersVisible ? "true" : "false" );
+					if( item is TabbedGroup tabbed && tabbed.SelectedTabPageIndex >= 0 && tabbed.SelectedTabPageIndex < tabbed.TabPages.Count )
+						WriteProperty( writer, "SelectedTabPageName", tabbed.TabPages[ tabbed.SelectedTabPageIndex ].Name );
 					writer.WriteEndElement();
 				}
-				foreach( TabbedGroup tabbed in Items.OfType<TabbedGroup>() )
-				{
-					writer.WriteStartElement( "Tabbed" );
-					writer.WriteAttributeString( "Name", tabbed.Name );
-					writer.WriteAttributeString( "Selected", tabbed.SelectedTabPageIndex.ToString( System.Globalization.CultureInfo.InvariantCulture ) );
-					writer.WriteEndElement();
-				}
+				writer.WriteEndElement();
 				writer.WriteEndElement();
 			}
 		}
 
+		static void WriteProperty( XmlWriter writer, string name, string value )
+		{
+			writer.WriteStartElement( "property" );
+			writer.WriteAttributeString( "name", name );
+			writer.WriteString( value );
+			writer.WriteEndElement();
+		}
+
+		static string ReadProperty( XmlNode node, string name )
+		{
+			foreach( XmlNode child in node.ChildNodes )
+				if( child is XmlElement element && element.GetAttribute( "name" ) == name ) return element.InnerText;
+			return null;
+		}
+
+		/// <summary>
+		/// Rebuilds the items from a saved item list: an item of the layout is taken by its name, else made from its type
+		/// name; a control item takes the control of its ControlName among this control's controls (an item whose control
+		/// is not there is dropped); each goes into its group, tabbed group or the hidden items. Controls left without an
+		/// item are hidden.
+		/// </summary>
 		public void RestoreLayoutFromStream( Stream stream )
 		{
 			var doc = new XmlDocument();
 			doc.Load( stream );
-			var e = new LayoutAllowEventArgs( doc.DocumentElement.GetAttribute( "LayoutVersion" ) );
+			var e = new LayoutAllowEventArgs( ReadProperty( doc.DocumentElement, "#LayoutVersion" ) ?? string.Empty );
 			BeforeLoadLayout?.Invoke( this, e );
-			if( !e.Allow ) return;
+			XmlNode itemsNode = doc.DocumentElement.ChildNodes.OfType<XmlElement>().FirstOrDefault( n => n.GetAttribute( "name" ) == "Items" );
+			if( !e.Allow || itemsNode == null ) return;
+			BeginUpdate();
 			BaseItemCollection all = Items;
-			HiddenItems.Clear();
-			foreach( XmlElement hidden in doc.DocumentElement.SelectNodes( "Hidden" ) )
+			var restored = new List<KeyValuePair<BaseLayoutItem, XmlNode>>();
+			foreach( XmlNode node in itemsNode.ChildNodes.OfType<XmlElement>() )
 			{
-				BaseLayoutItem item = all.FindByName( hidden.GetAttribute( "Name" ) );
-				if( item != null ) HiddenItems.Add( item );
+				string name = ReadProperty( node, "Name" ) ?? string.Empty, typeName = ReadProperty( node, "TypeName" );
+				BaseLayoutItem item = string.IsNullOrEmpty( ReadProperty( node, "ParentName" ) ) && string.IsNullOrEmpty( ReadProperty( node, "TabbedGroupParentName" ) ) ? root :
+					all.FindByName( name ) ?? (BaseLayoutItem)Activator.CreateInstance( typeNames.FirstOrDefault( t => t.Value == typeName ).Key ?? typeof( EmptySpaceItem ) );
+				string controlName = ReadProperty( node, "ControlName" );
+				if( item is LayoutControlItem controlItem && !string.IsNullOrEmpty( controlName ) )
+				{
+					controlItem.Control = Controls.Cast<Control>().FirstOrDefault( c => c.Name == controlName );
+					if( controlItem.Control == null ) continue;
+				}
+				item.Name = name;
+				item.Text = ReadProperty( node, "Text" ) ?? item.Text;
+				item.TextVisible = ReadProperty( node, "TextVisible" ) != "false";
+				if( Enum.TryParse( ReadProperty( node, "Visibility" ), out LayoutVisibility visibility ) ) item.Visibility = visibility;
+				if( item is LayoutGroup group ) group.GroupBordersVisible = ReadProperty( node, "GroupBordersVisible" ) != "false";
+				restored.Add( new KeyValuePair<BaseLayoutItem, XmlNode>( item, node ) );
 			}
-			foreach( XmlElement tab in doc.DocumentElement.SelectNodes( "Tabbed" ) )
-				if( all.FindByName( tab.GetAttribute( "Name" ) ) is TabbedGroup tabbed ) tabbed.SelectedTabPageIndex = int.Parse( tab.GetAttribute( "Selected" ), System.Globalization.CultureInfo.InvariantCulture );
-			Relayout();
+			foreach( BaseLayoutItem item in all )
+				if( item is LayoutGroup page && page.ParentTabbedGroup != null ) { page.ParentTabbedGroup.TabPages.Remove( page ); page.ParentTabbedGroup = null; }
+				else item.Parent?.Items.Remove( item );
+			HiddenItems.Clear();
+			var placed = restored.Select( r => r.Key ).ToList();
+			foreach( KeyValuePair<BaseLayoutItem, XmlNode> pair in restored.Where( r => r.Key != root ) )
+			{
+				string parentName = ReadProperty( pair.Value, "ParentName" ), tabbedName = ReadProperty( pair.Value, "TabbedGroupParentName" );
+				if( !string.IsNullOrEmpty( tabbedName ) && placed.FirstOrDefault( i => i.Name == tabbedName ) is TabbedGroup tabbed ) tabbed.TabPages.Add( (LayoutGroup)pair.Key );
+				else ( placed.FirstOrDefault( i => i.Name == parentName && i is LayoutGroup ) as LayoutGroup ?? root ).Items.Add( pair.Key );
+				if( parentName == "Customization" ) HiddenItems.Add( pair.Key );
+			}
+			foreach( KeyValuePair<BaseLayoutItem, XmlNode> pair in restored )
+				if( pair.Key is TabbedGroup tabbed && tabbed.TabPages.FirstOrDefault( p => p.Name == ReadProperty( pair.Value, "SelectedTabPageName" ) ) is LayoutGroup selected )
+					tabbed.SelectedTabPageIndex = tabbed.TabPages.IndexOf( selected );
+			foreach( Control control in Controls ) if( GetItemByControl( control ) == null ) control.Visible = false;
+			EndUpdate();
 		}
 
 		public void RestoreLayoutFromXml( string fileName )

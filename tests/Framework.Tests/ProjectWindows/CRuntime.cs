@@ -144,6 +144,23 @@ namespace Framework.Tests.ProjectWindows
 		}
 
 		/// <summary>
+		/// Waits until the condition (checked on the test's thread) holds, answering the program's message boxes
+		/// meanwhile, as long as Timeout; gives whether it held.
+		/// </summary>
+		public bool WaitUntil( Func<bool> Condition )
+		{
+			var Watch = Stopwatch.StartNew();
+			while( !Condition() )
+			{
+				if( Watch.Elapsed > Timeout )
+					return false;
+				Driver.AnswerDialogs();
+				Thread.Sleep( 100 );
+			}
+			return true;
+		}
+
+		/// <summary>
 		/// The open forms of the program, by type name.
 		/// </summary>
 		public string[] OpenForms => Driver.GetOpenForms();

@@ -56,7 +56,7 @@ namespace Framework.Tests.ProjectWindows
 				Settings.ConnectionInfo.CopyTo( LoaderConnectionInfo );
 			SetupForm = (CSetupForm)( (ApplicationContext)new CApplicationContext( CDatabaseType.MySql ) ).MainForm;
 			SetupForm.CreateControl();
-			if( Environment.GetEnvironmentVariable( "DESIGNER_KEEP" ) == null )
+			if( Environment.GetEnvironmentVariable( "DESIGNER_KEEP" ) == null || Query( "SELECT COUNT(*) FROM information_schema.SCHEMATA WHERE SCHEMA_NAME = 'Sales'" )[ 0 ] == "0" )
 			{
 				DropDatabases();
 				Assert.True( Run( () => SetupForm.CheckDatabases( false, false ) ) && Run( () => SetupForm.ImportProjects( false, false, false ) ), string.Join( Environment.NewLine, Messages ) );
@@ -168,6 +168,53 @@ namespace Framework.Tests.ProjectWindows
 				Row[ (string)NamesAndValues[ Index ] ] = NamesAndValues[ Index + 1 ];
 			Row.EndEdit();
 			Adapter.UpdateTable( TableInfo, Table );
+		}
+
+		/// <summary>Project 2's rows of every table of the designer database, less the drawn row numbers, each table's sorted.</summary>
+		private static string[] ExampleProjectRows()
+		{
+			var Rows = new List<string>();
+			foreach( string Table in CDesignerDatabasesFixture.Query( "SELECT TABLE_NAME FROM information_schema.COLUMNS WHERE TABLE_SCHEMA = 'ProjectDesigner' AND COLUMN_NAME = 'ProjectID' ORDER BY TABLE_NAME" ) )
+			{
+				string Columns = string.Join( ", ", CDesignerDatabasesFixture.Query( "SELECT CONCAT('`', COLUMN_NAME, '`') FROM information_schema.COLUMNS WHERE TABLE_SCHEMA = 'ProjectDesigner' AND TABLE_NAME = @p0 AND EXTRA NOT LIKE '%auto_increment%' ORDER BY ORDINAL_POSITION", Table ) );
+				Rows.AddRange( CDesignerDatabasesFixture.Query( "SELECT " + Columns + " FROM ProjectDesigner.`" + Table + "` WHERE ProjectID = @p0", 2 ).OrderBy( Row => Row, StringComparer.Ordinal ).Select( Row => Table + ": " + Row ) );
+			}
+			return Rows.ToArray();
+		}
+
+		[Fact]
+		public void ExportedProjectImportsIntoTheEmptiedDesignerDatabaseEqual()
+		{
+			string Folder = Path.Combine( Path.GetTempPath(), "framework_export_" + Guid.NewGuid().ToString( "N" ).Substring( 0, 12 ) );
+			Directory.CreateDirectory( Folder );
+			string[] Before = ExampleProjectRows();
+			CNativeProjectApplication Application = Fixture.SetupForm.CreateProjectApplication();
+			try
+			{
+				CNativeProjectAdapter Adapter = Application.CommonProjectAdapter;
+				CDatabaseInfo DesignerDatabase = Adapter.DesignerProjectInfo.MasterDatabaseInfo;
+				Assert.True( CProjectDesignerCommon.ExportProject( Adapter, DesignerDatabase, CDbCreationInfo.CreateDefaultFileBasedDatabaseCreationInfo( Folder, "Sales" ), true, 2 ) );
+
+				// The designer database without the project.
+				using( DbConnection Server = CMySqlTestServer.CreateConnectionInfo().CreateConnection() )
+				{
+					Server.Open();
+					foreach( string Table in CDesignerDatabasesFixture.Query( "SELECT TABLE_NAME FROM information_schema.COLUMNS WHERE TABLE_SCHEMA = 'ProjectDesigner' AND COLUMN_NAME = 'ProjectID'" ) )
+						CMySqlTestServer.Execute( Server, "DELETE FROM ProjectDesigner.`" + Table + "` WHERE ProjectID = @p0", 2 );
+				}
+				Assert.Empty( ExampleProjectRows() );
+
+				// The table types the file was written with are read back from it.
+				Assert.True( CProjectDesignerCommon.ImportProject( Adapter, DesignerDatabase, new CDbServerConnectionInfo( CDbHelper.GetDefaultFileBasedDatabaseType(), Folder ), new CDbAccessInfo( "Sales" ), new[] { 2 }, CUserDataTableType.None ) );
+			}
+			finally
+			{
+				Application.UnInitialize();
+				Directory.Delete( Folder, true );
+			}
+
+			Assert.True( Before.Length > 30 );
+			Assert.Equal( Before, ExampleProjectRows() );
 		}
 
 		[Fact]

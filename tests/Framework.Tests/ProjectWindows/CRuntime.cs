@@ -28,7 +28,7 @@ namespace Framework.Tests.ProjectWindows
 
 	public class CRuntimeDatabases : IDisposable
 	{
-		private readonly CSetupDatabases Setup = new CSetupDatabases();
+		public readonly CSetupDatabases Setup = new CSetupDatabases();
 
 		public CRuntimeDatabases()
 		{

@@ -587,6 +587,9 @@ namespace Framework.Project.Common
                 try
                 {
                     e.Row.EndEdit();
+                    // Mono's binding source keeps the child list it made for the old key values
+                    // (a new child row took them and wrote them back); a reset makes it take the new.
+                    table.BindingSource.ResetBindings(false);
                 }
                 finally
                 {

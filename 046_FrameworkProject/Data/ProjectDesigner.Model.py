@@ -32,7 +32,7 @@ PRIMARY_KEY, UNIQUE = 3, 1  # CIndexType
 RIGHTS_TABLES = ['TableRights', 'ViewRights', 'ManagedViewRights', 'UnManagedViewRights', 'UnitedViewRights', 'ProcedureRights']
 EXTRA_PART_TABLES = {'UserGroups': ['DataObjectRights'] + RIGHTS_TABLES}
 # The groups the user-data transfer picks the user database's tables by (CTableInfo.CanTransferData).
-USER_GROUPS = ['Users', 'UserGroups', 'UserGroupUsers', 'Companies', 'CompanyRights']
+USER_GROUPS = ['Users', 'UserGroups', 'UserGroupUsers', 'Companies', 'CompanyRights', 'Settings']
 
 
 def constants(path):
@@ -262,7 +262,7 @@ def main(out):
             insert('Fields', ProjectID=1, TableID=table_id, SeqID=field_id, FieldID=field_id, FieldName=f, Caption=f, DataType=t,
                      DataSize=NAME_SIZE if t == TEXT else 0, Nullable=default is None and field_id > 1 and f not in table.key,
                      DatabaseDefaultValue=default or '', AutoIncrement=auto, ReadOnly=auto, VirtualAutoIncrement=f == table.own_id,
-                     Visible=True, Updatable=True, Copyable=not auto, RecordList=True)
+                     VirtualAutoIncrementStartValue=int(f == table.own_id), Visible=True, Updatable=True, Copyable=not auto, RecordList=True)
         field_ids = {f: i for i, (f, _) in enumerate(table.fields, 1)}
         indexes = []
         if table.fields[0][0] in ('RowID', 'ID'):

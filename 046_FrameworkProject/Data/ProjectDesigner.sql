@@ -306,6 +306,8 @@ COMMIT;
 -- 8. As in 5: UserConstantValues hangs under UserConstants by (ProjectID, ConstantID), which leads no index of it, so an index
 --    leads with it; and a child's field tied to a virtual auto-increment field of its main table is that record's number
 --    (UserID, GroupID), no virtual auto-increment of its own.
+-- 9. A user made through the Users part (the setup's default user, sa) had no expiry time and counted as expired
+--    (CProjectInfoHelper.IsExpired): the designer's Users.NeverExpires defaults to true.
 BEGIN;
 UPDATE "PartTables" SET "AllFieldsVisible" = 2, "AllFieldsRecordList" = 2 WHERE "ProjectID" = 2;
 UPDATE "Fields" SET "CreateEditor" = 1, "CreateRecordListEditor" = 1, "WindowsDefaultEditor" = 1, "WindowsRecordListDefaultEditor" = 1 WHERE "ProjectID" = 2;
@@ -350,4 +352,6 @@ WHERE T."ProjectID" = 1 AND T."TableName" = 'UserConstantValues' AND F."FieldNam
 UPDATE "Fields" SET "VirtualAutoIncrement" = 0 WHERE "ProjectID" = 1 AND ("TableID", "FieldName") IN (SELECT T."TableID", R."RelationedFieldName" FROM "PartTables" T
   JOIN "ParentPartTableFieldRelations" R ON R."ProjectID" = 1 AND R."PartID" = T."PartID" AND R."PartTableID" = T."PartTableID"
   JOIN "Fields" F ON F."ProjectID" = 1 AND F."TableID" = R."ParentTableID" AND F."FieldName" = R."RelationFieldName" AND F."VirtualAutoIncrement" = 1 WHERE T."ProjectID" = 1);
+UPDATE "Fields" SET "DefaultValue" = 'True'
+WHERE "ProjectID" = 1 AND "FieldName" = 'NeverExpires' AND "TableID" = (SELECT "TableID" FROM "Tables" WHERE "ProjectID" = 1 AND "TableName" = 'Users');
 COMMIT;

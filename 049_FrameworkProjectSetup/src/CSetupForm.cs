@@ -1700,6 +1700,9 @@ namespace Framework.Project.Setup
                         }
 
                         CProjectDesignerCommon.ImportProject(ProjectApplication.CommonProjectAdapter, ProjectApplication.CommonProjectAdapter.DesignerProjectInfo.MasterDatabaseInfo, Settings.GetLoaderLocalConnectionInfo(), Settings.GetLoaderLocalAccessInfo(), CUserDataTableType.All);
+                        // The projects' settings rows (log-in disabled and the others) lie in the
+                        // file's user database; its users and groups stay as they are.
+                        CProjectDesignerCommon.ImportProject(ProjectApplication.CommonProjectAdapter, ProjectApplication.CommonProjectAdapter.DesignerProjectInfo.Databases["ProjectDesigner_User", false], Settings.GetLoaderLocalConnectionInfo(), Settings.GetLoaderLocalAccessInfo(), CUserDataTableType.Settings);
                         
                         if (ProjectDesignerHelpDatabaseFileExists)
                         {

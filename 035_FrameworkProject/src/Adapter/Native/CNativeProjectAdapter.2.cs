@@ -1468,7 +1468,8 @@ namespace Framework.Project.Adapter.Native
         {
             lock (SyncRoot)
             {
-                if (DatabaseType == CDatabaseType.MSAccess && Level != IsolationLevel.ReadCommitted) Level = IsolationLevel.ReadCommitted;
+                // SQLite, the file database under Mono, takes only serializable and read committed as well.
+                if ((DatabaseType == CDatabaseType.MSAccess || DatabaseType == CDatabaseType.SQLite) && Level != IsolationLevel.ReadCommitted) Level = IsolationLevel.ReadCommitted;
                 TransactionCounter++;
                 if (CLocalSettings.Default.LogDatabaseTransactionCounts)
                     CConsoleLogger.Log(GetType().Name + "-" + GetHashCode() + "-Transaction Beginning-" + GetTransactionCounterText(), true, true);

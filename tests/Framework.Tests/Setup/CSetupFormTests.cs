@@ -8,8 +8,10 @@ namespace Framework.Tests.Setup
 	using System.Windows.Forms;
 	using Framework.Data;
 	using Framework.Data.Sql;
+	using Framework.Project.Adapter.Native;
 	using Framework.Project.Common;
 	using Framework.Project.Info;
+	using Framework.Project.Info.Security;
 	using Framework.Project.Setup;
 	using Framework.Tests.Data;
 	using Framework.Windows;
@@ -101,6 +103,14 @@ namespace Framework.Tests.Setup
 				{
 					foreach( Form Dialog in Application.OpenForms.Cast<Form>().Where( F => F.Modal ).ToArray() )
 					{
+						// The open file dialog: the file name box holds the proposed name; the file is typed in and opened.
+						ComboBox FileNameBox = Descendants( Dialog ).OfType<ComboBox>().FirstOrDefault( C => C.Text == "Sales_User" );
+						if( FileNameBox != null )
+						{
+							FileNameBox.Text = UserDataFileName;
+							Descendants( Dialog ).OfType<Button>().First( B => B.Text.Replace( "&", "" ) == "Open" ).PerformClick();
+							continue;
+						}
 						string Message = Dialog.GetType() == MessageField?.DeclaringType ? (string)MessageField.GetValue( Dialog ) : ( Dialog as Framework.Exception.Windows.CExceptionForm )?.Exception?.ToString() ?? Dialog.GetType().Name;
 						Messages.Add( Message );
 						string Answer = Message.Contains( "Directory" ) ? "No" : "Yes";
@@ -116,8 +126,47 @@ namespace Framework.Tests.Setup
 			}
 		}
 
+		private static IEnumerable<Control> Descendants( Control Parent )
+		{
+			return Parent.Controls.Cast<Control>().SelectMany( C => new[] { C }.Concat( Descendants( C ) ) );
+		}
+
+		/// <summary>
+		/// Logs in to the example project through the native adapter, as the runtime's log-in does.
+		/// </summary>
+		private static CAuthenticateResult LogIn( string UserName, string Password )
+		{
+			CNativeProjectApplication ProjectApplication = CNativeProjectApplication.Create( true, false );
+			try
+			{
+				return ProjectApplication.CommonProjectAdapter.Authenticate( UserName, Password, false, true );
+			}
+			finally
+			{
+				ProjectApplication.UnInitialize();
+			}
+		}
+
+		/// <summary>
+		/// As the /LoginDisabled and /LoginEnabled switches do.
+		/// </summary>
+		private static bool SetLoginDisabled( CSetupForm SetupForm, bool Value )
+		{
+			CNativeProjectApplication ProjectApplication = SetupForm.CreateProjectApplication();
+			try
+			{
+				return ProjectApplication.CommonProjectAdapter.SetLoginDisabled( Value );
+			}
+			finally
+			{
+				ProjectApplication.UnInitialize();
+			}
+		}
+
+		private string UserDataFileName;
+
 		[Fact]
-		public void CheckDatabasesAndImportProjectsMakeBothProjectsDatabasesAndACheckThenFindsNothingToChange()
+		public void SetUpJobsMakeBothProjectsDatabasesAndTheDefaultUserLogsInUnlessLogInIsDisabled()
 		{
 			// The test host has command-line arguments: the context makes the form, and doesn't show it modally.
 			using( var SetupForm = (CSetupForm)( (ApplicationContext)new CApplicationContext( CDatabaseType.MySql ) ).MainForm )
@@ -135,9 +184,45 @@ namespace Framework.Tests.Setup
 				Assert.Equal( Questions, Messages.Count );
 				Assert.Equal( Columns, QueryCount( "SELECT COUNT(*) FROM information_schema.COLUMNS WHERE TABLE_SCHEMA IN ('" + string.Join( "','", DatabaseNames ) + "')" ) );
 
-				// The default user (sa / sa) is made in the example project, in the Administrators group.
+				// As the set up job goes on: the example's user groups, then the default user (sa / sa) in the
+				// Administrators group, who logs in (with a drawn user number) and is asked for a new password.
+				Assert.True( Run( () => SetupForm.ImportUserGroups( false, false ) ), string.Join( Environment.NewLine, Messages ) );
 				Assert.True( Run( () => SetupForm.CreateDefaultUser( false, false ) ), string.Join( Environment.NewLine, Messages ) );
+				CAuthenticateResult LoggedIn = LogIn( "sa", "sa" );
+				Assert.Equal( new object[] { CAuthenticationResult.MustChangePasswordAtFirstLogon, 1 }, new object[] { LoggedIn.Result, LoggedIn.UserID } );
+				Assert.Equal( CAuthenticationResult.UserNotFoundOrPasswordWrong, LogIn( "sa", "wrong" ).Result );
+
+				// The user data is exported; log-in disabled refuses, enabled accepts again.
+				UserDataFileName = System.IO.Path.Combine( System.IO.Path.GetTempPath(), "setup-" + Guid.NewGuid().ToString( "N" ), "Sales_User.db" );
+				System.IO.Directory.CreateDirectory( System.IO.Path.GetDirectoryName( UserDataFileName ) );
+				try
+				{
+					Assert.True( Run( () => SetupForm.ExportUserDatas( CUserDataTableType.All, false, false, UserDataFileName ) ), string.Join( Environment.NewLine, Messages ) );
+					Assert.True( SetLoginDisabled( SetupForm, true ) );
+					Assert.Equal( CAuthenticationResult.LoginDisabled, LogIn( "sa", "sa" ).Result );
+					Assert.True( SetLoginDisabled( SetupForm, false ) );
+					Assert.Equal( CAuthenticationResult.MustChangePasswordAtFirstLogon, LogIn( "sa", "sa" ).Result );
+
+					// Importing the exported user data (chosen in the open file dialog) brings its settings back.
+					Assert.True( SetLoginDisabled( SetupForm, true ) );
+					Assert.True( Run( () => SetupForm.ImportUserDatas( false ) ), string.Join( Environment.NewLine, Messages ) );
+					Assert.Equal( CAuthenticationResult.MustChangePasswordAtFirstLogon, LogIn( "sa", "sa" ).Result );
+				}
+				finally
+				{
+					System.IO.Directory.Delete( System.IO.Path.GetDirectoryName( UserDataFileName ), true );
+				}
+
+				// Ending the sessions marks the project's active user rows as ended.
+				using( DbConnection Server = CMySqlTestServer.CreateConnectionInfo().CreateConnection( "ProjectDesigner_User" ) )
+				{
+					Server.Open();
+					CMySqlTestServer.Execute( Server, "INSERT INTO ActiveUsers (ProjectID, UserID, SessionID, SessionEnded) VALUES (@p0, @p1, @p2, 0)", 2, 1, Guid.NewGuid().ToString() );
+				}
+				Assert.True( Run( () => SetupForm.EndActiveUserSessions( false, false ) ), string.Join( Environment.NewLine, Messages ) );
+				Assert.Equal( 1L, QueryCount( "SELECT COUNT(*) FROM ProjectDesigner_User.ActiveUsers WHERE SessionEnded = 1" ) );
 			}
+			Assert.Equal( 1L, QueryCount( "SELECT COUNT(*) FROM ProjectDesigner_User.UserGroups WHERE GroupName = 'Sales staff'" ) );
 			Assert.Equal( 2L, QueryCount( "SELECT COUNT(*) FROM ProjectDesigner.Projects WHERE ProjectID IN (1, 2)" ) );
 			Assert.True( QueryCount( "SELECT COUNT(*) FROM information_schema.TABLES WHERE TABLE_SCHEMA = 'Sales'" ) > 0 );
 		}

@@ -1042,7 +1042,7 @@ namespace Framework.Project.Data.Schema
         public static void ReCreateIndexes(DbConnection Connection, IDbAccessInfo AccessInfo, CDatabaseType DatabaseType, CTableInfoList DropIndexTables, CTableInfoList CreateIndexTables, Action<CIndexInfo> OnCreate = null, Action<CIndexInfo> OnDrop = null, StringBuilder Log = null)
         {
             CDbSchemaChanger.DropIndexes(Connection, AccessInfo, DatabaseType, DropIndexTables, OnDrop, Log);
-            CDbSchemaChanger.CreateIndexes(Connection, AccessInfo, DatabaseType, CreateIndexTables, null, OnCreate, Log);
+            CDbSchemaChanger.CreateIndexes(Connection, AccessInfo, DatabaseType, CreateIndexTables, new CDbObjectList(), OnCreate, Log);
         }
 
         /// <summary>

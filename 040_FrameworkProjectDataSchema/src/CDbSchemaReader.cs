@@ -530,6 +530,11 @@ namespace Framework.Project.Data.Schema
                             if (indexInfoName != r["INDEX_NAME"].ToString())
                             {
                                 indexInfoName = r["INDEX_NAME"].ToString();
+                                // The plain key CSqlCreateTableCommand gives an auto increment column
+                                // (MySql wants one) is no index of the model: dropped, it would leave the
+                                // column without the key it needs.
+                                if (!(bool)r["PRIMARY"] && !(bool)r["UNIQUE"] && TableInfo[indexInfoName, false] != null && TableInfo[indexInfoName, false].AutoIncrement)
+                                    continue;
                                 CIndexInfo indexInfo = new CIndexInfo(TableInfo);
                                 indexInfo.ID = TableInfo.Indexes.GetNewID();
                                 indexInfo.Name = indexInfoName;

@@ -504,7 +504,11 @@ namespace Framework.Project.Data.Schema
 
 		public static string GetDropIndexSql(CIndexInfo IndexInfo, IDbAccessInfo AccessInfo, CDatabaseType DatabaseType)
 		{
-			return GetDropIndex(IndexInfo, AccessInfo).ToSql(DatabaseType);
+			CSqlDropIndexCommand Command = GetDropIndex(IndexInfo, AccessInfo);
+			// MySql names every primary key PRIMARY (the schema reader shows it as PK_ and the table).
+			if (DatabaseType == CDatabaseType.MySql && IndexInfo.IndexType == CIndexType.PrimaryKey)
+				Command.Index.Name = "PRIMARY";
+			return Command.ToSql(DatabaseType);
 		}
 		#endregion
 		#region Drop Default Value

@@ -184,6 +184,12 @@ namespace Framework.Tests.Setup
 				Assert.Equal( Questions, Messages.Count );
 				Assert.Equal( Columns, QueryCount( "SELECT COUNT(*) FROM information_schema.COLUMNS WHERE TABLE_SCHEMA IN ('" + string.Join( "','", DatabaseNames ) + "')" ) );
 
+				// The indexes are dropped and made again, the same ones.
+				string IndexCount = "SELECT COUNT(DISTINCT TABLE_SCHEMA, TABLE_NAME, INDEX_NAME) FROM information_schema.STATISTICS WHERE TABLE_SCHEMA IN ('" + string.Join( "','", DatabaseNames ) + "')";
+				long Indexes = QueryCount( IndexCount );
+				Assert.True( Run( () => SetupForm.ReCreateDatabaseIndexes( false, false ) ), string.Join( Environment.NewLine, Messages ) );
+				Assert.Equal( Indexes, QueryCount( IndexCount ) );
+
 				// As the set up job goes on: the example's user groups, then the default user (sa / sa) in the
 				// Administrators group, who logs in (with a drawn user number) and is asked for a new password.
 				Assert.True( Run( () => SetupForm.ImportUserGroups( false, false ) ), string.Join( Environment.NewLine, Messages ) );

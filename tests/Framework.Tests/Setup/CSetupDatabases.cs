@@ -117,6 +117,14 @@ namespace Framework.Tests.Setup
 			return Message;
 		}
 
+		/// <summary>The file a job's open file dialog opens.</summary>
+		public string OpenFileName;
+
+		private static IEnumerable<Control> Descendants( Control Parent )
+		{
+			return Parent.Controls.Cast<Control>().SelectMany( C => new[] { C }.Concat( Descendants( C ) ) );
+		}
+
 		/// <summary>
 		/// Runs a job of the form, answering the windows it shows modally as a user would (the question
 		/// to create a missing database yes). The texts are kept in Messages.
@@ -128,7 +136,17 @@ namespace Framework.Tests.Setup
 				Answerer.Tick += ( sender, e ) =>
 				{
 					foreach( Form Dialog in Application.OpenForms.Cast<Form>().Where( F => F.Modal ).ToArray() )
-						Messages.Add( Answer( Dialog ) );
+					{
+						// The open file dialog: the file name box holds the proposed name; OpenFileName is typed in and opened.
+						ComboBox FileNameBox = Descendants( Dialog ).OfType<ComboBox>().FirstOrDefault( C => C.Text == Settings.ProjectName + "_User" );
+						if( FileNameBox != null && OpenFileName != null )
+						{
+							FileNameBox.Text = OpenFileName;
+							Descendants( Dialog ).OfType<Button>().First( B => B.Text.Replace( "&", "" ) == "Open" ).PerformClick();
+						}
+						else
+							Messages.Add( Answer( Dialog ) );
+					}
 				};
 				Answerer.Start();
 				return Job();

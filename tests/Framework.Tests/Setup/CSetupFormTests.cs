@@ -2,7 +2,13 @@ namespace Framework.Tests.Setup
 {
 	using System;
 	using System.Collections.Generic;
+	using System.Data.Common;
 	using System.Linq;
+	using Framework.Project.Adapter.Native;
+	using Framework.Project.Info;
+	using Framework.Project.Info.Security;
+	using Framework.Project.Setup;
+	using Framework.Tests.Data;
 	using Xunit;
 
 	/// <summary>
@@ -19,23 +25,98 @@ namespace Framework.Tests.Setup
 			Setup.Dispose();
 		}
 
+		/// <summary>
+		/// Logs in to the example project through the native adapter, as the runtime's log-in does.
+		/// </summary>
+		private static CAuthenticateResult LogIn( string UserName, string Password )
+		{
+			CNativeProjectApplication ProjectApplication = CNativeProjectApplication.Create( true, false );
+			try
+			{
+				return ProjectApplication.CommonProjectAdapter.Authenticate( UserName, Password, false, true );
+			}
+			finally
+			{
+				ProjectApplication.UnInitialize();
+			}
+		}
+
+		/// <summary>
+		/// As the /LoginDisabled and /LoginEnabled switches do.
+		/// </summary>
+		private static bool SetLoginDisabled( CSetupForm SetupForm, bool Value )
+		{
+			CNativeProjectApplication ProjectApplication = SetupForm.CreateProjectApplication();
+			try
+			{
+				return ProjectApplication.CommonProjectAdapter.SetLoginDisabled( Value );
+			}
+			finally
+			{
+				ProjectApplication.UnInitialize();
+			}
+		}
+
 		[Fact]
-		public void CheckDatabasesAndImportProjectsMakeBothProjectsDatabasesAndACheckThenFindsNothingToChange()
+		public void SetUpJobsMakeBothProjectsDatabasesAndTheDefaultUserLogsInUnlessLogInIsDisabled()
 		{
 			string[] DatabaseNames = CSetupDatabases.DatabaseNames;
 			List<string> Messages = Setup.Messages;
+			CSetupForm SetupForm = Setup.SetupForm;
 			// As the set up job runs them.
 			Assert.True( Setup.CheckDatabasesAndImportProjects(), string.Join( Environment.NewLine, Messages ) );
 			Assert.Equal( DatabaseNames.Length, Messages.Count( M => M.StartsWith( "Couldnt Find Database" ) ) );
 
 			int Questions = Messages.Count;
 			long Columns = CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM information_schema.COLUMNS WHERE TABLE_SCHEMA IN ('" + string.Join( "','", DatabaseNames ) + "')" );
-			Assert.True( Setup.Run( () => Setup.SetupForm.CheckDatabases( false, false ) ), string.Join( Environment.NewLine, Messages ) );
+			Assert.True( Setup.Run( () => SetupForm.CheckDatabases( false, false ) ), string.Join( Environment.NewLine, Messages ) );
 			Assert.Equal( Questions, Messages.Count );
 			Assert.Equal( Columns, CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM information_schema.COLUMNS WHERE TABLE_SCHEMA IN ('" + string.Join( "','", DatabaseNames ) + "')" ) );
 
-			// The default user (sa / sa) is made in the example project, in the Administrators group.
-			Assert.True( Setup.Run( () => Setup.SetupForm.CreateDefaultUser( false, false ) ), string.Join( Environment.NewLine, Messages ) );
+			// The indexes are dropped and made again, the same ones.
+			string IndexCount = "SELECT COUNT(DISTINCT TABLE_SCHEMA, TABLE_NAME, INDEX_NAME) FROM information_schema.STATISTICS WHERE TABLE_SCHEMA IN ('" + string.Join( "','", DatabaseNames ) + "')";
+			long Indexes = CSetupDatabases.QueryCount( IndexCount );
+			Assert.True( Setup.Run( () => SetupForm.ReCreateDatabaseIndexes( false, false ) ), string.Join( Environment.NewLine, Messages ) );
+			Assert.Equal( Indexes, CSetupDatabases.QueryCount( IndexCount ) );
+
+			// As the set up job goes on: the example's user groups, then the default user (sa / sa) in the
+			// Administrators group, who logs in (with a drawn user number) and is asked for a new password.
+			Assert.True( Setup.Run( () => SetupForm.ImportUserGroups( false, false ) ), string.Join( Environment.NewLine, Messages ) );
+			Assert.True( Setup.Run( () => SetupForm.CreateDefaultUser( false, false ) ), string.Join( Environment.NewLine, Messages ) );
+			CAuthenticateResult LoggedIn = LogIn( "sa", "sa" );
+			Assert.Equal( new object[] { CAuthenticationResult.MustChangePasswordAtFirstLogon, 1 }, new object[] { LoggedIn.Result, LoggedIn.UserID } );
+			Assert.Equal( CAuthenticationResult.UserNotFoundOrPasswordWrong, LogIn( "sa", "wrong" ).Result );
+
+			// The user data is exported; log-in disabled refuses, enabled accepts again.
+			Setup.OpenFileName = System.IO.Path.Combine( System.IO.Path.GetTempPath(), "setup-" + Guid.NewGuid().ToString( "N" ), "Sales_User.db" );
+			System.IO.Directory.CreateDirectory( System.IO.Path.GetDirectoryName( Setup.OpenFileName ) );
+			try
+			{
+				Assert.True( Setup.Run( () => SetupForm.ExportUserDatas( CUserDataTableType.All, false, false, Setup.OpenFileName ) ), string.Join( Environment.NewLine, Messages ) );
+				Assert.True( SetLoginDisabled( SetupForm, true ) );
+				Assert.Equal( CAuthenticationResult.LoginDisabled, LogIn( "sa", "sa" ).Result );
+				Assert.True( SetLoginDisabled( SetupForm, false ) );
+				Assert.Equal( CAuthenticationResult.MustChangePasswordAtFirstLogon, LogIn( "sa", "sa" ).Result );
+
+				// Importing the exported user data (chosen in the open file dialog) brings its settings back.
+				Assert.True( SetLoginDisabled( SetupForm, true ) );
+				Assert.True( Setup.Run( () => SetupForm.ImportUserDatas( false ) ), string.Join( Environment.NewLine, Messages ) );
+				Assert.Equal( CAuthenticationResult.MustChangePasswordAtFirstLogon, LogIn( "sa", "sa" ).Result );
+			}
+			finally
+			{
+				System.IO.Directory.Delete( System.IO.Path.GetDirectoryName( Setup.OpenFileName ), true );
+			}
+
+			// Ending the sessions marks the project's active user rows as ended.
+			using( DbConnection Server = CMySqlTestServer.CreateConnectionInfo().CreateConnection( "ProjectDesigner_User" ) )
+			{
+				Server.Open();
+				CMySqlTestServer.Execute( Server, "INSERT INTO ActiveUsers (ProjectID, UserID, SessionID, SessionEnded) VALUES (@p0, @p1, @p2, 0)", 2, 1, Guid.NewGuid().ToString() );
+			}
+			Assert.True( Setup.Run( () => SetupForm.EndActiveUserSessions( false, false ) ), string.Join( Environment.NewLine, Messages ) );
+			Assert.Equal( 1L, CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner_User.ActiveUsers WHERE SessionEnded = 1" ) );
+			Assert.Equal( 1L, CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner_User.UserGroups WHERE GroupName = 'Sales staff'" ) );
 			Assert.Equal( 2L, CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner.Projects WHERE ProjectID IN (1, 2)" ) );
 			Assert.True( CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM information_schema.TABLES WHERE TABLE_SCHEMA = 'Sales'" ) > 0 );
 		}

@@ -1468,6 +1468,7 @@ namespace Framework.Project.Adapter.Native
         {
             lock (SyncRoot)
             {
+                // SQLite, the file database under Mono, takes only serializable and read committed as well.
                 if ((DatabaseType == CDatabaseType.MSAccess || DatabaseType == CDatabaseType.SQLite) && Level != IsolationLevel.ReadCommitted) Level = IsolationLevel.ReadCommitted;
                 TransactionCounter++;
                 if (CLocalSettings.Default.LogDatabaseTransactionCounts)

@@ -146,6 +146,29 @@ INSERT INTO "AccessTreeItems" ("ProjectID", "TreeID", "SeqID", "UID", "ItemID", 
 (2, 1, 5, X'8d2f6a1c0b3e4f5a9c7d2e1f0a4b6c85', 5, 'DoFtpProcesses', 'FTP processes', 4, 'Tools', 0, 9, 2, 'Sales', 1, 'DoFtpProcesses', 0),
 (2, 1, 6, X'8d2f6a1c0b3e4f5a9c7d2e1f0a4b6c86', 6, 'CorrectSequenceIDs', 'Correct sequence IDs', 4, 'Tools', 0, 9, 2, 'Sales', 2, 'CorrectSequenceIDs', 0),
 (2, 1, 7, X'8d2f6a1c0b3e4f5a9c7d2e1f0a4b6c87', 7, 'CustomerReport', 'Customer report', 1, 'Sales', 0, 8, 2, 'Sales', 2, 'CustomerReport', 0);
+-- A "Users" menu folder opening the designer project's Users, UserGroups and ActiveUsers parts (ObjectType 6 part),
+-- with the runtime's user, user-group, role and session commands as their part commands, bound by type name
+-- (assembly 2 of project 1, Framework.Project.Windows; CommandType 2 part and record list, RecordRequireType 1).
+INSERT INTO "AccessTreeItems" ("ProjectID", "TreeID", "SeqID", "UID", "ItemID", "ItemName", "Caption", "ParentItemID", "ParentItemName", "Expanded",
+  "ObjectType", "ObjectProjectID", "ObjectProjectName", "ObjectID", "ObjectName", "PartOpenType") VALUES
+(2, 1, 20, X'8d2f6a1c0b3e4f5a9c7d2e1f0a4b6ca0', 20, 'UserFolder', 'Users', 0, '', 1, 0, 0, '', 0, '', 0),
+(2, 1, 21, X'8d2f6a1c0b3e4f5a9c7d2e1f0a4b6ca1', 21, 'Users', 'Users', 20, 'UserFolder', 0, 6, 1, 'ProjectDesigner', 86, 'Users', 0),
+(2, 1, 22, X'8d2f6a1c0b3e4f5a9c7d2e1f0a4b6ca2', 22, 'UserGroups', 'User groups', 20, 'UserFolder', 0, 6, 1, 'ProjectDesigner', 82, 'UserGroups', 0),
+(2, 1, 23, X'8d2f6a1c0b3e4f5a9c7d2e1f0a4b6ca3', 23, 'ActiveUsers', 'Active users', 20, 'UserFolder', 0, 6, 1, 'ProjectDesigner', 2, 'ActiveUsers', 0);
+INSERT INTO "PartCommands" ("ProjectID", "PartID", "SeqID", "CommandID", "CommandName", "Caption", "CommandType", "RecordRequireType",
+  "WindowsAssemblyID", "WindowsAssemblyName", "WindowsTypeName")
+SELECT 1, P."PartID", C."SeqID", C."SeqID", C."CommandName", C."CommandName", 2, 1, 2, 'FrameworkProjectWindows', 'Framework.Project.Windows.C' || C."CommandName" || 'Command'
+FROM "Parts" P JOIN (
+  SELECT 'Users' AS "PartName", 1 AS "SeqID", 'ForgotPassword' AS "CommandName"
+  UNION ALL SELECT 'Users', 2, 'AddUserGroups' UNION ALL SELECT 'Users', 3, 'RemoveUserGroups' UNION ALL SELECT 'Users', 4, 'SetUserGroups'
+  UNION ALL SELECT 'Users', 5, 'CopyUserGroups' UNION ALL SELECT 'Users', 6, 'AddUserRoles' UNION ALL SELECT 'Users', 7, 'RemoveUserRoles'
+  UNION ALL SELECT 'Users', 8, 'SetUserRoles' UNION ALL SELECT 'Users', 9, 'CopyUserRoles' UNION ALL SELECT 'Users', 10, 'ListRoleOwnerUsers'
+  UNION ALL SELECT 'UserGroups', 1, 'AddUsers' UNION ALL SELECT 'UserGroups', 2, 'RemoveUsers' UNION ALL SELECT 'UserGroups', 3, 'SetUsers'
+  UNION ALL SELECT 'UserGroups', 4, 'CopyUsers' UNION ALL SELECT 'UserGroups', 5, 'AddUserGroupGroups' UNION ALL SELECT 'UserGroups', 6, 'RemoveUserGroupGroups'
+  UNION ALL SELECT 'UserGroups', 7, 'SetUserGroupGroups' UNION ALL SELECT 'UserGroups', 8, 'CopyUserGroupGroups' UNION ALL SELECT 'UserGroups', 9, 'AddUserGroupRoles'
+  UNION ALL SELECT 'UserGroups', 10, 'RemoveUserGroupRoles' UNION ALL SELECT 'UserGroups', 11, 'SetUserGroupRoles' UNION ALL SELECT 'UserGroups', 12, 'CopyUserGroupRoles'
+  UNION ALL SELECT 'ActiveUsers', 1, 'EndSession' UNION ALL SELECT 'ActiveUsers', 2, 'EndAllSessions'
+) C ON C."PartName" = P."PartName" WHERE P."ProjectID" = 1;
 -- A standard (designed) report over the customers (ReportType 1), previewed, designed and exported by the report
 -- reporter; its design starts empty and is saved from the designer.
 INSERT INTO "Reports" ("ProjectID", "ProjectName", "SeqID", "ReportID", "ReportName", "Caption", "ReportType") VALUES

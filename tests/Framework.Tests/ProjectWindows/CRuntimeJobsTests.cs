@@ -31,7 +31,10 @@ namespace Framework.Tests.ProjectWindows
 				try
 				{
 					var Menu = new CProjectInfoList( 1, Loader ).GetByID( 2 ).AccessTrees.GetByID( 1 ).Items;
-					return Array.ConvertAll( ItemNames, Name => CWindowsCommand.Create( null, (CCommandInfo)Menu[ Name ].ObjectInfo ).GetType().Name );
+					// A menu item opening a part names that part's commands (each of them made as the part form makes it).
+					return Array.ConvertAll( ItemNames, Name => Menu[ Name ].ObjectInfo is CPartInfo Part
+						? string.Join( " ", Part.Commands.ConvertAll( Command => CAssemblyHelper.CreateObject( Command.WindowsTypeInfo, typeof( CWindowsPartCommand ) ).GetType().Name ) )
+						: CWindowsCommand.Create( null, (CCommandInfo)Menu[ Name ].ObjectInfo ).GetType().Name );
 				}
 				finally
 				{
@@ -52,7 +55,10 @@ namespace Framework.Tests.ProjectWindows
 			{
 				var Probe = (CMenuProbe)Domain.CreateInstanceAndUnwrap( typeof( CMenuProbe ).Assembly.FullName, typeof( CMenuProbe ).FullName );
 
-				Assert.Equal( new[] { "CDoFtpProcessesCommand", "CCorrectSequenceIDsCommand" }, Probe.CreateCommands( "DoFtpProcesses", "CorrectSequenceIDs" ) );
+				Assert.Equal( new[] { "CDoFtpProcessesCommand", "CCorrectSequenceIDsCommand",
+					"CForgotPasswordCommand CAddUserGroupsCommand CRemoveUserGroupsCommand CSetUserGroupsCommand CCopyUserGroupsCommand CAddUserRolesCommand CRemoveUserRolesCommand CSetUserRolesCommand CCopyUserRolesCommand CListRoleOwnerUsersCommand",
+					"CAddUsersCommand CRemoveUsersCommand CSetUsersCommand CCopyUsersCommand CAddUserGroupGroupsCommand CRemoveUserGroupGroupsCommand CSetUserGroupGroupsCommand CCopyUserGroupGroupsCommand CAddUserGroupRolesCommand CRemoveUserGroupRolesCommand CSetUserGroupRolesCommand CCopyUserGroupRolesCommand",
+					"CEndSessionCommand CEndAllSessionsCommand" }, Probe.CreateCommands( "DoFtpProcesses", "CorrectSequenceIDs", "Users", "UserGroups", "ActiveUsers" ) );
 			}
 			finally
 			{

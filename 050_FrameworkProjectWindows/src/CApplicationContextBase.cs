@@ -301,6 +301,9 @@ namespace Framework.Project.Windows {
 			// Settings load only after a successful authentication, not on failed attempts.
 			if (ProjectAdapter.IsAuthenticated) {
 				CProjectHelper.LoadAllSettings(ProjectAdapter, true);
+				// The project's settings switch the messenger on; its client is made once, for the main form's messenger panel.
+				if (CApplicationSettings.Default.Settings.MessengerEnabled)
+					CProjectHelper.CreateMessengerClient(Application.ProductName, CWindowsHelper.GetAllScreenBounds);
 				CProjectHelper.CheckMessengerClientConnection(ProjectAdapter);
 			}
 		}

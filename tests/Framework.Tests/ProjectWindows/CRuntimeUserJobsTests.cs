@@ -1,0 +1,119 @@
+namespace Framework.Tests.ProjectWindows
+{
+	using System;
+	using System.Data.Common;
+	using System.Diagnostics;
+	using System.IO;
+	using System.Linq;
+	using System.Net;
+	using System.Net.Sockets;
+	using System.Threading;
+	using Framework.Project.Windows;
+	using Framework.Tests.Data;
+	using Framework.Tests.Setup;
+	using Xunit;
+
+	/// <summary>
+	/// The user and session commands of the example's Users menu folder, run in the runtime as a user
+	/// runs them from the part's record list: forgot password mails a new password through the mail
+	/// server of the project's e-mail settings (Debian's aiosmtpd), and shows the error report form
+	/// when no server answers; end session marks the active user's session ended.
+	/// </summary>
+	[Collection( "Runtime" )]
+	public class CRuntimeUserJobsTests
+	{
+		/// <summary>
+		/// Runs a part command of the open record list of this part on the record whose field has this value (an empty
+		/// field name: the active record), as the list's command toolbar runs it.
+		/// </summary>
+		private static bool RunPartCommand( CRuntime Runtime, string PartName, string CommandName, string FieldName = "", string Value = "" )
+		{
+			var Watch = Stopwatch.StartNew();
+			while( !Runtime.Invoke( ( MainForm, Name ) => CRecordListForm.Forms.OfType<CPartRecordListForm>().Any( F => F.RecordList.PartInfo.Name == Name && F.RecordList.ActiveCount > 0 ), PartName ) )
+			{
+				if( Watch.Elapsed > CRuntime.Timeout )
+					return false;
+				Thread.Sleep( 200 );
+			}
+			return Runtime.Invoke( ( MainForm, Names ) =>
+			{
+				CPartRecordListForm Form = CRecordListForm.Forms.OfType<CPartRecordListForm>().First( F => F.RecordList.PartInfo.Name == Names[ 0 ] );
+				if( Names[ 2 ] != "" && !Form.RecordList.LocateRecord( Form.RecordList.ObjectInfo.Fields[ Names[ 2 ] ], (object)Names[ 3 ] ) )
+					return false;
+				Form.OpenItem( Form.RecordList.PartInfo.Commands[ Names[ 1 ] ] );
+				return true;
+			}, new[] { PartName, CommandName, FieldName, Value } );
+		}
+
+		private static long Query( string CommandText, params object[] Values )
+		{
+			using( DbConnection Server = CMySqlTestServer.CreateConnectionInfo().CreateConnection() )
+			{
+				Server.Open();
+				using( DbCommand Command = Framework.Data.CDbHelper.CreateCommand( Server, CommandText ) )
+				{
+					for( int Index = 0; Index < Values.Length; Index++ )
+					{
+						DbParameter Parameter = Command.CreateParameter();
+						Parameter.ParameterName = "@p" + Index;
+						Parameter.Value = Values[ Index ];
+						Command.Parameters.Add( Parameter );
+					}
+					return Convert.ToInt64( Command.ExecuteScalar() ?? 0L );
+				}
+			}
+		}
+
+		[Fact]
+		public void ForgotPasswordMailsAnnaAfterTheErrorReportOfAnAbsentMailServerAndEndSessionEndsAdminsSession()
+		{
+			string Folder = Path.Combine( Path.GetTempPath(), "framework_mail_" + Guid.NewGuid().ToString( "N" ).Substring( 0, 12 ) );
+			TcpListener Free = new TcpListener( IPAddress.Loopback, 0 );
+			Free.Start();
+			int Port = ( (IPEndPoint)Free.LocalEndpoint ).Port;
+			Free.Stop();
+			// The example's e-mail settings, on the port of this test's mail server.
+			Query( "DELETE FROM ProjectDesigner_User.EMailSettings WHERE ProjectID = 2" );
+			Query( "INSERT INTO ProjectDesigner_User.EMailSettings (ProjectID, Enabled, ServerAddress, Port, EnableSsl, UserName, Password, `From`, DisplayName, DefaultSubject) VALUES (2, 1, '127.0.0.1', @p0, 0, 'framework', 'framework', 'sales@localhost', 'Sales', 'Sales')", Port );
+			Process Server = null;
+			try
+			{
+				using( var Runtime = new CRuntime() )
+				{
+					Assert.Null( Runtime.LogIn( "admin", "admin" ) );
+					Runtime.OpenMenuItem( "Users" );
+					Assert.True( RunPartCommand( Runtime, "Users", "ForgotPassword", "UserName", "anna" ), string.Join( Environment.NewLine, Runtime.Messages ) );
+					Assert.Contains( Runtime.Messages, M => M.Contains( "System.Net.Mail.SmtpException" ) );
+
+					Server = Process.Start( new ProcessStartInfo( "/usr/bin/aiosmtpd", "-n -c aiosmtpd.handlers.Mailbox -l 127.0.0.1:" + Port + " " + Folder ) { UseShellExecute = false } );
+					for( int I = 0; I < 100 && !Directory.Exists( Path.Combine( Folder, "new" ) ); I++ )
+						Thread.Sleep( 100 );
+					Thread.Sleep( 500 );
+					Assert.True( RunPartCommand( Runtime, "Users", "ForgotPassword", "UserName", "anna" ) );
+					string[] Mails = Directory.GetFiles( Path.Combine( Folder, "new" ) );
+					Assert.Single( Mails );
+					Assert.Contains( "To: anna@localhost", File.ReadAllText( Mails[ 0 ] ) );
+					Assert.Contains( "User Name = anna", File.ReadAllText( Mails[ 0 ] ) );
+
+					Runtime.OpenMenuItem( "ActiveUsers" );
+					Assert.True( RunPartCommand( Runtime, "ActiveUsers", "EndSession" ) );
+					Assert.Equal( 1L, Query( "SELECT COUNT(*) FROM ProjectDesigner_User.ActiveUsers WHERE ProjectID = 2 AND UserID = 1 AND SessionEnded = 1" ) );
+				}
+			}
+			finally
+			{
+				// Anna's password as the example gives it.
+				Query( "UPDATE ProjectDesigner_User.Users SET Password = @p0 WHERE ProjectID = 2 AND UserName = @p1", "uDsaQ/JAwB1cjT89Fa9EQQ==", "anna" );
+				Query( "DELETE FROM ProjectDesigner_User.ActiveUsers WHERE ProjectID = 2" );
+				Query( "DELETE FROM ProjectDesigner_User.EMailSettings WHERE ProjectID = 2" );
+				if( Server != null )
+				{
+					Server.Kill();
+					Server.WaitForExit();
+				}
+				if( Directory.Exists( Folder ) )
+					Directory.Delete( Folder, true );
+			}
+		}
+	}
+}

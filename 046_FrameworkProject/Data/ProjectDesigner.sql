@@ -124,9 +124,8 @@ INSERT INTO "EMailSettings" ("ProjectID", "Enabled", "ServerAddress", "Port", "E
 (2, 1, '127.0.0.1', 8025, 0, 'framework', 'framework', 'sales@localhost', 'Sales', 'Sales');
 INSERT INTO "FtpSettings" ("ProjectID", "Enabled", "ServerAddress", "Port", "EnableSsl", "UserName", "Password", "Directory") VALUES
 (2, 1, '127.0.0.1', 2121, 0, 'framework', 'framework', '');
--- The example uses companies and periods (chosen at log-in and from the File menu), keeps its active users (the
--- session commands end them) and offers the forgot-password link.
-UPDATE "Projects" SET "CompanyUsageEnabled" = 1, "PeriodUsageEnabled" = 1, "ActiveUsersEnabled" = 1, "ForgotPasswordEnabled" = 1 WHERE "ProjectID" = 2;
+-- The example keeps its active users (the session commands end them) and offers the forgot-password link.
+UPDATE "Projects" SET "ActiveUsersEnabled" = 1, "ForgotPasswordEnabled" = 1 WHERE "ProjectID" = 2;
 -- The messenger panel of the main form, against the messenger server on this machine.
 UPDATE "Settings" SET "MessengerEnabled" = 1, "MessengerVisible" = 1 WHERE "ProjectID" = 2;
 -- Two companies, each with two periods (years).

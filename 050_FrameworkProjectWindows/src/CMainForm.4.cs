@@ -232,8 +232,9 @@ namespace Framework.Project.Windows
                             }
                             // With the Close argument set, the application ends without asking
                             // once the export finishes; when the export throws, the error is shown
-                            // and the application stays open.
-                            if (Helper.EndApplicationAfterClose)
+                            // and the application stays open. A reporter loads and exports after
+                            // this returns, and ends the application itself when it is done.
+                            if (Helper.EndApplicationAfterClose && Helper.EndApplicationAfterCloseObject == null)
                                 Context.EndApplicationWithoutQuestion();
                         }
                         finally

@@ -364,7 +364,8 @@ namespace Framework.Windows
         /// </summary>
         public static bool IsFormClosed(Form Form)
         {
-            return (bool)CUtils.GetObjectProperty(Form, "IsClosing");
+            // Mono's Form keeps it in the field "closing" and has no IsClosing property.
+            return (bool)(CUtils.GetObjectProperty(Form, "IsClosing") ?? CUtils.GetObjectField(Form, "closing"));
         }
 
         public static bool IsFormActive(Form Form)

@@ -152,6 +152,16 @@ INSERT INTO "Reports" ("ProjectID", "ProjectName", "SeqID", "ReportID", "ReportN
 (2, 'Sales', 2, 2, 'CustomerReport', 'Customer report', 1);
 INSERT INTO "ReportDataObjects" ("ProjectID", "ReportID", "SeqID", "DataObjectID", "DataObjectName", "Caption", "ObjectProjectID", "ObjectProjectName", "ObjectType", "ObjectID", "ObjectName") VALUES
 (2, 2, 1, 1, 'Customers', 'Customers', 2, 'Sales', 0, 1, 'Customers');
+-- Reports the customers' record list offers (DataObjectReports of the part: ObjectType 7 part, ObjectID the part's ID): a
+-- standard report (ReportType 1) and a grid report (0), previewed from the list's report box.
+INSERT INTO "DataObjectReports" ("ProjectID", "ObjectType", "ObjectID", "ObjectName", "SeqID", "ReportID", "ReportName", "Caption", "ReportType") VALUES
+(2, 7, 1, 'Customers', 1, 1, 'CustomerCards', 'Customer cards', 1),
+(2, 7, 1, 'Customers', 2, 2, 'CustomerGrid', 'Customer grid', 0);
+-- A scheduled object (user data, ProjectDesigner_User): the customer list report (ObjectType 8 report, ObjectID 1), opened
+-- at each log-in (ScheduleType 3 LogIn; EndType 0 no end date). The runtime runs Start and LogIn schedules only.
+INSERT INTO "ScheduledObjects" ("ProjectID", "SeqID", "ScheduleID", "ObjectType", "ObjectProjectID", "ObjectProjectName", "ObjectID", "ObjectName", "Parameters",
+  "ScheduleType", "StartDate", "EndType") VALUES
+(2, 1, 1, 8, 2, 'Sales', 1, 'CustomerList', '', 3, '2000-01-01 00:00:00', 0);
 -- The start page help text (ObjectType 1 start-up, ContentType 0 HTML), shown at start when the local settings ask for it.
 INSERT INTO "Helps" ("ProjectID", "SeqID", "HelpID", "UID", "Caption", "ObjectType", "ContentType", "Visible", "Html", "PlainText") VALUES
 (2, 1, 1, X'8d2f6a1c0b3e4f5a9c7d2e1f0a4b6c91', 'Welcome to Sales', 1, 0, 1, X'3c68746d6c3e3c626f64793e3c68313e53616c65733c2f68313e3c703e437573746f6d65727320616e64207468656972206f72646572733a206f70656e2053616c65732c20437573746f6d6572732066726f6d20746865206d656e752e3c2f703e3c2f626f64793e3c2f68746d6c3e', 'Sales. Customers and their orders: open Sales, Customers from the menu.');
@@ -306,8 +316,15 @@ COMMIT;
 -- 8. As in 5: UserConstantValues hangs under UserConstants by (ProjectID, ConstantID), which leads no index of it, so an index
 --    leads with it; and a child's field tied to a virtual auto-increment field of its main table is that record's number
 --    (UserID, GroupID), no virtual auto-increment of its own.
+-- 9. PartTables.Copyable 0 made an import (or copy) empty every part table (CPartBase.Import, CopyableWithParentTable), so
+--    the record list's import said "No Records Found In The Main Table": the example's part tables are copyable.
+-- 10. The native adapter writes a log's CustomProcessType and ObjectType as null where it has none (AddToLogs; a scheduled
+--    object's log has neither), so the server refused the row and the program ended when the log-in opened a scheduled
+--    object: both fields of the designer's Logs table are nullable.
 BEGIN;
-UPDATE "PartTables" SET "AllFieldsVisible" = 2, "AllFieldsRecordList" = 2 WHERE "ProjectID" = 2;
+UPDATE "PartTables" SET "AllFieldsVisible" = 2, "AllFieldsRecordList" = 2, "Copyable" = 1 WHERE "ProjectID" = 2;
+UPDATE "Fields" SET "Nullable" = 1 WHERE "ProjectID" = 1 AND "FieldName" IN ('CustomProcessType', 'ObjectType')
+  AND "TableID" = (SELECT "TableID" FROM "Tables" WHERE "ProjectID" = 1 AND "TableName" = 'Logs');
 UPDATE "Fields" SET "CreateEditor" = 1, "CreateRecordListEditor" = 1, "WindowsDefaultEditor" = 1, "WindowsRecordListDefaultEditor" = 1 WHERE "ProjectID" = 2;
 UPDATE "Parts" SET "Form_DisplayType" = 2,
   "Form_CreateMenu" = 1, "Form_CreateToolbar" = 1, "Form_CreateContextMenu" = 1, "Form_CreateRelationedObjectsMenu" = 1,

@@ -40,21 +40,29 @@ namespace Framework.Tests.ProjectWindows
 			}
 			// Until the setup imports the example's user data (setup4): its rows of the shipped designer database file, as given.
 			if( CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner_User.Users WHERE ProjectID = 2" ) == 0 )
-				using( var File = new System.Data.SQLite.SQLiteConnection( "Data Source=" + System.IO.Path.Combine( AppDomain.CurrentDomain.BaseDirectory, "ProjectDesigner.db" ) ) )
-				using( DbConnection Server = CMySqlTestServer.CreateConnectionInfo().CreateConnection() )
+				CopyExampleRows( "Settings", "UserGroups", "Users", "UserGroupUsers" );
+		}
+
+		/// <summary>
+		/// Puts the example's rows of these user data tables of the shipped designer database file on the server, as given.
+		/// </summary>
+		public static void CopyExampleRows( params string[] Tables )
+		{
+			using( var File = new System.Data.SQLite.SQLiteConnection( "Data Source=" + System.IO.Path.Combine( AppDomain.CurrentDomain.BaseDirectory, "ProjectDesigner.db" ) ) )
+			using( DbConnection Server = CMySqlTestServer.CreateConnectionInfo().CreateConnection() )
+			{
+				File.Open();
+				Server.Open();
+				foreach( string Table in Tables )
 				{
-					File.Open();
-					Server.Open();
-					foreach( string Table in new[] { "Settings", "UserGroups", "Users", "UserGroupUsers" } )
-					{
-						var Rows = new DataTable();
-						new System.Data.SQLite.SQLiteDataAdapter( "SELECT * FROM " + Table + " WHERE ProjectID = 2", File ).Fill( Rows );
-						CMySqlTestServer.Execute( Server, "DELETE FROM ProjectDesigner_User." + Table + " WHERE ProjectID = 2" );
-						string[] Columns = Rows.Columns.Cast<DataColumn>().Where( C => C.ColumnName != "RowID" ).Select( C => C.ColumnName ).ToArray();
-						foreach( DataRow Row in Rows.Rows )
-							CMySqlTestServer.Execute( Server, "INSERT INTO ProjectDesigner_User." + Table + " (" + string.Join( ", ", Columns ) + ") VALUES (" + string.Join( ", ", Columns.Select( ( C, I ) => "@p" + I ) ) + ")", Columns.Select( C => Row[ C ] ).ToArray() );
-					}
+					var Rows = new DataTable();
+					new System.Data.SQLite.SQLiteDataAdapter( "SELECT * FROM " + Table + " WHERE ProjectID = 2", File ).Fill( Rows );
+					CMySqlTestServer.Execute( Server, "DELETE FROM ProjectDesigner_User." + Table + " WHERE ProjectID = 2" );
+					string[] Columns = Rows.Columns.Cast<DataColumn>().Where( C => C.ColumnName != "RowID" ).Select( C => C.ColumnName ).ToArray();
+					foreach( DataRow Row in Rows.Rows )
+						CMySqlTestServer.Execute( Server, "INSERT INTO ProjectDesigner_User." + Table + " (`" + string.Join( "`, `", Columns ) + "`) VALUES (" + string.Join( ", ", Columns.Select( ( C, I ) => "@p" + I ) ) + ")", Columns.Select( C => Row[ C ] ).ToArray() );
 				}
+			}
 		}
 
 		public void Dispose()

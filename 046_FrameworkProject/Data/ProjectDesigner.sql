@@ -317,12 +317,14 @@ COMMIT;
 --    leads with it; and a child's field tied to a virtual auto-increment field of its main table is that record's number
 --    (UserID, GroupID), no virtual auto-increment of its own.
 -- 9. PartTables.Copyable 0 made an import (or copy) empty every part table (CPartBase.Import, CopyableWithParentTable), so
---    the record list's import said "No Records Found In The Main Table": the example's part tables are copyable.
+--    the record list's import said "No Records Found In The Main Table": the example's part tables are copyable. As in 6,
+--    a customer without orders was refused as "Empty Records" on save: the orders may be empty.
 -- 10. The native adapter writes a log's CustomProcessType and ObjectType as null where it has none (AddToLogs; a scheduled
 --    object's log has neither), so the server refused the row and the program ended when the log-in opened a scheduled
 --    object: both fields of the designer's Logs table are nullable.
 BEGIN;
 UPDATE "PartTables" SET "AllFieldsVisible" = 2, "AllFieldsRecordList" = 2, "Copyable" = 1 WHERE "ProjectID" = 2;
+UPDATE "PartTables" SET "AllowEmptyRecord" = 1 WHERE "ProjectID" = 2 AND "ParentPartTableID" <> 0;
 UPDATE "Fields" SET "Nullable" = 1 WHERE "ProjectID" = 1 AND "FieldName" IN ('CustomProcessType', 'ObjectType')
   AND "TableID" = (SELECT "TableID" FROM "Tables" WHERE "ProjectID" = 1 AND "TableName" = 'Logs');
 UPDATE "Fields" SET "CreateEditor" = 1, "CreateRecordListEditor" = 1, "WindowsDefaultEditor" = 1, "WindowsRecordListDefaultEditor" = 1 WHERE "ProjectID" = 2;

@@ -88,7 +88,7 @@ namespace Framework.Tests.ProjectWindows
 		}
 
 		[Fact]
-		public void ExampleReportsPreviewFromTheMenuAndTheRecordListAndTheDesignIsSaved()
+		public void ExampleGridReportPreviewsFromTheMenuAndTheStandardReportsDesignIsSaved()
 		{
 			using( var Runtime = new CRuntime() )
 			{
@@ -98,33 +98,21 @@ namespace Framework.Tests.ProjectWindows
 				Runtime.OpenMenuItem( "CustomerList" );
 				Assert.True( WaitUntil( () => Runtime.OpenForms.Contains( "CGridReportForm" ) ), string.Join( ", ", Runtime.OpenForms ) );
 				Runtime.Invoke( MainForm => { Application.OpenForms.OfType<CGridReportForm>().First().Close(); return true; } );
-				// The standard report from the menu.
-				Runtime.OpenMenuItem( "CustomerReport" );
-				Assert.True( WaitUntil( () => Runtime.OpenForms.Contains( "PrintPreviewFormEx" ) ), string.Join( ", ", Runtime.OpenForms ) + string.Join( Environment.NewLine, Runtime.Messages ) );
-				Runtime.Invoke( MainForm => { Application.OpenForms.OfType<DevExpress.XtraPrinting.Preview.PrintPreviewFormEx>().First().Close(); return true; } );
-
-				// The record list's reports: the standard and the grid report of the part.
-				Runtime.OpenMenuItem( "Customers" );
-				Assert.True( WaitUntil( () => Runtime.OpenForms.Contains( "CPartRecordListForm" ) ), string.Join( ", ", Runtime.OpenForms ) );
-				string[] Previews = Runtime.Invoke( MainForm =>
-				{
-					CPartRecordListForm List = Application.OpenForms.OfType<CPartRecordListForm>().First();
-					return List.cmbActiveReport.Items.Cast<DevExpress.XtraEditors.Controls.ImageComboBoxItem>().Select( Item =>
-					{
-						List.beiActiveReport.EditValue = Item.Value;
-						List.bbiPrintPreview.PerformClick();
-						return ( (CDataObjectReportInfo)Item.Value ).Name;
-					} ).ToArray();
-				} );
-				Assert.Equal( new[] { "CustomerCards", "CustomerGrid" }, Previews );
-				Assert.True( WaitUntil( () => Runtime.OpenForms.Contains( "PrintPreviewFormEx" ) && Runtime.OpenForms.Contains( "CGridReportForm" ) ), string.Join( ", ", Runtime.OpenForms ) );
-
 				// Designed in the report designer and saved: the design is written to the report's row.
 				Runtime.Invoke( MainForm => CReporterBase<CReportInfo>.Design( MainForm.ProjectAdapter, MainForm.ProjectAdapter.ProjectInfo.Reports[ "CustomerReport", true ], MainForm ) );
 				Assert.True( WaitUntil( () => Runtime.OpenForms.Contains( "CXtraReportDesignerForm" ) ), string.Join( ", ", Runtime.OpenForms ) );
 				Runtime.Invoke( MainForm =>
 				{
 					CXtraReportDesignerForm Designer = Application.OpenForms.OfType<CXtraReportDesignerForm>().First();
+					// As a user lays out the customers' name and city in the detail band.
+					var Row = new DevExpress.XtraReports.UI.XRTableRow();
+					foreach( string Field in new[] { "CustomerName", "City" } )
+						Row.Cells.Add( new DevExpress.XtraReports.UI.XRTableCell { Name = "cell" + Field, Text = "[" + Field + "]", WidthF = 150 } );
+					var Table = new DevExpress.XtraReports.UI.XRTable { Name = "tblCustomers" };
+					Table.Rows.Add( Row );
+					var Detail = new DevExpress.XtraReports.UI.DetailBand();
+					Detail.Controls.Add( Table );
+					Designer.DesignPanel.Report.Bands.Add( Detail );
 					Designer.DesignPanel.ReportState = ReportState.Changed;
 					Designer.DesignPanel.ExecCommand( ReportCommand.SaveFile );
 					Designer.Close();

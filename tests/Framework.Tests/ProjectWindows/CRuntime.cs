@@ -40,29 +40,21 @@ namespace Framework.Tests.ProjectWindows
 			}
 			// Until the setup imports the example's user data (setup4): its rows of the shipped designer database file, as given.
 			if( CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner_User.Users WHERE ProjectID = 2" ) == 0 )
-				CopyExampleRows( "Settings", "UserGroups", "Users", "UserGroupUsers" );
-		}
-
-		/// <summary>
-		/// Puts the example's rows of these user data tables of the shipped designer database file on the server, as given.
-		/// </summary>
-		public static void CopyExampleRows( params string[] Tables )
-		{
-			using( var File = new System.Data.SQLite.SQLiteConnection( "Data Source=" + System.IO.Path.Combine( AppDomain.CurrentDomain.BaseDirectory, "ProjectDesigner.db" ) ) )
-			using( DbConnection Server = CMySqlTestServer.CreateConnectionInfo().CreateConnection() )
-			{
-				File.Open();
-				Server.Open();
-				foreach( string Table in Tables )
+				using( var File = new System.Data.SQLite.SQLiteConnection( "Data Source=" + System.IO.Path.Combine( AppDomain.CurrentDomain.BaseDirectory, "ProjectDesigner.db" ) ) )
+				using( DbConnection Server = CMySqlTestServer.CreateConnectionInfo().CreateConnection() )
 				{
-					var Rows = new DataTable();
-					new System.Data.SQLite.SQLiteDataAdapter( "SELECT * FROM " + Table + " WHERE ProjectID = 2", File ).Fill( Rows );
-					CMySqlTestServer.Execute( Server, "DELETE FROM ProjectDesigner_User." + Table + " WHERE ProjectID = 2" );
-					string[] Columns = Rows.Columns.Cast<DataColumn>().Where( C => C.ColumnName != "RowID" ).Select( C => C.ColumnName ).ToArray();
-					foreach( DataRow Row in Rows.Rows )
-						CMySqlTestServer.Execute( Server, "INSERT INTO ProjectDesigner_User." + Table + " (`" + string.Join( "`, `", Columns ) + "`) VALUES (" + string.Join( ", ", Columns.Select( ( C, I ) => "@p" + I ) ) + ")", Columns.Select( C => Row[ C ] ).ToArray() );
+					File.Open();
+					Server.Open();
+					foreach( string Table in new[] { "Settings", "UserGroups", "Users", "UserGroupUsers" } )
+					{
+						var Rows = new DataTable();
+						new System.Data.SQLite.SQLiteDataAdapter( "SELECT * FROM " + Table + " WHERE ProjectID = 2", File ).Fill( Rows );
+						CMySqlTestServer.Execute( Server, "DELETE FROM ProjectDesigner_User." + Table + " WHERE ProjectID = 2" );
+						string[] Columns = Rows.Columns.Cast<DataColumn>().Where( C => C.ColumnName != "RowID" ).Select( C => C.ColumnName ).ToArray();
+						foreach( DataRow Row in Rows.Rows )
+							CMySqlTestServer.Execute( Server, "INSERT INTO ProjectDesigner_User." + Table + " (" + string.Join( ", ", Columns ) + ") VALUES (" + string.Join( ", ", Columns.Select( ( C, I ) => "@p" + I ) ) + ")", Columns.Select( C => Row[ C ] ).ToArray() );
+					}
 				}
-			}
 		}
 
 		public void Dispose()
@@ -149,6 +141,23 @@ namespace Framework.Tests.ProjectWindows
 				MainForm.BarManager.Items.First( I => ( I.Tag as CAccessTreeItemInfo )?.Name == Name ).PerformClick();
 				return true;
 			}, ItemName );
+		}
+
+		/// <summary>
+		/// Waits until the condition (checked on the test's thread) holds, answering the program's message boxes
+		/// meanwhile, as long as Timeout; gives whether it held.
+		/// </summary>
+		public bool WaitUntil( Func<bool> Condition )
+		{
+			var Watch = Stopwatch.StartNew();
+			while( !Condition() )
+			{
+				if( Watch.Elapsed > Timeout )
+					return false;
+				Driver.AnswerDialogs();
+				Thread.Sleep( 100 );
+			}
+			return true;
 		}
 
 		/// <summary>

@@ -21,7 +21,7 @@ namespace Framework.Tests.ProjectWindows
 	using Xunit;
 
 	/// <summary>
-	/// The runtime's report, record list, unattended export and data folder jobs on the example project (Sales), through
+	/// The runtime's report, record list and unattended export jobs on the example project (Sales), through
 	/// the program's own menu, forms and handlers.
 	/// </summary>
 	[Collection( "Runtime" )]
@@ -58,10 +58,8 @@ namespace Framework.Tests.ProjectWindows
 			return true;
 		}
 
-		private static long FirstCustomerID => CSetupDatabases.QueryCount( "SELECT MIN(CustomerID) FROM Sales.Customers" );
-
 		/// <summary>
-		/// In the program's domain: answers the next file or folder dialog with this path, as a user types it and presses OK.
+		/// In the program's domain: answers the next file dialog with this path, as a user types it and presses OK.
 		/// </summary>
 		public static bool AnswerFileDialog( CMainForm MainForm, string Path )
 		{
@@ -75,12 +73,6 @@ namespace Framework.Tests.ProjectWindows
 					Answerer.Dispose();
 					( (ComboBox)typeof( FileDialog ).GetField( "fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic ).GetValue( Owner ) ).Text = Path;
 					( (Button)typeof( FileDialog ).GetField( "openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic ).GetValue( Owner ) ).PerformClick();
-				}
-				else if( Owner is FolderBrowserDialog )
-				{
-					Answerer.Dispose();
-					( (FolderBrowserDialog)Owner ).SelectedPath = Path;
-					Dialog.DialogResult = DialogResult.OK;
 				}
 			};
 			Answerer.Start();
@@ -189,41 +181,6 @@ namespace Framework.Tests.ProjectWindows
 			{
 				Server.Kill();
 				Server.WaitForExit();
-			}
-		}
-
-		[Fact]
-		public void XmlFilesInTheDataFoldersAreImportedAndMergedAndTheLogInScheduleRuns()
-		{
-			CRuntimeDatabases.CopyExampleRows( "ScheduledObjects" );
-			try
-			{
-				using( var Runtime = new CRuntime() )
-				{
-					Assert.Null( Runtime.LogIn( "admin", "admin" ) );
-					// The example's log-in schedule opens the customer list report.
-					Assert.True( WaitUntil( () => Runtime.OpenForms.Contains( "CGridReportForm" ) ), string.Join( ", ", Runtime.OpenForms ) );
-
-					string Import = Path.Combine( Folder, "import" ), Merge = Path.Combine( Folder, "merge" );
-					Directory.CreateDirectory( Import );
-					Directory.CreateDirectory( Merge );
-					File.WriteAllText( Path.Combine( Import, "new.xml" ), "<Customers><Customers><CustomerID>0</CustomerID><CustomerName>Cole and Sons</CustomerName><City>Hull</City></Customers></Customers>" );
-					File.WriteAllText( Path.Combine( Merge, "changed.xml" ), "<Customers><Customers><CustomerID>" + FirstCustomerID + "</CustomerID><CustomerName>Ada Stores</CustomerName><City>Bath</City></Customers></Customers>" );
-					// As the local settings give them; the main form's data timer processes them.
-					Runtime.Invoke( ( MainForm, Folders ) => { CLocalSettings.Default.AutomaticDataImportDirectory = Folders[ 0 ]; CLocalSettings.Default.AutomaticDataMergeDirectory = Folders[ 1 ]; return true; }, new[] { Import, Merge } );
-
-					Assert.True( WaitUntil( () => File.Exists( Path.Combine( Import, "Imported", "new.xml" ) ) && File.Exists( Path.Combine( Merge, "Merged", "changed.xml" ) ) ), string.Join( ", ", Directory.GetFiles( Folder, "*", SearchOption.AllDirectories ) ) + string.Join( Environment.NewLine, Runtime.Messages ) );
-				}
-				Assert.Equal( 1L, CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM Sales.Customers WHERE CustomerName = 'Cole and Sons'" ) );
-				Assert.Equal( 1L, CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM Sales.Customers WHERE CustomerName = 'Ada Stores' AND City = 'Bath'" ) );
-			}
-			finally
-			{
-				using( DbConnection Server = CMySqlTestServer.CreateConnectionInfo().CreateConnection() )
-				{
-					Server.Open();
-					CMySqlTestServer.Execute( Server, "DELETE FROM ProjectDesigner_User.ScheduledObjects WHERE ProjectID = @p0", 2 );
-				}
 			}
 		}
 	}

@@ -1,6 +1,7 @@
 namespace Framework.Tests.Project
 {
 	using System.IO;
+	using System.Linq;
 	using System.Reflection;
 	using Framework.Project.Common;
 	using Framework.Project.Designer.Windows.Common.Library;
@@ -32,8 +33,9 @@ namespace Framework.Tests.Project
 					Assert.Same( Part, Menu.Items[ Part.Name ].ObjectInfo );
 					foreach( CPartCommandInfo Command in Part.Commands )
 					{
-						Assert.Equal( Path.GetFileName( Library.Location ), Command.WindowsTypeInfo.AssemblyInfo.FileName );
-						Assert.True( CAssemblyHelper.GetType( Library, Command.WindowsTypeInfo.TypeName ).IsSubclassOf( typeof( CWindowsPartCommand ) ), Command.WindowsTypeInfo.TypeName );
+						// The designer library's commands, or the runtime's own user and session commands (050).
+						Assembly CommandLibrary = new[] { Library, typeof( CWindowsPartCommand ).Assembly }.Single( A => Path.GetFileName( A.Location ) == Command.WindowsTypeInfo.AssemblyInfo.FileName );
+						Assert.True( CAssemblyHelper.GetType( CommandLibrary, Command.WindowsTypeInfo.TypeName ).IsSubclassOf( typeof( CWindowsPartCommand ) ), Command.WindowsTypeInfo.TypeName );
 					}
 				}
 				Assert.Same( typeof( CUserForm ), CAssemblyHelper.GetType( Library, Designer.Parts[ "Users" ].Forms[ 0 ].WindowsTypeInfo.TypeName ) );

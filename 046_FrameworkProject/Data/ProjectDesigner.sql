@@ -298,7 +298,7 @@ COMMIT;
 --    name ends in "Users", and a relation between two such fields is refused, so it is a plain field.
 -- 6. Creating the default user saves the designer's UserGroups and Users parts with one row in one child table at most;
 --    the model leaves every part table's AllowEmptyRecord 0, so each other, empty, child table gave "Empty Records".
---    The designer's child part tables may be empty.
+--    The designer's child part tables may be empty, and so may the example's (a new customer has no orders yet).
 -- 7. Saving a designer part checks every part's parent relations (CPartTableInfo.ControlParentTableFieldRelations): a child
 --    part table tied to its main table by ProjectID alone is unique on neither side, so the save stopped there. The model
 --    ties such tables (PreviousObjectNames, Documents, ...) when the main table's key has no field of theirs but ProjectID:
@@ -335,7 +335,7 @@ SELECT 1, T."TableID", 3, CASE F."FieldName" WHEN 'ProjectID' THEN 1 ELSE 2 END,
 WHERE T."ProjectID" = 1 AND T."TableName" = 'UserGroupUsers' AND F."FieldName" IN ('ProjectID', 'UserID');
 UPDATE "Fields" SET "VirtualAutoIncrement" = 0
 WHERE "ProjectID" = 1 AND "FieldName" = 'UserID' AND "TableID" = (SELECT "TableID" FROM "Tables" WHERE "ProjectID" = 1 AND "TableName" = 'UserGroupUsers');
-UPDATE "PartTables" SET "AllowEmptyRecord" = 1 WHERE "ProjectID" = 1 AND "ParentPartTableID" <> 0;
+UPDATE "PartTables" SET "AllowEmptyRecord" = 1 WHERE "ProjectID" IN (1, 2) AND "ParentPartTableID" <> 0;
 DELETE FROM "PartTables" WHERE "ProjectID" = 1 AND ("PartID", "PartTableName") IN (SELECT P."PartID", T."Name" FROM "Parts" P JOIN (SELECT 'Databases' "Part",
   'PreviousObjectNames' "Name" UNION SELECT 'Procedures', 'PreviousObjectNames' UNION SELECT 'Views', 'PreviousObjectNames' UNION SELECT 'EMails', 'Documents'
   UNION SELECT 'PartProcessNotifications', 'PartProcessNotificationEMails' UNION SELECT 'UserDataObjects', 'UserDataObjectFields') T ON T."Part" = P."PartName"

@@ -1,5 +1,6 @@
 namespace Framework.Tests.ProjectWindows
 {
+	using System.Data;
 	using System.Linq;
 	using System.Windows.Forms;
 	using DevExpress.XtraBars;
@@ -38,6 +39,48 @@ namespace Framework.Tests.ProjectWindows
 				string[] Editors = Runtime.Invoke( MainForm => CPartForm.Forms.Single().LayoutControl.Controls.Cast<Control>().Where( C => C.Visible ).Select( C => C.Name ).ToArray() );
 				Assert.Contains( "cntrlCustomerName", Editors );
 				Assert.Contains( "cntrlCity", Editors );
+			}
+		}
+
+		[Fact]
+		public void NewCustomerSavedFromThePartFormIsWrittenAndOpensAgain()
+		{
+			using( var Runtime = new CRuntime() )
+			{
+				Assert.Null( Runtime.LogIn( "admin", "admin" ) );
+				Runtime.OpenMenuItem( "Customers" );
+				Runtime.Invoke( MainForm => { CRecordListForm.Forms.OfType<CModifiableRecordListForm>().Single().bbiNew.PerformClick(); return true; } );
+				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Single().Part.MainTable.Table.DefaultView.Count ) == 1 ) );
+				Runtime.Invoke( MainForm =>
+				{
+					CPartForm Form = CPartForm.Forms.Single();
+					foreach( var Value in new[] { new { Name = "cntrlCustomerName", Text = "Saved Ltd" }, new { Name = "cntrlCity", Text = "Izmir" } } )
+					{
+						var Editor = (DevExpress.XtraEditors.BaseEdit)Form.LayoutControl.Controls.Find( Value.Name, true ).Single();
+						Editor.Focus();
+						Editor.EditValue = Value.Text;
+					}
+					Form.bbiSave.PerformClick();
+					return true;
+				} );
+				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => !CPartForm.Forms.Single().Part.Modified ) ), string.Join( "; ", Runtime.Messages ) );
+
+				// Closed and opened again from the list, the record comes back from the database.
+				Runtime.Invoke( MainForm => { CPartForm.Forms.Single().Close(); return true; } );
+				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Count ) == 0 ) );
+				Runtime.Invoke( MainForm =>
+				{
+					CModifiableRecordListForm List = CRecordListForm.Forms.OfType<CModifiableRecordListForm>().Single();
+					List.gvGridView.FocusedRowHandle = List.gvGridView.LocateByValue( "CustomerName", "Saved Ltd" );
+					List.bbiOpen.PerformClick();
+					return true;
+				} );
+				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Count == 1 && CPartForm.Forms.Single().Part.MainTable.Table.DefaultView.Count == 1 ) ) );
+				Assert.Equal( new object[] { "Saved Ltd", "Izmir" }, Runtime.Invoke( MainForm =>
+				{
+					DataRowView Row = CPartForm.Forms.Single().Part.MainTable.Table.DefaultView[ 0 ];
+					return new[] { Row[ "CustomerName" ], Row[ "City" ] };
+				} ) );
 			}
 		}
 	}

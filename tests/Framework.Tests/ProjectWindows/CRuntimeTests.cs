@@ -54,11 +54,12 @@ namespace Framework.Tests.ProjectWindows
 				Runtime.Invoke( MainForm =>
 				{
 					CPartForm Form = CPartForm.Forms.Single();
+					// Typed, then left (the test's window has no focus to move).
 					foreach( var Value in new[] { new { Name = "cntrlCustomerName", Text = "Saved Ltd" }, new { Name = "cntrlCity", Text = "Izmir" } } )
 					{
 						var Editor = (DevExpress.XtraEditors.BaseEdit)Form.LayoutControl.Controls.Find( Value.Name, true ).Single();
-						Editor.Focus();
 						Editor.EditValue = Value.Text;
+						Editor.DoValidate();
 					}
 					Form.bbiSave.PerformClick();
 					return true;

@@ -511,7 +511,7 @@ namespace Framework.Project.Windows {
                     }
                     SetGridViewOptions(GridView, GridInfo);
                 }
-                PopulateColumns(ColumnView.Columns, AllFields ? Fields : Fields.VisibleRecordListEditorFields);
+                PopulateColumns(ColumnView.Columns, AllFields ? Fields : Fields.SuitableRecordListEditorFields);
                 if (GridInfo.ShowRowNumber && (View is DevExpress.XtraGrid.Views.Grid.GridView)) {
                     CreateRowNumberColumn(View as DevExpress.XtraGrid.Views.Grid.GridView);
                 }

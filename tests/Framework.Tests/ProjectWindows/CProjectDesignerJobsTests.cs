@@ -166,5 +166,21 @@ namespace Framework.Tests.ProjectWindows
 			Assert.True( Shown, string.Join( Environment.NewLine, Setup.Messages ) );
 			Assert.Equal( new[] { "ProductID|int", "ProductName|varchar" }, Query( "SELECT COLUMN_NAME, DATA_TYPE FROM information_schema.COLUMNS WHERE TABLE_SCHEMA = 'Sales' AND TABLE_NAME = 'Products' ORDER BY ORDINAL_POSITION" ) );
 		}
+
+		/// <summary>The designer's part lists show their rows: the designer project's fields have no record-list editors, so the list falls back to its visible fields.</summary>
+		[Fact]
+		public void DesignerTablesListOpensWithItsRows()
+		{
+			using( var Designer = new CRuntime( true ) )
+			{
+				Assert.Null( Designer.LogIn( "admin", "admin" ) );
+				Designer.OpenMenuItem( "Tables" );
+				int[] Shown = { 0, 0 };
+				for( var Watch = System.Diagnostics.Stopwatch.StartNew(); Shown[ 1 ] == 0 && Watch.Elapsed < CRuntime.Timeout; System.Threading.Thread.Sleep( 100 ) )
+					Shown = Designer.Invoke( MainForm => Application.OpenForms.OfType<Framework.Project.Windows.CRecordListForm>().Select( Form => new[] { Form.ColumnView.Columns.Count, Form.ColumnView.RowCount } ).FirstOrDefault() ?? new[] { 0, 0 } );
+				Assert.True( Shown[ 0 ] > 0 );
+				Assert.Equal( Query( "SELECT COUNT(*) FROM ProjectDesigner.Tables" ), new[] { Shown[ 1 ].ToString() } );
+			}
+		}
 	}
 }

@@ -38,8 +38,8 @@ namespace Framework.Tests.ProjectWindows
 				Setup.Dispose();
 				throw new InvalidOperationException( Messages );
 			}
-			// Until the setup imports the example's user data (setup4): its rows of the shipped designer database file, as given.
-			if( CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner_User.Users WHERE ProjectID = 2" ) == 0 )
+			// Until the setup imports the projects' user data (setup4): their rows of the shipped designer database file, as given.
+			if( CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner_User.Users WHERE ProjectID = 1" ) == 0 )
 				using( var File = new System.Data.SQLite.SQLiteConnection( "Data Source=" + System.IO.Path.Combine( AppDomain.CurrentDomain.BaseDirectory, "ProjectDesigner.db" ) ) )
 				using( DbConnection Server = CMySqlTestServer.CreateConnectionInfo().CreateConnection() )
 				{
@@ -48,8 +48,8 @@ namespace Framework.Tests.ProjectWindows
 					foreach( string Table in new[] { "Settings", "UserGroups", "Users", "UserGroupUsers" } )
 					{
 						var Rows = new DataTable();
-						new System.Data.SQLite.SQLiteDataAdapter( "SELECT * FROM " + Table + " WHERE ProjectID = 2", File ).Fill( Rows );
-						CMySqlTestServer.Execute( Server, "DELETE FROM ProjectDesigner_User." + Table + " WHERE ProjectID = 2" );
+						new System.Data.SQLite.SQLiteDataAdapter( "SELECT * FROM " + Table + " WHERE ProjectID IN (1, 2)", File ).Fill( Rows );
+						CMySqlTestServer.Execute( Server, "DELETE FROM ProjectDesigner_User." + Table + " WHERE ProjectID IN (1, 2)" );
 						string[] Columns = Rows.Columns.Cast<DataColumn>().Where( C => C.ColumnName != "RowID" ).Select( C => C.ColumnName ).ToArray();
 						foreach( DataRow Row in Rows.Rows )
 							CMySqlTestServer.Execute( Server, "INSERT INTO ProjectDesigner_User." + Table + " (" + string.Join( ", ", Columns ) + ") VALUES (" + string.Join( ", ", Columns.Select( ( C, I ) => "@p" + I ) ) + ")", Columns.Select( C => Row[ C ] ).ToArray() );
@@ -80,14 +80,14 @@ namespace Framework.Tests.ProjectWindows
 		private Exception EndException;
 
 		/// <summary>
-		/// Starts the program and waits for its log-in form.
+		/// Starts the program (the designer's, on the designer project, when asked) and waits for its log-in form.
 		/// </summary>
-		public CRuntime()
+		public CRuntime( bool Designer = false )
 		{
 			Domain = AppDomain.CreateDomain( "Runtime", null, AppDomain.CurrentDomain.SetupInformation );
 			Driver = (CDriver)Domain.CreateInstanceAndUnwrap( typeof( CDriver ).Assembly.FullName, typeof( CDriver ).FullName );
 			Driver.Prepare();
-			string Program = typeof( Framework.Project.Runtime.Program ).Assembly.Location;
+			string Program = ( Designer ? typeof( Framework.Project.Designer.Program ) : typeof( Framework.Project.Runtime.Program ) ).Assembly.Location;
 			Thread = new Thread( () =>
 			{
 				try
@@ -180,6 +180,7 @@ namespace Framework.Tests.ProjectWindows
 				CDbHelper.DefaultDatabaseType = CDatabaseType.MySql;
 				CApplicationSettings Settings = CApplicationSettings.Default;
 				Settings.LicenseEnabled = false;
+				CLocalSettings.Default.ShowStartPage = false; // its web browser control can't start under Mono
 				Settings.ProjectID = 2;
 				Settings.ProjectName = "Sales";
 				Settings.ConnectionInfo = CMySqlTestServer.CreateConnectionInfo();

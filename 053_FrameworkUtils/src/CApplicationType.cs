@@ -1,8 +1,7 @@
 namespace Framework.Utils {
     /// <summary>
     /// The kind of program running. Stored as a byte in the project databases; the names after
-    /// WindowsNative are other names used for the same kinds; a Windows program is the standalone one (it shows its
-    /// messages and errors itself).
+    /// Standalone are other names used for the same kinds.
     /// </summary>
     public enum CApplicationType : byte {
         Windows,
@@ -10,9 +9,9 @@ namespace Framework.Utils {
         Wcf,
         WindowsService,
         WebAssemblyBrowser,
+        Standalone,
         WindowsNative,
 
-        Standalone = Windows,
         WinForms = Windows,
         Desktop = Windows,
         WindowsApplication = Windows,

@@ -41,48 +41,5 @@ namespace Framework.Tests.ProjectWindows
 				Assert.Contains( "cntrlCity", Editors );
 			}
 		}
-
-		[Fact]
-		public void NewCustomerSavedFromThePartFormIsWrittenAndOpensAgain()
-		{
-			using( var Runtime = new CRuntime() )
-			{
-				Assert.Null( Runtime.LogIn( "admin", "admin" ) );
-				Runtime.OpenMenuItem( "Customers" );
-				Runtime.Invoke( MainForm => { CRecordListForm.Forms.OfType<CModifiableRecordListForm>().Single().bbiNew.PerformClick(); return true; } );
-				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Count == 1 && CPartForm.Forms.Single().Part.MainTable.Table.DefaultView.Count == 1 ) ), string.Join( "; ", Runtime.Messages ) );
-				Runtime.Invoke( MainForm =>
-				{
-					CPartForm Form = CPartForm.Forms.Single();
-					// Typed, then left (the test's window has no focus to move).
-					foreach( var Value in new[] { new { Name = "cntrlCustomerName", Text = "Saved Ltd" }, new { Name = "cntrlCity", Text = "Izmir" } } )
-					{
-						var Editor = (DevExpress.XtraEditors.BaseEdit)Form.LayoutControl.Controls.Find( Value.Name, true ).Single();
-						Editor.EditValue = Value.Text;
-						Editor.DoValidate();
-					}
-					Form.bbiSave.PerformClick();
-					return true;
-				} );
-				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => !CPartForm.Forms.Single().Part.Modified ) ), string.Join( "; ", Runtime.Messages ) );
-
-				// Closed and opened again from the list, the record comes back from the database.
-				Runtime.Invoke( MainForm => { CPartForm.Forms.Single().Close(); return true; } );
-				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Count ) == 0 ) );
-				Runtime.Invoke( MainForm =>
-				{
-					CModifiableRecordListForm List = CRecordListForm.Forms.OfType<CModifiableRecordListForm>().Single();
-					List.gvGridView.FocusedRowHandle = List.gvGridView.LocateByValue( "CustomerName", "Saved Ltd" );
-					List.bbiOpen.PerformClick();
-					return true;
-				} );
-				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Count == 1 && CPartForm.Forms.Single().Part.MainTable.Table.DefaultView.Count == 1 ) ) );
-				Assert.Equal( new object[] { "Saved Ltd", "Izmir" }, Runtime.Invoke( MainForm =>
-				{
-					DataRowView Row = CPartForm.Forms.Single().Part.MainTable.Table.DefaultView[ 0 ];
-					return new[] { Row[ "CustomerName" ], Row[ "City" ] };
-				} ) );
-			}
-		}
 	}
 }

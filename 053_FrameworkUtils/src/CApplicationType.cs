@@ -1,7 +1,8 @@
 namespace Framework.Utils {
     /// <summary>
     /// The kind of program running. Stored as a byte in the project databases; the names after
-    /// Standalone are other names used for the same kinds.
+    /// WindowsNative are other names used for the same kinds; a Windows program is the standalone one (it shows its
+    /// messages and errors itself).
     /// </summary>
     public enum CApplicationType : byte {
         Windows,
@@ -9,9 +10,9 @@ namespace Framework.Utils {
         Wcf,
         WindowsService,
         WebAssemblyBrowser,
-        Standalone,
         WindowsNative,
 
+        Standalone = Windows,
         WinForms = Windows,
         Desktop = Windows,
         WindowsApplication = Windows,

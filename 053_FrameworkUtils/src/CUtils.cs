@@ -1172,7 +1172,7 @@ namespace Framework.Utils {
                 }
             }, null);
 
-            if (Error != null) throw Error;
+            if (Error != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(Error).Throw();
 
             return Result;
         }

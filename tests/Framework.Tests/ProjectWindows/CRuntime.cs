@@ -166,7 +166,9 @@ namespace Framework.Tests.ProjectWindows
 		public string[] OpenForms => Driver.GetOpenForms();
 
 		/// <summary>
-		/// Ends the program (its context's exit, as the main form's exit item does) and its domain.
+		/// Ends the program (its context's exit, as the main form's exit item does). Its domain stays loaded: under
+		/// Mono an unloaded domain leaves the shared generic code of the program's assemblies (loaded once for all
+		/// domains) pointing at its freed memory, and the next domain's save then ends the test host natively.
 		/// </summary>
 		public void Dispose()
 		{
@@ -174,7 +176,6 @@ namespace Framework.Tests.ProjectWindows
 			var Watch = Stopwatch.StartNew();
 			while( !Thread.Join( 100 ) && Watch.Elapsed < Timeout )
 				Driver.AnswerDialogs();
-			AppDomain.Unload( Domain );
 		}
 
 		/// <summary>

@@ -1,0 +1,94 @@
+namespace Framework.Tests.ProjectWindows
+{
+	using System.Data;
+	using System.Data.Common;
+	using System.Linq;
+	using Framework.Project.Windows;
+	using Framework.Tests.Data;
+	using Framework.Tests.Setup;
+	using Xunit;
+
+	/// <summary>
+	/// The part form as a user reaches it from the main form: Sales > Customers of the example project.
+	/// </summary>
+	[Collection( "Runtime" )]
+	public class CRuntimePartFormTests
+	{
+		public CRuntimePartFormTests()
+		{
+			using( DbConnection Server = CMySqlTestServer.CreateConnectionInfo().CreateConnection() )
+			{
+				Server.Open();
+				CMySqlTestServer.Execute( Server, "DELETE FROM Sales.Customers" );
+			}
+		}
+
+		[Fact]
+		public void NewCustomerSavedFromThePartFormIsWrittenAndOpensAgain()
+		{
+			using( var Runtime = new CRuntime() )
+			{
+				Assert.Null( Runtime.LogIn( "admin", "admin" ) );
+				Runtime.OpenMenuItem( "Customers" );
+				Runtime.Invoke( MainForm => { CRecordListForm.Forms.OfType<CModifiableRecordListForm>().Single().bbiNew.PerformClick(); return true; } );
+				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Single().Part.MainTable.Table.DefaultView.Count ) == 1 ) );
+				Runtime.Invoke( MainForm =>
+				{
+					CPartForm Form = CPartForm.Forms.Single();
+					foreach( var Value in new[] { new { Name = "cntrlCustomerName", Text = "Saved Ltd" }, new { Name = "cntrlCity", Text = "Izmir" } } )
+					{
+						var Editor = (DevExpress.XtraEditors.BaseEdit)Form.LayoutControl.Controls.Find( Value.Name, true ).Single();
+						Editor.Focus();
+						Editor.EditValue = Value.Text;
+						Editor.DoValidate(); // as the editor does when the user leaves it
+					}
+					Form.bbiSave.PerformClick();
+					return true;
+				} );
+				Assert.True( Runtime.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM Sales.Customers WHERE CustomerName = 'Saved Ltd' AND City = 'Izmir'" ) == 1 ), string.Join( "; ", Runtime.Messages ) );
+
+				// Closed and opened again from the list, the record comes back from the database.
+				Runtime.Invoke( MainForm => { CPartForm.Forms.Single().Close(); return true; } );
+				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Count ) == 0 ) );
+				Runtime.Invoke( MainForm =>
+				{
+					CModifiableRecordListForm List = CRecordListForm.Forms.OfType<CModifiableRecordListForm>().Single();
+					List.gvGridView.FocusedRowHandle = List.gvGridView.LocateByValue( "CustomerName", "Saved Ltd" );
+					List.bbiOpen.PerformClick();
+					return true;
+				} );
+				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Count == 1 && CPartForm.Forms.Single().Part.MainTable.Table.DefaultView.Count == 1 ) ) );
+				Assert.Equal( new object[] { "Saved Ltd", "Izmir" }, Runtime.Invoke( MainForm =>
+				{
+					DataRowView Row = CPartForm.Forms.Single().Part.MainTable.Table.DefaultView[ 0 ];
+					return new[] { Row[ "CustomerName" ], Row[ "City" ] };
+				} ) );
+			}
+		}
+
+		[Fact]
+		public void RecordListCopiesACustomerIntoANewRecordAndDeletesOneAfterItsConfirmation()
+		{
+			using( DbConnection Server = CMySqlTestServer.CreateConnectionInfo().CreateConnection() )
+			{
+				Server.Open();
+				CMySqlTestServer.Execute( Server, "INSERT INTO Sales.Customers (CustomerName, City) VALUES ('Ada Stores', 'York')" );
+			}
+			using( var Runtime = new CRuntime() )
+			{
+				Assert.Null( Runtime.LogIn( "admin", "admin" ) );
+				Runtime.OpenMenuItem( "Customers" );
+				Runtime.Invoke( MainForm => { CRecordListForm.Forms.OfType<CModifiableRecordListForm>().Single().bbiCopy.PerformClick(); return true; } );
+				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Count == 1 && CPartForm.Forms.Single().Part.MainTable.Table.DefaultView.Count == 1 && CPartForm.Forms.Single().Part.MainTable.Table.DefaultView[ 0 ][ "CustomerName" ].Equals( "Ada Stores" ) ) ) );
+				Runtime.Invoke( MainForm => { CPartForm.Forms.Single().bbiSave.PerformClick(); return true; } );
+				Assert.True( Runtime.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM Sales.Customers WHERE CustomerName = 'Ada Stores' AND City = 'York'" ) == 2 ), string.Join( "; ", Runtime.Messages ) );
+				Runtime.Invoke( MainForm => { CPartForm.Forms.Single().Close(); return true; } );
+
+				// Its confirmation (a message box) is answered yes.
+				Runtime.Invoke( MainForm => { MainForm.BeginInvoke( new System.Action( CRecordListForm.Forms.OfType<CModifiableRecordListForm>().Single().bbiDelete.PerformClick ) ); return true; } );
+				Assert.True( Runtime.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM Sales.Customers" ) == 1 ), string.Join( "; ", Runtime.Messages ) + " " + string.Join( ", ", Runtime.OpenForms ) );
+				Assert.EndsWith( Framework.Project.Common.Properties.Resources.strSureToDelete, Runtime.Messages.Last() );
+			}
+		}
+	}
+}

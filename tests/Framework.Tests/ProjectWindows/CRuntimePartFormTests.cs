@@ -3,6 +3,9 @@ namespace Framework.Tests.ProjectWindows
 	using System.Data;
 	using System.Data.Common;
 	using System.Linq;
+	using System.Windows.Forms;
+	using DevExpress.XtraEditors;
+	using Framework.Project.Info;
 	using Framework.Project.Windows;
 	using Framework.Tests.Data;
 	using Framework.Tests.Setup;
@@ -90,5 +93,42 @@ namespace Framework.Tests.ProjectWindows
 				Assert.EndsWith( Framework.Project.Common.Properties.Resources.strSureToDelete, Runtime.Messages.Last() );
 			}
 		}
-	}
+
+		[Fact]
+		public void RecordListFindMovesToTheCustomerOfTheNumberGiven()
+		{
+			using( DbConnection Server = CMySqlTestServer.CreateConnectionInfo().CreateConnection() )
+			{
+				Server.Open();
+				foreach( string Customer in new[] { "Ada Stores", "Brook Ltd" } )
+					CMySqlTestServer.Execute( Server, "INSERT INTO Sales.Customers (CustomerName, City) VALUES (@p0, 'York')", Customer );
+			}
+			long Number = CSetupDatabases.QueryCount( "SELECT CustomerID FROM Sales.Customers WHERE CustomerName = 'Brook Ltd'" );
+			using( var Runtime = new CRuntime() )
+			{
+				Assert.Null( Runtime.LogIn( "admin", "admin" ) );
+				Runtime.OpenMenuItem( "Customers" );
+				Runtime.Invoke( MainForm =>
+				{
+					CModifiableRecordListForm List = CRecordListForm.Forms.OfType<CModifiableRecordListForm>().Single();
+					List.beiSearchType.EditValue = CSearchType.Find;
+					MainForm.BeginInvoke( new System.Action( List.bbiFind.PerformClick ) );
+					return true;
+				} );
+				Assert.True( Runtime.WaitUntil( () => Runtime.OpenForms.Contains( "CConditionDesignerForm" ) ), string.Join( ", ", Runtime.OpenForms ) );
+
+				// A condition item (the first find field, the number) with its value, then OK.
+				Assert.Equal( "Brook Ltd", Runtime.Invoke( ( MainForm, Value ) =>
+				{
+					Form Find = Application.OpenForms.OfType<CConditionDesignerForm>().Single();
+					( (SimpleButton)Find.Controls.Find( "btnAddItem", true ).Single() ).PerformClick();
+					var Editor = CSetupDatabases.Descendants( Find.Controls.Find( "Designer", true ).Single() ).OfType<TextBox>().Single();
+					Editor.Focus();
+					Editor.Text = Value;
+					( (SimpleButton)Find.Controls.Find( "btnOk", true ).Single() ).Focus();
+					( (SimpleButton)Find.Controls.Find( "btnOk", true ).Single() ).PerformClick();
+					return CRecordListForm.Forms.OfType<CModifiableRecordListForm>().Single().RecordList.ActiveRowView[ "CustomerName" ];
+				}, Number.ToString() ) );
+			}
+		}	}
 }

@@ -120,7 +120,7 @@ namespace Framework.Tests.Setup
 		/// <summary>The file a job's open file dialog opens.</summary>
 		public string OpenFileName;
 
-		private static IEnumerable<Control> Descendants( Control Parent )
+		public static IEnumerable<Control> Descendants( Control Parent )
 		{
 			return Parent.Controls.Cast<Control>().SelectMany( C => new[] { C }.Concat( Descendants( C ) ) );
 		}

@@ -48,7 +48,7 @@ namespace Framework.Tests.ProjectWindows
 					Form.bbiSave.PerformClick();
 					return true;
 				} );
-				Assert.True( Runtime.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM Sales.Customers WHERE CustomerName = 'Saved Ltd' AND City = 'Izmir'" ) == 1 ), string.Join( "; ", Runtime.Messages ) );
+				Assert.True( Runtime.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM Sales.Customers WHERE CustomerName = 'Saved Ltd' AND City = 'Izmir'" ) == 1 && Runtime.Invoke( MainForm => !CPartForm.Forms.Single().ProgressViewer.Showing ) ), string.Join( "; ", Runtime.Messages ) );
 
 				// Closed and opened again from the list, the record comes back from the database.
 				Runtime.Invoke( MainForm => { CPartForm.Forms.Single().Close(); return true; } );
@@ -82,15 +82,15 @@ namespace Framework.Tests.ProjectWindows
 				Assert.Null( Runtime.LogIn( "admin", "admin" ) );
 				Runtime.OpenMenuItem( "Customers" );
 				Runtime.Invoke( MainForm => { CRecordListForm.Forms.OfType<CModifiableRecordListForm>().Single().bbiCopy.PerformClick(); return true; } );
-				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Count == 1 && CPartForm.Forms.Single().Part.MainTable.Table.DefaultView.Count == 1 && CPartForm.Forms.Single().Part.MainTable.Table.DefaultView[ 0 ][ "CustomerName" ].Equals( "Ada Stores" ) ) ) );
+				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Count == 1 && CPartForm.Forms.Single().Part.MainTable.Table.DefaultView.Count == 1 && CPartForm.Forms.Single().Part.MainTable.Table.DefaultView[ 0 ][ "CustomerName" ].Equals( "Ada Stores" ) ) ), string.Join( "; ", Runtime.Messages ) + Runtime.Invoke( MainForm => string.Join( ", ", CPartForm.Forms.Select( F => F.Part.MainTable.Table.DefaultView.Count + " " + F.Part.State ) ) ) );
 				Runtime.Invoke( MainForm => { CPartForm.Forms.Single().bbiSave.PerformClick(); return true; } );
-				Assert.True( Runtime.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM Sales.Customers WHERE CustomerName = 'Ada Stores' AND City = 'York'" ) == 2 ), string.Join( "; ", Runtime.Messages ) );
+				Assert.True( Runtime.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM Sales.Customers WHERE CustomerName = 'Ada Stores' AND City = 'York'" ) == 2 && Runtime.Invoke( MainForm => !CPartForm.Forms.Single().ProgressViewer.Showing ) ), string.Join( "; ", Runtime.Messages ) );
 				Runtime.Invoke( MainForm => { CPartForm.Forms.Single().Close(); return true; } );
 
 				// Its confirmation (a message box) is answered yes.
 				Runtime.Invoke( MainForm => { MainForm.BeginInvoke( new System.Action( CRecordListForm.Forms.OfType<CModifiableRecordListForm>().Single().bbiDelete.PerformClick ) ); return true; } );
 				Assert.True( Runtime.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM Sales.Customers" ) == 1 ), string.Join( "; ", Runtime.Messages ) + " " + string.Join( ", ", Runtime.OpenForms ) );
-				Assert.EndsWith( Framework.Project.Common.Properties.Resources.strSureToDelete, Runtime.Messages.Last() );
+				Assert.EndsWith( Framework.Project.Common.Properties.Resources.strSureToDelete, Runtime.Messages.Single() );
 			}
 		}
 

@@ -167,8 +167,8 @@ namespace Framework.Tests.ProjectWindows
 
 		/// <summary>
 		/// Ends the program (its context's exit, as the main form's exit item does). Its domain stays loaded: under
-		/// Mono an unloaded domain leaves the shared generic code of the program's assemblies (loaded once for all
-		/// domains) pointing at its freed memory, and the next domain's save then ends the test host natively.
+		/// Mono, once such a domain was unloaded, a later domain's first call into the parts' generic code
+		/// (CPartBase.EndEditAllTables, before it reaches the synchronizer) ended the test host natively.
 		/// </summary>
 		public void Dispose()
 		{

@@ -34,7 +34,7 @@ namespace Framework.Tests.ProjectWindows
 				Assert.Null( Runtime.LogIn( "admin", "admin" ) );
 				Runtime.OpenMenuItem( "Customers" );
 				Runtime.Invoke( MainForm => { CRecordListForm.Forms.OfType<CModifiableRecordListForm>().Single().bbiNew.PerformClick(); return true; } );
-				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Single().Part.MainTable.Table.DefaultView.Count ) == 1 ) );
+				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Single().Part.MainTable.Table.DefaultView.Count == 1 && !CPartForm.Forms.Single().ProgressViewer.Showing ) ) );
 				Runtime.Invoke( MainForm =>
 				{
 					CPartForm Form = CPartForm.Forms.Single();
@@ -82,7 +82,7 @@ namespace Framework.Tests.ProjectWindows
 				Assert.Null( Runtime.LogIn( "admin", "admin" ) );
 				Runtime.OpenMenuItem( "Customers" );
 				Runtime.Invoke( MainForm => { CRecordListForm.Forms.OfType<CModifiableRecordListForm>().Single().bbiCopy.PerformClick(); return true; } );
-				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Count == 1 && CPartForm.Forms.Single().Part.MainTable.Table.DefaultView.Count == 1 && CPartForm.Forms.Single().Part.MainTable.Table.DefaultView[ 0 ][ "CustomerName" ].Equals( "Ada Stores" ) ) ), string.Join( "; ", Runtime.Messages ) + Runtime.Invoke( MainForm => string.Join( ", ", CPartForm.Forms.Select( F => F.Part.MainTable.Table.DefaultView.Count + " " + F.Part.State ) ) ) );
+				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Count == 1 && CPartForm.Forms.Single().Part.MainTable.Table.DefaultView.Count == 1 && CPartForm.Forms.Single().Part.MainTable.Table.DefaultView[ 0 ][ "CustomerName" ].Equals( "Ada Stores" ) && CPartForm.Forms.Single().bbiSave.Enabled ) ), string.Join( "; ", Runtime.Messages ) + Runtime.Invoke( MainForm => string.Join( ", ", CPartForm.Forms.Select( F => F.Part.MainTable.Table.DefaultView.Count + " " + F.Part.State ) ) ) );
 				Runtime.Invoke( MainForm => { CPartForm.Forms.Single().bbiSave.PerformClick(); return true; } );
 				Assert.True( Runtime.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM Sales.Customers WHERE CustomerName = 'Ada Stores' AND City = 'York'" ) == 2 && Runtime.Invoke( MainForm => !CPartForm.Forms.Single().ProgressViewer.Showing ) ), string.Join( "; ", Runtime.Messages ) + CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM Sales.Customers" ) + Runtime.Invoke( MainForm => string.Join( ", ", CPartForm.Forms.Select( F => F.Part.MainTable.Table.DefaultView.Count + " " + F.Part.State + " " + F.Part.Modified + " " + F.ProgressViewer.Showing ) ) ) );
 				Runtime.Invoke( MainForm => { CPartForm.Forms.Single().Close(); return true; } );

@@ -433,9 +433,10 @@ namespace Framework.Project.Windows {
 			CNativeProjectAdapter me = ProjectAdapter as CNativeProjectAdapter;
 			if (me != null) {
 				if (CDbServerConnectionForm.Show(me.ConnectionInfo)) {
-					// The new connection is only saved. The user is told a restart is needed for
+					// The new connection is only saved, in the settings the next start reads (the
+					// adapter's connection info is theirs). The user is told a restart is needed for
 					// it to take effect. Non-native adapters return false.
-					me.ConnectionInfo.Save();
+					ApplicationSettings.SaveAndAssignToLoaderAndLocalConnectionInfos();
 					if (ShowMessage) {
 						MessageBox.Show(MainForm, Properties.Resources.strMustRestartProgramToApplyChanges, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
 					}

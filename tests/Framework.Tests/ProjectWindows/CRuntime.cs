@@ -200,7 +200,7 @@ namespace Framework.Tests.ProjectWindows
 				CLocalSettings.Default.ShowStartPage = false; // its web browser control can't start under Mono
 				Settings.ProjectID = 2;
 				Settings.ProjectName = "Sales";
-				Settings.ConnectionInfo = CMySqlTestServer.CreateConnectionInfo();
+				Settings.ConnectionInfo = CMySqlTestServer.CreateConnectionInfo().CopyTo( new CDbServerConnectionInfo() ); // the type the settings file stores
 				foreach( CDbServerConnectionInfo LoaderConnectionInfo in new[] { Settings.LoaderConnectionInfo, Settings.UserLoaderConnectionInfo, Settings.HelpLoaderConnectionInfo } )
 					Settings.ConnectionInfo.CopyTo( LoaderConnectionInfo );
 			}
@@ -308,5 +308,8 @@ namespace Framework.Tests.ProjectWindows
 					}
 			}
 		}
+
+		/// <summary>Whether the program has ended (its Program.Main returned).</summary>
+		public bool Ended => !Thread.IsAlive;
 	}
 }

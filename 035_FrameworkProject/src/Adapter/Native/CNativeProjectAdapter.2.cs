@@ -1171,7 +1171,7 @@ namespace Framework.Project.Adapter.Native
                     if (PasswordIndex != -1 && PasswordIndex <= UserInfo.UnrepeatedPasswordCount - 1)
                         return Result = CChangePasswordResult.RepeatedPasswordNotPermitted;
 
-                    while (PasswordsTable.ActiveCount >= UserInfo.UnrepeatedPasswordCount)
+                    while (PasswordsTable.ActiveCount > 0 && PasswordsTable.ActiveCount >= UserInfo.UnrepeatedPasswordCount)
                         PasswordsTable.ActiveView[PasswordsTable.ActiveCount - 1].Delete();
                     CDataHelper.SetData(Part.ActiveRowView, "Password", NewHashedPassword);
                     CDataHelper.SetData(Part.ActiveRowView, "PasswordConfirmation", NewHashedPassword);

@@ -1,0 +1,218 @@
+namespace Framework.Tests.ProjectWindows
+{
+	using System;
+	using System.Data.Common;
+	using System.Diagnostics;
+	using System.IO;
+	using System.Linq;
+	using System.Threading;
+	using System.Windows.Forms;
+	using DevExpress.XtraEditors.Controls;
+	using Framework.Data;
+	using Framework.Data.Windows;
+	using Framework.Project.Common;
+	using Framework.Project.Info;
+	using Framework.Project.Windows;
+	using Framework.Tests.Data;
+	using Framework.Tests.Setup;
+	using Xunit;
+
+	/// <summary>
+	/// The runtime's record list (filter, grid export, print preview) and its session commands (change password,
+	/// exit, remember me, database connection settings) on the example project, as a user reaches them from the
+	/// main form.
+	/// </summary>
+	[Collection( "Runtime" )]
+	public class CRuntimeListAndSessionTests : IDisposable
+	{
+		private readonly string Folder = Path.Combine( Path.GetTempPath(), "framework_list_" + Guid.NewGuid().ToString( "N" ).Substring( 0, 12 ) );
+
+		public CRuntimeListAndSessionTests()
+		{
+			Directory.CreateDirectory( Folder );
+		}
+
+		public void Dispose()
+		{
+			Directory.Delete( Folder, true );
+		}
+
+		/// <summary>Waits without answering the program's message boxes.</summary>
+		private static bool WaitUntil( Func<bool> Condition )
+		{
+			var Watch = Stopwatch.StartNew();
+			while( !Condition() )
+			{
+				if( Watch.Elapsed > CRuntime.Timeout )
+					return false;
+				Thread.Sleep( 200 );
+			}
+			return true;
+		}
+
+		/// <summary>
+		/// In the program's domain: fills the next change password or connection dialog as a user types into it
+		/// (the values in the dialog's order) and presses OK; a question to restart is answered No.
+		/// </summary>
+		public static bool AnswerDialog( CMainForm MainForm, string[] Values )
+		{
+			var Answerer = new System.Windows.Forms.Timer { Interval = 100 };
+			Answerer.Tick += ( sender, e ) =>
+			{
+				Form[] Forms = Application.OpenForms.Cast<Form>().Where( F => F.Visible ).ToArray();
+				foreach( CChangePasswordForm Form in Forms.OfType<CChangePasswordForm>() )
+				{
+					Form.txtPassword.Text = Values[ 0 ];
+					Form.txtNewPassword.Text = Form.txtNewPasswordConfirmation.Text = Values[ 1 ];
+					Form.btnOk.PerformClick();
+					Answerer.Dispose();
+				}
+				foreach( CDbServerConnectionForm Form in Forms.OfType<CDbServerConnectionForm>() )
+				{
+					Form.txtServerAddress.Text = Values[ 0 ];
+					Form.chkTrustedConnection.Checked = false;
+					Form.txtUserName.Text = Values[ 1 ];
+					Form.txtPassword.Text = Values[ 2 ];
+					Form.btnOk.PerformClick();
+				}
+				foreach( Form Question in Forms.Where( F => F.Modal && F.GetType().DeclaringType == typeof( MessageBox ) && CSetupDatabases.GetText( F ).Contains( "Restart" ) ) )
+				{
+					Question.Controls.OfType<Button>().First( B => B.Text.Replace( "&", "" ) == "No" ).PerformClick();
+					Answerer.Dispose();
+				}
+			};
+			Answerer.Start();
+			return true;
+		}
+
+		private static void ClickListItem( CRuntime Runtime, string Item )
+		{
+			Runtime.Invoke( ( MainForm, Name ) => { ( (DevExpress.XtraBars.BarItem)typeof( CRecordListForm ).GetField( Name ).GetValue( Application.OpenForms.OfType<CPartRecordListForm>().First() ) ).PerformClick(); return true; }, Item );
+		}
+
+		[Fact]
+		public void CustomersListIsFilteredExportedAsCsvAndXlsxAndPreviewedWithItsGridReport()
+		{
+			using( DbConnection Server = CMySqlTestServer.CreateConnectionInfo().CreateConnection() )
+			{
+				Server.Open();
+				CMySqlTestServer.Execute( Server, "DELETE FROM Sales.Customers" );
+				foreach( string[] Customer in new[] { new[] { "Ada Stores", "Leeds" }, new[] { "Brook Ltd", "York" }, new[] { "Cole Inc", "Leeds" } } )
+					CMySqlTestServer.Execute( Server, "INSERT INTO Sales.Customers (CustomerName, City) VALUES (@p0, @p1)", Customer[ 0 ], Customer[ 1 ] );
+			}
+			using( var Runtime = new CRuntime() )
+			{
+				Assert.Null( Runtime.LogIn( "admin", "admin" ) );
+				Runtime.OpenMenuItem( "Customers" );
+				Assert.True( WaitUntil( () => Runtime.Invoke( MainForm => Application.OpenForms.OfType<CPartRecordListForm>().FirstOrDefault()?.RecordList.ActiveCount ) == 3 ), string.Join( ", ", Runtime.OpenForms ) );
+
+				// The filter form's Apply: customers of York only, loaded again.
+				Runtime.Invoke( MainForm =>
+				{
+					CPartRecordListForm Form = Application.OpenForms.OfType<CPartRecordListForm>().First();
+					CConditionItemInfo.Create( Form.RecordList.UserFilter, Form.RecordList.ObjectInfo.Fields[ "City" ], CCompareOperator.Equal, "York" );
+					Form.Filter_OnApply( Form, EventArgs.Empty );
+					return true;
+				} );
+				Assert.True( WaitUntil( () => Runtime.Invoke( MainForm => Application.OpenForms.OfType<CPartRecordListForm>().First().gvGridView.RowCount ) == 1 ) );
+
+				// The grid's export to CSV and XLSX writes the rows the list shows.
+				foreach( string Type in new[] { "Csv", "Xlsx" } )
+				{
+					string File1 = Path.Combine( Folder, "Customers." + Type.ToLowerInvariant() );
+					Runtime.Invoke( CRuntimeReportAndDataJobsTests.AnswerFileDialog, File1 );
+					ClickListItem( Runtime, "bbi" + Type + "Export" );
+					Assert.True( WaitUntil( () => File.Exists( File1 ) ), string.Join( Environment.NewLine, Runtime.Messages ) );
+				}
+				string Csv = File.ReadAllText( Path.Combine( Folder, "Customers.csv" ) );
+				Assert.Contains( "Brook Ltd", Csv );
+				Assert.DoesNotContain( "Ada Stores", Csv );
+
+				// Print preview of the report chosen in the list's report box.
+				Runtime.Invoke( MainForm =>
+				{
+					CPartRecordListForm Form = Application.OpenForms.OfType<CPartRecordListForm>().First();
+					Form.beiActiveReport.EditValue = Form.cmbActiveReport.Items.Cast<ImageComboBoxItem>().Select( I => I.Value ).OfType<CDataObjectReportInfo>().First( R => R.Name == "CustomerGrid" );
+					return true;
+				} );
+				ClickListItem( Runtime, "bbiPrintPreview" );
+				Assert.True( WaitUntil( () => Runtime.OpenForms.Contains( "CGridReportForm" ) ), string.Join( ", ", Runtime.OpenForms ) + string.Join( Environment.NewLine, Runtime.Messages ) );
+			}
+		}
+
+		[Fact]
+		public void ChangedPasswordLogsInAfterExitAndRememberMeFillsTheUserName()
+		{
+			const string Columns = "Password, PasswordConfirmation, PasswordExpireTime, WrongPasswordEntryCount";
+			object[] Saved;
+			using( DbConnection Server = CMySqlTestServer.CreateConnectionInfo().CreateConnection() )
+			{
+				Server.Open();
+				using( DbCommand Command = CDbHelper.CreateCommand( Server, "SELECT " + Columns + " FROM ProjectDesigner_User.Users WHERE ProjectID = 2 AND UserName = 'admin'" ) )
+				using( DbDataReader Reader = Command.ExecuteReader() )
+				{
+					Reader.Read();
+					Saved = Enumerable.Range( 0, Reader.FieldCount ).Select( Reader.GetValue ).ToArray();
+				}
+			}
+			try
+			{
+				using( var Runtime = new CRuntime() )
+				{
+					Assert.Null( Runtime.LogIn( "admin", "admin", true ) );
+					Runtime.Invoke( AnswerDialog, new[] { "admin", "admin-2" } );
+					Runtime.Invoke( MainForm => { MainForm.bbiChangePassword.PerformClick(); return true; } );
+					// Exit asks first (answered yes) and ends the program.
+					Runtime.Invoke( MainForm => { MainForm.bbiExit.PerformClick(); return true; } );
+					Assert.True( WaitUntil( () => Runtime.Ended ), string.Join( ", ", Runtime.OpenForms ) );
+				}
+				using( var Runtime = new CRuntime() )
+				{
+					Assert.Equal( "admin", Runtime.Invoke( MainForm => Application.OpenForms.OfType<CLogInForm>().First().txtUserName.Text ) );
+					Assert.NotNull( Runtime.LogIn( "admin", "admin" ) );
+					Assert.Null( Runtime.LogIn( "admin", "admin-2" ) );
+				}
+			}
+			finally
+			{
+				using( DbConnection Server = CMySqlTestServer.CreateConnectionInfo().CreateConnection() )
+				{
+					Server.Open();
+					CMySqlTestServer.Execute( Server, "UPDATE ProjectDesigner_User.Users SET " + string.Join( ", ", Columns.Split( ',' ).Select( ( C, I ) => C.Trim() + " = @p" + I ) ) + " WHERE ProjectID = 2 AND UserName = 'admin'", Saved );
+					CMySqlTestServer.Execute( Server, "DELETE FROM ProjectDesigner_User.UserPasswords WHERE ProjectID = 2 AND UserID = 1" );
+				}
+			}
+		}
+
+		[Fact]
+		public void ConnectionSettingsFromTheMainFormAreWhatTheNextStartReads()
+		{
+			using( var Runtime = new CRuntime() )
+			{
+				Assert.Null( Runtime.LogIn( "admin", "admin" ) );
+				string FileName = Runtime.Invoke( MainForm => CApplicationSettings.Default.GetDefaultFileName() );
+				byte[] Before = File.Exists( FileName ) ? File.ReadAllBytes( FileName ) : null;
+				File.Delete( FileName );
+				try
+				{
+					Runtime.Invoke( AnswerDialog, new[] { CMySqlTestServer.Server, "framework", "framework" } );
+					Runtime.Invoke( MainForm => { MainForm.BeginInvoke( new Action( () => MainForm.bbiDbConnectionSettings.PerformClick() ) ); return true; } );
+					Assert.True( WaitUntil( () => File.Exists( FileName ) && !Runtime.OpenForms.Contains( "CDbServerConnectionForm" ) && !Runtime.OpenForms.Contains( "MessageBoxForm" ) ), string.Join( ", ", Runtime.OpenForms ) );
+					// The settings as the next start loads them.
+					Assert.Equal( CMySqlTestServer.Server + " framework", Runtime.Invoke( MainForm =>
+					{
+						CDbServerConnectionInfo Info = CApplicationSettings.Load<CApplicationSettings>( true ).ConnectionInfo;
+						return Info.TrustedConnection ? null : Info.ServerAddress + " " + Info.UserName;
+					} ) );
+				}
+				finally
+				{
+					if( Before != null )
+						File.WriteAllBytes( FileName, Before );
+					else
+						File.Delete( FileName );
+				}
+			}
+		}
+	}
+}

@@ -7,6 +7,7 @@ namespace DevExpress.XtraGrid
 	using System.ComponentModel;
 	using System.Drawing;
 	using System.Windows.Forms;
+	using DevExpress.Data;
 	using DevExpress.XtraPrinting;
 	using DevExpress.XtraEditors.Container;
 	using DevExpress.XtraGrid.Columns;
@@ -61,10 +62,21 @@ namespace DevExpress.XtraGrid
 			grid.DoubleClick += ( s, e ) => { OnDoubleClick( e ); DisplayedView?.RaiseDoubleClick( e ); };
 			grid.Click += ( s, e ) => { OnClick( e ); DisplayedView?.RaiseClick( e ); };
 			grid.CellPainting += CellPaintingHandler;
+			grid.ColumnHeaderMouseClick += ( s, e ) => SortByHeader( DisplayedView as GridView, e.ColumnIndex );
 			grid.Enter += ( s, e ) => FocusedView = MainView;
 			Controls.Add( grid );
 			ViewCollection = new ViewRepositoryCollection( this );
 			LevelTree = new GridLevelTree( this );
+		}
+
+		/// <summary>A click on a column header sorts the rows by that column alone: ascending, on a second click descending.</summary>
+		void SortByHeader( GridView v, int columnIndex )
+		{
+			GridColumn column = v?.ColumnOfGridColumn( grid.Columns[ columnIndex ] );
+			if( column == null || !v.OptionsCustomization.AllowSort ) return;
+			ColumnSortOrder order = column.SortOrder == ColumnSortOrder.Ascending ? ColumnSortOrder.Descending : ColumnSortOrder.Ascending;
+			foreach( GridColumn c in v.Columns ) if( c != column && c.GroupIndex < 0 ) c.SortOrder = ColumnSortOrder.None;
+			column.SortOrder = order;
 		}
 
 		/// <summary>Writes what the user typed into the row; text that does not fit the field type leaves the cell as it was.</summary>

@@ -5,6 +5,7 @@ namespace Framework.Tests.ProjectWindows
 	using System.Diagnostics;
 	using System.IO;
 	using System.Linq;
+	using System.Reflection;
 	using System.Threading;
 	using System.Windows.Forms;
 	using DevExpress.XtraEditors.Controls;
@@ -18,7 +19,7 @@ namespace Framework.Tests.ProjectWindows
 	using Xunit;
 
 	/// <summary>
-	/// The runtime's record list (filter, grid export, print preview) and its session commands (change password,
+	/// The runtime's record list (sort, filter, grid export, print preview) and its session commands (change password,
 	/// exit, remember me, database connection settings) on the example project, as a user reaches them from the
 	/// main form.
 	/// </summary>
@@ -91,7 +92,7 @@ namespace Framework.Tests.ProjectWindows
 		}
 
 		[Fact]
-		public void CustomersListIsFilteredExportedAsCsvAndXlsxAndPreviewedWithItsGridReport()
+		public void CustomersListIsSortedFilteredExportedAsCsvAndXlsxAndPreviewedWithItsGridReport()
 		{
 			using( DbConnection Server = CMySqlTestServer.CreateConnectionInfo().CreateConnection() )
 			{
@@ -106,15 +107,20 @@ namespace Framework.Tests.ProjectWindows
 				Runtime.OpenMenuItem( "Customers" );
 				Assert.True( WaitUntil( () => Runtime.Invoke( MainForm => Application.OpenForms.OfType<CPartRecordListForm>().FirstOrDefault()?.RecordList.ActiveCount ) == 3 ), string.Join( ", ", Runtime.OpenForms ) );
 
-				// The filter form's Apply: customers of York only, loaded again.
+				// Two clicks on the name's column header sort the list by name, descending; the filter form's Apply then
+				// loads the customers of Leeds only.
 				Runtime.Invoke( MainForm =>
 				{
 					CPartRecordListForm Form = Application.OpenForms.OfType<CPartRecordListForm>().First();
-					CConditionItemInfo.Create( Form.RecordList.UserFilter, Form.RecordList.ObjectInfo.Fields[ "City" ], CCompareOperator.Equal, "York" );
+					DataGridView Grid = Form.gcGridControl.Controls.OfType<DataGridView>().First();
+					int Column = Grid.Columns.Cast<DataGridViewColumn>().First( C => C.HeaderText == "Name" ).Index;
+					for( int Click = 0; Click < 2; Click++ )
+						typeof( DataGridView ).GetMethod( "OnColumnHeaderMouseClick", BindingFlags.Instance | BindingFlags.NonPublic ).Invoke( Grid, new object[] { new DataGridViewCellMouseEventArgs( Column, -1, 5, 5, new MouseEventArgs( MouseButtons.Left, 1, 5, 5, 0 ) ) } );
+					CConditionItemInfo.Create( Form.RecordList.UserFilter, Form.RecordList.ObjectInfo.Fields[ "City" ], CCompareOperator.Equal, "Leeds" );
 					Form.Filter_OnApply( Form, EventArgs.Empty );
 					return true;
 				} );
-				Assert.True( WaitUntil( () => Runtime.Invoke( MainForm => Application.OpenForms.OfType<CPartRecordListForm>().First().gvGridView.RowCount ) == 1 ) );
+				Assert.True( WaitUntil( () => Runtime.Invoke( MainForm => Application.OpenForms.OfType<CPartRecordListForm>().First().gvGridView.RowCount ) == 2 ) );
 
 				// The grid's export to CSV and XLSX writes the rows the list shows.
 				foreach( string Type in new[] { "Csv", "Xlsx" } )
@@ -125,8 +131,8 @@ namespace Framework.Tests.ProjectWindows
 					Assert.True( WaitUntil( () => File.Exists( File1 ) ), string.Join( Environment.NewLine, Runtime.Messages ) );
 				}
 				string Csv = File.ReadAllText( Path.Combine( Folder, "Customers.csv" ) );
-				Assert.Contains( "Brook Ltd", Csv );
-				Assert.DoesNotContain( "Ada Stores", Csv );
+				Assert.DoesNotContain( "Brook Ltd", Csv );
+				Assert.True( Csv.IndexOf( "Cole Inc" ) >= 0 && Csv.IndexOf( "Cole Inc" ) < Csv.IndexOf( "Ada Stores" ), Csv );
 
 				// Print preview of the report chosen in the list's report box.
 				Runtime.Invoke( MainForm =>

@@ -1,0 +1,85 @@
+namespace Framework.Tests.ProjectWindows
+{
+	using System;
+	using System.Data.Common;
+	using System.Diagnostics;
+	using System.Linq;
+	using System.Threading;
+	using System.Windows.Forms;
+	using Framework.Project.Windows;
+	using Framework.Tests.Data;
+	using Xunit;
+
+	/// <summary>
+	/// The user-group and session commands of the example's Users menu folder whose records are chosen in the
+	/// record chooser (a dialog over the main form): a user's groups removed and added again;
+	/// all sessions ended from the active users' list.
+	/// </summary>
+	[Collection( "Runtime" )]
+	public class CRuntimeUserCommandTests
+	{
+		/// <summary>
+		/// Starts a part command of the open record list of this part on the record whose field has this value, as the
+		/// list's command toolbar starts it, without waiting for it (its choosers wait for the user).
+		/// </summary>
+		private static void StartPartCommand( CRuntime Runtime, string PartName, string CommandName, string FieldName, string Value )
+		{
+			Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( ( MainForm, Name ) => CRecordListForm.Forms.OfType<CPartRecordListForm>().Any( F => F.RecordList.PartInfo.Name == Name && F.RecordList.ActiveCount > 0 ), PartName ) ) );
+			Assert.True( Runtime.Invoke( ( MainForm, Names ) =>
+			{
+				CPartRecordListForm Form = CRecordListForm.Forms.OfType<CPartRecordListForm>().First( F => F.RecordList.PartInfo.Name == Names[ 0 ] );
+				if( Names[ 2 ] != "" && !Form.RecordList.LocateRecord( Form.RecordList.ObjectInfo.Fields[ Names[ 2 ] ], (object)Names[ 3 ] ) )
+					return false;
+				MainForm.BeginInvoke( new Action( () => Form.OpenItem( Form.RecordList.PartInfo.Commands[ Names[ 1 ] ] ) ) );
+				return true;
+			}, new[] { PartName, CommandName, FieldName, Value } ) );
+		}
+
+		/// <summary>
+		/// Chooses in the open record chooser the record whose field has this value, as a user's double click does.
+		/// </summary>
+		private static void Choose( CRuntime Runtime, string FieldName, string Value )
+		{
+			Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( ( MainForm, Names ) =>
+			{
+				CRecordListForm Chooser = Application.OpenForms.OfType<CRecordListForm>().FirstOrDefault( F => F.Modal && F.Visible && F.RecordList.ActiveCount > 0 );
+				return Chooser != null && Chooser.RecordList.LocateRecord( Chooser.RecordList.ObjectInfo.Fields[ Names[ 0 ] ], (object)Names[ 1 ] ) && Chooser.Choose();
+			}, new[] { FieldName, Value } ) ), string.Join( Environment.NewLine, Runtime.Messages ) );
+		}
+
+		private static long Query( string CommandText )
+		{
+			using( DbConnection Server = CMySqlTestServer.CreateConnectionInfo().CreateConnection() )
+			{
+				Server.Open();
+				using( DbCommand Command = Framework.Data.CDbHelper.CreateCommand( Server, CommandText ) )
+					return Convert.ToInt64( Command.ExecuteScalar() ?? 0L );
+			}
+		}
+
+		private const string AnnasGroups = "SELECT COUNT(*) FROM ProjectDesigner_User.UserGroupUsers WHERE ProjectID = 2 AND UserID = 2";
+
+		[Fact]
+		public void UserGroupsAreRemovedAddedAndSetThroughTheChooserAndAllSessionsEnd()
+		{
+			using( var Runtime = new CRuntime() )
+			{
+				Assert.Null( Runtime.LogIn( "admin", "admin" ) );
+				Runtime.OpenMenuItem( "Users" );
+				foreach( string Command in new[] { "RemoveUserGroups", "AddUserGroups" } )
+				{
+					int Count = Runtime.Messages.Length;
+					StartPartCommand( Runtime, "Users", Command, "UserName", "anna" );
+					Choose( Runtime, "GroupName", "Sales staff" );
+					Choose( Runtime, "UserName", "anna" );
+					Assert.True( Runtime.WaitUntil( () => Runtime.Messages.Length > Count ) );
+					Assert.Equal( Command == "AddUserGroups" ? 1L : 0L, Query( AnnasGroups ) );
+				}
+
+				Runtime.OpenMenuItem( "ActiveUsers" );
+				StartPartCommand( Runtime, "ActiveUsers", "EndAllSessions", "", "" );
+				Assert.True( Runtime.WaitUntil( () => Query( "SELECT COUNT(*) FROM ProjectDesigner_User.ActiveUsers WHERE ProjectID = 2 AND SessionEnded = 0" ) == 0 ) );
+			}
+		}
+	}
+}

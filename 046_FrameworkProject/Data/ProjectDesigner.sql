@@ -464,3 +464,6 @@ COMMIT;
 --     </property>
 --   </Layout>
 UPDATE "PartForms" SET "Layout" = X'c596dd4ac4301085ef7d8a121f60f1efae16740559905564d9fbee366a20ed94648ae6ed4d9a563669d944e9d6cb3267e64ce74ba64d9f72050d66674992d6026a2a5025555ed25b726e435b2a24838a64e9a2178ca957484b494c6458c9c42ebad830ba51355d6b479259c347014ded9a8d15b529af0018d6bee482566833c2ea25542880c7ca37f40bfde98c356c745b26d98eeb577dcbb9a4e1565a3de30c15c9eef867ae6438a79ddf3d8842833beee7d7f24f80e17619cdad1b9b49f20b0fa1dbe172850ccbbd1e375f3612a1a462f5104e3ec41977001ca4bff6b384fb0e9335845b7460a3682661eddb8ef1ba9a999701e9f735c43d25b13847cb2c5efb7353e684753d172cbd40668214e5d45da868edbfc0b9393d9c7751b4cb68ffc10bdcf1e776679f1cd41f5d2db4d81e9d0538d9d7ce9dcde153bae8ff64be01' WHERE "ProjectID" = 2 AND "PartID" = 1 AND "FormID" = 1;
+-- rtusers: a role of the example project, for the Users part's role commands (add / remove / set / copy user roles,
+-- list role owners), which choose among the project's roles.
+INSERT INTO "Roles" ("ProjectID", "SeqID", "RoleID", "RoleName", "Caption") VALUES (2, 1, 1, 'SalesManager', 'Sales manager');

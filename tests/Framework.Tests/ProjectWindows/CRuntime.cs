@@ -45,7 +45,7 @@ namespace Framework.Tests.ProjectWindows
 				{
 					File.Open();
 					Server.Open();
-					foreach( string Table in new[] { "Settings", "UserGroups", "Users", "UserGroupUsers" } )
+					foreach( string Table in new[] { "Settings", "UserGroups", "Users", "UserGroupUsers", "Companies", "Periods" } )
 					{
 						var Rows = new DataTable();
 						new System.Data.SQLite.SQLiteDataAdapter( "SELECT * FROM " + Table + " WHERE ProjectID IN (1, 2)", File ).Fill( Rows );

@@ -12,7 +12,7 @@ namespace Framework.Tests.ProjectWindows
 
 	/// <summary>
 	/// The user-group and session commands of the example's Users menu folder whose records are chosen in the
-	/// record chooser (a dialog over the main form): a user's groups removed and added again;
+	/// record chooser (a dialog over the main form): a user's groups removed, added, removed and set again;
 	/// all sessions ended from the active users' list.
 	/// </summary>
 	[Collection( "Runtime" )]
@@ -66,19 +66,62 @@ namespace Framework.Tests.ProjectWindows
 			{
 				Assert.Null( Runtime.LogIn( "admin", "admin" ) );
 				Runtime.OpenMenuItem( "Users" );
-				foreach( string Command in new[] { "RemoveUserGroups", "AddUserGroups" } )
+				foreach( string Command in new[] { "RemoveUserGroups", "AddUserGroups", "RemoveUserGroups", "SetUserGroups" } )
 				{
 					int Count = Runtime.Messages.Length;
 					StartPartCommand( Runtime, "Users", Command, "UserName", "anna" );
 					Choose( Runtime, "GroupName", "Sales staff" );
 					Choose( Runtime, "UserName", "anna" );
 					Assert.True( Runtime.WaitUntil( () => Runtime.Messages.Length > Count ) );
-					Assert.Equal( Command == "AddUserGroups" ? 1L : 0L, Query( AnnasGroups ) );
+					Assert.Equal( Command == "RemoveUserGroups" ? 0L : 1L, Query( AnnasGroups ) );
 				}
+
+				// The example's role given to anna; she is listed as its owner.
+				StartPartCommand( Runtime, "Users", "AddUserRoles", "UserName", "anna" );
+				Choose( Runtime, "RoleName", "SalesManager" );
+				Choose( Runtime, "UserName", "anna" );
+				Assert.True( Runtime.WaitUntil( () => Query( "SELECT COUNT(*) FROM ProjectDesigner_User.UserRoles WHERE ProjectID = 2 AND UserID = 2 AND RoleID = 1" ) == 1 ) );
+				StartPartCommand( Runtime, "Users", "ListRoleOwnerUsers", "UserName", "anna" );
+				Choose( Runtime, "RoleName", "SalesManager" );
+				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => Application.OpenForms.OfType<CRecordListForm>().Any( F => !F.Modal && F.RecordList.ObjectInfo.Name == "Users" && F.RecordList.ActiveCount == 1 && (string)F.RecordList.ActiveRowView[ "UserName" ] == "anna" ) ) ), string.Join( Environment.NewLine, Runtime.Messages ) );
 
 				Runtime.OpenMenuItem( "ActiveUsers" );
 				StartPartCommand( Runtime, "ActiveUsers", "EndAllSessions", "", "" );
 				Assert.True( Runtime.WaitUntil( () => Query( "SELECT COUNT(*) FROM ProjectDesigner_User.ActiveUsers WHERE ProjectID = 2 AND SessionEnded = 0" ) == 0 ) );
+			}
+		}
+
+		[Fact]
+		public void CompanyAndPeriodAreChosenAtLogInAndFromTheFileMenu()
+		{
+			// The project's company and period usage, as the designer switches them on.
+			Query( "UPDATE ProjectDesigner.Projects SET CompanyUsageEnabled = 1, PeriodUsageEnabled = 1 WHERE ProjectID = 2" );
+			try
+			{
+				using( var Runtime = new CRuntime() )
+				{
+					Runtime.Invoke( ( MainForm, Names ) =>
+					{
+						CLogInForm LogInForm = Application.OpenForms.OfType<CLogInForm>().First();
+						LogInForm.txtUserName.Text = Names[ 0 ];
+						LogInForm.txtPassword.Text = Names[ 1 ];
+						LogInForm.BeginInvoke( new Action( () => LogInForm.btnLogIn.PerformClick() ) );
+						return true;
+					}, new[] { "admin", "admin" } );
+					Choose( Runtime, "CompanyName", "South" );
+					Choose( Runtime, "PeriodName", "2025" );
+					Assert.True( Runtime.WaitUntil( () => Runtime.OpenForms.Contains( "CMainForm" ) ) );
+					Assert.Equal( "2 1", Runtime.Invoke( MainForm => MainForm.ProjectAdapter.CompanyInfo.ID + " " + MainForm.ProjectAdapter.PeriodInfo.ID ) );
+
+					Runtime.Invoke( MainForm => MainForm.BeginInvoke( new Action( () => MainForm.bbiChooseCompany.PerformClick() ) ) != null );
+					Choose( Runtime, "CompanyName", "North" );
+					Choose( Runtime, "PeriodName", "2026" );
+					Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => MainForm.ProjectAdapter.CompanyInfo.ID + " " + MainForm.ProjectAdapter.PeriodInfo.ID ) == "1 2" ) );
+				}
+			}
+			finally
+			{
+				Query( "UPDATE ProjectDesigner.Projects SET CompanyUsageEnabled = 0, PeriodUsageEnabled = 0 WHERE ProjectID = 2" );
 			}
 		}
 	}

@@ -108,14 +108,23 @@ namespace Framework.Tests.Setup
 				System.IO.Directory.Delete( System.IO.Path.GetDirectoryName( Setup.OpenFileName ), true );
 			}
 
-			// Ending the sessions marks the project's active user rows as ended.
+			// Ending the sessions marks the project's active user rows as ended. sa, with single sign-on ticked and his first
+			// log-on behind him, is refused a second log-in while his session lives, still after the sessions are ended (the
+			// row stays, marked ended), and accepted once that session saw its end at its notify and logged out.
 			using( DbConnection Server = CMySqlTestServer.CreateConnectionInfo().CreateConnection( "ProjectDesigner_User" ) )
 			{
 				Server.Open();
-				CMySqlTestServer.Execute( Server, "INSERT INTO ActiveUsers (ProjectID, UserID, SessionID, SessionEnded) VALUES (@p0, @p1, @p2, 0)", 2, 1, Guid.NewGuid().ToString() );
+				CMySqlTestServer.Execute( Server, "UPDATE Users SET SingleSignOn = 1, MustChangePasswordAtFirstLogon = 0 WHERE ProjectID = 2 AND UserName = 'sa'" );
 			}
+			CNativeProjectApplication Session = CNativeProjectApplication.Create( true, false );
+			Assert.Equal( CAuthenticationResult.Successful, Session.CommonProjectAdapter.Authenticate( "sa", "sa", false, true ).Result );
+			Assert.Equal( CAuthenticationResult.UserSignedInAlready, LogIn( "sa", "sa" ).Result );
 			Assert.True( Setup.Run( () => SetupForm.EndActiveUserSessions( false, false ) ), string.Join( Environment.NewLine, Messages ) );
 			Assert.Equal( 1L, CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner_User.ActiveUsers WHERE SessionEnded = 1" ) );
+			Assert.Equal( CAuthenticationResult.UserSignedInAlready, LogIn( "sa", "sa" ).Result );
+			Assert.Equal( CNotifyResult.SessionEnded, Session.CommonProjectAdapter.Notify() );
+			Session.UnInitialize();
+			Assert.Equal( CAuthenticationResult.Successful, LogIn( "sa", "sa" ).Result );
 			Assert.Equal( 1L, CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner_User.UserGroups WHERE GroupName = 'Sales staff'" ) );
 			Assert.Equal( 2L, CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner.Projects WHERE ProjectID IN (1, 2)" ) );
 			Assert.True( CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM information_schema.TABLES WHERE TABLE_SCHEMA = 'Sales'" ) > 0 );

@@ -38,7 +38,7 @@ namespace Framework.Tests.ProjectWindows
 				Setup.Dispose();
 				throw new InvalidOperationException( Messages );
 			}
-			// The setup's project import leaves the projects' users out: their rows of the shipped designer database file, as given.
+			// The setup's project import leaves the projects' users (and companies and periods) out: their rows of the shipped designer database file, as given.
 			if( CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner_User.Users WHERE ProjectID = 1" ) == 0 )
 				using( var File = new System.Data.SQLite.SQLiteConnection( "Data Source=" + System.IO.Path.Combine( AppDomain.CurrentDomain.BaseDirectory, "ProjectDesigner.db" ) ) )
 				using( DbConnection Server = CMySqlTestServer.CreateConnectionInfo().CreateConnection() )

@@ -2,18 +2,17 @@ namespace Framework.Tests.ProjectWindows
 {
 	using System;
 	using System.Data.Common;
-	using System.Diagnostics;
 	using System.Linq;
-	using System.Threading;
 	using System.Windows.Forms;
 	using Framework.Project.Windows;
 	using Framework.Tests.Data;
 	using Xunit;
 
 	/// <summary>
-	/// The user-group and session commands of the example's Users menu folder whose records are chosen in the
-	/// record chooser (a dialog over the main form): a user's groups removed, added, removed and set again;
-	/// all sessions ended from the active users' list.
+	/// The runtime's jobs that choose records in the record chooser (a dialog over the main form): the user-group and
+	/// role commands of the example's Users menu folder (anna's groups removed, added, removed and set again; the
+	/// example's role given to her and its owners listed), all sessions ended from the active users' list; the company
+	/// and period chosen at the log-in and again from the File menu.
 	/// </summary>
 	[Collection( "Runtime" )]
 	public class CRuntimeUserCommandTests

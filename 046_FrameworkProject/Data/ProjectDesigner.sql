@@ -467,3 +467,29 @@ UPDATE "PartForms" SET "Layout" = X'c596dd4ac4301085ef7d8a121f60f1efae1674055990
 -- rtusers: a role of the example project, for the Users part's role commands (add / remove / set / copy user roles,
 -- list role owners), which choose among the project's roles.
 INSERT INTO "Roles" ("ProjectID", "SeqID", "RoleID", "RoleName", "Caption") VALUES (2, 1, 1, 'SalesManager', 'Sales manager');
+-- The designer project's DemoUser part, which the log-in form's sign-up opens on the local adapter: one row of the new
+-- user's data (the Users fields of the same names; local database, key RowID) whose CreateDemoUser command makes the
+-- user through the server command (CCreateDemoUserCommand of both sides; RecordRequireType 2: the new row in memory).
+-- The example offers the sign-up; a new demo user starts as a copy of anna (its reference user), in her project and groups.
+INSERT INTO "Tables" ("ProjectID", "ProjectName", "SeqID", "TableID", "TableName", "Caption", "DatabaseID", "DatabaseName", "GroupID", "GroupName", "KeyFieldID", "KeyFieldName") VALUES
+(1, 'ProjectDesigner', 295, 295, 'DemoUser', 'Demo user', 3, 'ProjectDesigner_Local', 0, '', 1, 'RowID');
+INSERT INTO "Fields" ("ProjectID", "TableID", "SeqID", "FieldID", "FieldName", "Caption", "DataType", "DataSize", "Nullable", "DatabaseDefaultValue", "AutoIncrement",
+  "ReadOnly", "VirtualAutoIncrement", "VirtualAutoIncrementStartValue", "Visible", "Updatable", "Copyable", "RecordList")
+SELECT 1, 295, "SeqID", "FieldID", "FieldName", "Caption", "DataType", "DataSize", "Nullable", "DatabaseDefaultValue", "AutoIncrement",
+  "ReadOnly", "VirtualAutoIncrement", "VirtualAutoIncrementStartValue", "Visible", "Updatable", "Copyable", "RecordList"
+FROM "Fields" WHERE "ProjectID" = 1 AND "TableID" = 278 AND "FieldName" IN ('RowID', 'UserName', 'Password', 'PasswordConfirmation', 'Name', 'Surname',
+  'Title', 'EMail', 'Company', 'Department', 'Phone', 'WebAddress', 'Country', 'City', 'Address', 'Explanation');
+INSERT INTO "Indexes" ("ProjectID", "TableID", "SeqID", "IndexID", "IndexName", "IndexType") VALUES (1, 295, 1, 1, 'PK_DemoUser', 3);
+INSERT INTO "IndexFields" ("ProjectID", "TableID", "IndexID", "SeqID", "FieldID", "FieldName") VALUES (1, 295, 1, 1, 1, 'RowID');
+INSERT INTO "Parts" ("ProjectID", "ProjectName", "SeqID", "PartID", "PartName", "Caption", "MainPartTableID", "MainPartTableName", "MainTableProjectID", "MainTableID") VALUES
+(1, 'ProjectDesigner', 97, 97, 'DemoUser', 'Demo user', 1, 'DemoUser', 1, 295);
+INSERT INTO "PartTables" ("ProjectID", "PartID", "SeqID", "PartTableID", "PartTableName", "TableProjectID", "TableProjectName", "TableID", "TableName", "Caption",
+  "ParentPartTableID", "ParentPartTableName", "FormID", "FormName") VALUES
+(1, 97, 1, 1, 'DemoUser', 1, 'ProjectDesigner', 295, 'DemoUser', 'Demo user', 0, '', 1, 'DemoUser');
+INSERT INTO "PartForms" ("ProjectID", "PartID", "SeqID", "FormID", "FormName", "Caption", "PartTableID", "PartTableName", "WindowsAssemblyID", "WindowsAssemblyName", "WindowsTypeName") VALUES
+(1, 97, 1, 1, 'DemoUser', 'Demo user', 1, 'DemoUser', 2, 'FrameworkProjectWindows', 'Framework.Project.Windows.CDemoUserForm');
+INSERT INTO "PartCommands" ("ProjectID", "PartID", "SeqID", "CommandID", "CommandName", "Caption", "CommandType", "RecordRequireType", "PartTableID", "PartTableName",
+  "WindowsAssemblyID", "WindowsAssemblyName", "WindowsTypeName", "ServerAssemblyID", "ServerAssemblyName", "ServerTypeName") VALUES
+(1, 97, 1, 1, 'CreateDemoUser', 'Create demo user', 2, 2, 1, 'DemoUser', 2, 'FrameworkProjectWindows', 'Framework.Project.Windows.CCreateDemoUserCommand',
+  4, 'FrameworkProjectAdapterNative', 'Framework.Project.Adapter.Native.CCreateDemoUserCommand');
+UPDATE "Settings" SET "AllowDemoUserSignUp" = 1, "ReferenceDemoUserID" = 2 WHERE "ProjectID" = 2;

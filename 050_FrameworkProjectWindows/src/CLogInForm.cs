@@ -463,12 +463,10 @@ namespace Framework.Project.Windows
 
             CProjectDesigner_Parts_DemoUser DemoUser = LocalProjectAdapter.DesignerProjectInfo.ToObject<CProjectDesigner>(true).Parts.DemoUser;
 
-            // The part is disposed when this block ends, right after the demo user form is shown.
-            using (CClientPart ClientPart = CClientPart.Create(LocalProjectAdapter, DemoUser.Object))
-            {
-                ClientPart.NewRecord();
-                CPartForm.CreateAndShow(ClientPart, DemoUser.Object.MainTableInfo.ControlInfo.TableFormInfo, CFormDisplayType.AsModelessSingleInstance);
-            }
+            // The modeless demo user form owns the part (PartOwner) and disposes it when it closes.
+            CClientPart ClientPart = CClientPart.Create(LocalProjectAdapter, DemoUser.Object);
+            ClientPart.NewRecord();
+            CPartForm.CreateAndShow(ClientPart, DemoUser.Object.MainTableInfo.ControlInfo.TableFormInfo, CFormDisplayType.AsModelessSingleInstance);
         }
 
         #region Language

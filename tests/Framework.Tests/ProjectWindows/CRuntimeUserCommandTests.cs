@@ -9,8 +9,8 @@ namespace Framework.Tests.ProjectWindows
 	using Xunit;
 
 	/// <summary>
-	/// The runtime's jobs that choose records in the record chooser (a dialog over the main form): the user-group and
-	/// role commands of the example's Users menu folder (anna's groups removed, added, removed and set again; the
+	/// A demo user signed up from the log-in form; the runtime's jobs that choose records in the record chooser (a
+	/// dialog over the main form): the user-group and role commands of the example's Users menu folder (anna's groups removed, added, removed and set again; the
 	/// example's role given to her and its owners listed), all sessions ended from the active users' list; the company
 	/// and period chosen at the log-in and again from the File menu.
 	/// </summary>
@@ -59,34 +59,62 @@ namespace Framework.Tests.ProjectWindows
 		private const string AnnasGroups = "SELECT COUNT(*) FROM ProjectDesigner_User.UserGroupUsers WHERE ProjectID = 2 AND UserID = 2";
 
 		[Fact]
-		public void UserGroupsAreRemovedAddedAndSetThroughTheChooserAndAllSessionsEnd()
+		public void DemoUserSignsUpAndUserGroupsAndRolesAreChosenInTheChooserAndAllSessionsEnd()
 		{
-			using( var Runtime = new CRuntime() )
+			try
 			{
-				Assert.Null( Runtime.LogIn( "admin", "admin" ) );
-				Runtime.OpenMenuItem( "Users" );
-				foreach( string Command in new[] { "RemoveUserGroups", "AddUserGroups", "RemoveUserGroups", "SetUserGroups" } )
+				using( var Runtime = new CRuntime() )
 				{
-					int Count = Runtime.Messages.Length;
-					StartPartCommand( Runtime, "Users", Command, "UserName", "anna" );
-					Choose( Runtime, "GroupName", "Sales staff" );
+					// The log-in form's sign-up: the demo user's form, filled in and its command run, makes the user in the
+					// project's users (with no mail server, the mail to him is only logged).
+					Assert.True( Runtime.Invoke( ( MainForm, Name ) =>
+					{
+						CLogInForm LogInForm = Application.OpenForms.OfType<CLogInForm>().First( F => F.Visible );
+						LogInForm.BeginInvoke( new Action( () => LogInForm.SignUpButtonClickHandler( LogInForm.btnSignUp, EventArgs.Empty ) ) );
+						return LogInForm.btnSignUp.Visible;
+					}, "" ) );
+					Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( ( MainForm, Values ) =>
+					{
+						CPartForm Form = Application.OpenForms.OfType<CPartForm>().FirstOrDefault( F => F.Visible && F.Part.PartInfo.Name == "DemoUser" );
+						if( Form == null )
+							return false;
+						foreach( string Field in new[] { "UserName", "Password", "PasswordConfirmation", "Name", "EMail" } )
+							Form.Part.ActiveRowView[ Field ] = Field == "EMail" ? Values[ 0 ] + "@localhost" : Values[ Field.StartsWith( "Password" ) ? 1 : 0 ];
+						Form.Part.ActiveRowView.EndEdit();
+						Form.OpenItem( Form.Part.PartInfo.Commands[ "CreateDemoUser" ] );
+						return true;
+					}, new[] { "demo", "demo1234" } ) ) );
+					Assert.Equal( 1L, Query( "SELECT COUNT(*) FROM ProjectDesigner_User.Users WHERE ProjectID = 2 AND UserName = 'demo'" ) );
+
+					Assert.Null( Runtime.LogIn( "admin", "admin" ) );
+					Runtime.OpenMenuItem( "Users" );
+					foreach( string Command in new[] { "RemoveUserGroups", "AddUserGroups", "RemoveUserGroups", "SetUserGroups" } )
+					{
+						int Count = Runtime.Messages.Length;
+						StartPartCommand( Runtime, "Users", Command, "UserName", "anna" );
+						Choose( Runtime, "GroupName", "Sales staff" );
+						Choose( Runtime, "UserName", "anna" );
+						Assert.True( Runtime.WaitUntil( () => Runtime.Messages.Length > Count ) );
+						Assert.Equal( Command == "RemoveUserGroups" ? 0L : 1L, Query( AnnasGroups ) );
+					}
+
+					// The example's role given to anna; she is listed as its owner.
+					StartPartCommand( Runtime, "Users", "AddUserRoles", "UserName", "anna" );
+					Choose( Runtime, "RoleName", "SalesManager" );
 					Choose( Runtime, "UserName", "anna" );
-					Assert.True( Runtime.WaitUntil( () => Runtime.Messages.Length > Count ) );
-					Assert.Equal( Command == "RemoveUserGroups" ? 0L : 1L, Query( AnnasGroups ) );
+					Assert.True( Runtime.WaitUntil( () => Query( "SELECT COUNT(*) FROM ProjectDesigner_User.UserRoles WHERE ProjectID = 2 AND UserID = 2 AND RoleID = 1" ) == 1 ) );
+					StartPartCommand( Runtime, "Users", "ListRoleOwnerUsers", "UserName", "anna" );
+					Choose( Runtime, "RoleName", "SalesManager" );
+					Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => Application.OpenForms.OfType<CRecordListForm>().Any( F => !F.Modal && F.RecordList.ObjectInfo.Name == "Users" && F.RecordList.ActiveCount == 1 && (string)F.RecordList.ActiveRowView[ "UserName" ] == "anna" ) ) ), string.Join( Environment.NewLine, Runtime.Messages ) );
+
+					Runtime.OpenMenuItem( "ActiveUsers" );
+					StartPartCommand( Runtime, "ActiveUsers", "EndAllSessions", "", "" );
+					Assert.True( Runtime.WaitUntil( () => Query( "SELECT COUNT(*) FROM ProjectDesigner_User.ActiveUsers WHERE ProjectID = 2 AND SessionEnded = 0" ) == 0 ) );
 				}
-
-				// The example's role given to anna; she is listed as its owner.
-				StartPartCommand( Runtime, "Users", "AddUserRoles", "UserName", "anna" );
-				Choose( Runtime, "RoleName", "SalesManager" );
-				Choose( Runtime, "UserName", "anna" );
-				Assert.True( Runtime.WaitUntil( () => Query( "SELECT COUNT(*) FROM ProjectDesigner_User.UserRoles WHERE ProjectID = 2 AND UserID = 2 AND RoleID = 1" ) == 1 ) );
-				StartPartCommand( Runtime, "Users", "ListRoleOwnerUsers", "UserName", "anna" );
-				Choose( Runtime, "RoleName", "SalesManager" );
-				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => Application.OpenForms.OfType<CRecordListForm>().Any( F => !F.Modal && F.RecordList.ObjectInfo.Name == "Users" && F.RecordList.ActiveCount == 1 && (string)F.RecordList.ActiveRowView[ "UserName" ] == "anna" ) ) ), string.Join( Environment.NewLine, Runtime.Messages ) );
-
-				Runtime.OpenMenuItem( "ActiveUsers" );
-				StartPartCommand( Runtime, "ActiveUsers", "EndAllSessions", "", "" );
-				Assert.True( Runtime.WaitUntil( () => Query( "SELECT COUNT(*) FROM ProjectDesigner_User.ActiveUsers WHERE ProjectID = 2 AND SessionEnded = 0" ) == 0 ) );
+			}
+			finally
+			{
+				Query( "DELETE FROM ProjectDesigner_User.Users WHERE ProjectID = 2 AND UserName = 'demo'" );
 			}
 		}
 

@@ -38,14 +38,14 @@ namespace Framework.Tests.ProjectWindows
 				Setup.Dispose();
 				throw new InvalidOperationException( Messages );
 			}
-			// The setup's project import leaves the projects' users out: their rows of the shipped designer database file, as given.
+			// The setup's project import leaves the projects' users (and companies and periods) out: their rows of the shipped designer database file, as given.
 			if( CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner_User.Users WHERE ProjectID = 1" ) == 0 )
 				using( var File = new System.Data.SQLite.SQLiteConnection( "Data Source=" + System.IO.Path.Combine( AppDomain.CurrentDomain.BaseDirectory, "ProjectDesigner.db" ) ) )
 				using( DbConnection Server = CMySqlTestServer.CreateConnectionInfo().CreateConnection() )
 				{
 					File.Open();
 					Server.Open();
-					foreach( string Table in new[] { "Settings", "UserGroups", "Users", "UserGroupUsers" } )
+					foreach( string Table in new[] { "Settings", "UserGroups", "Users", "UserGroupUsers", "Companies", "Periods" } )
 					{
 						var Rows = new DataTable();
 						new System.Data.SQLite.SQLiteDataAdapter( "SELECT * FROM " + Table + " WHERE ProjectID IN (1, 2)", File ).Fill( Rows );

@@ -219,7 +219,7 @@ namespace Framework.Project.Windows
 		{
 			using (CChooseObjectForm Form = new CChooseObjectForm(PartInfo, FormInfo, SelectedObjects, FormType))
 			{
-				if (Helper.ShowForm(Form) == DialogResult.OK)
+				if (Helper.ShowForm(Form, CFormDisplayType.Modal) == DialogResult.OK)
 					return Form.SelectedObjects;
 				else
 					return null;

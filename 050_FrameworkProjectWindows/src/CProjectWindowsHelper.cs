@@ -504,7 +504,7 @@ namespace Framework.Project.Windows
 
                 // The selected rows are read before the using block disposes the form. Every
                 // result other than OK returns null, and callers have to handle null.
-                if (ShowForm(RecordListForm, Owner) == DialogResult.OK)
+                if (ShowForm(RecordListForm, Owner, CFormDisplayType.Modal) == DialogResult.OK)
                     return RecordListForm.SelectedRows;
             }
 

@@ -47,7 +47,8 @@ namespace DevExpress.XtraGrid
 			grid.RowHeightInfoNeeded += ( s, e ) => { GridView v = mainView as GridView; if( v != null ) e.Height = v.GetCustomRowHeight( e.RowIndex, v.RowHeight > 0 ? v.RowHeight : e.Height ); };
 			grid.CurrentCellChanged += ( s, e ) => { if( !syncing && DisplayedView != null && grid.CurrentCell != null ) DisplayedView.FocusFromDisplay( grid.CurrentCell.RowIndex, DisplayedView.ColumnOfGridColumn( grid.Columns[ grid.CurrentCell.ColumnIndex ] ) ); };
 			grid.CellBeginEdit += ( s, e ) => { ColumnView v = DisplayedView; if( v != null ) e.Cancel = !v.CanShowEditor( v.ColumnOfGridColumn( grid.Columns[ e.ColumnIndex ] ) ); };
-			grid.SelectionChanged += ( s, e ) => { if( !syncing ) DisplayedView?.SelectionFromDisplay(); };
+			// A grid being disposed clears its selection: that is no change to report.
+			grid.SelectionChanged += ( s, e ) => { if( !syncing && !Disposing ) DisplayedView?.SelectionFromDisplay(); };
 			grid.KeyDown += ( s, e ) => { OnKeyDown( e ); DisplayedView?.RaiseKeyDown( e ); };
 			grid.KeyPress += ( s, e ) => { OnKeyPress( e ); DisplayedView?.RaiseKeyPress( e ); };
 			grid.MouseDown += ( s, e ) => { OnMouseDown( e ); DisplayedView?.RaiseMouseDown( e ); };

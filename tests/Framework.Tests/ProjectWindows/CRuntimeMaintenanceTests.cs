@@ -1,0 +1,182 @@
+namespace Framework.Tests.ProjectWindows
+{
+	using System;
+	using System.Data;
+	using System.Data.Common;
+	using System.Diagnostics;
+	using System.IO;
+	using System.Linq;
+	using System.Threading;
+	using System.Windows.Forms;
+	using DevExpress.XtraBars;
+	using Framework.Project.Common;
+	using Framework.Project.Info;
+	using Framework.Project.Windows;
+	using Framework.Tests.Data;
+	using Framework.Tests.Setup;
+	using Xunit;
+
+	/// <summary>
+	/// The runtime's batch jobs on a record list, its data folders and its maintenance items, on the example
+	/// project (Sales), through the program's own menu, forms and handlers.
+	/// </summary>
+	[Collection( "Runtime" )]
+	public class CRuntimeMaintenanceTests
+	{
+		public CRuntimeMaintenanceTests()
+		{
+			using( DbConnection Server = CMySqlTestServer.CreateConnectionInfo().CreateConnection() )
+			{
+				Server.Open();
+				CMySqlTestServer.Execute( Server, "DELETE FROM Sales.Customers" );
+				foreach( string[] Customer in new[] { new[] { "Ada Stores", "Leeds" }, new[] { "Brook Ltd", "York" }, new[] { "Cole & Co", "Bath" } } )
+					CMySqlTestServer.Execute( Server, "INSERT INTO Sales.Customers (CustomerName, City) VALUES (@p0, @p1)", Customer[ 0 ], Customer[ 1 ] );
+			}
+		}
+
+		private static bool WaitUntil( Func<bool> Condition )
+		{
+			var Watch = Stopwatch.StartNew();
+			while( !Condition() )
+			{
+				if( Watch.Elapsed > CRuntime.Timeout )
+					return false;
+				Thread.Sleep( 200 );
+			}
+			return true;
+		}
+
+		/// <summary>
+		/// In the program's domain: answers the choosers the next job shows as a user does: in the object chooser the
+		/// field is ticked, in a record list shown to choose records every row is selected, then OK; in the batch change
+		/// list the field of the first row takes the value, then Save and close.
+		/// </summary>
+		public static bool AnswerChoosers( CMainForm MainForm, string[] FieldAndValue )
+		{
+			var Answerer = new System.Windows.Forms.Timer { Interval = 300 };
+			Answerer.Tick += ( sender, e ) =>
+			{
+				foreach( Form Dialog in Application.OpenForms.Cast<Form>().Where( F => F.Modal && F.Visible ).ToArray() )
+					if( Dialog is CChooseObjectForm Chooser )
+					{
+						var Node = FindNode( Chooser.tlObjects.Nodes, FieldAndValue[ 0 ] );
+						Node.Checked = true;
+						Chooser.tlObjects.FocusedNode = Node;
+						Chooser.EnableOkButton();
+						Chooser.btnOk.PerformClick();
+					}
+					else if( Dialog is CRecordListForm Change && Change.BarManager.Items[ CPartRecordListForm.BatchChangeSaveChangesAndCloseButtonName ] != null && Change.ColumnView?.RowCount > 0 )
+					{
+						Answerer.Dispose();
+						Change.ColumnView.SetRowCellValue( 0, FieldAndValue[ 0 ], FieldAndValue[ 1 ] );
+						Change.BarManager.Items[ CPartRecordListForm.BatchChangeSaveChangesAndCloseButtonName ].PerformClick();
+					}
+					else if( Dialog is CRecordListForm List && List.ColumnView != null && List.ColumnView.RowCount > 0 )
+					{
+						// OK is refused while the list still loads: tried again on the next tick.
+						List.ColumnView.SelectAll();
+						if( List.Choose() && !List.Visible )
+							Answerer.Dispose();
+					}
+			};
+			Answerer.Start();
+			return true;
+		}
+
+		private static DevExpress.XtraTreeList.Nodes.TreeListNode FindNode( DevExpress.XtraTreeList.Nodes.TreeListNodes Nodes, string FieldName )
+		{
+			foreach( DevExpress.XtraTreeList.Nodes.TreeListNode Node in Nodes )
+			{
+				DevExpress.XtraTreeList.Nodes.TreeListNode Found = ( Node.Tag as CFieldInfo )?.Name == FieldName ? Node : FindNode( Node.Nodes, FieldName );
+				if( Found != null )
+					return Found;
+			}
+			return null;
+		}
+
+		private static void ClickRecordListItem( CRuntime Runtime, string Item )
+		{
+			Runtime.Invoke( ( MainForm, Name ) =>
+			{
+				CPartRecordListForm Form = Application.OpenForms.OfType<CPartRecordListForm>().First();
+				var BarItem = (BarItem)typeof( CModifiableRecordListForm ).GetField( Name ).GetValue( Form );
+				if( BarItem.Visibility != BarItemVisibility.Always || !BarItem.Enabled )
+					throw new InvalidOperationException( Name + " is not offered" );
+				BarItem.PerformClick();
+				return true;
+			}, Item );
+		}
+
+		[Fact]
+		public void RecordListBatchCopiesAndBatchChangesTheCustomersCity()
+		{
+			using( var Runtime = new CRuntime() )
+			{
+				Assert.Null( Runtime.LogIn( "admin", "admin" ) );
+				Runtime.OpenMenuItem( "Customers" );
+				Assert.True( WaitUntil( () => Runtime.Invoke( MainForm => Application.OpenForms.OfType<CPartRecordListForm>().FirstOrDefault()?.ColumnView?.RowCount == 3 ) ), string.Join( ", ", Runtime.OpenForms ) );
+
+				// Batch copy from Ada Stores: its city, chosen in the object chooser, goes to the customers chosen next.
+				Runtime.Invoke( MainForm =>
+				{
+					var View = Application.OpenForms.OfType<CPartRecordListForm>().First().ColumnView;
+					View.FocusedRowHandle = Enumerable.Range( 0, View.RowCount ).First( H => (string)View.GetDataRow( H )[ "CustomerName" ] == "Ada Stores" );
+					return true;
+				} );
+				Runtime.Invoke( AnswerChoosers, new[] { "City" } );
+				ClickRecordListItem( Runtime, "bbiBatchCopy" );
+				Assert.Equal( 3L, CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM Sales.Customers WHERE City = 'Leeds'" ) );
+
+				// Batch change: the customers' list with their changeable city; the first one's is changed and saved.
+				Runtime.Invoke( AnswerChoosers, new[] { "City", "Hull" } );
+				ClickRecordListItem( Runtime, "bbiBatchChange" );
+				Assert.Equal( 1L, CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM Sales.Customers WHERE City = 'Hull'" ) );
+			}
+		}
+
+		[Fact]
+		public void DataFolderFilesAreImportedAndMergedByTheMainFormsTimer()
+		{
+			string Folder = Path.Combine( Path.GetTempPath(), "framework_data_" + Guid.NewGuid().ToString( "N" ).Substring( 0, 12 ) );
+			try
+			{
+				using( var Runtime = new CRuntime() )
+				{
+					Assert.Null( Runtime.LogIn( "admin", "admin" ) );
+					// A user's files: Brook Ltd as exported, to import (a new record); Ada Stores exported with a new city, to merge
+					// onto its record. Then the local settings name the folders.
+					Runtime.Invoke( ( MainForm, Arguments ) =>
+					{
+						CPartInfo Customers = MainForm.ProjectAdapter.ProjectInfo.Parts[ "Customers", true ];
+						foreach( string Name in new[] { "Brook Ltd", "Ada Stores" } )
+							using( var Part = Framework.Project.Client.CClientPart.Create( MainForm.ProjectAdapter, Customers ) )
+							{
+								Part.LoadRecords( new CConditionInfo( Customers.MainTableInfo.Fields, new CConditionItemInfo( Customers.MainTableInfo[ "CustomerName" ], Name ) ) );
+								string Directory = Path.Combine( Arguments, Name == "Ada Stores" ? "Merge" : "Import" );
+								System.IO.Directory.CreateDirectory( Directory );
+								if( Name == "Ada Stores" )
+								{
+									Part.MainTable.ActiveRowView[ "City" ] = "Hull";
+									Part.MainTable.ActiveRowView.EndEdit();
+								}
+								Part.Export( Path.Combine( Directory, Name + ".xml" ) );
+							}
+						CLocalSettings.Default.AutomaticDataImportDirectory = Path.Combine( Arguments, "Import" );
+						CLocalSettings.Default.AutomaticDataMergeDirectory = Path.Combine( Arguments, "Merge" );
+						return true;
+					}, Folder );
+
+					Assert.True( WaitUntil( () => Directory.GetFiles( Folder, "*.xml", SearchOption.AllDirectories ).All( F => Path.GetFileName( Path.GetDirectoryName( F ) ) == "Imported" || Path.GetFileName( Path.GetDirectoryName( F ) ) == "Merged" ) ),
+						string.Join( ", ", Directory.GetFiles( Folder, "*.xml", SearchOption.AllDirectories ) ) + string.Join( Environment.NewLine, Runtime.Messages ) );
+				}
+				Assert.Equal( 2L, CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM Sales.Customers WHERE CustomerName = 'Brook Ltd'" ) );
+				Assert.Equal( 1L, CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM Sales.Customers WHERE CustomerName = 'Ada Stores' AND City = 'Hull'" ) );
+			}
+			finally
+			{
+				if( Directory.Exists( Folder ) )
+					Directory.Delete( Folder, true );
+			}
+		}
+	}
+}

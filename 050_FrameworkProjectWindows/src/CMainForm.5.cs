@@ -424,7 +424,7 @@ namespace Framework.Project.Windows
                                         // The existing record is loaded first so the merge applies
                                         // on top of it; without a key the merge starts from an
                                         // empty record.
-                                        part.LoadRecord(Key);
+                                        part.LoadRecord(partInfo.MainTableInfo.KeyFieldInfo, Key);
                                     }
                                     part.Merge(fileName, CDataTransferFileType.Xml, true, true);
                                 }

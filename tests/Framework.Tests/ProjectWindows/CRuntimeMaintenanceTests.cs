@@ -178,5 +178,36 @@ namespace Framework.Tests.ProjectWindows
 					Directory.Delete( Folder, true );
 			}
 		}
+
+		[Fact]
+		public void MainFormsMaintenanceItemsHelpAndCorrectSequenceIDsRun()
+		{
+			using( var Runtime = new CRuntime() )
+			{
+				Assert.Null( Runtime.LogIn( "admin", "admin" ) );
+				// Full screen hides the frame; clicked again, it is back.
+				Assert.Equal( "None Sizable", Runtime.Invoke( MainForm => { MainForm.bciFullScreen.PerformClick(); string Full = MainForm.FormBorderStyle.ToString(); MainForm.bciFullScreen.PerformClick(); return Full + " " + MainForm.FormBorderStyle; } ) );
+				// Delete cache files asks, deletes and says so.
+				Runtime.Invoke( MainForm => { MainForm.bbiDeleteCacheFiles.PerformClick(); return true; } );
+				Assert.Contains( "Cache Files Successfully Deleted", Runtime.Messages );
+				// Help shows the help panel; its contents' entry opens in the help viewer.
+				Assert.Equal( "Help - Sales", Runtime.Invoke( MainForm =>
+				{
+					MainForm.bbiHelp.PerformClick();
+					var Contents = Descendants( MainForm.pnlHelp ).OfType<DevExpress.XtraTreeList.TreeList>().First();
+					Contents.FocusedNode = Contents.Nodes[ 0 ];
+					Framework.Project.Info.CDefaultInstanceObject<CProjectWindowsHelper>.Default.HelpTreeListDoubleClickHandler( Contents, EventArgs.Empty );
+					return Application.OpenForms.OfType<CHelpViewerForm>().Single().Text;
+				} ) );
+				// Tools, Correct sequence IDs.
+				Runtime.OpenMenuItem( "CorrectSequenceIDs" );
+				Assert.Contains( "Sequence IDs Corrected", Runtime.Messages );
+			}
+		}
+
+		private static System.Collections.Generic.IEnumerable<Control> Descendants( Control Parent )
+		{
+			return Parent.Controls.Cast<Control>().SelectMany( C => new[] { C }.Concat( Descendants( C ) ) );
+		}
 	}
 }

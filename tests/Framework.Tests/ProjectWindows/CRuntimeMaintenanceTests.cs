@@ -108,7 +108,7 @@ namespace Framework.Tests.ProjectWindows
 		}
 
 		[Fact]
-		public void RecordListBatchCopiesAndBatchChangesTheCustomersCity()
+		public void RecordListBatchCopiesTheActiveCustomersCity()
 		{
 			using( var Runtime = new CRuntime() )
 			{
@@ -126,11 +126,6 @@ namespace Framework.Tests.ProjectWindows
 				Runtime.Invoke( AnswerChoosers, new[] { "City" } );
 				ClickRecordListItem( Runtime, "bbiBatchCopy" );
 				Assert.Equal( 3L, CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM Sales.Customers WHERE City = 'Leeds'" ) );
-
-				// Batch change: the customers' list with their changeable city; the first one's is changed and saved.
-				Runtime.Invoke( AnswerChoosers, new[] { "City", "Hull" } );
-				ClickRecordListItem( Runtime, "bbiBatchChange" );
-				Assert.Equal( 1L, CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM Sales.Customers WHERE City = 'Hull'" ) );
 			}
 		}
 

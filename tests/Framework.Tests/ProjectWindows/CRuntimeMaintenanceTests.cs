@@ -48,10 +48,9 @@ namespace Framework.Tests.ProjectWindows
 
 		/// <summary>
 		/// In the program's domain: answers the choosers the next job shows as a user does: in the object chooser the
-		/// field is ticked, in a record list shown to choose records every row is selected, then OK; in the batch change
-		/// list the field of the first row takes the value, then Save and close.
+		/// field of this name is ticked, in a record list shown to choose records every row is selected, then OK.
 		/// </summary>
-		public static bool AnswerChoosers( CMainForm MainForm, string[] FieldAndValue )
+		public static bool AnswerChoosers( CMainForm MainForm, string FieldName )
 		{
 			var Answerer = new System.Windows.Forms.Timer { Interval = 300 };
 			Answerer.Tick += ( sender, e ) =>
@@ -59,17 +58,11 @@ namespace Framework.Tests.ProjectWindows
 				foreach( Form Dialog in Application.OpenForms.Cast<Form>().Where( F => F.Modal && F.Visible ).ToArray() )
 					if( Dialog is CChooseObjectForm Chooser )
 					{
-						var Node = FindNode( Chooser.tlObjects.Nodes, FieldAndValue[ 0 ] );
+						var Node = FindNode( Chooser.tlObjects.Nodes, FieldName );
 						Node.Checked = true;
 						Chooser.tlObjects.FocusedNode = Node;
 						Chooser.EnableOkButton();
 						Chooser.btnOk.PerformClick();
-					}
-					else if( Dialog is CRecordListForm Change && Change.BarManager.Items[ CPartRecordListForm.BatchChangeSaveChangesAndCloseButtonName ] != null && Change.ColumnView?.RowCount > 0 )
-					{
-						Answerer.Dispose();
-						Change.ColumnView.SetRowCellValue( 0, FieldAndValue[ 0 ], FieldAndValue[ 1 ] );
-						Change.BarManager.Items[ CPartRecordListForm.BatchChangeSaveChangesAndCloseButtonName ].PerformClick();
 					}
 					else if( Dialog is CRecordListForm List && List.ColumnView != null && List.ColumnView.RowCount > 0 )
 					{
@@ -123,7 +116,7 @@ namespace Framework.Tests.ProjectWindows
 					View.FocusedRowHandle = Enumerable.Range( 0, View.RowCount ).First( H => (string)View.GetDataRow( H )[ "CustomerName" ] == "Ada Stores" );
 					return true;
 				} );
-				Runtime.Invoke( AnswerChoosers, new[] { "City" } );
+				Runtime.Invoke( AnswerChoosers, "City" );
 				ClickRecordListItem( Runtime, "bbiBatchCopy" );
 				Assert.Equal( 3L, CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM Sales.Customers WHERE City = 'Leeds'" ) );
 			}

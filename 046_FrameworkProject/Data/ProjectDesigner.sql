@@ -499,3 +499,8 @@ INSERT INTO "PartCommands" ("ProjectID", "PartID", "SeqID", "CommandID", "Comman
 (1, 97, 1, 1, 'CreateDemoUser', 'Create demo user', 2, 2, 1, 'DemoUser', 2, 'FrameworkProjectWindows', 'Framework.Project.Windows.CCreateDemoUserCommand',
   4, 'FrameworkProjectAdapterNative', 'Framework.Project.Adapter.Native.CCreateDemoUserCommand');
 UPDATE "Settings" SET "AllowDemoUserSignUp" = 1, "ReferenceDemoUserID" = 2 WHERE "ProjectID" = 2;
+
+-- rtmisc: the designer project's images that the object chooser of a batch copy shows (Table, shape_group, Data, Field),
+-- and the customers' city offered to batch change and batch copy
+INSERT INTO "Images" ("ProjectID", "SeqID", "ImageID", "ImageName", "Image", "Width", "Height", "Size") VALUES (1, 1, 1, 'Table', X'89504e470d0a1a0a0000000d49484452000000100000001008000000003a98a0bd000000114944415418d363ac6340054c0c235a00009772009e0a8e01eb0000000049454e44ae426082', 16, 16, 74), (1, 2, 2, 'shape_group', X'89504e470d0a1a0a0000000d49484452000000100000001008000000003a98a0bd000000114944415418d363ac6340054c0c235a00009772009e0a8e01eb0000000049454e44ae426082', 16, 16, 74), (1, 3, 3, 'Data', X'89504e470d0a1a0a0000000d49484452000000100000001008000000003a98a0bd000000114944415418d363ac6340054c0c235a00009772009e0a8e01eb0000000049454e44ae426082', 16, 16, 74), (1, 4, 4, 'Field', X'89504e470d0a1a0a0000000d49484452000000100000001008000000003a98a0bd000000114944415418d363ac6340054c0c235a00009772009e0a8e01eb0000000049454e44ae426082', 16, 16, 74);
+UPDATE "Fields" SET "BatchChangeable" = 1 WHERE "ProjectID" = 2 AND "TableID" = 1 AND "FieldName" = 'City';

@@ -207,13 +207,17 @@ namespace Framework.Messenger
             if (e.Valid)
             {
                 // An existing session with the same ID is replaced: its socket is closed and
-                // removed before the new user is added.
+                // removed before the new user is added (unless it is this connection, whose user
+                // authenticates again, e.g. named after the program's log-in).
                 CUser LUser2 = Items[e.User.ID, false];
                 if (LUser2 != null)
                 {
-                    if (LUser2.TcpClient.Connected)
-                        LUser2.TcpClient.Close();
-                    TcpServer.Clients.Remove(LUser2.TcpClient);
+                    if (LUser2.TcpClient != LTcpClient)
+                    {
+                        if (LUser2.TcpClient.Connected)
+                            LUser2.TcpClient.Close();
+                        TcpServer.Clients.Remove(LUser2.TcpClient);
+                    }
 
                     Items.Remove(e.User.ID);
                 }

@@ -88,6 +88,9 @@ namespace Framework.Messenger.Windows.Client
                     FMessengerClient.UserManager.LogInRequest += UserManager_LogInRequest;
                     FMessengerClient.UserManager.LogOutRequest += UserManager_LogOutRequest;
                     FMessengerClient.UserManager.LoggedOut += UserManager_LogOut;
+                    // The users the client already knows (it may have signed in before the control was made).
+                    foreach (CUser User in FMessengerClient.UserManager.Items.ToArray())
+                        AddUserNode(User);
                 }
                 MessageManagerWindows.MessageManager = FMessengerClient?.MessageManager;
                 DataTransferManagerWindows.DataTransferManager = FMessengerClient?.DataTransferManager;

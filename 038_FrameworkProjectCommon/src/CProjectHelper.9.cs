@@ -115,7 +115,12 @@ namespace Framework.Project.Common
             // password, which puts both parts in one credential string.
             MessengerClient.UserManager.Password = CMessengerHelper.DefaultPassword + "\t" + ProjectAdapter.UserInfo.Password;
 
-            CheckMessengerClientConnection();
+            // On a live connection the named user authenticates again (the server keeps the user it
+            // authenticated before); else it connects.
+            if (MessengerClient.TcpClient.Connected)
+                MessengerClient.UserManager.ReAuthenticate();
+            else
+                CheckMessengerClientConnection();
         }
 
         /// <summary>

@@ -3,10 +3,15 @@ namespace Framework.Tests.ProjectWindows
 	using System;
 	using System.Diagnostics;
 	using System.Linq;
+	using System.Reflection;
 	using System.Threading;
 	using System.Windows.Forms;
+	using DevExpress.XtraBars;
+	using DevExpress.XtraTreeList;
+	using DevExpress.XtraTreeList.Nodes;
 	using Framework.Messenger;
-	using Framework.Project.Common;
+	using Framework.Messenger.Windows;
+	using Framework.Messenger.Windows.Client;
 	using Framework.Project.Windows;
 	using Xunit;
 
@@ -42,11 +47,32 @@ namespace Framework.Tests.ProjectWindows
 					using( var Anna = new CRuntime() )
 					{
 						Assert.Null( Anna.LogIn( "anna", "anna" ) );
-						Func<CMainForm, string> Users = MainForm => MainForm.MessengerControl == null ? "no control" : string.Join( ",", ( (DevExpress.XtraTreeList.TreeList)MainForm.MessengerControl.Controls.Find( "tlUsers", true )[ 0 ] ).Nodes.Cast<DevExpress.XtraTreeList.Nodes.TreeListNode>().Select( N => ( (CUser)N.Tag ).Name ) );
-						bool Seen = WaitUntil( () => Admin.Invoke( Users ) == "anna" && Anna.Invoke( Users ) == "admin" );
-						string Server = string.Join( ",", Runner.MessengerServer.UserManager.Items.Select( U => U.Name + ( U.Hidden ? "(h)" : "" ) ) );
-						if( Environment.GetEnvironmentVariable( "RTMSG_PAUSE" ) != null ) Thread.Sleep( 30000 );
-						Assert.True( Seen, "server: " + Server + " admin: " + Admin.Invoke( Users ) + " anna: " + Anna.Invoke( Users ) );
+						// Each finds the other in its messenger panel, which its tab on the main form's right edge slides out.
+						Func<CMainForm, string> Users = MainForm => string.Join( ",", ( (TreeList)MainForm.MessengerControl.Controls.Find( "tlUsers", true )[ 0 ] ).Nodes.Cast<TreeListNode>().Select( Node => ( (CUser)Node.Tag ).Name ) );
+						Func<CMainForm, bool> ShowPanel = MainForm =>
+						{
+							MainForm.pnlRight.Controls.OfType<ToolStrip>().Single().Items[ "pnlMessenger" ].PerformClick();
+							return MainForm.pnlMessenger.Visible && MainForm.pnlRight_Container.Visible;
+						};
+						Assert.True( WaitUntil( () => Admin.Invoke( Users ) == "anna" && Anna.Invoke( Users ) == "admin" ), Admin.Invoke( Users ) + " / " + Anna.Invoke( Users ) );
+						Assert.True( Admin.Invoke( ShowPanel ) );
+						Assert.True( Anna.Invoke( ShowPanel ) );
+
+						// Admin opens the chat with anna from the list's menu and sends a line; anna's chat window with admin shows it.
+						Admin.Invoke( ( MainForm, Line ) =>
+						{
+							var List = (TreeList)MainForm.MessengerControl.Controls.Find( "tlUsers", true )[ 0 ];
+							List.FocusedNode = List.Nodes[ 0 ];
+							( (BarButtonItem)typeof( CMessengerControl ).GetField( "bbiChat", BindingFlags.Instance | BindingFlags.NonPublic ).GetValue( MainForm.MessengerControl ) ).PerformClick();
+							CChatForm Chat = MainForm.MessengerControl.MessageManagerWindows.GetChatForm( ( (CUser)List.FocusedNode.Tag ).ID );
+							Chat.Chat.Controls.Find( "txtMessage", true )[ 0 ].Text = Line;
+							Chat.Chat.btnSend.PerformClick();
+							return true;
+						}, "Hello anna" );
+						Func<CMainForm, string> Chats = MainForm => string.Join( "|", MainForm.MessengerControl.MessageManagerWindows.Items.ToArray().Select( Chat => Chat.Text + ":" + Chat.Chat.txtMessages.Text ) );
+						Assert.True( WaitUntil( () => Anna.Invoke( Chats ).Contains( "Hello anna" ) ), Anna.Invoke( Chats ) );
+						Assert.Contains( "admin", Anna.Invoke( Chats ) );
+						if( Environment.GetEnvironmentVariable( "RTMSG_PAUSE" ) != null ) Thread.Sleep( 40000 );
 					}
 				}
 			}

@@ -162,6 +162,7 @@ namespace DevExpress.XtraBars.Docking
 				}
 				panel.ApplyDock();
 			}
+			foreach( AutoHideContainer container in AutoHideContainers ) container.Arrange( this );
 		}
 	}
 
@@ -317,8 +318,55 @@ namespace DevExpress.XtraBars.Docking
 		public ControlContainer() { Dock = DockStyle.Fill; }
 	}
 
-	/// <summary>The strip at a form edge that holds auto-hidden panels.</summary>
+	/// <summary>
+	/// The strip at a form edge that holds auto-hidden panels: a tab for each shown panel (each page of a tabbed
+	/// panel); clicking a tab slides its panel out beside the strip, clicking it again hides the panel.
+	/// </summary>
 	public class AutoHideContainer : Panel
 	{
+		readonly ToolStrip tabs = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden, LayoutStyle = ToolStripLayoutStyle.VerticalStackWithOverflow };
+
+		DockPanel Panel => Controls.OfType<DockPanel>().FirstOrDefault();
+
+		IEnumerable<DockPanel> Pages => Panel.Tabbed ? Panel.Controls.OfType<DockPanel>() : new[] { Panel };
+
+		internal void Arrange( DockManager manager )
+		{
+			if( Panel == null ) return;
+			Panel.SetManager( manager );
+			Dock = tabs.Dock = Panel.Dock == DockingStyle.Left ? DockStyle.Left : Panel.Dock == DockingStyle.Top ? DockStyle.Top : Panel.Dock == DockingStyle.Bottom ? DockStyle.Bottom : DockStyle.Right;
+			if( tabs.Parent != this ) Controls.Add( tabs );
+			foreach( DockPanel page in Pages )
+			{
+				page.VisibilityChanged -= PageVisibilityChanged;
+				page.VisibilityChanged += PageVisibilityChanged;
+			}
+			ShowTabs();
+			Slide( null );
+		}
+
+		void PageVisibilityChanged( object sender, VisibilityChangedEventArgs e ) { ShowTabs(); }
+
+		void ShowTabs()
+		{
+			tabs.Items.Clear();
+			foreach( DockPanel page in Pages.Where( p => p.Visibility != DockVisibility.Hidden ) )
+			{
+				DockPanel tabPage = page;
+				tabs.Items.Add( new ToolStripButton( page.Text, null, ( sender, e ) => Slide( Panel.Visible && Panel.ActiveChild == tabPage ? null : tabPage ) ) { Name = page.Name } );
+			}
+			Visible = tabs.Items.Count > 0;
+		}
+
+		/// <summary>Shows the panel with this page active beside the tabs, or (null) hides it.</summary>
+		void Slide( DockPanel page )
+		{
+			if( page != null && Panel.Tabbed ) Panel.ActiveChild = page;
+			Panel.Visible = page != null;
+			bool vertical = Dock == DockStyle.Left || Dock == DockStyle.Right;
+			int size = vertical ? tabs.Width : tabs.Height;
+			if( page != null ) size += vertical ? Panel.Width : Panel.Height;
+			if( vertical ) Width = size; else Height = size;
+		}
 	}
 }

@@ -7,14 +7,20 @@ namespace Framework.Tests.ProjectWindows
 	using System.Threading;
 	using System.Windows.Forms;
 	using DevExpress.XtraBars;
+	using DevExpress.XtraEditors.Controls;
 	using DevExpress.XtraTreeList;
 	using DevExpress.XtraTreeList.Nodes;
 	using Framework.Messenger;
 	using Framework.Messenger.Windows;
 	using Framework.Messenger.Windows.Client;
+	using Framework.Project.Info;
 	using Framework.Project.Windows;
 	using Xunit;
 
+	/// <summary>
+	/// The runtime's messenger panel between two users of the example project against a messenger server on this
+	/// machine, and the reports the customers' record list previews.
+	/// </summary>
 	[Collection( "Runtime" )]
 	public class CRuntimeMessengerAndReportTests
 	{
@@ -72,7 +78,6 @@ namespace Framework.Tests.ProjectWindows
 						Func<CMainForm, string> Chats = MainForm => string.Join( "|", MainForm.MessengerControl.MessageManagerWindows.Items.ToArray().Select( Chat => Chat.Text + ":" + Chat.Chat.txtMessages.Text ) );
 						Assert.True( WaitUntil( () => Anna.Invoke( Chats ).Contains( "Hello anna" ) ), Anna.Invoke( Chats ) );
 						Assert.Contains( "admin", Anna.Invoke( Chats ) );
-						if( Environment.GetEnvironmentVariable( "RTMSG_PAUSE" ) != null ) Thread.Sleep( 40000 );
 					}
 				}
 			}

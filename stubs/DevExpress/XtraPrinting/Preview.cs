@@ -5,11 +5,11 @@ namespace DevExpress.XtraPrinting.Preview
 	using System.Drawing;
 	using System.Windows.Forms;
 
-	/// <summary>The preview window of a printing system: a plain form with a PrintPreviewControl over its pages.</summary>
+	/// <summary>The preview window of a printing system: a plain form that draws its pages one below the other (no printer is needed).</summary>
 	public class PrintPreviewFormEx : Form
 	{
 		readonly PrintingSystem printingSystem;
-		readonly PrintPreviewControl preview;
+		readonly Panel preview = new Panel { Dock = DockStyle.Fill, AutoScroll = true, BackColor = Color.Gray };
 
 		public PrintPreviewFormEx() : this( new PrintingSystem() ) { }
 
@@ -19,7 +19,6 @@ namespace DevExpress.XtraPrinting.Preview
 			Text = "Preview";
 			Size = new Size( 800, 900 );
 			StartPosition = FormStartPosition.CenterScreen;
-			preview = new PrintPreviewControl { Dock = DockStyle.Fill, UseAntiAlias = true };
 			Controls.Add( preview );
 		}
 
@@ -27,7 +26,15 @@ namespace DevExpress.XtraPrinting.Preview
 
 		protected override void OnLoad( System.EventArgs e )
 		{
-			preview.Document = printingSystem.CreatePrintDocument();
+			preview.Controls.Clear();
+			int top = 10;
+			foreach( Page page in printingSystem.Pages )
+			{
+				var sheet = new Panel { BackColor = Color.White, Bounds = new Rectangle( 10, top, 700, 900 ) };
+				sheet.Paint += ( s, pe ) => PrintingSystem.DrawPage( page, pe.Graphics, new Rectangle( 40, 40, 620, 820 ) );
+				preview.Controls.Add( sheet );
+				top += sheet.Height + 10;
+			}
 			base.OnLoad( e );
 		}
 	}

@@ -86,5 +86,49 @@ namespace Framework.Tests.ProjectWindows
 				Runner.MessengerServer.Dispose();
 			}
 		}
+
+		/// <summary>
+		/// In the program's domain: chooses the report in the open record list's report box and presses its preview button;
+		/// the windows that open are named in the domain's "Preview" data and closed a moment later.
+		/// </summary>
+		public static bool PreviewReport( CMainForm MainForm, string ReportName )
+		{
+			Form[] Before = Application.OpenForms.Cast<Form>().ToArray();
+			AppDomain.CurrentDomain.SetData( "Preview", null );
+			var Closer = new System.Windows.Forms.Timer { Interval = 1000 };
+			Closer.Tick += ( sender, e ) =>
+			{
+				Form[] Shown = Application.OpenForms.Cast<Form>().Where( F => F.Visible && !Before.Contains( F ) ).ToArray();
+				Closer.Dispose();
+				AppDomain.CurrentDomain.SetData( "Preview", string.Join( ",", Shown.Select( F => F.GetType().Name ) ) );
+				foreach( Form Form in Shown )
+					Form.Close();
+			};
+			Closer.Start();
+			CPartRecordListForm List = Application.OpenForms.OfType<CPartRecordListForm>().First();
+			if( ( List.beiActiveReport.EditValue as CDataObjectReportInfo )?.Name != ReportName )
+				List.beiActiveReport.EditValue = List.cmbActiveReport.Items.Cast<ImageComboBoxItem>().Select( Item => Item.Value ).OfType<CDataObjectReportInfo>().First( Report => Report.Name == ReportName );
+			List.bbiPrintPreview.PerformClick();
+			return true;
+		}
+
+		[Fact]
+		public void CustomersRecordListPreviewsItsStandardGridSnapDashboardAndSpreadsheetReports()
+		{
+			using( var Runtime = new CRuntime() )
+			{
+				Assert.Null( Runtime.LogIn( "admin", "admin" ) );
+				Runtime.OpenMenuItem( "Customers" );
+				Assert.True( WaitUntil( () => Runtime.OpenForms.Contains( "CPartRecordListForm" ) ), string.Join( ", ", Runtime.OpenForms ) );
+				foreach( string[] Report in new[] { new[] { "CustomerCards", "PrintPreviewFormEx" }, new[] { "CustomerGrid", "CGridReportForm" }, new[] { "CustomerSnap", "CSnapViewerForm" },
+					new[] { "CustomerDashboard", "CDashboardViewerForm" }, new[] { "CustomerSheet", "PrintPreviewFormEx" } } )
+				{
+					Runtime.Invoke( PreviewReport, Report[ 0 ] );
+					Assert.True( WaitUntil( () => Runtime.Invoke( MainForm => AppDomain.CurrentDomain.GetData( "Preview" ) as string ) != null ), Report[ 0 ] );
+					Assert.Contains( Report[ 1 ], Runtime.Invoke( MainForm => AppDomain.CurrentDomain.GetData( "Preview" ) as string ).Split( ',' ) );
+				}
+				Assert.Empty( Runtime.Messages );
+			}
+		}
 	}
 }

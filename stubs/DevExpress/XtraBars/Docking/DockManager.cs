@@ -351,10 +351,7 @@ namespace DevExpress.XtraBars.Docking
 		{
 			tabs.Items.Clear();
 			foreach( DockPanel page in Pages.Where( p => p.Visibility != DockVisibility.Hidden ) )
-			{
-				DockPanel tabPage = page;
-				tabs.Items.Add( new ToolStripButton( page.Text, null, ( sender, e ) => Slide( Panel.Visible && Panel.ActiveChild == tabPage ? null : tabPage ) ) { Name = page.Name } );
-			}
+				tabs.Items.Add( new ToolStripButton( page.Text, null, ( sender, e ) => Slide( Panel.Visible && Panel.ActiveChild == page ? null : page ) ) { Name = page.Name } );
 			Visible = tabs.Items.Count > 0;
 		}
 

@@ -464,3 +464,38 @@ COMMIT;
 --     </property>
 --   </Layout>
 UPDATE "PartForms" SET "Layout" = X'c596dd4ac4301085ef7d8a121f60f1efae16740559905564d9fbee366a20ed94648ae6ed4d9a563669d944e9d6cb3267e64ce74ba64d9f72050d66674992d6026a2a5025555ed25b726e435b2a24838a64e9a2178ca957484b494c6458c9c42ebad830ba51355d6b479259c347014ded9a8d15b529af0018d6bee482566833c2ea25542880c7ca37f40bfde98c356c745b26d98eeb577dcbb9a4e1565a3de30c15c9eef867ae6438a79ddf3d8842833beee7d7f24f80e17619cdad1b9b49f20b0fa1dbe172850ccbbd1e375f3612a1a462f5104e3ec41977001ca4bff6b384fb0e9335845b7460a3682661eddb8ef1ba9a999701e9f735c43d25b13847cb2c5efb7353e684753d172cbd40668214e5d45da868edbfc0b9393d9c7751b4cb68ffc10bdcf1e776679f1cd41f5d2db4d81e9d0538d9d7ce9dcde153bae8ff64be01' WHERE "ProjectID" = 2 AND "PartID" = 1 AND "FormID" = 1;
+
+-- dsforms: a part table's form is the one its FormID names (CPartFormTableControlInfo.LoadFromRow: the table's own control
+-- reads FormID; CPartRecordListForm.CreatePartAndForm opens the main table's form): the designer's parts have form 1 over
+-- their main part table, and their main part tables name it (opening a record said "Part Main Table Form Not Assigned").
+UPDATE "PartTables" SET "FormID" = 1, "FormName" = (SELECT "PartName" FROM "Parts" P WHERE P."ProjectID" = 1 AND P."PartID" = "PartTables"."PartID")
+WHERE "ProjectID" = 1 AND "PartTableID" = (SELECT "MainPartTableID" FROM "Parts" P WHERE P."ProjectID" = 1 AND P."PartID" = "PartTables"."PartID");
+-- Its editors, as the example's form has them (faults 2 to 4 there): the designer's fields make editors of their data type's
+-- kind, its child part tables grids, its forms every item; and outside layout design a form makes only the controls its stored
+-- layout names (CPartForm.CanCreateControl), so each form's layout names the main table's editors (cntrl<Field>) and the
+-- child tables' grids (grdcntrlchldtbl<PartTable>) in its root group. Stored as the form reads it (raw deflate,
+-- CCompression.DeCompress): one stored block, 1, the length and its complement (two bytes each, low first; the bytes picked
+-- from the list of all 256), the text; a longer text first fills a block of 65535 bytes (0, the length, its complement).
+UPDATE "Fields" SET "CreateEditor" = 1, "WindowsDefaultEditor" = 1 WHERE "ProjectID" = 1;
+UPDATE "PartTables" SET "CreateGrid" = 1 WHERE "ProjectID" = 1 AND "ParentPartTableID" <> 0;
+UPDATE "PartForms" SET "DisplayType" = 2, "CreateMenu" = 1, "CreateToolbar" = 1, "CreateContextMenu" = 1, "CreateRelationedObjectsMenu" = 1,
+  "CreateRelationedObjectsToolbar" = 1, "CreateRelationedObjectsContextMenu" = 1, "CreateCommandsMenu" = 1, "CreateCommandsToolbar" = 1,
+  "CreateCommandsContextMenu" = 1, "CreateStandardButtons" = 1, "CreateStatusbar" = 1, "CreateEditors" = 1, "CreateGrid" = 1, "CreateChildTableObjects" = 1,
+  "Item_File" = 1, "Item_Edit" = 1, "Item_Appearance" = 1, "Item_Help" = 1, "Item_Toolbars" = 1, "Item_New" = 1, "Item_Save" = 1, "Item_SaveAndClose" = 1,
+  "Item_SaveAndNew" = 1, "Item_Check" = 1, "Item_CheckAndClose" = 1, "Item_Delete" = 1, "Item_Copy" = 1, "Item_Cancel" = 1, "Item_Refresh" = 1,
+  "Item_Navigation" = 1, "Item_RelationedRecords" = 1, "Item_RecordInfo" = 1, "Item_Close" = 1, "Item_Printing" = 1, "Item_Reporting" = 1,
+  "Item_CopyFrom" = 1, "Item_BatchCopy" = 1, "Item_Export" = 1, "Item_Import" = 1, "Item_ViewMode" = 1, "Item_EditMode" = 1
+WHERE "ProjectID" = 1;
+CREATE TEMP TABLE "FormLayouts" AS SELECT "PartID", CAST('<Layout><property name="Items"><property name="Item0"><property name="TypeName">LayoutGroup</property>'
+  || '<property name="Name">Root</property><property name="GroupBordersVisible">false</property></property>' || group_concat("Item", '') || '</property></Layout>' AS BLOB) "Text"
+FROM (SELECT P."PartID", '<property name="Item' || F."SeqID" || '"><property name="TypeName">LayoutControlItem</property><property name="Name">lytitmcntrl' || F."FieldName"
+    || '</property><property name="ParentName">Root</property><property name="ControlName">cntrl' || F."FieldName" || '</property></property>' "Item"
+  FROM "Parts" P JOIN "Fields" F ON F."ProjectID" = 1 AND F."TableID" = P."MainTableID" WHERE P."ProjectID" = 1
+  UNION ALL SELECT T."PartID", '<property name="Grid' || T."PartTableID" || '"><property name="TypeName">LayoutControlItem</property><property name="Name">lytitmgrdcntrlchldtbl'
+    || T."PartTableName" || '</property><property name="ParentName">Root</property><property name="ControlName">grdcntrlchldtbl' || T."PartTableName" || '</property></property>'
+  FROM "PartTables" T WHERE T."ProjectID" = 1 AND T."ParentPartTableID" <> 0)
+GROUP BY "PartID";
+UPDATE "PartForms" SET "Layout" = (SELECT CAST(CASE WHEN L."n" > 65535 THEN X'00FFFF0000' || substr(L."Text", 1, 65535) ELSE X'' END || X'01' || substr(B, L."m" % 256 + 1, 1)
+  || substr(B, L."m" / 256 + 1, 1) || substr(B, 256 - L."m" % 256, 1) || substr(B, 256 - L."m" / 256, 1) || substr(L."Text", L."n" - L."m" + 1) AS BLOB)
+  FROM (SELECT "PartID", "Text", length("Text") "n", CASE WHEN length("Text") > 65535 THEN length("Text") - 65535 ELSE length("Text") END "m" FROM "FormLayouts") L,
+  (SELECT X'000102030405060708090a0b0c0d0e0f101112131415161718191a1b1c1d1e1f202122232425262728292a2b2c2d2e2f303132333435363738393a3b3c3d3e3f404142434445464748494a4b4c4d4e4f505152535455565758595a5b5c5d5e5f606162636465666768696a6b6c6d6e6f707172737475767778797a7b7c7d7e7f808182838485868788898a8b8c8d8e8f909192939495969798999a9b9c9d9e9fa0a1a2a3a4a5a6a7a8a9aaabacadaeafb0b1b2b3b4b5b6b7b8b9babbbcbdbebfc0c1c2c3c4c5c6c7c8c9cacbcccdcecfd0d1d2d3d4d5d6d7d8d9dadbdcdddedfe0e1e2e3e4e5e6e7e8e9eaebecedeeeff0f1f2f3f4f5f6f7f8f9fafbfcfdfeff' B) WHERE L."PartID" = "PartForms"."PartID") WHERE "ProjectID" = 1;

@@ -342,9 +342,18 @@ namespace DevExpress.XtraLayout
 			get
 			{
 				var all = new BaseItemCollection();
-				all.AddRange( AllItems( root ) );
+				AddAllItems( root, all );
 				return all;
 			}
+		}
+
+		/// <summary>As AllItems, into a list without an iterator per item (forms read all items once per field).</summary>
+		private static void AddAllItems( BaseLayoutItem item, BaseItemCollection all )
+		{
+			if( item == null ) return;
+			all.Add( item );
+			if( item is LayoutGroup group ) foreach( BaseLayoutItem child in group.Items.ToArray() ) AddAllItems( child, all );
+			if( item is TabbedGroup tabbed ) foreach( LayoutGroup page in tabbed.TabPages.ToArray() ) AddAllItems( page, all );
 		}
 
 		internal IEnumerable<BaseLayoutItem> AllItems( BaseLayoutItem item )
@@ -423,14 +432,20 @@ namespace DevExpress.XtraLayout
 			{
 				int own = item.CaptionWidth( g );
 				if( own == 0 || OptionsItemText.TextAlignMode == TextAlignMode.AutoSize || item.Parent == null ) return own;
-				return item.Parent.Items.OfType<LayoutControlItem>().Where( i => i.Visible ).Select( i => i.CaptionWidth( g ) ).DefaultIfEmpty( own ).Max();
+				// A group's widest caption is measured once a layout or paint pass (measuring it for each item took minutes on large forms).
+				if( !groupCaptionWidths.TryGetValue( item.Parent, out int widest ) )
+					groupCaptionWidths[ item.Parent ] = widest = item.Parent.Items.OfType<LayoutControlItem>().Where( i => i.Visible ).Select( i => i.CaptionWidth( g ) ).DefaultIfEmpty( own ).Max();
+				return Math.Max( widest, own );
 			}
 		}
+
+		private readonly System.Collections.Generic.Dictionary<LayoutGroup, int> groupCaptionWidths = new System.Collections.Generic.Dictionary<LayoutGroup, int>();
 
 		/// <summary>Places all items again.</summary>
 		internal void Relayout()
 		{
 			if( updateCount > 0 || root == null ) return;
+			groupCaptionWidths.Clear();
 			SuspendLayout();
 			foreach( BaseLayoutItem hidden in HiddenItems ) if( hidden is LayoutControlItem item && item.Control != null ) item.Control.Visible = false;
 			int width = ClientSize.Width - ( VerticalScroll.Visible ? SystemInformation.VerticalScrollBarWidth : 0 );
@@ -450,6 +465,7 @@ namespace DevExpress.XtraLayout
 		protected override void OnPaint( PaintEventArgs e )
 		{
 			base.OnPaint( e );
+			groupCaptionWidths.Clear();
 			foreach( BaseLayoutItem item in Items )
 			{
 				if( !item.Visible || item.Bounds.Height == 0 ) continue;

@@ -3,11 +3,16 @@ namespace Framework.Tests.ProjectWindows
 	using System;
 	using System.Linq;
 	using System.Windows.Forms;
+	using Framework.Data.Sql;
+	using Framework.Project.Common;
+	using Framework.Project.Data.Schema.Windows;
 	using Framework.Project.Windows;
+	using Framework.Tests.Setup;
+	using Framework.Windows.DevExpressHelper;
 	using Xunit;
 
 	/// <summary>
-	/// The designer's record forms and its own forms, opened from its main form as a designer user opens them.
+	/// The designer's record forms, opened from its lists as a designer user opens them, and its database creator.
 	/// </summary>
 	[Collection( "Runtime" )]
 	public class CDesignerFormTests
@@ -46,6 +51,63 @@ namespace Framework.Tests.ProjectWindows
 				Assert.Equal( "CUserGroupForm", OpenRecord( Designer, "UserGroups", "GroupName", "Sales staff" ) );
 				Assert.Equal( "CSettingsForm", OpenRecord( Designer, "Settings", "ProjectID", 2 ) );
 				Assert.Empty( Designer.Messages );
+			}
+		}
+
+		/// <summary>The designer's database creator (041) makes the example project's database, here as a file database.</summary>
+		[Fact]
+		public void DatabaseCreatorMakesTheExampleDatabase()
+		{
+			string Folder = System.IO.Path.Combine( System.IO.Path.GetTempPath(), "framework_create_" + Guid.NewGuid().ToString( "N" ).Substring( 0, 12 ) );
+			System.IO.Directory.CreateDirectory( Folder );
+			var Messages = new System.Collections.Generic.List<string>();
+			bool Shown = false;
+			try
+			{
+				using( var User = new Timer { Interval = 100 } )
+				{
+					User.Tick += ( sender, e ) =>
+					{
+						foreach( Form Dialog in Application.OpenForms.Cast<Form>().Where( F => F.Modal && F.Visible ).ToArray() )
+							if( Dialog is CSQLiteDbCreatorForm File )
+							{
+								if( File.txtServerAddress.Text != Folder )
+								{
+									File.txtServerAddress.Text = Folder;
+									File.BeginInvoke( new Action( () => File.btnOk.PerformClick() ) );
+								}
+							}
+							else if( Dialog is CDbSchemaCreatorForm Creator )
+							{
+								// The example's database as a file database, then create; acted on after the tick, so that later ticks answer its dialogs.
+								if( !Shown )
+									Creator.BeginInvoke( new Action( () =>
+									{
+										Creator.cmbDatabaseType.SelectedItem = CDatabaseType.SQLite;
+										Creator.btnProcess.PerformClick();
+										Creator.Close();
+									} ) );
+								Shown = true;
+							}
+							else if( !( Dialog is CMarqueForm ) )
+								Messages.Add( CSetupDatabases.Answer( Dialog ) );
+					};
+					User.Start();
+					CApplicationSettings Settings = CApplicationSettings.Default;
+					CDbSchemaWindowsHelper.ShowDbCreator( Settings.LoaderConnectionInfo, Settings.LoaderAccessInfo, 2 );
+				}
+				Assert.True( Shown, string.Join( Environment.NewLine, Messages ) );
+				using( var File = new System.Data.SQLite.SQLiteConnection( "Data Source=" + System.IO.Path.Combine( Folder, "Sales.db" ) ) )
+				{
+					File.Open();
+					var Tables = new System.Data.DataTable();
+					new System.Data.SQLite.SQLiteDataAdapter( "SELECT name FROM sqlite_master WHERE type = 'table' AND name IN ('Customers', 'Orders') ORDER BY name", File ).Fill( Tables );
+					Assert.Equal( new[] { "Customers", "Orders" }, Tables.Rows.Cast<System.Data.DataRow>().Select( Row => (string)Row[ 0 ] ) );
+				}
+			}
+			finally
+			{
+				System.IO.Directory.Delete( Folder, true );
 			}
 		}
 	}

@@ -1,0 +1,114 @@
+namespace Framework.Tests.ProjectWindows
+{
+	using System;
+	using System.Linq;
+	using System.Windows.Forms;
+	using Framework.Data.Sql;
+	using Framework.Project.Common;
+	using Framework.Project.Data.Schema.Windows;
+	using Framework.Project.Windows;
+	using Framework.Tests.Setup;
+	using Framework.Windows.DevExpressHelper;
+	using Xunit;
+
+	/// <summary>
+	/// The designer's record forms, opened from its lists as a designer user opens them, and its database creator.
+	/// </summary>
+	[Collection( "Runtime" )]
+	public class CDesignerFormTests
+	{
+		/// <summary>
+		/// Opens the designer's list of the part from its menu, then the record whose field has the value as Open does,
+		/// and gives the type of the record form that shows it in that field's editor (null if none does in time).
+		/// </summary>
+		private static string OpenRecord( CRuntime Designer, string PartName, string FieldName, object Value )
+		{
+			Designer.OpenMenuItem( PartName );
+			object[] Arguments = { PartName, FieldName, Value };
+			Assert.True( Designer.WaitUntil( () => Designer.Invoke( ( MainForm, Names ) => CRecordListForm.Forms.OfType<CPartRecordListForm>().Any( F => F.RecordList.PartInfo.Name == (string)Names[ 0 ] && F.RecordList.ActiveCount > 0 ), Arguments ) ) );
+			Assert.True( Designer.Invoke( ( MainForm, Names ) =>
+			{
+				CPartRecordListForm Form = CRecordListForm.Forms.OfType<CPartRecordListForm>().First( F => F.RecordList.PartInfo.Name == (string)Names[ 0 ] );
+				if( !Form.RecordList.LocateRecord( Form.RecordList.ObjectInfo.Fields[ (string)Names[ 1 ] ], Names[ 2 ] ) )
+					return false;
+				Form.OpenRecord( false );
+				return true;
+			}, Arguments ) );
+			string Shown = null;
+			Designer.WaitUntil( () => ( Shown = Designer.Invoke( ( MainForm, Names ) => Application.OpenForms.OfType<CPartForm>().Where( F => F.Part?.PartInfo.Name == (string)Names[ 0 ] &&
+				F.LayoutControl.Controls.Find( "cntrl" + Names[ 1 ], true ).OfType<DevExpress.XtraEditors.BaseEdit>().Any( E => Equals( E.EditValue, Names[ 2 ] ) ) ).Select( F => F.GetType().Name ).FirstOrDefault(), Arguments ) ) != null );
+			return Shown;
+		}
+
+		/// <summary>The designer's users, user groups (their rights in its grids) and settings open in the designer's own forms.</summary>
+		[Fact]
+		public void DesignerRecordFormsOpenWithTheirEditors()
+		{
+			using( var Designer = new CRuntime( true ) )
+			{
+				Assert.Null( Designer.LogIn( "admin", "admin" ) );
+				Assert.Equal( "CUserForm", OpenRecord( Designer, "Users", "UserName", "admin" ) );
+				Assert.Equal( "CUserGroupForm", OpenRecord( Designer, "UserGroups", "GroupName", "Sales staff" ) );
+				Assert.Equal( "CSettingsForm", OpenRecord( Designer, "Settings", "ProjectID", 2 ) );
+				Assert.Empty( Designer.Messages );
+			}
+		}
+
+		/// <summary>The designer's database creator (041) makes the example project's database, here as a file database.</summary>
+		[Fact]
+		public void DatabaseCreatorMakesTheExampleDatabase()
+		{
+			string Folder = System.IO.Path.Combine( System.IO.Path.GetTempPath(), "framework_create_" + Guid.NewGuid().ToString( "N" ).Substring( 0, 12 ) );
+			System.IO.Directory.CreateDirectory( Folder );
+			var Messages = new System.Collections.Generic.List<string>();
+			bool Shown = false;
+			try
+			{
+				using( var User = new Timer { Interval = 100 } )
+				{
+					User.Tick += ( sender, e ) =>
+					{
+						foreach( Form Dialog in Application.OpenForms.Cast<Form>().Where( F => F.Modal && F.Visible ).ToArray() )
+							if( Dialog is CSQLiteDbCreatorForm File )
+							{
+								if( File.txtServerAddress.Text != Folder )
+								{
+									File.txtServerAddress.Text = Folder;
+									File.BeginInvoke( new Action( () => File.btnOk.PerformClick() ) );
+								}
+							}
+							else if( Dialog is CDbSchemaCreatorForm Creator )
+							{
+								// The example's database as a file database, then create; acted on after the tick, so that later ticks answer its dialogs.
+								if( !Shown )
+									Creator.BeginInvoke( new Action( () =>
+									{
+										Creator.cmbDatabaseType.SelectedItem = CDatabaseType.SQLite;
+										Creator.btnProcess.PerformClick();
+										Creator.Close();
+									} ) );
+								Shown = true;
+							}
+							else if( !( Dialog is CMarqueForm ) )
+								Messages.Add( CSetupDatabases.Answer( Dialog ) );
+					};
+					User.Start();
+					CApplicationSettings Settings = CApplicationSettings.Default;
+					CDbSchemaWindowsHelper.ShowDbCreator( Settings.LoaderConnectionInfo, Settings.LoaderAccessInfo, 2 );
+				}
+				Assert.True( Shown, string.Join( Environment.NewLine, Messages ) );
+				using( var File = new System.Data.SQLite.SQLiteConnection( "Data Source=" + System.IO.Path.Combine( Folder, "Sales.db" ) ) )
+				{
+					File.Open();
+					var Tables = new System.Data.DataTable();
+					new System.Data.SQLite.SQLiteDataAdapter( "SELECT name FROM sqlite_master WHERE type = 'table' AND name IN ('Customers', 'Orders') ORDER BY name", File ).Fill( Tables );
+					Assert.Equal( new[] { "Customers", "Orders" }, Tables.Rows.Cast<System.Data.DataRow>().Select( Row => (string)Row[ 0 ] ) );
+				}
+			}
+			finally
+			{
+				System.IO.Directory.Delete( Folder, true );
+			}
+		}
+	}
+}

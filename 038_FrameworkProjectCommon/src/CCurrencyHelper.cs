@@ -161,7 +161,7 @@ namespace Framework.Project.Common
 
         public static void GetCurrenciesFromInternet(DataView View)
         {
-            GetCurrenciesFromInternet(View, new CExchangeInternetSettings());
+            GetCurrenciesFromInternet(View, CExchangeInternetSettings.Load());
         }
 
         public static void GetCurrenciesFromInternet(DataTable Table)
@@ -184,7 +184,7 @@ namespace Framework.Project.Common
 
         public static void GetCurrencyPricesFromInternet(DataView View, int CurrencyID, DateTime? Time = null)
         {
-            GetCurrencyPricesFromInternet(View, new CExchangeInternetSettings(), CurrencyID, Time);
+            GetCurrencyPricesFromInternet(View, CExchangeInternetSettings.Load(), CurrencyID, Time);
         }
 
         public static void GetCurrencyPricesFromInternet(DataTable Table, int CurrencyID, DateTime? Time = null)

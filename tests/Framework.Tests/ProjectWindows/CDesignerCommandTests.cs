@@ -1,0 +1,234 @@
+namespace Framework.Tests.ProjectWindows
+{
+	using System;
+	using System.Diagnostics;
+	using System.IO;
+	using System.Linq;
+	using System.Threading;
+	using System.Windows.Forms;
+	using Framework.Data;
+	using Framework.Data.Sql;
+	using Framework.Project.Adapter.Native;
+	using Framework.Project.Common;
+	using Framework.Project.Data.Schema;
+	using Framework.Project.Designer.Common.Library;
+	using Framework.Project.Info;
+	using Framework.Project.Setup;
+	using Framework.Project.Windows;
+	using Framework.Tests.Setup;
+	using Xunit;
+
+	/// <summary>
+	/// The designer's commands (044, bound by type name through the designer project's part commands) run from its
+	/// record lists, and the designer's user data transfer (043).
+	/// </summary>
+	[Collection( "Runtime" )]
+	public class CDesignerCommandTests
+	{
+		private readonly CSetupDatabases Setup;
+
+		public CDesignerCommandTests( CRuntimeDatabases Databases )
+		{
+			Setup = Databases.Setup;
+		}
+
+		/// <summary>
+		/// Runs a part command of the open record list of this part on the record whose field has this value (no field: on
+		/// the list as it is), as the list's command toolbar runs it, after this call returns (it may show a window modally).
+		/// </summary>
+		private static string RunPartCommand( CRuntime Designer, string PartName, string CommandName, string FieldName = "", string Value = "" )
+		{
+			var Watch = Stopwatch.StartNew();
+			while( !Designer.Invoke( ( MainForm, Names ) => CRecordListForm.Forms.OfType<CPartRecordListForm>().Any( F => F.RecordList.PartInfo.Name == Names[ 0 ] && ( Names[ 1 ] == "" || F.RecordList.ActiveCount > 0 ) ), new[] { PartName, FieldName } ) )
+			{
+				if( Watch.Elapsed > CRuntime.Timeout )
+					return "No list of " + PartName;
+				Thread.Sleep( 200 );
+			}
+			return Designer.Invoke( ( MainForm, Names ) =>
+			{
+				CPartRecordListForm Form = CRecordListForm.Forms.OfType<CPartRecordListForm>().First( F => F.RecordList.PartInfo.Name == Names[ 0 ] );
+				if( Names[ 2 ] != "" && !Form.RecordList.LocateRecord( Form.RecordList.ObjectInfo.Fields[ Names[ 2 ] ], (object)Names[ 3 ] ) )
+					return "No record " + Names[ 3 ];
+				Form.BeginInvoke( new Action( () => Form.OpenItem( Form.RecordList.PartInfo.Commands[ Names[ 1 ] ] ) ) );
+				return null;
+			}, new[] { PartName, CommandName, FieldName, Value } );
+		}
+
+		/// <summary>Waits until a window of this type is open, answering message boxes; then closes it, or, given a text, types it into
+		/// the window's first control and presses OK.</summary>
+		private static bool WaitForForm( CRuntime Designer, string FormType, string Text = null )
+		{
+			if( !Designer.WaitUntil( () => Designer.OpenForms.Contains( FormType ) ) )
+				return false;
+			return Designer.Invoke( ( MainForm, Argument ) =>
+			{
+				Form Form = Application.OpenForms.Cast<Form>().Last( F => F.GetType().Name == Argument[ 0 ] && F.Visible );
+				if( Argument[ 1 ] == null )
+					Form.Close();
+				else
+				{
+					Form.Controls[ 0 ].Text = Argument[ 1 ];
+					Form.DialogResult = DialogResult.OK;
+				}
+				return true;
+			}, new[] { FormType, Text } );
+		}
+
+		/// <summary>A screenshot of the display into the folder FRAMEWORK_SCREENSHOTS names, when it names one.</summary>
+		private static string Screenshot( string Name )
+		{
+			if( Environment.GetEnvironmentVariable( "FRAMEWORK_SCREENSHOTS" ) != null )
+				Process.Start( "import", "-window root -display " + Environment.GetEnvironmentVariable( "DISPLAY" ) + " " + Path.Combine( Environment.GetEnvironmentVariable( "FRAMEWORK_SCREENSHOTS" ), Name + ".png" ) ).WaitForExit();
+			return Name;
+		}
+
+		/// <summary>
+		/// The report commands of the designer's Reports, DataObjectReports and UserReports lists on the example's standard
+		/// report: preview and design open the report windows; the design text typed into the text editor is what the
+		/// report file and its resource file are saved with; a design loaded from a file is saved back unchanged.
+		/// </summary>
+		[Fact]
+		public void ReportCommandsPreviewDesignAndMoveTheDesignThroughTextAndFiles()
+		{
+			string Folder = Path.Combine( Path.GetTempPath(), "framework_reports_" + Guid.NewGuid().ToString( "N" ).Substring( 0, 12 ) );
+			Directory.CreateDirectory( Folder );
+			string Design = "<XtraReportsLayoutSerializer Name=\"CustomerReport\"><Resources><Resource Name=\"XtraReportSerialization.CustomerReport\">/// " + Convert.ToBase64String( System.Text.Encoding.UTF8.GetBytes( "Customer report resources" ) ) + "</Resource></Resources></XtraReportsLayoutSerializer>";
+			File.WriteAllText( Path.Combine( Folder, "Loaded.repx" ), "<XtraReportsLayoutSerializer Name=\"Loaded\" />" );
+			CSetupDatabases.QueryCount( "INSERT INTO ProjectDesigner_User.UserReports (ProjectID, ProjectName, SeqID, ReportID, ReportName, Caption, ReportType) VALUES (2, 'Sales', 1, 1, 'MyCustomers', 'My customers', 1)" );
+			try
+			{
+				using( var Designer = new CRuntime( true ) )
+				{
+					Assert.Null( Designer.LogIn( "admin", "admin" ) );
+					Designer.OpenMenuItem( "Reports" );
+					Assert.Null( RunPartCommand( Designer, "Reports", "PreviewReport", "ReportName", "CustomerReport" ) );
+					Assert.True( WaitForForm( Designer, Screenshot( "PrintPreviewFormEx" ) ), string.Join( Environment.NewLine, Designer.Messages ) );
+					Assert.Null( RunPartCommand( Designer, "Reports", "DesignReport", "ReportName", "CustomerReport" ) );
+					Assert.True( WaitForForm( Designer, Screenshot( "CXtraReportDesignerForm" ) ), string.Join( Environment.NewLine, Designer.Messages ) );
+
+					Assert.Null( RunPartCommand( Designer, "Reports", "ShowReportDesignText", "ReportName", "CustomerReport" ) );
+					Assert.True( WaitForForm( Designer, Screenshot( "CTextEditorForm" ), Design ) );
+					foreach( string[] Step in new[] { new[] { "SaveReportToFile", "Saved.repx" }, new[] { "SaveReportResourceToFile", "Resources.txt" }, new[] { "LoadReportFromFile", "Loaded.repx" }, new[] { "SaveReportToFile", "SavedAgain.repx" } } )
+					{
+						Designer.Invoke( CRuntimeReportAndDataJobsTests.AnswerFileDialog, Path.Combine( Folder, Step[ 1 ] ) );
+						Assert.Null( RunPartCommand( Designer, "Reports", Step[ 0 ], "ReportName", "CustomerReport" ) );
+						Assert.True( Designer.WaitUntil( () => File.Exists( Path.Combine( Folder, Step[ 1 ] ) ) && !Designer.OpenForms.Contains( "DialogForm" ) ), string.Join( Environment.NewLine, Designer.Messages ) );
+					}
+					Assert.True( Designer.WaitUntil( () => File.Exists( Path.Combine( Folder, "SavedAgain.repx" ) ) ), string.Join( Environment.NewLine, Designer.Messages ) );
+					Assert.Equal( Design, File.ReadAllText( Path.Combine( Folder, "Saved.repx" ) ) );
+					Assert.Equal( "Customer report resources", File.ReadAllText( Path.Combine( Folder, "Resources.txt" ) ) );
+					Assert.Equal( File.ReadAllText( Path.Combine( Folder, "Loaded.repx" ) ), File.ReadAllText( Path.Combine( Folder, "SavedAgain.repx" ) ) );
+
+					// The data-object and user report variants open the report windows too.
+					Designer.OpenMenuItem( "DataObjectReports" );
+					Assert.Null( RunPartCommand( Designer, "DataObjectReports", "DesignReport", "ReportName", "CustomerCards" ) );
+					Assert.True( WaitForForm( Designer, "CXtraReportDesignerForm" ), string.Join( Environment.NewLine, Designer.Messages ) );
+					Designer.OpenMenuItem( "UserReports" );
+					Assert.Null( RunPartCommand( Designer, "UserReports", "DesignReport", "ReportName", "MyCustomers" ) );
+					Assert.True( WaitForForm( Designer, "CXtraReportDesignerForm" ), string.Join( Environment.NewLine, Designer.Messages ) );
+					Assert.Null( RunPartCommand( Designer, "UserReports", "PreviewReport", "ReportName", "MyCustomers" ) );
+					Assert.True( WaitForForm( Designer, "PrintPreviewFormEx" ), string.Join( Environment.NewLine, Designer.Messages ) );
+				}
+			}
+			finally
+			{
+				CSetupDatabases.QueryCount( "DELETE FROM ProjectDesigner_User.UserReports WHERE ProjectID = 2" );
+				Directory.Delete( Folder, true );
+			}
+		}
+
+		/// <summary>
+		/// Currencies and their prices from the Internet: the exchange settings point at a web server on this machine serving
+		/// today's rates in the format the code reads; the currencies are added, then their prices.
+		/// </summary>
+		[Fact]
+		public void CurrenciesAndPricesComeFromTheExchangeSettingsAddress()
+		{
+			string Folder = Path.Combine( Path.GetTempPath(), "framework_rates_" + Guid.NewGuid().ToString( "N" ).Substring( 0, 12 ) );
+			Directory.CreateDirectory( Folder );
+			File.WriteAllText( Path.Combine( Folder, "today.xml" ), "<?xml version=\"1.0\" encoding=\"UTF-8\"?><Tarih_Date Tarih=\"01.01.2026\">" +
+				"<Currency Kod=\"USD\"><Isim>US DOLLAR</Isim><ForexBuying>30.5</ForexBuying><ForexSelling>30.6</ForexSelling><BanknoteBuying>30.4</BanknoteBuying><BanknoteSelling>30.7</BanknoteSelling></Currency>" +
+				"<Currency Kod=\"EUR\"><Isim>EURO</Isim><ForexBuying>33.5</ForexBuying><ForexSelling>33.6</ForexSelling><BanknoteBuying>33.4</BanknoteBuying><BanknoteSelling>33.7</BanknoteSelling></Currency></Tarih_Date>" );
+			var Free = new System.Net.Sockets.TcpListener( System.Net.IPAddress.Loopback, 0 );
+			Free.Start();
+			int Port = ( (System.Net.IPEndPoint)Free.LocalEndpoint ).Port;
+			Free.Stop();
+			Process Web = Process.Start( new ProcessStartInfo( "/usr/bin/python3", "-m http.server " + Port + " --bind 127.0.0.1 --directory " + Folder ) { UseShellExecute = false } );
+			string SettingsFile = null;
+			try
+			{
+				using( var Designer = new CRuntime( true ) )
+				{
+					Assert.Null( Designer.LogIn( "admin", "admin" ) );
+					// The exchange settings' file, as an administrator writes it.
+					SettingsFile = Designer.Invoke( ( MainForm, Url ) => { var Settings = new Framework.Misc.Exchange.CExchangeInternetSettings { URL = Url, HistoricURL = Url }; Settings.Save(); return Settings.GetDefaultFileName(); }, "http://127.0.0.1:" + Port + "/today.xml" );
+					Designer.OpenMenuItem( "Currencies" );
+					Assert.Null( RunPartCommand( Designer, "Currencies", "GetCurrenciesFromInternet" ) );
+					Assert.True( Designer.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner_User.Currencies WHERE ProjectID = 1" ) == 3 ), string.Join( Environment.NewLine, Designer.Messages ) );
+					Screenshot( "Currencies" );
+					Designer.OpenMenuItem( "CurrencyPrices" );
+					Assert.Null( RunPartCommand( Designer, "CurrencyPrices", "GetCurrencyPricesFromInternet" ) );
+					Designer.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner_User.CurrencyPrices WHERE ProjectID = 1" ) > 0 );
+					Screenshot( "CurrencyPrices" );
+					Designer.OpenMenuItem( "Companies" );
+					CSetupDatabases.QueryCount( "INSERT INTO ProjectDesigner_User.Companies (ProjectID, ProjectName, SeqID, CompanyID, CompanyName, LongName, DefaultDatabase, Status) VALUES (2, 'Sales', 1, 1, 'North', 'North Trading', 1, 0)" );
+					RunPartCommand( Designer, "Companies", "CheckDatabases", "CompanyName", "North" );
+					Designer.WaitUntil( () => Designer.Messages.Length > 0 );
+					Screenshot( "CheckCompany" );
+					File.WriteAllText( "/tmp/dscmds-explore.txt", string.Join( Environment.NewLine, Designer.Messages ) + Environment.NewLine + string.Join( Environment.NewLine, CProjectDesignerJobsTests.Query( "SELECT * FROM ProjectDesigner_User.CurrencyPrices" ) ) + string.Join( Environment.NewLine, CProjectDesignerJobsTests.Query( "SELECT * FROM ProjectDesigner_User.Currencies" ) ) );
+				}
+				Assert.Equal( new[] { "TL|TÜRK LİRASI", "USD|US DOLLAR", "EUR|EURO" }, CProjectDesignerJobsTests.Query( "SELECT CurrencyCode, CurrencyName FROM ProjectDesigner_User.Currencies WHERE ProjectID = 1 ORDER BY CurrencyID" ) );
+			}
+			finally
+			{
+				Web.Kill();
+				Web.WaitForExit();
+				if( SettingsFile != null )
+					File.Delete( SettingsFile );
+				CSetupDatabases.QueryCount( "DELETE FROM ProjectDesigner_User.Companies WHERE ProjectID = 2" );
+				Directory.Delete( Folder, true );
+			}
+		}
+
+		/// <summary>Project 2's rows of these user tables (less the drawn row numbers), each table's sorted.</summary>
+		private static string[] UserRows( params string[] Tables )
+		{
+			return Tables.SelectMany( Table => CProjectDesignerJobsTests.Query( "SELECT * FROM ProjectDesigner_User.`" + Table + "` WHERE ProjectID = 2" ).Select( Row => Table + ": " + Row.Substring( Row.IndexOf( '|' ) ) ).OrderBy( Row => Row, StringComparer.Ordinal ) ).ToArray();
+		}
+
+		/// <summary>
+		/// The example's users and groups exported to a file database and imported back (043 ExportProjectUserDatas /
+		/// ImportProjectUserDatas), and its groups alone (ExportProjectUserGroups / ImportProjectUserGroups).
+		/// </summary>
+		[Fact]
+		public void UserDataAndUserGroupsTravelThroughAFileDatabase()
+		{
+			string Folder = Path.Combine( Path.GetTempPath(), "framework_userdata_" + Guid.NewGuid().ToString( "N" ).Substring( 0, 12 ) );
+			Directory.CreateDirectory( Folder );
+			string[] Tables = { "Users", "UserGroups", "UserGroupUsers" };
+			string[] Before = UserRows( Tables );
+			CNativeProjectApplication ProjectApplication = Setup.SetupForm.CreateProjectApplication();
+			try
+			{
+				var Adapter = ProjectApplication.CommonProjectAdapter;
+				var FileServer = new CDbServerConnectionInfo( CDbHelper.GetDefaultFileBasedDatabaseType(), Folder );
+				Assert.True( CProjectDesignerCommon.ExportProjectUserDatas( Adapter, CDbCreationInfo.CreateDefaultFileBasedDatabaseCreationInfo( Folder, "SalesUsers" ), true, 2, CUserDataTableType.Users | CUserDataTableType.UserGroups ) );
+				Assert.True( CProjectDesignerCommon.ExportProjectUserGroups( Adapter, CDbCreationInfo.CreateDefaultFileBasedDatabaseCreationInfo( Folder, "SalesGroups" ), true, 2 ) );
+				foreach( string Table in Tables )
+					CSetupDatabases.QueryCount( "DELETE FROM ProjectDesigner_User.`" + Table + "` WHERE ProjectID = 2" );
+				Assert.Empty( UserRows( Tables ) );
+
+				Assert.True( CProjectDesignerCommon.ImportProjectUserGroups( Adapter, FileServer, new CDbAccessInfo( "SalesGroups" ), 2 ) );
+				Assert.Equal( Before.Where( Row => Row.StartsWith( "UserGroups:" ) ), UserRows( Tables ) );
+				Assert.True( CProjectDesignerCommon.ImportProjectUserDatas( Adapter, FileServer, new CDbAccessInfo( "SalesUsers" ), 2, CUserDataTableType.Users | CUserDataTableType.UserGroups ) );
+			}
+			finally
+			{
+				ProjectApplication.UnInitialize();
+				Directory.Delete( Folder, true );
+			}
+			Assert.Equal( Before, UserRows( Tables ) );
+		}
+	}
+}

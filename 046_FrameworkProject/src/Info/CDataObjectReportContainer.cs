@@ -156,7 +156,7 @@ namespace Framework.Project.Info
 
 			// A report with no stored body gets an empty array, so Report is never left null after
 			// a load.
-			if (DataObjectReportInfo.Report == null)
+			if (DataObjectReportInfo.IsNull())
 				DataObjectReportInfo.Report = new Byte[0];
 		}
 

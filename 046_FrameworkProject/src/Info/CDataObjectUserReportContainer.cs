@@ -165,7 +165,7 @@ namespace Framework.Project.Info
             ReportInfo.Report = UserLoader.LoadDataObjectUserReport(ObjectInfo.ProjectInfo.ID, ObjectType, ObjectInfo.ReportObjectID, ReportInfo.ID);
             // An empty array replaces null so a report with no stored content counts as loaded and
             // is not requested again.
-            if (ReportInfo.Report == null)
+            if (ReportInfo.IsNull())
                 ReportInfo.Report = new byte[0];
         }
 

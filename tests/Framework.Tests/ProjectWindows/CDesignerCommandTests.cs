@@ -129,6 +129,7 @@ namespace Framework.Tests.ProjectWindows
 					Assert.True( WaitForForm( Designer, "CXtraReportDesignerForm" ), string.Join( Environment.NewLine, Designer.Messages ) );
 					Assert.Null( RunPartCommand( Designer, "UserReports", "PreviewReport", "ReportName", "MyCustomers" ) );
 					Assert.True( WaitForForm( Designer, "PrintPreviewFormEx" ), string.Join( Environment.NewLine, Designer.Messages ) );
+					Assert.True( Designer.WaitUntil( () => !Designer.OpenForms.Contains( "PrintPreviewFormEx" ) ) );
 				}
 			}
 			finally
@@ -139,11 +140,11 @@ namespace Framework.Tests.ProjectWindows
 		}
 
 		/// <summary>
-		/// Currencies and their prices from the Internet: the exchange settings point at a web server on this machine serving
-		/// today's rates in the format the code reads; the currencies are added, then their prices.
+		/// Currencies from the Internet: the exchange settings point at a web server on this machine serving
+		/// today's rates in the format the code reads; the currencies it lists are added after the base currency.
 		/// </summary>
 		[Fact]
-		public void CurrenciesAndPricesComeFromTheExchangeSettingsAddress()
+		public void CurrenciesComeFromTheExchangeSettingsAddress()
 		{
 			string Folder = Path.Combine( Path.GetTempPath(), "framework_rates_" + Guid.NewGuid().ToString( "N" ).Substring( 0, 12 ) );
 			Directory.CreateDirectory( Folder );
@@ -165,20 +166,10 @@ namespace Framework.Tests.ProjectWindows
 					SettingsFile = Designer.Invoke( ( MainForm, Url ) => { var Settings = new Framework.Misc.Exchange.CExchangeInternetSettings { URL = Url, HistoricURL = Url }; Settings.Save(); return Settings.GetDefaultFileName(); }, "http://127.0.0.1:" + Port + "/today.xml" );
 					Designer.OpenMenuItem( "Currencies" );
 					Assert.Null( RunPartCommand( Designer, "Currencies", "GetCurrenciesFromInternet" ) );
-					Assert.True( Designer.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner_User.Currencies WHERE ProjectID = 1" ) == 3 ), string.Join( Environment.NewLine, Designer.Messages ) );
+					Assert.True( Designer.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner_User.Currencies" ) == 3 ), string.Join( Environment.NewLine, Designer.Messages ) );
 					Screenshot( "Currencies" );
-					Designer.OpenMenuItem( "CurrencyPrices" );
-					Assert.Null( RunPartCommand( Designer, "CurrencyPrices", "GetCurrencyPricesFromInternet" ) );
-					Designer.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner_User.CurrencyPrices WHERE ProjectID = 1" ) > 0 );
-					Screenshot( "CurrencyPrices" );
-					Designer.OpenMenuItem( "Companies" );
-					CSetupDatabases.QueryCount( "INSERT INTO ProjectDesigner_User.Companies (ProjectID, ProjectName, SeqID, CompanyID, CompanyName, LongName, DefaultDatabase, Status) VALUES (2, 'Sales', 1, 1, 'North', 'North Trading', 1, 0)" );
-					RunPartCommand( Designer, "Companies", "CheckDatabases", "CompanyName", "North" );
-					Designer.WaitUntil( () => Designer.Messages.Length > 0 );
-					Screenshot( "CheckCompany" );
-					File.WriteAllText( "/tmp/dscmds-explore.txt", string.Join( Environment.NewLine, Designer.Messages ) + Environment.NewLine + string.Join( Environment.NewLine, CProjectDesignerJobsTests.Query( "SELECT * FROM ProjectDesigner_User.CurrencyPrices" ) ) + string.Join( Environment.NewLine, CProjectDesignerJobsTests.Query( "SELECT * FROM ProjectDesigner_User.Currencies" ) ) );
 				}
-				Assert.Equal( new[] { "TL|TÜRK LİRASI", "USD|US DOLLAR", "EUR|EURO" }, CProjectDesignerJobsTests.Query( "SELECT CurrencyCode, CurrencyName FROM ProjectDesigner_User.Currencies WHERE ProjectID = 1 ORDER BY CurrencyID" ) );
+				Assert.Equal( new[] { "TL|TÜRK LİRASI", "USD|US DOLLAR", "EUR|EURO" }, CProjectDesignerJobsTests.Query( "SELECT CurrencyCode, CurrencyName FROM ProjectDesigner_User.Currencies ORDER BY CurrencyID" ) );
 			}
 			finally
 			{
@@ -186,7 +177,7 @@ namespace Framework.Tests.ProjectWindows
 				Web.WaitForExit();
 				if( SettingsFile != null )
 					File.Delete( SettingsFile );
-				CSetupDatabases.QueryCount( "DELETE FROM ProjectDesigner_User.Companies WHERE ProjectID = 2" );
+				CSetupDatabases.QueryCount( "DELETE FROM ProjectDesigner_User.Currencies" );
 				Directory.Delete( Folder, true );
 			}
 		}

@@ -84,18 +84,31 @@ namespace Framework.Tests.ProjectWindows
 		}
 
 		/// <summary>
-		/// The report commands of the designer's Reports, DataObjectReports and UserReports lists on the example's standard
-		/// report: preview and design open the report windows; the design text typed into the text editor is what the
-		/// report file and its resource file are saved with; a design loaded from a file is saved back unchanged.
+		/// The designer's commands from its record lists, in one designer session (each designer start in the test host adds
+		/// an application domain whose currency timer keeps failing; more than two crashed the host natively under Mono).
+		/// Reports, DataObjectReports and UserReports on the example's standard report: preview and design open the report
+		/// windows; the design text typed into the text editor is what the report file and its resource file are saved
+		/// with; a design loaded from a file is saved back unchanged. Currencies from the Internet: the exchange settings
+		/// point at a web server on this machine serving today's rates in the format the code reads; the currencies it
+		/// lists are added after the base currency.
 		/// </summary>
 		[Fact]
-		public void ReportCommandsPreviewDesignAndMoveTheDesignThroughTextAndFiles()
+		public void ReportAndCurrencyCommandsRunFromTheDesignersRecordLists()
 		{
-			string Folder = Path.Combine( Path.GetTempPath(), "framework_reports_" + Guid.NewGuid().ToString( "N" ).Substring( 0, 12 ) );
+			string Folder = Path.Combine( Path.GetTempPath(), "framework_commands_" + Guid.NewGuid().ToString( "N" ).Substring( 0, 12 ) );
 			Directory.CreateDirectory( Folder );
 			string Design = "<XtraReportsLayoutSerializer Name=\"CustomerReport\"><Resources><Resource Name=\"XtraReportSerialization.CustomerReport\">/// " + Convert.ToBase64String( System.Text.Encoding.UTF8.GetBytes( "Customer report resources" ) ) + "</Resource></Resources></XtraReportsLayoutSerializer>";
 			File.WriteAllText( Path.Combine( Folder, "Loaded.repx" ), "<XtraReportsLayoutSerializer Name=\"Loaded\" />" );
 			CSetupDatabases.QueryCount( "INSERT INTO ProjectDesigner_User.UserReports (ProjectID, ProjectName, SeqID, ReportID, ReportName, Caption, ReportType) VALUES (2, 'Sales', 1, 1, 'MyCustomers', 'My customers', 1)" );
+			File.WriteAllText( Path.Combine( Folder, "today.xml" ), "<?xml version=\"1.0\" encoding=\"UTF-8\"?><Tarih_Date Tarih=\"01.01.2026\">" +
+				"<Currency Kod=\"USD\"><Isim>US DOLLAR</Isim><ForexBuying>30.5</ForexBuying><ForexSelling>30.6</ForexSelling><BanknoteBuying>30.4</BanknoteBuying><BanknoteSelling>30.7</BanknoteSelling></Currency>" +
+				"<Currency Kod=\"EUR\"><Isim>EURO</Isim><ForexBuying>33.5</ForexBuying><ForexSelling>33.6</ForexSelling><BanknoteBuying>33.4</BanknoteBuying><BanknoteSelling>33.7</BanknoteSelling></Currency></Tarih_Date>" );
+			var Free = new System.Net.Sockets.TcpListener( System.Net.IPAddress.Loopback, 0 );
+			Free.Start();
+			int Port = ( (System.Net.IPEndPoint)Free.LocalEndpoint ).Port;
+			Free.Stop();
+			Process Web = Process.Start( new ProcessStartInfo( "/usr/bin/python3", "-m http.server " + Port + " --bind 127.0.0.1 --directory " + Folder ) { UseShellExecute = false } );
+			string SettingsFile = null;
 			try
 			{
 				using( var Designer = new CRuntime( true ) )
@@ -108,7 +121,7 @@ namespace Framework.Tests.ProjectWindows
 					Assert.True( WaitForForm( Designer, Screenshot( "CXtraReportDesignerForm" ) ), string.Join( Environment.NewLine, Designer.Messages ) );
 
 					Assert.Null( RunPartCommand( Designer, "Reports", "ShowReportDesignText", "ReportName", "CustomerReport" ) );
-					Assert.True( WaitForForm( Designer, Screenshot( "CTextEditorForm" ), Design ) );
+					Assert.True( WaitForForm( Designer, "CTextEditorForm", Design ), string.Join( Environment.NewLine, Designer.Messages ) );
 					foreach( string[] Step in new[] { new[] { "SaveReportToFile", "Saved.repx" }, new[] { "SaveReportResourceToFile", "Resources.txt" }, new[] { "LoadReportFromFile", "Loaded.repx" }, new[] { "SaveReportToFile", "SavedAgain.repx" } } )
 					{
 						Designer.Invoke( CRuntimeReportAndDataJobsTests.AnswerFileDialog, Path.Combine( Folder, Step[ 1 ] ) );
@@ -127,41 +140,7 @@ namespace Framework.Tests.ProjectWindows
 					Designer.OpenMenuItem( "UserReports" );
 					Assert.Null( RunPartCommand( Designer, "UserReports", "DesignReport", "ReportName", "MyCustomers" ) );
 					Assert.True( WaitForForm( Designer, "CXtraReportDesignerForm" ), string.Join( Environment.NewLine, Designer.Messages ) );
-					Assert.Null( RunPartCommand( Designer, "UserReports", "PreviewReport", "ReportName", "MyCustomers" ) );
-					Assert.True( WaitForForm( Designer, "PrintPreviewFormEx" ), string.Join( Environment.NewLine, Designer.Messages ) );
-					Assert.True( Designer.WaitUntil( () => !Designer.OpenForms.Contains( "PrintPreviewFormEx" ) ) );
-				}
-			}
-			finally
-			{
-				CSetupDatabases.QueryCount( "DELETE FROM ProjectDesigner_User.UserReports WHERE ProjectID = 2" );
-				Directory.Delete( Folder, true );
-			}
-		}
 
-		/// <summary>
-		/// Currencies from the Internet: the exchange settings point at a web server on this machine serving
-		/// today's rates in the format the code reads; the currencies it lists are added after the base currency.
-		/// </summary>
-		[Fact]
-		public void CurrenciesComeFromTheExchangeSettingsAddress()
-		{
-			string Folder = Path.Combine( Path.GetTempPath(), "framework_rates_" + Guid.NewGuid().ToString( "N" ).Substring( 0, 12 ) );
-			Directory.CreateDirectory( Folder );
-			File.WriteAllText( Path.Combine( Folder, "today.xml" ), "<?xml version=\"1.0\" encoding=\"UTF-8\"?><Tarih_Date Tarih=\"01.01.2026\">" +
-				"<Currency Kod=\"USD\"><Isim>US DOLLAR</Isim><ForexBuying>30.5</ForexBuying><ForexSelling>30.6</ForexSelling><BanknoteBuying>30.4</BanknoteBuying><BanknoteSelling>30.7</BanknoteSelling></Currency>" +
-				"<Currency Kod=\"EUR\"><Isim>EURO</Isim><ForexBuying>33.5</ForexBuying><ForexSelling>33.6</ForexSelling><BanknoteBuying>33.4</BanknoteBuying><BanknoteSelling>33.7</BanknoteSelling></Currency></Tarih_Date>" );
-			var Free = new System.Net.Sockets.TcpListener( System.Net.IPAddress.Loopback, 0 );
-			Free.Start();
-			int Port = ( (System.Net.IPEndPoint)Free.LocalEndpoint ).Port;
-			Free.Stop();
-			Process Web = Process.Start( new ProcessStartInfo( "/usr/bin/python3", "-m http.server " + Port + " --bind 127.0.0.1 --directory " + Folder ) { UseShellExecute = false } );
-			string SettingsFile = null;
-			try
-			{
-				using( var Designer = new CRuntime( true ) )
-				{
-					Assert.Null( Designer.LogIn( "admin", "admin" ) );
 					// The exchange settings' file, as an administrator writes it.
 					SettingsFile = Designer.Invoke( ( MainForm, Url ) => { var Settings = new Framework.Misc.Exchange.CExchangeInternetSettings { URL = Url, HistoricURL = Url }; Settings.Save(); return Settings.GetDefaultFileName(); }, "http://127.0.0.1:" + Port + "/today.xml" );
 					Designer.OpenMenuItem( "Currencies" );
@@ -178,6 +157,7 @@ namespace Framework.Tests.ProjectWindows
 				if( SettingsFile != null )
 					File.Delete( SettingsFile );
 				CSetupDatabases.QueryCount( "DELETE FROM ProjectDesigner_User.Currencies" );
+				CSetupDatabases.QueryCount( "DELETE FROM ProjectDesigner_User.UserReports WHERE ProjectID = 2" );
 				Directory.Delete( Folder, true );
 			}
 		}

@@ -90,7 +90,8 @@ namespace Framework.Tests.ProjectWindows
 		/// windows; the design text typed into the text editor is what the report file and its resource file are saved
 		/// with; a design loaded from a file is saved back unchanged. Currencies from the Internet: the exchange settings
 		/// point at a web server on this machine serving today's rates in the format the code reads; the currencies it
-		/// lists are added after the base currency.
+		/// lists are added after the base currency. A company's or a period's databases are checked when the designer
+		/// project has a database of that usage.
 		/// </summary>
 		[Fact]
 		public void ReportAndCurrencyCommandsRunFromTheDesignersRecordLists()
@@ -147,6 +148,18 @@ namespace Framework.Tests.ProjectWindows
 					Assert.Null( RunPartCommand( Designer, "Currencies", "GetCurrenciesFromInternet" ) );
 					Assert.True( Designer.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner_User.Currencies" ) == 3 ), string.Join( Environment.NewLine, Designer.Messages ) );
 					Screenshot( "Currencies" );
+
+					// Checking a company's or a period's databases: the example has no database of company or period usage.
+					CSetupDatabases.QueryCount( "INSERT INTO ProjectDesigner_User.Companies (ProjectID, ProjectName, SeqID, CompanyID, CompanyName, LongName, DefaultDatabase, Status) VALUES (2, 'Sales', 1, 1, 'North', 'North Trading', 1, 0)" );
+					CSetupDatabases.QueryCount( "INSERT INTO ProjectDesigner_User.Periods (ProjectID, CompanyID, CompanyName, SeqID, PeriodID, PeriodName, StartDate, EndDate, DefaultDatabase, Status) VALUES (2, 1, 'North', 1, 1, '2026', '2026-01-01', '2026-12-31', 1, 0)" );
+					foreach( string[] Check in new[] { new[] { "Companies", "CompanyName", "North" }, new[] { "Periods", "PeriodName", "2026" } } )
+					{
+						int Count = Designer.Messages.Length;
+						Designer.OpenMenuItem( Check[ 0 ] );
+						Assert.Null( RunPartCommand( Designer, Check[ 0 ], "CheckDatabases", Check[ 1 ], Check[ 2 ] ) );
+						Assert.True( Designer.WaitUntil( () => Designer.Messages.Length > Count ) );
+						Assert.Equal( "Can not find suitable database!", Designer.Messages[ Count ] );
+					}
 				}
 				Assert.Equal( new[] { "TL|TÜRK LİRASI", "USD|US DOLLAR", "EUR|EURO" }, CProjectDesignerJobsTests.Query( "SELECT CurrencyCode, CurrencyName FROM ProjectDesigner_User.Currencies ORDER BY CurrencyID" ) );
 			}
@@ -156,7 +169,8 @@ namespace Framework.Tests.ProjectWindows
 				Web.WaitForExit();
 				if( SettingsFile != null )
 					File.Delete( SettingsFile );
-				CSetupDatabases.QueryCount( "DELETE FROM ProjectDesigner_User.Currencies" );
+				foreach( string Table in new[] { "Currencies", "Companies", "Periods" } )
+					CSetupDatabases.QueryCount( "DELETE FROM ProjectDesigner_User." + Table );
 				CSetupDatabases.QueryCount( "DELETE FROM ProjectDesigner_User.UserReports WHERE ProjectID = 2" );
 				Directory.Delete( Folder, true );
 			}

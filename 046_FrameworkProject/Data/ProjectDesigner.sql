@@ -499,6 +499,10 @@ INSERT INTO "PartCommands" ("ProjectID", "PartID", "SeqID", "CommandID", "Comman
 (1, 97, 1, 1, 'CreateDemoUser', 'Create demo user', 2, 2, 1, 'DemoUser', 2, 'FrameworkProjectWindows', 'Framework.Project.Windows.CCreateDemoUserCommand',
   4, 'FrameworkProjectAdapterNative', 'Framework.Project.Adapter.Native.CCreateDemoUserCommand');
 UPDATE "Settings" SET "AllowDemoUserSignUp" = 1, "ReferenceDemoUserID" = 2 WHERE "ProjectID" = 2;
+-- Its item in the designer's menu, as every designer part has (under its database's folder).
+INSERT INTO "AccessTreeItems" ("ProjectID", "TreeID", "SeqID", "UID", "ItemID", "ItemName", "Caption", "ParentItemID", "ParentItemName",
+  "ObjectType", "ObjectProjectID", "ObjectProjectName", "ObjectID", "ObjectName", "PartOpenType")
+VALUES (1, 1, 197, CAST(printf('%016d', 197) AS BLOB), 197, 'DemoUser', 'Demo user', 3, 'ProjectDesigner_Local', 6, 1, 'ProjectDesigner', 97, 'DemoUser', 0);
 
 -- rtmisc: the designer project's images that the object chooser of a batch copy shows (Table, shape_group, Data, Field),
 -- and the customers' city offered to batch change and batch copy

@@ -149,9 +149,7 @@ namespace Framework.Tests.ProjectWindows
 					Assert.True( Designer.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner_User.Currencies" ) == 3 ), string.Join( Environment.NewLine, Designer.Messages ) );
 					Screenshot( "Currencies" );
 
-					// Checking a company's or a period's databases: the example has no database of company or period usage.
-					CSetupDatabases.QueryCount( "INSERT INTO ProjectDesigner_User.Companies (ProjectID, ProjectName, SeqID, CompanyID, CompanyName, LongName, DefaultDatabase, Status) VALUES (2, 'Sales', 1, 1, 'North', 'North Trading', 1, 0)" );
-					CSetupDatabases.QueryCount( "INSERT INTO ProjectDesigner_User.Periods (ProjectID, CompanyID, CompanyName, SeqID, PeriodID, PeriodName, StartDate, EndDate, DefaultDatabase, Status) VALUES (2, 1, 'North', 1, 1, '2026', '2026-01-01', '2026-12-31', 1, 0)" );
+					// Checking a company's or a period's databases (the example's, copied by the fixture): the example has no database of company or period usage.
 					foreach( string[] Check in new[] { new[] { "Companies", "CompanyName", "North" }, new[] { "Periods", "PeriodName", "2026" } } )
 					{
 						int Count = Designer.Messages.Length;
@@ -169,8 +167,7 @@ namespace Framework.Tests.ProjectWindows
 				Web.WaitForExit();
 				if( SettingsFile != null )
 					File.Delete( SettingsFile );
-				foreach( string Table in new[] { "Currencies", "Companies", "Periods" } )
-					CSetupDatabases.QueryCount( "DELETE FROM ProjectDesigner_User." + Table );
+				CSetupDatabases.QueryCount( "DELETE FROM ProjectDesigner_User.Currencies" );
 				CSetupDatabases.QueryCount( "DELETE FROM ProjectDesigner_User.UserReports WHERE ProjectID = 2" );
 				Directory.Delete( Folder, true );
 			}

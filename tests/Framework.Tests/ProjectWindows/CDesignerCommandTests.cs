@@ -75,14 +75,6 @@ namespace Framework.Tests.ProjectWindows
 			}, new[] { FormType, Text } );
 		}
 
-		/// <summary>A screenshot of the display into the folder FRAMEWORK_SCREENSHOTS names, when it names one.</summary>
-		private static string Screenshot( string Name )
-		{
-			if( Environment.GetEnvironmentVariable( "FRAMEWORK_SCREENSHOTS" ) != null )
-				Process.Start( "import", "-window root -display " + Environment.GetEnvironmentVariable( "DISPLAY" ) + " " + Path.Combine( Environment.GetEnvironmentVariable( "FRAMEWORK_SCREENSHOTS" ), Name + ".png" ) ).WaitForExit();
-			return Name;
-		}
-
 		/// <summary>
 		/// The designer's commands from its record lists, in one designer session (each designer start in the test host adds
 		/// an application domain whose currency timer keeps failing; more than two crashed the host natively under Mono).
@@ -117,9 +109,9 @@ namespace Framework.Tests.ProjectWindows
 					Assert.Null( Designer.LogIn( "admin", "admin" ) );
 					Designer.OpenMenuItem( "Reports" );
 					Assert.Null( RunPartCommand( Designer, "Reports", "PreviewReport", "ReportName", "CustomerReport" ) );
-					Assert.True( WaitForForm( Designer, Screenshot( "PrintPreviewFormEx" ) ), string.Join( Environment.NewLine, Designer.Messages ) );
+					Assert.True( WaitForForm( Designer, "PrintPreviewFormEx" ), string.Join( Environment.NewLine, Designer.Messages ) );
 					Assert.Null( RunPartCommand( Designer, "Reports", "DesignReport", "ReportName", "CustomerReport" ) );
-					Assert.True( WaitForForm( Designer, Screenshot( "CXtraReportDesignerForm" ) ), string.Join( Environment.NewLine, Designer.Messages ) );
+					Assert.True( WaitForForm( Designer, "CXtraReportDesignerForm" ), string.Join( Environment.NewLine, Designer.Messages ) );
 
 					Assert.Null( RunPartCommand( Designer, "Reports", "ShowReportDesignText", "ReportName", "CustomerReport" ) );
 					Assert.True( WaitForForm( Designer, "CTextEditorForm", Design ), string.Join( Environment.NewLine, Designer.Messages ) );
@@ -147,7 +139,6 @@ namespace Framework.Tests.ProjectWindows
 					Designer.OpenMenuItem( "Currencies" );
 					Assert.Null( RunPartCommand( Designer, "Currencies", "GetCurrenciesFromInternet" ) );
 					Assert.True( Designer.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner_User.Currencies" ) == 3 ), string.Join( Environment.NewLine, Designer.Messages ) );
-					Screenshot( "Currencies" );
 
 					// Checking a company's or a period's databases (the example's, copied by the fixture): the example has no database of company or period usage.
 					foreach( string[] Check in new[] { new[] { "Companies", "CompanyName", "North" }, new[] { "Periods", "PeriodName", "2026" } } )

@@ -81,6 +81,8 @@ namespace Framework.Tests.ProjectWindows
 			{
 				Assert.Null( Runtime.LogIn( "admin", "admin" ) );
 				Runtime.OpenMenuItem( "Customers" );
+				// Copy acts on the list's active record: the list has loaded it first.
+				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CRecordListForm.Forms.OfType<CModifiableRecordListForm>().Single().RecordList.ActiveCount == 1 ) ) );
 				Runtime.Invoke( MainForm => { CRecordListForm.Forms.OfType<CModifiableRecordListForm>().Single().bbiCopy.PerformClick(); return true; } );
 				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Count == 1 && CPartForm.Forms.Single().Part.MainTable.Table.DefaultView.Count == 1 && CPartForm.Forms.Single().Part.MainTable.Table.DefaultView[ 0 ][ "CustomerName" ].Equals( "Ada Stores" ) && CPartForm.Forms.Single().bbiSave.Enabled ) ), string.Join( "; ", Runtime.Messages ) + Runtime.Invoke( MainForm => string.Join( ", ", CPartForm.Forms.Select( F => F.Part.MainTable.Table.DefaultView.Count + " " + F.Part.State ) ) ) );
 				Runtime.Invoke( MainForm => { CPartForm.Forms.Single().bbiSave.PerformClick(); return true; } );

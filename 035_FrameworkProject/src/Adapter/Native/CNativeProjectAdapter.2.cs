@@ -810,6 +810,8 @@ namespace Framework.Project.Adapter.Native
 
         public override void UnInitialize()
         {
+            // The log-in's backup loads the project's lists, which the base clears: both lock them, in other orders.
+            AutoBackupThread?.Join();
             base.UnInitialize();
             CommonCommand.Dispose(); CommonCommand = null;
             CommonAdapter.Dispose(); CommonAdapter = null;
@@ -822,6 +824,8 @@ namespace Framework.Project.Adapter.Native
         {
             return ConnectionInfo.ServerAddress;
         }
+
+        private System.Threading.Thread AutoBackupThread;
 
         protected void AutoBackupDatabases()
         {
@@ -1111,7 +1115,7 @@ namespace Framework.Project.Adapter.Native
                 if (!AuthenticateOnly)
                 {
                     if (CheckPassword)
-                        CUtils.RunMethodAsync(AutoBackupDatabases);
+                        AutoBackupThread = CUtils.RunMethodAsync(AutoBackupDatabases);
                     CallAfterAuthenticateEvent(UserName, Password, Result);
                 }
             }

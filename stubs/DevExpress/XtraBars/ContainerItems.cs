@@ -110,6 +110,12 @@ namespace DevExpress.XtraBars
 			editor.EditValueChanged += ( s, e ) => EditValue = editor.EditValue;
 			editor.Enter += ( s, e ) => ShownEditor?.Invoke( this, new ItemClickEventArgs( this, link ) );
 			editor.Leave += ( s, e ) => HiddenEditor?.Invoke( this, new ItemClickEventArgs( this, link ) );
+			// The item's own key handlers hear the editor's keys; Enter closes the editor (its value is taken).
+			editor.KeyDown += ( s, e ) =>
+			{
+				edit?.RaiseKeyDown( e );
+				if( e.KeyCode == Keys.Enter ) HiddenEditor?.Invoke( this, new ItemClickEventArgs( this, link ) );
+			};
 			var host = new ToolStripControlHost( editor ) { AutoSize = false, Width = Width };
 			if( Alignment == BarItemLinkAlignment.Right ) host.Alignment = ToolStripItemAlignment.Right;
 			return host;

@@ -43,11 +43,11 @@ namespace DevExpress.XtraGrid
 				MultiSelect = false,
 				EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2,
 			};
-			grid.CellValueNeeded += ( s, e ) => { ColumnView v = DisplayedView; if( v != null ) e.Value = v.GetDisplayCellValue( e.RowIndex, v.ColumnOfGridColumn( grid.Columns[ e.ColumnIndex ] ) ); };
+			grid.CellValueNeeded += ( s, e ) => { ColumnView v = DisplayedView; if( v != null ) e.Value = v.GetDisplayCellValue( v.GetDisplayedRowHandle( e.RowIndex ), v.ColumnOfGridColumn( grid.Columns[ e.ColumnIndex ] ) ); };
 			grid.CellValuePushed += CellValuePushedHandler;
-			grid.RowHeightInfoNeeded += ( s, e ) => { GridView v = mainView as GridView; if( v != null ) e.Height = v.GetCustomRowHeight( e.RowIndex, v.RowHeight > 0 ? v.RowHeight : e.Height ); };
-			grid.CurrentCellChanged += ( s, e ) => { if( !syncing && DisplayedView != null && grid.CurrentCell != null ) DisplayedView.FocusFromDisplay( grid.CurrentCell.RowIndex, DisplayedView.ColumnOfGridColumn( grid.Columns[ grid.CurrentCell.ColumnIndex ] ) ); };
-			grid.CellBeginEdit += ( s, e ) => { ColumnView v = DisplayedView; if( v != null ) e.Cancel = !v.CanShowEditor( v.ColumnOfGridColumn( grid.Columns[ e.ColumnIndex ] ) ); };
+			grid.RowHeightInfoNeeded += ( s, e ) => { GridView v = mainView as GridView; if( v != null ) e.Height = v.GetCustomRowHeight( v.GetDisplayedRowHandle( e.RowIndex ), v.RowHeight > 0 ? v.RowHeight : e.Height ); };
+			grid.CurrentCellChanged += ( s, e ) => { if( !syncing && DisplayedView != null && grid.CurrentCell != null ) DisplayedView.FocusFromDisplay( DisplayedView.GetDisplayedRowHandle( grid.CurrentCell.RowIndex ), DisplayedView.ColumnOfGridColumn( grid.Columns[ grid.CurrentCell.ColumnIndex ] ) ); };
+			grid.CellBeginEdit += ( s, e ) => { ColumnView v = DisplayedView; if( v != null ) e.Cancel = !v.IsDataRow( v.GetDisplayedRowHandle( e.RowIndex ) ) || !v.CanShowEditor( v.ColumnOfGridColumn( grid.Columns[ e.ColumnIndex ] ) ); };
 			grid.SelectionChanged += ( s, e ) => { if( !syncing && !Disposing ) DisplayedView?.SelectionFromDisplay(); };
 			grid.KeyDown += ( s, e ) => { OnKeyDown( e ); DisplayedView?.RaiseKeyDown( e ); };
 			grid.KeyPress += ( s, e ) => { OnKeyPress( e ); DisplayedView?.RaiseKeyPress( e ); };
@@ -84,7 +84,7 @@ namespace DevExpress.XtraGrid
 		{
 			ColumnView v = DisplayedView;
 			if( v == null ) return;
-			try { v.SetRowCellValue( e.RowIndex, v.ColumnOfGridColumn( grid.Columns[ e.ColumnIndex ] ), e.Value ); }
+			try { v.SetRowCellValue( v.GetDisplayedRowHandle( e.RowIndex ), v.ColumnOfGridColumn( grid.Columns[ e.ColumnIndex ] ), e.Value ); }
 			catch( FormatException ) { grid.InvalidateCell( e.ColumnIndex, e.RowIndex ); }
 			catch( InvalidCastException ) { grid.InvalidateCell( e.ColumnIndex, e.RowIndex ); }
 			catch( OverflowException ) { grid.InvalidateCell( e.ColumnIndex, e.RowIndex ); }
@@ -94,15 +94,15 @@ namespace DevExpress.XtraGrid
 		void CellPaintingHandler( object sender, DataGridViewCellPaintingEventArgs e )
 		{
 			GridView v = mainView as GridView;
-			if( v == null || e.RowIndex < 0 || e.ColumnIndex < 0 || !v.HasCustomDrawCell ) return;
+			if( v == null || e.RowIndex < 0 || e.ColumnIndex < 0 || !v.HasCustomDrawCell || !v.IsDataRow( v.GetDisplayedRowHandle( e.RowIndex ) ) ) return;
 			GridColumn column = v.ColumnOfGridColumn( grid.Columns[ e.ColumnIndex ] );
 			DevExpress.Utils.AppearanceObject appearance = new DevExpress.Utils.AppearanceObject();
 			appearance.BackColor = e.CellStyle.BackColor;
 			appearance.ForeColor = e.CellStyle.ForeColor;
 			appearance.Font = e.CellStyle.Font;
 			appearance.Options.UseBackColor = appearance.Options.UseForeColor = appearance.Options.UseFont = false;
-			object value = v.GetRowCellValue( e.RowIndex, column );
-			RowCellCustomDrawEventArgs a = new RowCellCustomDrawEventArgs( e.RowIndex, column, value, Convert.ToString( e.FormattedValue ), appearance, e.Graphics, e.CellBounds );
+			object value = v.GetRowCellValue( v.GetDisplayedRowHandle( e.RowIndex ), column );
+			RowCellCustomDrawEventArgs a = new RowCellCustomDrawEventArgs( v.GetDisplayedRowHandle( e.RowIndex ), column, value, Convert.ToString( e.FormattedValue ), appearance, e.Graphics, e.CellBounds );
 			DevExpress.XtraEditors.ViewInfo.BaseEditViewInfo editInfo = ( column?.ColumnEdit ?? new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit() ).CreateViewInfo();
 			editInfo.EditValue = value;
 			editInfo.CalcViewInfo( e.CellBounds );
@@ -258,7 +258,7 @@ namespace DevExpress.XtraGrid
 			syncing = true;
 			try
 			{
-				int row = v.FocusedRowHandle;
+				int row = v.GetDisplayedRow( v.FocusedRowHandle );
 				if( row >= 0 && row < grid.RowCount )
 				{
 					int col = v.FocusedColumn != null ? v.VisibleColumns.IndexOf( v.FocusedColumn ) : -1;
@@ -279,14 +279,15 @@ namespace DevExpress.XtraGrid
 			try
 			{
 				grid.ClearSelection();
-				foreach( int r in rows ) if( r >= 0 && r < grid.RowCount ) grid.Rows[ r ].Selected = true;
+				foreach( int h in rows ) { int r = DisplayedView.GetDisplayedRow( h ); if( r >= 0 && r < grid.RowCount ) grid.Rows[ r ].Selected = true; }
 			}
 			finally { syncing = old; }
 		}
 
 		internal void RefreshRow( int rowHandle )
 		{
-			if( rowHandle >= 0 && rowHandle < grid.RowCount ) grid.InvalidateRow( rowHandle );
+			int row = DisplayedView?.GetDisplayedRow( rowHandle ) ?? -1;
+			if( row >= 0 && row < grid.RowCount ) grid.InvalidateRow( row );
 		}
 
 		/// <summary>Prints the rows of the main view on the default printer.</summary>

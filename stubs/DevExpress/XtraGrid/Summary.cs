@@ -80,7 +80,7 @@ namespace DevExpress.XtraGrid
 	{
 		public static object Calculate( ColumnView view, GridSummaryItem item, Action<CustomSummaryEventArgs> custom )
 		{
-			int n = view.RowCount;
+			int n = view.DataRowCount;
 			switch( item.SummaryType )
 			{
 				case SummaryItemType.None: return null;

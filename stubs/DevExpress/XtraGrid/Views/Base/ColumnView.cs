@@ -102,6 +102,16 @@ namespace DevExpress.XtraGrid.Views.Base
 
 		public override int RowCount => order.Count;
 
+		public int DataRowCount => order.Count;
+
+		/// <summary>The handle of a row the WinForms grid shows (rows and handles are the same until a grid view groups).</summary>
+		internal virtual int GetDisplayedRowHandle( int displayedRow ) { return displayedRow; }
+
+		internal virtual int GetDisplayedRow( int rowHandle ) { return rowHandle; }
+
+		/// <summary>Called when the rows were sorted again.</summary>
+		internal virtual void OnOrderRebuilt() { }
+
 		// Columns
 
 		public GridColumnReadOnlyCollection VisibleColumns => new GridColumnReadOnlyCollection( visible.ToArray() );
@@ -233,6 +243,12 @@ namespace DevExpress.XtraGrid.Views.Base
 
 		void RebuildOrder()
 		{
+			SortRows();
+			OnOrderRebuilt();
+		}
+
+		void SortRows()
+		{
 			order.Clear();
 			if( list == null ) return;
 			for( int i = 0; i < list.Count; i++ ) order.Add( i );
@@ -271,7 +287,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
 		public bool IsDataRow( int rowHandle ) { return rowHandle >= 0 && rowHandle < order.Count; }
 
-		public bool IsValidRowHandle( int rowHandle ) { return IsDataRow( rowHandle ); }
+		public virtual bool IsValidRowHandle( int rowHandle ) { return IsDataRow( rowHandle ); }
 
 		/// <summary>The row handle of a record's index in the list.</summary>
 		public int GetRowHandle( int listSourceRowIndex )
@@ -360,7 +376,7 @@ namespace DevExpress.XtraGrid.Views.Base
 		}
 
 		/// <summary>The value the WinForms grid shows in a cell: the raw value for check boxes, else the text.</summary>
-		internal object GetDisplayCellValue( int rowHandle, GridColumn column )
+		internal virtual object GetDisplayCellValue( int rowHandle, GridColumn column )
 		{
 			if( column == null ) return null;
 			object v = GetRowCellValue( rowHandle, column );
@@ -375,7 +391,7 @@ namespace DevExpress.XtraGrid.Views.Base
 			get { return focusedRowHandle; }
 			set
 			{
-				if( value != GridControl.InvalidRowHandle && !IsDataRow( value ) ) value = order.Count == 0 ? GridControl.InvalidRowHandle : Math.Max( 0, Math.Min( value, order.Count - 1 ) );
+				if( value != GridControl.InvalidRowHandle && !IsValidRowHandle( value ) ) value = order.Count == 0 ? GridControl.InvalidRowHandle : Math.Max( 0, Math.Min( value, order.Count - 1 ) );
 				if( value == focusedRowHandle ) return;
 				int prev = focusedRowHandle;
 				focusedRowHandle = value;
@@ -453,7 +469,7 @@ namespace DevExpress.XtraGrid.Views.Base
 		{
 			if( !IsMultiSelect ) return;
 			selected.Clear();
-			foreach( DataGridViewRow r in GridControl.DisplayGrid.SelectedRows ) selected.Add( r.Index );
+			foreach( DataGridViewRow r in GridControl.DisplayGrid.SelectedRows ) if( IsDataRow( GetDisplayedRowHandle( r.Index ) ) ) selected.Add( GetDisplayedRowHandle( r.Index ) );
 			SelectionChanged?.Invoke( this, new SelectionChangedEventArgs( CollectionChangeAction.Refresh, GridControl.InvalidRowHandle ) );
 		}
 

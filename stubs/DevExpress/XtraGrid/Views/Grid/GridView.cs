@@ -212,11 +212,21 @@ namespace DevExpress.XtraGrid.Views.Grid
 		public AppearanceObject FooterPanel { get; } = new AppearanceObject();
 	}
 
-	/// <summary>The table view: rows and columns, shown by the grid's DataGridView. Rows are not shown in
-	/// group rows; grouped columns sort the rows first.</summary>
+	/// <summary>The table view: rows and columns, shown by the grid's DataGridView. Grouped columns sort the rows
+	/// first; each run of equal values makes a group row (handles -1, -2, … in the shown order) shown above its rows
+	/// as a line of text, and RowCount counts the group rows and the rows of expanded groups.</summary>
 	public class GridView : ColumnView, ISupportInitialize
 	{
 		readonly Dictionary<int, bool> expanded = new Dictionary<int, bool>();
+		readonly List<GroupRow> groups = new List<GroupRow>();
+		readonly List<int> shown = new List<int>();
+
+		/// <summary>A group row: its level, value, parent group row and the data rows First … First + Count - 1.</summary>
+		class GroupRow
+		{
+			public int Level, First, Count, Parent;
+			public object Value;
+		}
 
 		public GridView() { }
 
@@ -242,6 +252,9 @@ namespace DevExpress.XtraGrid.Views.Grid
 			GridHitInfo hi = CalcHitInfo( pt );
 			GridMenuType type = hi.HitTest == GridHitTest.Column ? GridMenuType.Column : hi.InRow ? GridMenuType.Row : GridMenuType.User;
 			PopupMenuShowingEventArgs e = new PopupMenuShowingEventArgs( type, new GridViewMenu( this ), hi, pt );
+			GridColumn column = hi.Column;
+			if( type == GridMenuType.Column && column != null && OptionsCustomization.AllowGroup && column.OptionsColumn.AllowGroup != DefaultBoolean.False )
+				e.Menu.Items.Add( new DXMenuItem( column.GroupIndex < 0 ? "Group By This Column" : "Ungroup", ( s, a ) => column.GroupIndex = column.GroupIndex < 0 ? GroupCount : -1 ) );
 			PopupMenuShowing?.Invoke( this, e );
 			if( e.Allow ) MenuHelper.Show( e.Menu, GridControl, pt );
 		}
@@ -284,8 +297,10 @@ namespace DevExpress.XtraGrid.Views.Grid
 
 		public void MakeRowVisible( int rowHandle )
 		{
-			if( GridControl == null || GridControl.MainView != this || !IsDataRow( rowHandle ) || rowHandle >= GridControl.DisplayGrid.RowCount ) return;
+			if( GridControl == null || GridControl.MainView != this || !IsValidRowHandle( rowHandle ) ) return;
 			DataGridView g = GridControl.DisplayGrid;
+			rowHandle = GetDisplayedRow( rowHandle );
+			if( rowHandle < 0 || rowHandle >= g.RowCount ) return;
 			if( rowHandle < g.FirstDisplayedScrollingRowIndex || rowHandle >= g.FirstDisplayedScrollingRowIndex + Math.Max( 1, g.DisplayedRowCount( false ) ) )
 				g.FirstDisplayedScrollingRowIndex = rowHandle;
 		}
@@ -294,13 +309,24 @@ namespace DevExpress.XtraGrid.Views.Grid
 
 		public RowVisibleState IsRowVisible( int rowHandle )
 		{
-			if( !IsDataRow( rowHandle ) ) return RowVisibleState.Hidden;
-			if( GridControl == null || GridControl.MainView != this || rowHandle >= GridControl.DisplayGrid.RowCount ) return RowVisibleState.Visible;
-			return GridControl.DisplayGrid.Rows[ rowHandle ].Displayed ? RowVisibleState.Visible : RowVisibleState.Hidden;
+			if( !IsValidRowHandle( rowHandle ) ) return RowVisibleState.Hidden;
+			int row = GetDisplayedRow( rowHandle );
+			if( GridControl == null || GridControl.MainView != this || row < 0 || row >= GridControl.DisplayGrid.RowCount ) return RowVisibleState.Visible;
+			return GridControl.DisplayGrid.Rows[ row ].Displayed ? RowVisibleState.Visible : RowVisibleState.Hidden;
 		}
 
-		/// <summary>Row handles are the shown positions, so a visible index is its own handle.</summary>
-		public int GetVisibleRowHandle( int rowVisibleIndex ) { return IsDataRow( rowVisibleIndex ) ? rowVisibleIndex : GridControl.InvalidRowHandle; }
+		/// <summary>The handle of a shown row (its position in the grid).</summary>
+		public int GetVisibleRowHandle( int rowVisibleIndex )
+		{
+			if( groups.Count > 0 ) return rowVisibleIndex >= 0 && rowVisibleIndex < shown.Count ? shown[ rowVisibleIndex ] : GridControl.InvalidRowHandle;
+			return IsDataRow( rowVisibleIndex ) ? rowVisibleIndex : GridControl.InvalidRowHandle;
+		}
+
+		public override int RowCount => groups.Count > 0 ? shown.Count : base.RowCount;
+
+		internal override int GetDisplayedRowHandle( int displayedRow ) { return GetVisibleRowHandle( displayedRow ); }
+
+		internal override int GetDisplayedRow( int rowHandle ) { return groups.Count > 0 ? shown.IndexOf( rowHandle ) : rowHandle; }
 
 		// Grouping
 
@@ -318,29 +344,76 @@ namespace DevExpress.XtraGrid.Views.Grid
 
 		public int GroupCount => GroupedColumns.Count;
 
-		public bool IsGroupRow( int rowHandle ) { return rowHandle < 0 && rowHandle != GridControl.InvalidRowHandle && rowHandle != GridControl.NewItemRowHandle && rowHandle != GridControl.AutoFilterRowHandle; }
+		public bool IsGroupRow( int rowHandle ) { return rowHandle < 0 && ~rowHandle < groups.Count; }
 
-		public int GetRowLevel( int rowHandle ) { return IsGroupRow( rowHandle ) ? -rowHandle - 1 : GroupCount; }
+		public override bool IsValidRowHandle( int rowHandle ) { return IsDataRow( rowHandle ) || IsGroupRow( rowHandle ); }
 
-		/// <summary>A group row stands for its level (GetRowLevel); its value is that level's grouped column in the
-		/// focused row (else the first row), whose groups the stand-in's flat rows stand in.</summary>
-		public object GetGroupRowValue( int rowHandle )
+		public int GetRowLevel( int rowHandle ) { return IsGroupRow( rowHandle ) ? groups[ ~rowHandle ].Level : GroupCount; }
+
+		public object GetGroupRowValue( int rowHandle ) { return IsGroupRow( rowHandle ) ? groups[ ~rowHandle ].Value : null; }
+
+		/// <summary>A group row's parent group row; a data row's group row of the last level.</summary>
+		public int GetParentRowHandle( int rowHandle )
 		{
-			int level = GetRowLevel( rowHandle ), row = IsDataRow( FocusedRowHandle ) ? FocusedRowHandle : 0;
-			return IsGroupRow( rowHandle ) && level < GroupCount ? GetRowCellValue( row, GroupedColumns[ level ] ) : null;
+			if( IsGroupRow( rowHandle ) ) return groups[ ~rowHandle ].Parent;
+			int handle = groups.FindIndex( g => g.Level == GroupCount - 1 && rowHandle >= g.First && rowHandle < g.First + g.Count );
+			return IsDataRow( rowHandle ) && handle >= 0 ? ~handle : GridControl.InvalidRowHandle;
 		}
 
-		public int GetParentRowHandle( int rowHandle ) { return GridControl.InvalidRowHandle; }
-
-		public int GetDataRowHandleByGroupRowHandle( int groupRowHandle ) { return IsDataRow( groupRowHandle ) ? groupRowHandle : GridControl.InvalidRowHandle; }
+		/// <summary>A group row's first data row.</summary>
+		public int GetDataRowHandleByGroupRowHandle( int groupRowHandle ) { return IsGroupRow( groupRowHandle ) ? groups[ ~groupRowHandle ].First : IsDataRow( groupRowHandle ) ? groupRowHandle : GridControl.InvalidRowHandle; }
 
 		public bool GetRowExpanded( int rowHandle ) { bool e; return !expanded.TryGetValue( rowHandle, out e ) || e; }
 
-		public void SetRowExpanded( int rowHandle, bool expanded, bool recursive ) { this.expanded[ rowHandle ] = expanded; }
+		public void SetRowExpanded( int rowHandle, bool expanded, bool recursive ) { this.expanded[ rowHandle ] = expanded; ShowGroups(); }
 
 		public void SetRowExpanded( int rowHandle, bool expanded ) { SetRowExpanded( rowHandle, expanded, false ); }
 
-		public void ExpandAllGroups() { expanded.Clear(); }
+		public void ExpandAllGroups() { expanded.Clear(); ShowGroups(); }
+
+		/// <summary>Makes the group rows from the sorted rows: each run of equal values of a grouped column, level by level.</summary>
+		internal override void OnOrderRebuilt()
+		{
+			groups.Clear();
+			GridColumnReadOnlyCollection columns = GroupedColumns;
+			if( columns.Count > 0 ) AddGroups( columns, 0, 0, DataRowCount, GridControl.InvalidRowHandle );
+			ShowGroups( false );
+		}
+
+		void AddGroups( GridColumnReadOnlyCollection columns, int level, int first, int end, int parent )
+		{
+			for( int row = first, next; row < end; row = next )
+			{
+				object value = GetRowCellValue( row, columns[ level ] );
+				for( next = row + 1; next < end && DataHelper.Compare( GetRowCellValue( next, columns[ level ] ), value ) == 0; next++ ) { }
+				groups.Add( new GroupRow { Level = level, First = row, Count = next - row, Parent = parent, Value = value } );
+				if( level + 1 < columns.Count ) AddGroups( columns, level + 1, row, next, -groups.Count );
+			}
+		}
+
+		/// <summary>The shown rows: the group rows whose parents are expanded, and the rows of expanded groups of the last level.</summary>
+		void ShowGroups( bool refresh = true )
+		{
+			shown.Clear();
+			for( int i = 0; i < groups.Count; i++ )
+			{
+				int parent = groups[ i ].Parent;
+				while( parent != GridControl.InvalidRowHandle && GetRowExpanded( parent ) ) parent = groups[ ~parent ].Parent;
+				if( parent != GridControl.InvalidRowHandle ) continue;
+				shown.Add( ~i );
+				if( groups[ i ].Level == GroupCount - 1 && GetRowExpanded( ~i ) )
+					for( int row = groups[ i ].First; row < groups[ i ].First + groups[ i ].Count; row++ ) shown.Add( row );
+			}
+			if( refresh && GridControl != null && GridControl.MainView == this ) GridControl.RefreshRows();
+		}
+
+		/// <summary>A group row shows "Caption: value" in its first column.</summary>
+		internal override object GetDisplayCellValue( int rowHandle, GridColumn column )
+		{
+			if( !IsGroupRow( rowHandle ) ) return base.GetDisplayCellValue( rowHandle, column );
+			GridColumn grouped = GroupedColumns[ GetRowLevel( rowHandle ) ];
+			return column != null && column == GetVisibleColumn( 0 ) ? new string( ' ', 4 * GetRowLevel( rowHandle ) ) + grouped.GetTextCaption() + ": " + GetDisplayText( grouped, GetGroupRowValue( rowHandle ), -1 ) : null;
+		}
 
 		internal override void OnGroupingChanged()
 		{
@@ -361,7 +434,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 			if( GridControl == null || GridControl.MainView != this ) return hi;
 			DataGridView g = GridControl.DisplayGrid;
 			DataGridView.HitTestInfo t = g.HitTest( pt.X, pt.Y );
-			if( t.RowIndex >= 0 ) hi.RowHandle = t.RowIndex;
+			if( t.RowIndex >= 0 ) hi.RowHandle = GetDisplayedRowHandle( t.RowIndex );
 			if( t.ColumnIndex >= 0 ) hi.Column = ColumnOfGridColumn( g.Columns[ t.ColumnIndex ] );
 			switch( t.Type )
 			{

@@ -62,7 +62,7 @@ namespace DevExpress.XtraGrid
 			grid.DoubleClick += ( s, e ) => { OnDoubleClick( e ); DisplayedView?.RaiseDoubleClick( e ); };
 			grid.Click += ( s, e ) => { OnClick( e ); DisplayedView?.RaiseClick( e ); };
 			grid.CellPainting += CellPaintingHandler;
-			grid.ColumnHeaderMouseClick += ( s, e ) => SortByHeader( DisplayedView as GridView, e.ColumnIndex );
+			grid.ColumnHeaderMouseClick += ( s, e ) => { if( e.Button == MouseButtons.Left ) SortByHeader( DisplayedView as GridView, e.ColumnIndex ); };
 			grid.Enter += ( s, e ) => FocusedView = MainView;
 			Controls.Add( grid );
 			ViewCollection = new ViewRepositoryCollection( this );

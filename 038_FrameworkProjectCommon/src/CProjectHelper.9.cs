@@ -240,7 +240,7 @@ namespace Framework.Project.Common
                             {
                                 Completed = e;
                             };
-                        wc.DownloadFileAsync(new Uri(RequestUriString), WebRequestMethods.Ftp.DownloadFile, drFtpProcesses.FileName);
+                        wc.DownloadFileAsync(new Uri(RequestUriString), drFtpProcesses.FileName);
                         // The async call is polled so this thread can report progress, watch for
                         // the stall timeout and respond to FtpProcessCancelled; the event handlers
                         // only store the latest arguments.

@@ -60,6 +60,9 @@ namespace Framework.Tests.ProjectWindows
 					Assert.Contains( "Ftp Processes Will Be Processed", string.Join( Environment.NewLine, Runtime.Messages ) );
 					Assert.Equal( "Version 2", File.ReadAllText( Path.Combine( Local, "Download.txt" ) ) );
 					Assert.True( Runtime.WaitUntil( () => File.ReadAllText( Path.Combine( Remote, "Sales", "Upload.txt" ) ) == "Uploaded" ) );
+					// Exit (answered yes) cancels the FTP work, whose upload job would go on being tried in the loaded domain.
+					Runtime.Invoke( MainForm => { MainForm.bbiExit.PerformClick(); return true; } );
+					Assert.True( Runtime.WaitUntil( () => Runtime.Ended ) );
 				}
 			}
 			finally

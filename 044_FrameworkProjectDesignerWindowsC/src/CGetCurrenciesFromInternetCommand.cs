@@ -32,6 +32,8 @@ namespace Framework.Project.Designer.Windows.Common.Library
                 // yield null and CreatePart throw.
                 using (CClientPart part = (DataObject as CClientPartRecordList).CreatePart())
                 {
+                    // The designer project's currencies, the ones the prices command reads: new ones take its ID.
+                    CProjectHelper.CreateRequiredFilterItemsAndDefaultValues(part.MainTable, part.ProjectAdapter.Application.DesignerProjectID);
                     part.LoadRecords();
                     CCurrencyHelper.GetCurrenciesFromInternet(part.MainTable.Table);
                     part.SaveRecord();

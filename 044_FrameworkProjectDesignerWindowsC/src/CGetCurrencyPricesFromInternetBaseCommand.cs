@@ -25,9 +25,10 @@ namespace Framework.Project.Designer.Windows.Common.Library
                 // Column change handling stays suspended while rows are added and prices written,
                 // so bulk edits do not fire per-cell logic.
                 part.ColumnChangeSuspended = true;
+                CProjectHelper.CreateRequiredFilterItemsAndDefaultValues(part.MainTable, part.ProjectAdapter.Application.DesignerProjectID);
                 part.LoadRecords();
                 CTableInfo tableInfo = part.PartInfo.ProjectInfo.Tables["Currencies", false];
-                DataView currencyView = part.ProjectAdapter.LoadDataObject(tableInfo, new CConditionInfo(tableInfo.Fields, new CConditionItemInfo[] { new CConditionItemInfo(tableInfo["ProjectID", false], part.ProjectAdapter.Application.DesignerProjectID), new CConditionItemInfo(tableInfo["Status", false], CCompareOperator.Equal) })).DefaultView;
+                DataView currencyView = part.ProjectAdapter.LoadDataObject(tableInfo, new CConditionInfo(tableInfo.Fields, new CConditionItemInfo[] { new CConditionItemInfo(tableInfo["ProjectID", false], part.ProjectAdapter.Application.DesignerProjectID), new CConditionItemInfo(tableInfo["Status", false], CCompareOperator.Equal, (byte)CItemStatus.Active) })).DefaultView;
                 foreach (DataRowView currencyRowView in currencyView)
                 {
                     DataRowView rowView = null;
@@ -42,7 +43,9 @@ namespace Framework.Project.Designer.Windows.Common.Library
                     {
                         rowView = part.MainTable.DefaultView[index];
                     }
+                    rowView["PriceTime"] = DateTime.Now;
                     rowView["CurrencyID"] = currencyRowView["CurrencyID"];
+                    rowView["CurrencyCode"] = currencyRowView["CurrencyCode"]; // the helper finds the fetched prices' rows by code
                     rowView.EndEdit();
                 }
                 DataTable parameterTable = part.MainTable.Table;

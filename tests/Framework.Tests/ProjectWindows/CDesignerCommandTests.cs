@@ -48,7 +48,7 @@ namespace Framework.Tests.ProjectWindows
 			return Designer.Invoke( ( MainForm, Names ) =>
 			{
 				CPartRecordListForm Form = CRecordListForm.Forms.OfType<CPartRecordListForm>().First( F => F.RecordList.PartInfo.Name == Names[ 0 ] );
-				if( Names[ 2 ] != "" && !Form.RecordList.LocateRecord( Form.RecordList.ObjectInfo.Fields[ Names[ 2 ] ], (object)Names[ 3 ] ) )
+				if( Names[ 2 ] != "" && !Form.RecordList.LocateRecord( Form.RecordList.ObjectInfo.Fields[ Names[ 2 ] ], Convert.ChangeType( Names[ 3 ], Form.RecordList.ObjectInfo.Fields[ Names[ 2 ] ].SystemType ) ) )
 					return "No record " + Names[ 3 ];
 				Form.BeginInvoke( new Action( () => Form.OpenItem( Form.RecordList.PartInfo.Commands[ Names[ 1 ] ] ) ) );
 				return null;
@@ -82,8 +82,9 @@ namespace Framework.Tests.ProjectWindows
 		/// windows; the design text typed into the text editor is what the report file and its resource file are saved
 		/// with; a design loaded from a file is saved back unchanged. Currencies from the Internet: the exchange settings
 		/// point at a web server on this machine serving today's rates in the format the code reads; the currencies it
-		/// lists are added after the base currency. A company's or a period's databases are checked when the designer
-		/// project has a database of that usage.
+		/// lists are added after the base currency, and their prices are fetched. With logging on, the currencies' save is
+		/// logged with the part's data, which the log list saves to a file and shows in the part's form. A company's or a
+		/// period's databases are checked when the designer project has a database of that usage.
 		/// </summary>
 		[Fact]
 		public void ReportAndCurrencyCommandsRunFromTheDesignersRecordLists()
@@ -102,6 +103,8 @@ namespace Framework.Tests.ProjectWindows
 			Free.Stop();
 			Process Web = Process.Start( new ProcessStartInfo( "/usr/bin/python3", "-m http.server " + Port + " --bind 127.0.0.1 --directory " + Folder ) { UseShellExecute = false } );
 			string SettingsFile = null;
+			// Logging on for the designer project, as its settings form sets it.
+			CSetupDatabases.QueryCount( "UPDATE ProjectDesigner_User.Settings SET LogEnabled = 2, SavePartDataLogEnabled = 2 WHERE ProjectID = 1" );
 			try
 			{
 				using( var Designer = new CRuntime( true ) )
@@ -138,7 +141,20 @@ namespace Framework.Tests.ProjectWindows
 					SettingsFile = Designer.Invoke( ( MainForm, Url ) => { var Settings = new Framework.Misc.Exchange.CExchangeInternetSettings { URL = Url, HistoricURL = Url }; Settings.Save(); return Settings.GetDefaultFileName(); }, "http://127.0.0.1:" + Port + "/today.xml" );
 					Designer.OpenMenuItem( "Currencies" );
 					Assert.Null( RunPartCommand( Designer, "Currencies", "GetCurrenciesFromInternet" ) );
-					Assert.True( Designer.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner_User.Currencies" ) == 3 ), string.Join( Environment.NewLine, Designer.Messages ) );
+					Assert.True( Designer.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner_User.Currencies WHERE ProjectID = 1" ) == 3 ), string.Join( Environment.NewLine, Designer.Messages ) );
+					Designer.OpenMenuItem( "CurrencyPrices" );
+					Assert.Null( RunPartCommand( Designer, "CurrencyPrices", "GetCurrencyPricesFromInternet" ) );
+					Assert.True( Designer.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner_User.CurrencyPrices WHERE ProjectID = 1" ) == 2 ), string.Join( Environment.NewLine, Designer.Messages ) );
+
+					// The currencies' save in the log (process SavePart, with the part's data): saved to a file, shown in the part's form.
+					string LogID = CProjectDesignerJobsTests.Query( "SELECT MAX(RowID) FROM ProjectDesigner_Log.Logs WHERE ProcessType = 11 AND LENGTH(Data) > 0 AND ObjectID = (SELECT PartID FROM ProjectDesigner.Parts WHERE ProjectID = 1 AND PartName = 'Currencies')" ).Single();
+					Designer.OpenMenuItem( "Logs" );
+					Designer.Invoke( CRuntimeReportAndDataJobsTests.AnswerFileDialog, Path.Combine( Folder, "Log.xml" ) );
+					Assert.Null( RunPartCommand( Designer, "Logs", "SaveData", "RowID", LogID ) );
+					Assert.True( Designer.WaitUntil( () => File.Exists( Path.Combine( Folder, "Log.xml" ) ) ), string.Join( Environment.NewLine, Designer.Messages ) );
+					Assert.Contains( "US DOLLAR", File.ReadAllText( Path.Combine( Folder, "Log.xml" ) ) );
+					Assert.Null( RunPartCommand( Designer, "Logs", "ShowData", "RowID", LogID ) );
+					Assert.True( Designer.WaitUntil( () => Designer.Invoke( MainForm => Application.OpenForms.OfType<CPartForm>().Any( F => F.Part?.PartInfo.Name == "Currencies" && !F.Part.RealData && F.Part.MainTable.Table.Rows.Count > 0 ) ) ), string.Join( Environment.NewLine, Designer.Messages ) );
 
 					// Checking a company's or a period's databases (the example's, copied by the fixture): the example has no database of company or period usage.
 					foreach( string[] Check in new[] { new[] { "Companies", "CompanyName", "North" }, new[] { "Periods", "PeriodName", "2026" } } )
@@ -151,6 +167,7 @@ namespace Framework.Tests.ProjectWindows
 					}
 				}
 				Assert.Equal( new[] { "TL|TÜRK LİRASI", "USD|US DOLLAR", "EUR|EURO" }, CProjectDesignerJobsTests.Query( "SELECT CurrencyCode, CurrencyName FROM ProjectDesigner_User.Currencies ORDER BY CurrencyID" ) );
+				Assert.Equal( new[] { "USD|30.5|30.6|30.4|30.7", "EUR|33.5|33.6|33.4|33.7" }, CProjectDesignerJobsTests.Query( "SELECT CurrencyCode, BuyPrice, SellPrice, CashBuyPrice, CashSellPrice FROM ProjectDesigner_User.CurrencyPrices ORDER BY CurrencyID" ) );
 			}
 			finally
 			{
@@ -159,6 +176,8 @@ namespace Framework.Tests.ProjectWindows
 				if( SettingsFile != null )
 					File.Delete( SettingsFile );
 				CSetupDatabases.QueryCount( "DELETE FROM ProjectDesigner_User.Currencies" );
+				CSetupDatabases.QueryCount( "DELETE FROM ProjectDesigner_User.CurrencyPrices" );
+				CSetupDatabases.QueryCount( "UPDATE ProjectDesigner_User.Settings SET LogEnabled = 0, SavePartDataLogEnabled = 0 WHERE ProjectID = 1" );
 				CSetupDatabases.QueryCount( "DELETE FROM ProjectDesigner_User.UserReports WHERE ProjectID = 2" );
 				Directory.Delete( Folder, true );
 			}

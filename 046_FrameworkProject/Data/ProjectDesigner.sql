@@ -555,3 +555,6 @@ UPDATE "PartForms" SET "Layout" = (SELECT CAST(CASE WHEN L."n" > 65535 THEN X'00
 UPDATE "Parts" SET "Grid_AllowGroup" = 1, "Grid_ShowGroupPanel" = 1 WHERE "ProjectID" = 2 AND "PartName" = 'Customers';
 UPDATE "PartTables" SET "Grid_AllowGroup" = 1, "Grid_ShowGroupPanel" = 1 WHERE "ProjectID" = 2 AND "PartTableName" = 'Customers';
 UPDATE "Tables" SET "Grid_AllowGroup" = 1, "Grid_ShowGroupPanel" = 1 WHERE "ProjectID" = 2 AND "TableName" = 'Customers';
+-- d26a: the designer's Logs table keeps each log row (a log-in, a part's load or save, ...): the model's natural key made
+-- (ProjectID, UserID) unique, so a user's second log row of a project was refused; that index is a plain one.
+UPDATE "Indexes" SET "IndexType" = 0 WHERE "ProjectID" = 1 AND "IndexName" = 'UI_Logs';

@@ -551,3 +551,11 @@ UPDATE "PartForms" SET "Layout" = (SELECT CAST(CASE WHEN L."n" > 65535 THEN X'00
   || substr(B, L."m" / 256 + 1, 1) || substr(B, 256 - L."m" % 256, 1) || substr(B, 256 - L."m" / 256, 1) || substr(L."Text", L."n" - L."m" + 1) AS BLOB)
   FROM (SELECT "PartID", "Text", length("Text") "n", CASE WHEN length("Text") > 65535 THEN length("Text") - 65535 ELSE length("Text") END "m" FROM "FormLayouts") L,
   (SELECT X'000102030405060708090a0b0c0d0e0f101112131415161718191a1b1c1d1e1f202122232425262728292a2b2c2d2e2f303132333435363738393a3b3c3d3e3f404142434445464748494a4b4c4d4e4f505152535455565758595a5b5c5d5e5f606162636465666768696a6b6c6d6e6f707172737475767778797a7b7c7d7e7f808182838485868788898a8b8c8d8e8f909192939495969798999a9b9c9d9e9fa0a1a2a3a4a5a6a7a8a9aaabacadaeafb0b1b2b3b4b5b6b7b8b9babbbcbdbebfc0c1c2c3c4c5c6c7c8c9cacbcccdcecfd0d1d2d3d4d5d6d7d8d9dadbdcdddedfe0e1e2e3e4e5e6e7e8e9eaebecedeeeff0f1f2f3f4f5f6f7f8f9fafbfcfdfeff' B) WHERE L."PartID" = "PartForms"."PartID") WHERE "ProjectID" = 1;
+-- d26b: the designer's create-absent-parameters commands work on the parameters of the record they are run on (their
+-- DataObject gets the parameter rows): they are bound to the part's parameters table, and need no parameter record
+-- (RecordRequireType 0: the table may be empty). A SQL command of the example whose text asks for a parameter.
+UPDATE "PartCommands" SET "RecordRequireType" = 0, ("PartTableID", "PartTableName") = (SELECT T."PartTableID", T."PartTableName" FROM "PartTables" T
+  WHERE T."ProjectID" = 1 AND T."PartID" = "PartCommands"."PartID" AND T."PartTableName" LIKE '%Parameters')
+WHERE "ProjectID" = 1 AND "CommandName" = 'CreateAbsentParameters';
+INSERT INTO "SqlCommands" ("ProjectID", "SeqID", "CommandID", "CommandName", "Command") VALUES
+(2, 1, 1, 'CustomersOfCity', 'SELECT * FROM Customers WHERE City = $Methods.GetParameter(City)');

@@ -1,10 +1,14 @@
 namespace Framework.Tests.ProjectWindows
 {
 	using System;
+	using System.Data.Common;
+	using System.Diagnostics;
+	using System.IO;
 	using System.Linq;
 	using System.Windows.Forms;
 	using Framework.Project.Info;
 	using Framework.Project.Windows;
+	using Framework.Tests.Data;
 	using Framework.Tests.Setup;
 	using Xunit;
 
@@ -16,27 +20,24 @@ namespace Framework.Tests.ProjectWindows
 	{
 		/// <summary>
 		/// Opens the designer's list of the part from its menu, then the record whose field has the value as Open does, and
-		/// waits until its form shows that record; gives null, or what went wrong.
+		/// waits until its form shows that record.
 		/// </summary>
-		private static string OpenRecord( CRuntime Designer, string PartName, string FieldName, object Value )
+		private static void OpenRecord( CRuntime Designer, string PartName, string FieldName, object Value )
 		{
 			Designer.OpenMenuItem( PartName );
 			object[] Arguments = { PartName, FieldName, Value };
-			if( !Designer.WaitUntil( () => Designer.Invoke( ( MainForm, Names ) => CRecordListForm.Forms.OfType<CPartRecordListForm>().Any( F => F.RecordList.PartInfo.Name == (string)Names[ 0 ] && F.RecordList.ActiveCount > 0 ), Arguments ) ) )
-				return "No list of " + PartName;
-			if( !Designer.Invoke( ( MainForm, Names ) =>
+			Assert.True( Designer.WaitUntil( () => Designer.Invoke( ( MainForm, Names ) => CRecordListForm.Forms.OfType<CPartRecordListForm>().Any( F => F.RecordList.PartInfo.Name == (string)Names[ 0 ] && F.RecordList.ActiveCount > 0 ), Arguments ) ),
+				"No list of " + PartName + ": " + string.Join( Environment.NewLine, Designer.Messages ) + Designer.Invoke( ( MainForm, Name ) => string.Join( ";", CRecordListForm.Forms.OfType<CPartRecordListForm>().Where( F => F.RecordList.PartInfo.Name == Name ).Select( F => F.RecordList.ActiveCount + " " + F.RecordList.Table.Rows.Count ) ), PartName ) );
+			Assert.True( Designer.Invoke( ( MainForm, Names ) =>
 			{
 				CPartRecordListForm Form = CRecordListForm.Forms.OfType<CPartRecordListForm>().First( F => F.RecordList.PartInfo.Name == (string)Names[ 0 ] );
 				if( !Form.RecordList.LocateRecord( Form.RecordList.ObjectInfo.Fields[ (string)Names[ 1 ] ], Names[ 2 ] ) )
 					return false;
 				Form.OpenRecord( false );
 				return true;
-			}, Arguments ) )
-				return "No record " + Value;
-			if( !Designer.WaitUntil( () => Designer.Invoke( ( MainForm, Names ) => Application.OpenForms.OfType<CPartForm>().Any( F => F.Part?.PartInfo.Name == (string)Names[ 0 ] && F.Part.ActiveRowView != null &&
-				Equals( F.Part.ActiveRowView[ (string)Names[ 1 ] ], Names[ 2 ] ) ), Arguments ) ) )
-				return "No form of " + Value + ": " + string.Join( Environment.NewLine, Designer.Messages );
-			return null;
+			}, Arguments ), "No record " + Value );
+			Assert.True( Designer.WaitUntil( () => Designer.Invoke( ( MainForm, Names ) => Application.OpenForms.OfType<CPartForm>().Any( F => F.Part?.PartInfo.Name == (string)Names[ 0 ] && F.Part.ActiveRowView != null &&
+				Equals( F.Part.ActiveRowView[ (string)Names[ 1 ] ], Names[ 2 ] ) ), Arguments ) ), "No form of " + Value + ": " + string.Join( Environment.NewLine, Designer.Messages ) );
 		}
 
 		/// <summary>
@@ -61,28 +62,84 @@ namespace Framework.Tests.ProjectWindows
 
 		/// <summary>
 		/// Create absent parameters: the parameter a SQL command's text asks for is added to its parameters. Clean report
-		/// design: a user report's design is emptied.
+		/// design: a user report's design is emptied. Sign PDF: a document is signed with the certificate of the local
+		/// settings (made by the test), as the document's record shows. Default values: a saved set of the customers'
+		/// default values (in the designer's local database) is shown by field caption.
 		/// </summary>
 		[Fact]
 		public void RecordCommandsRunFromTheDesignersForms()
 		{
 			CSetupDatabases.QueryCount( "INSERT INTO ProjectDesigner_User.UserReports (ProjectID, ProjectName, SeqID, ReportID, ReportName, Caption, ReportType, Report) VALUES (2, 'Sales', 1, 1, 'MyCustomers', 'My customers', 1, 'design')" );
+			string Folder = Path.Combine( Path.GetTempPath(), "framework_sign_" + Guid.NewGuid().ToString( "N" ).Substring( 0, 12 ) );
+			Directory.CreateDirectory( Folder );
+			foreach( string Arguments in new[] { "req -x509 -newkey rsa:2048 -nodes -keyout key.pem -out cert.pem -subj /CN=Sales -days 2", "pkcs12 -export -inkey key.pem -in cert.pem -out sales.pfx -passout pass:sales -keypbe PBE-SHA1-3DES -certpbe PBE-SHA1-3DES -macalg sha1" } )
+				using( Process OpenSsl = Process.Start( new ProcessStartInfo( "/usr/bin/openssl", Arguments ) { UseShellExecute = false, WorkingDirectory = Folder, RedirectStandardError = true } ) )
+				{
+					OpenSsl.StandardError.ReadToEnd();
+					OpenSsl.WaitForExit();
+				}
+			byte[] Document;
+			using( var Pdf = new PdfSharp.Pdf.PdfDocument() )
+			using( var Stream = new MemoryStream() )
+			{
+				Pdf.AddPage();
+				Pdf.Save( Stream, false );
+				Document = Stream.ToArray();
+			}
+			CSetupDatabases.QueryCount( "INSERT INTO ProjectDesigner_Local.DefaultValues (ProjectID, PartID, PartTableID, SeqID, ValueID, ValueName) VALUES (2, 1, 1, 1, 1, 'Istanbul')" );
+			CSetupDatabases.QueryCount( "INSERT INTO ProjectDesigner_Local.DefaultValueDetails (ProjectID, PartID, PartTableID, ValueID, FieldID, Value) VALUES (2, 1, 1, 1, 3, 'Istanbul')" );
+			using( DbConnection Server = CMySqlTestServer.CreateConnectionInfo().CreateConnection() )
+			{
+				Server.Open();
+				CMySqlTestServer.Execute( Server, "INSERT INTO ProjectDesigner_Document.Documents (ProjectID, DocumentID, FileName, Extension, Document, Size) VALUES (2, 1, 'Offer', '.pdf', @p0, @p1)", Document, Document.Length );
+			}
 			try
 			{
 				using( var Designer = new CRuntime( true ) )
 				{
 					Assert.Null( Designer.LogIn( "admin", "admin" ) );
-					Assert.Null( OpenRecord( Designer, "SqlCommands", "CommandName", "CustomersOfCity" ) );
+					OpenRecord( Designer, "SqlCommands", "CommandName", "CustomersOfCity" );
 					RunFormCommand( Designer, "SqlCommands", "CreateAbsentParameters" );
 					Assert.True( Designer.WaitUntil( () => Designer.Invoke( ( MainForm, Name ) => Application.OpenForms.OfType<CPartForm>().Last( F => F.Part?.PartInfo.Name == Name ).Part.Tables[ "SqlCommandParameters" ].Table.Select( "ParameterName = 'City'" ).Length == 1, "SqlCommands" ) ), string.Join( Environment.NewLine, Designer.Messages ) );
 
-					Assert.Null( OpenRecord( Designer, "UserReports", "ReportName", "MyCustomers" ) );
+					OpenRecord( Designer, "UserReports", "ReportName", "MyCustomers" );
 					RunFormCommand( Designer, "UserReports", "CleanReportDesign" );
 					Assert.True( Designer.WaitUntil( () => ( FormValue( Designer, "UserReports", "Report" ) as byte[] )?.Length == 0 ), string.Join( Environment.NewLine, Designer.Messages ) );
+
+					Designer.Invoke( ( MainForm, File ) =>
+					{
+						var Password = new System.Security.SecureString();
+						foreach( char Char in "sales" )
+							Password.AppendChar( Char );
+						Framework.Project.Common.CLocalSettings.Default.CertificateData = System.IO.File.ReadAllBytes( File );
+						Framework.Project.Common.CLocalSettings.Default.CertificatePassword = Password;
+						return true;
+					}, Path.Combine( Folder, "sales.pfx" ) );
+					OpenRecord( Designer, "Documents", "FileName", "Offer" );
+					int Count = Designer.Messages.Length;
+					RunFormCommand( Designer, "Documents", "SignPdf" );
+					Assert.True( Designer.WaitUntil( () => Designer.Messages.Length > Count ) );
+					Assert.StartsWith( "Document successfully signed", Designer.Messages[ Count ] );
+					Assert.Contains( "/ByteRange", System.Text.Encoding.ASCII.GetString( (byte[])FormValue( Designer, "Documents", "Document" ) ) );
+
+					OpenRecord( Designer, "DefaultValues", "ValueName", "Istanbul" );
+					RunFormCommand( Designer, "DefaultValues", "DefaultValues" );
+					Assert.True( Designer.WaitUntil( () => Designer.OpenForms.Contains( "CDefaultValuesForm" ) ), string.Join( Environment.NewLine, Designer.Messages ) );
+					Assert.Equal( "City|Istanbul", Designer.Invoke( MainForm =>
+					{
+						var Form = Application.OpenForms.OfType<Framework.Project.Designer.Windows.Common.Library.CDefaultValuesForm>().Single();
+						string Values = string.Join( ";", ( (System.Data.DataTable)Form.grdValues.DataSource ).Rows.Cast<System.Data.DataRow>().Select( Row => Row[ 0 ] + "|" + Row[ 1 ] ) );
+						Form.Close();
+						return Values;
+					} ) );
 				}
 			}
 			finally
 			{
+				CSetupDatabases.QueryCount( "DELETE FROM ProjectDesigner_Document.Documents WHERE ProjectID = 2" );
+				CSetupDatabases.QueryCount( "DELETE FROM ProjectDesigner_Local.DefaultValues WHERE ProjectID = 2" );
+				CSetupDatabases.QueryCount( "DELETE FROM ProjectDesigner_Local.DefaultValueDetails WHERE ProjectID = 2" );
+				Directory.Delete( Folder, true );
 				CSetupDatabases.QueryCount( "DELETE FROM ProjectDesigner_User.UserReports WHERE ProjectID = 2" );
 			}
 		}

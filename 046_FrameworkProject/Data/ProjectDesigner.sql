@@ -559,3 +559,6 @@ UPDATE "PartCommands" SET "RecordRequireType" = 0, ("PartTableID", "PartTableNam
 WHERE "ProjectID" = 1 AND "CommandName" = 'CreateAbsentParameters';
 INSERT INTO "SqlCommands" ("ProjectID", "SeqID", "CommandID", "CommandName", "Command") VALUES
 (2, 1, 1, 'CustomersOfCity', 'SELECT * FROM Customers WHERE City = $Methods.GetParameter(City)');
+-- d26b: a list's user filter (its filter designer, its saved filters chosen by ChooseDataObjectUserFilter) takes the
+-- fields marked Filter (CDataObjectInfo.FilterFields); the designer's fields are, as the example's are.
+UPDATE "Fields" SET "Filter" = 1 WHERE "ProjectID" = 1;

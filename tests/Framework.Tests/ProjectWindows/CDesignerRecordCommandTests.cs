@@ -64,7 +64,8 @@ namespace Framework.Tests.ProjectWindows
 		/// Create absent parameters: the parameter a SQL command's text asks for is added to its parameters. Clean report
 		/// design: a user report's design is emptied. Sign PDF: a document is signed with the certificate of the local
 		/// settings (made by the test), as the document's record shows. Default values: a saved set of the customers'
-		/// default values (in the designer's local database) is shown by field caption.
+		/// default values (in the designer's local database) is shown by field caption. Choose a data-object user filter: a
+		/// filter saved for the users' list (as the filter designer writes it), chosen from the list's saved filters, filters it.
 		/// </summary>
 		[Fact]
 		public void RecordCommandsRunFromTheDesignersForms()
@@ -132,10 +133,43 @@ namespace Framework.Tests.ProjectWindows
 						Form.Close();
 						return Values;
 					} ) );
+
+					Designer.OpenMenuItem( "Users" );
+					Assert.True( Designer.WaitUntil( () => Designer.Invoke( MainForm => CRecordListForm.Forms.OfType<CPartRecordListForm>().Any( F => F.RecordList.PartInfo.Name == "Users" && F.RecordList.ActiveCount > 1 ) ) ) );
+					object[] Filter = Designer.Invoke( MainForm =>
+					{
+						CPartRecordListForm Form = CRecordListForm.Forms.OfType<CPartRecordListForm>().First( F => F.RecordList.PartInfo.Name == "Users" );
+						var Condition = new CConditionInfo( Form.RecordList.UserFilter.Fields );
+						CConditionItemInfo.Create( Condition, Form.RecordList.UserFilter.Fields[ "UserName" ], "anna" );
+						CFieldOwnerObjectType ObjectType = CFieldOwnerObjectType.None;
+						int ObjectID = 0, SubObjectID = 0;
+						CProjectInfoHelper.GetFieldOwnerObjectInfo( Form.RecordList.ObjectInfo, ref ObjectType, ref ObjectID, ref SubObjectID );
+						return new object[] { Form.ProjectAdapter.ActiveDesignerProjectInfo.ID, (int)CSearchType.Filter, (int)ObjectType, Form.RecordList.ObjectInfo.ProjectInfo.ID, ObjectID, Condition.GetAsString() };
+					} );
+					using( DbConnection Server = CMySqlTestServer.CreateConnectionInfo().CreateConnection() )
+					{
+						Server.Open();
+						CMySqlTestServer.Execute( Server, "INSERT INTO ProjectDesigner_User.DataObjectUserFilters (ProjectID, SearchType, ObjectType, ObjectProjectID, ObjectID, SeqID, FilterID, Caption, Filter) VALUES (@p0, @p1, @p2, @p3, @p4, 1, 1, 'Anna', @p5)", Filter );
+					}
+					Designer.Invoke( MainForm =>
+					{
+						CPartRecordListForm Form = CRecordListForm.Forms.OfType<CPartRecordListForm>().First( F => F.RecordList.PartInfo.Name == "Users" );
+						Form.BeginInvoke( new Action( () => Form.bbiFilters.PerformClick() ) );
+						return true;
+					} );
+					Assert.True( Designer.WaitUntil( () => Designer.Invoke( MainForm => CRecordListForm.Forms.OfType<CPartRecordListForm>().Any( F => F.RecordList.PartInfo.Name == "DataObjectUserFilters" && F.RecordList.ActiveCount > 0 ) ) ), string.Join( Environment.NewLine, Designer.Messages ) );
+					Designer.Invoke( MainForm =>
+					{
+						CPartRecordListForm Form = CRecordListForm.Forms.OfType<CPartRecordListForm>().First( F => F.RecordList.PartInfo.Name == "DataObjectUserFilters" );
+						Form.BeginInvoke( new Action( () => Form.OpenItem( Form.RecordList.PartInfo.Commands[ "ChooseDataObjectUserFilter" ] ) ) );
+						return true;
+					} );
+					Assert.True( Designer.WaitUntil( () => Designer.Invoke( MainForm => CRecordListForm.Forms.OfType<CPartRecordListForm>().Any( F => F.RecordList.PartInfo.Name == "Users" && F.RecordList.ActiveCount == 1 && Equals( F.RecordList.ActiveRowView[ "UserName" ], "anna" ) ) ) ), string.Join( Environment.NewLine, Designer.Messages ) );
 				}
 			}
 			finally
 			{
+				CSetupDatabases.QueryCount( "DELETE FROM ProjectDesigner_User.DataObjectUserFilters" );
 				CSetupDatabases.QueryCount( "DELETE FROM ProjectDesigner_Document.Documents WHERE ProjectID = 2" );
 				CSetupDatabases.QueryCount( "DELETE FROM ProjectDesigner_Local.DefaultValues WHERE ProjectID = 2" );
 				CSetupDatabases.QueryCount( "DELETE FROM ProjectDesigner_Local.DefaultValueDetails WHERE ProjectID = 2" );

@@ -558,3 +558,14 @@ UPDATE "Tables" SET "Grid_AllowGroup" = 1, "Grid_ShowGroupPanel" = 1 WHERE "Proj
 -- d26a: the designer's Logs table keeps each log row (a log-in, a part's load or save, ...): the model's natural key made
 -- (ProjectID, UserID) unique, so a user's second log row of a project was refused; that index is a plain one.
 UPDATE "Indexes" SET "IndexType" = 0 WHERE "ProjectID" = 1 AND "IndexName" = 'UI_Logs';
+-- d26b: the designer's create-absent-parameters commands work on the parameters of the record they are run on (their
+-- DataObject gets the parameter rows): they are bound to the part's parameters table, and need no parameter record
+-- (RecordRequireType 0: the table may be empty). A SQL command of the example whose text asks for a parameter.
+UPDATE "PartCommands" SET "RecordRequireType" = 0, ("PartTableID", "PartTableName") = (SELECT T."PartTableID", T."PartTableName" FROM "PartTables" T
+  WHERE T."ProjectID" = 1 AND T."PartID" = "PartCommands"."PartID" AND T."PartTableName" LIKE '%Parameters')
+WHERE "ProjectID" = 1 AND "CommandName" = 'CreateAbsentParameters';
+INSERT INTO "SqlCommands" ("ProjectID", "SeqID", "CommandID", "CommandName", "Command") VALUES
+(2, 1, 1, 'CustomersOfCity', 'SELECT * FROM Customers WHERE City = $Methods.GetParameter(City)');
+-- d26b: a list's user filter (its filter designer, its saved filters chosen by ChooseDataObjectUserFilter) takes the
+-- fields marked Filter (CDataObjectInfo.FilterFields); the designer's fields are, as the example's are.
+UPDATE "Fields" SET "Filter" = 1 WHERE "ProjectID" = 1;

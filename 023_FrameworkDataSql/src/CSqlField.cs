@@ -126,12 +126,13 @@ namespace Framework.Data.Sql
     }
 
     /// <summary>
-    /// Only SQL Server output is produced here; every other engine throws NotSupportedException.
-    /// Here the alias is appended with a space and left unquoted, unlike the other fields.
+    /// SQL Server and MySql (MariaDB's window functions) take the same text; every other engine
+    /// throws NotSupportedException. Here the alias is appended with a space and left unquoted,
+    /// unlike the other fields.
     /// </summary>
     public override string ToSql(IList Parameters, CDatabaseType DatabaseType)
     {
-      if (DatabaseType == CDatabaseType.MSSqlServer)
+      if (DatabaseType == CDatabaseType.MSSqlServer || DatabaseType == CDatabaseType.MySql)
         return "ROW_NUMBER() OVER (" + OrderByOperator + (Orders != null ? " " + Orders.ToSql(Parameters, DatabaseType) : "") + ")" + (!string.IsNullOrEmpty(Alias) ? " " + Alias : null);
       else
         throw (new System.NotSupportedException());

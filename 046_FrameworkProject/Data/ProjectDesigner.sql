@@ -551,3 +551,55 @@ UPDATE "PartForms" SET "Layout" = (SELECT CAST(CASE WHEN L."n" > 65535 THEN X'00
   || substr(B, L."m" / 256 + 1, 1) || substr(B, 256 - L."m" % 256, 1) || substr(B, 256 - L."m" / 256, 1) || substr(L."Text", L."n" - L."m" + 1) AS BLOB)
   FROM (SELECT "PartID", "Text", length("Text") "n", CASE WHEN length("Text") > 65535 THEN length("Text") - 65535 ELSE length("Text") END "m" FROM "FormLayouts") L,
   (SELECT X'000102030405060708090a0b0c0d0e0f101112131415161718191a1b1c1d1e1f202122232425262728292a2b2c2d2e2f303132333435363738393a3b3c3d3e3f404142434445464748494a4b4c4d4e4f505152535455565758595a5b5c5d5e5f606162636465666768696a6b6c6d6e6f707172737475767778797a7b7c7d7e7f808182838485868788898a8b8c8d8e8f909192939495969798999a9b9c9d9e9fa0a1a2a3a4a5a6a7a8a9aaabacadaeafb0b1b2b3b4b5b6b7b8b9babbbcbdbebfc0c1c2c3c4c5c6c7c8c9cacbcccdcecfd0d1d2d3d4d5d6d7d8d9dadbdcdddedfe0e1e2e3e4e5e6e7e8e9eaebecedeeeff0f1f2f3f4f5f6f7f8f9fafbfcfdfeff' B) WHERE L."PartID" = "PartForms"."PartID") WHERE "ProjectID" = 1;
+
+-- j25a: local settings and related records.
+-- The local settings part copies CLocalSettings.Default into its row (CLocalSettingsPart.GetLocalSettings), whose texts are
+-- null until set, and a save refused the row ("Required Fields Message": a not-nullable field holds null): the texts of the
+-- designer's LocalSettings and LocalSettingDataDirectories are nullable. The part reads the file it saved back by its import,
+-- which keeps only copyable part tables (as the example's, fault 11): its part tables are copyable.
+UPDATE "Fields" SET "Nullable" = 1 WHERE "ProjectID" = 1 AND "TableID" IN (220, 221) AND "DataType" IN (0, 13);
+UPDATE "PartTables" SET "Copyable" = 1 WHERE "ProjectID" = 1 AND "PartID" = 31;
+-- A record's related records (its form's "Relationed records", CProjectWindowsHelper.ShowRelationedRecords) are the designer's
+-- RelationedRecords part as a list, filled by its record list class (CRelationedRecordsPartRecordList) from the records of the
+-- tables whose object relations point at the record's table; its OpenRelationedRecord command (COpenRelationedRecordCommand)
+-- opens the active one in the part that uses its table. The table itself stays empty (key ID, a GUID); the list loads its
+-- record list fields, which are all of them.
+INSERT INTO "Tables" ("ProjectID", "ProjectName", "SeqID", "TableID", "TableName", "Caption", "DatabaseID", "DatabaseName", "KeyFieldID", "KeyFieldName") VALUES
+(1, 'ProjectDesigner', 296, 296, 'RelationedRecords', 'Relationed records', 2, 'ProjectDesigner_User', 1, 'ID');
+INSERT INTO "Fields" ("ProjectID", "TableID", "SeqID", "FieldID", "FieldName", "Caption", "DataType", "DataSize", "Nullable", "Visible", "Updatable", "Copyable",
+  "RecordList", "CreateEditor", "WindowsDefaultEditor", "CreateRecordListEditor", "WindowsRecordListDefaultEditor") VALUES
+(1, 296, 1, 1, 'ID', 'ID', 16, 0, 0, 1, 1, 0, 1, 1, 1, 1, 1),
+(1, 296, 2, 2, 'KeyValue', 'Key value', 0, 100, 1, 1, 1, 1, 1, 1, 1, 1, 1),
+(1, 296, 3, 3, 'RowCreateTime', 'Created', 11, 0, 1, 1, 1, 1, 1, 1, 1, 1, 1),
+(1, 296, 4, 4, 'RowUpdateTime', 'Updated', 11, 0, 1, 1, 1, 1, 1, 1, 1, 1, 1),
+(1, 296, 5, 5, 'ProjectID', 'Project ID', 3, 0, 1, 1, 1, 1, 1, 1, 1, 1, 1),
+(1, 296, 6, 6, 'ProjectName', 'Project', 0, 100, 1, 1, 1, 1, 1, 1, 1, 1, 1),
+(1, 296, 7, 7, 'ObjectType', 'Object type', 1, 0, 1, 1, 1, 1, 1, 1, 1, 1, 1),
+(1, 296, 8, 8, 'ObjectID', 'Object ID', 3, 0, 1, 1, 1, 1, 1, 1, 1, 1, 1),
+(1, 296, 9, 9, 'SubObjectID', 'Sub-object ID', 3, 0, 1, 1, 1, 1, 1, 1, 1, 1, 1),
+(1, 296, 10, 10, 'ObjectName', 'Object', 0, 100, 1, 1, 1, 1, 1, 1, 1, 1, 1),
+(1, 296, 11, 11, 'PartFormExists', 'Form exists', 12, 0, 1, 1, 1, 1, 1, 1, 1, 1, 1),
+(1, 296, 12, 12, 'Identifier', 'Record', 13, 0, 1, 1, 1, 1, 1, 1, 1, 1, 1);
+INSERT INTO "Indexes" ("ProjectID", "TableID", "SeqID", "IndexID", "IndexName", "IndexType") VALUES (1, 296, 1, 1, 'PK_RelationedRecords', 3);
+INSERT INTO "IndexFields" ("ProjectID", "TableID", "IndexID", "SeqID", "FieldID", "FieldName") VALUES (1, 296, 1, 1, 1, 'ID');
+INSERT INTO "Parts" ("ProjectID", "ProjectName", "SeqID", "PartID", "PartName", "Caption", "MainPartTableID", "MainPartTableName", "MainTableProjectID", "MainTableID",
+  "RecordListServerAssemblyID", "RecordListServerAssemblyName", "RecordListServerTypeName") VALUES
+(1, 'ProjectDesigner', 98, 98, 'RelationedRecords', 'Relationed records', 1, 'RelationedRecords', 1, 296,
+  4, 'FrameworkProjectAdapterNative', 'Framework.Project.Adapter.Native.CRelationedRecordsPartRecordList');
+INSERT INTO "PartTables" ("ProjectID", "PartID", "SeqID", "PartTableID", "PartTableName", "TableProjectID", "TableProjectName", "TableID", "TableName", "Caption",
+  "ParentPartTableID", "ParentPartTableName", "AllFieldsVisible", "AllFieldsRecordList") VALUES
+(1, 98, 1, 1, 'RelationedRecords', 1, 'ProjectDesigner', 296, 'RelationedRecords', 'Relationed records', 0, '', 0, 0);
+INSERT INTO "PartCommands" ("ProjectID", "PartID", "SeqID", "CommandID", "CommandName", "Caption", "CommandType", "RecordRequireType", "PartTableID", "PartTableName",
+  "WindowsAssemblyID", "WindowsAssemblyName", "WindowsTypeName") VALUES
+(1, 98, 1, 1, 'OpenRelationedRecord', 'Open relationed record', 2, 1, 1, 'RelationedRecords', 2, 'FrameworkProjectWindows', 'Framework.Project.Windows.COpenRelationedRecordCommand');
+-- In the example, an order's customer number points at the customers (an object relation of Orders, RelationType 2 left outer,
+-- selected from the customers table, not checked on save), so a customer's orders are its related records; they open in the
+-- customers part, which is allowed for related records; the part's Orders take their table's relation.
+INSERT INTO "ObjectRelations" ("ProjectID", "TableID", "SeqID", "ObjectRelationID", "RelationProjectID", "RelationProjectName", "RelationObjectType", "RelationObjectID",
+  "RelationObjectName", "RelationType", "RelationControlType", "SelectionProjectID", "SelectionProjectName", "SelectionObjectType", "SelectionObjectID", "SelectionObjectName") VALUES
+(2, 2, 1, 1, 2, 'Sales', 0, 1, 'Customers', 2, 0, 2, 'Sales', 0, 1, 'Customers');
+INSERT INTO "ObjectRelationFieldRelations" ("ProjectID", "TableID", "ObjectRelationID", "SeqID", "RelationID", "RelationProjectID", "RelationObjectType", "RelationObjectID",
+  "RelationObjectName", "RelationedFieldID", "RelationedFieldName", "RelationedFieldDataType", "RelationFieldID", "RelationFieldName") VALUES
+(2, 2, 1, 1, 1, 2, 0, 1, 'Customers', 2, 'CustomerID', 3, 1, 'CustomerID');
+UPDATE "Parts" SET "CanBeUsedForRelationedRecords" = 1 WHERE "ProjectID" = 2 AND "PartID" = 1;
+UPDATE "PartTables" SET "UseRealObjectRelations" = 1 WHERE "ProjectID" = 2 AND "PartID" = 1 AND "PartTableID" = 2;

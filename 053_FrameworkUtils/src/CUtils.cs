@@ -1231,17 +1231,18 @@ namespace Framework.Utils {
         private const UInt32 ES_SYSTEM_REQUIRED = 0x00000001;
 
         /// <summary>
-        /// Lets the computer go to sleep again (clears the execution state set by PreventSleep).
+        /// Lets the computer go to sleep again (clears the execution state set by PreventSleep). The
+        /// execution state is Windows'; elsewhere there is none to set.
         /// </summary>
         public static void AllowSleep() {
-            SetThreadExecutionState(ES_CONTINUOUS);
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT) SetThreadExecutionState(ES_CONTINUOUS);
         }
 
         /// <summary>
         /// Keeps the computer from going to sleep until AllowSleep is called.
         /// </summary>
         public static void PreventSleep() {
-            SetThreadExecutionState(ES_CONTINUOUS | ES_SYSTEM_REQUIRED);
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT) SetThreadExecutionState(ES_CONTINUOUS | ES_SYSTEM_REQUIRED);
         }
 
         /// <summary>

@@ -366,10 +366,11 @@ namespace Framework.Project.Info
         Insert = NewRecord,
         View = FilteredRecords,
         Update = FilteredRecords,
-        Default = FilteredRecords,
         None,
         Required,
-        EqualOrOutsideOfTable
+        EqualOrOutsideOfTable,
+        // A part's records by default are its list (the related records open as the list their record list class fills).
+        Default = List
     }
 
     public enum CPartMode

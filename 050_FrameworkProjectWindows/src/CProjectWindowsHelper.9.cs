@@ -677,6 +677,9 @@ namespace Framework.Project.Windows
                 {
                     Form.ShowInTaskbar = false;
                 }
+                // A dialog's disposal starts once its modal loop has ended: started when it closed,
+                // its timer could dispose the form while the loop still ran, and the loop never ended.
+                Form.FormClosed -= DisposableFormClosedHandler;
                 // A disposed owner cannot own a dialog, so the main form is used in its place.
                 if (Owner != null && !Owner.IsDisposed)
                 {
@@ -685,6 +688,10 @@ namespace Framework.Project.Windows
                 else
                 {
                     Result = Form.ShowDialog(MainForm);
+                }
+                if (DisposeAfterClose)
+                {
+                    DisposableFormClosedHandler(Form, null);
                 }
             }
             else

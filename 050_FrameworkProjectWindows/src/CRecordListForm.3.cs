@@ -800,6 +800,9 @@ namespace Framework.Project.Windows
 				// keep the closed form alive or call into it.
 				PrepareRecordListEventHandlers(false);
 				Helper.CheckEndApplicationAfterClose(RecordList);
+				// The position timer (an offline list's) stops with the form: ticking on until the form is
+				// disposed, it read the released record list.
+				tmrPosition.Enabled = false;
 				// The record list is released only when this form owns it.
 				if (RecordListOwner)
 					RecordList = null;

@@ -75,8 +75,8 @@ namespace Framework.Tests.ProjectWindows
 					return false;
 				return true;
 			}, Arguments ) );
-			// The designer's Parts form (227 editors, 36 grids) takes about 40 seconds to open.
-			for( var Watch = System.Diagnostics.Stopwatch.StartNew(); Watch.Elapsed.TotalMinutes < 3; )
+			// The designer's Parts form (227 editors, 36 grids) takes about 40 seconds to open, minutes on a busy machine.
+			for( var Watch = System.Diagnostics.Stopwatch.StartNew(); Watch.Elapsed.TotalMinutes < 6; )
 				try { Designer.Invoke( MainForm => true ); break; } catch( TimeoutException ) { }
 			Assert.True( Designer.WaitUntil( () => Designer.Invoke( ( MainForm, Names ) => Application.OpenForms.OfType<CPartForm>().Any( F => F.Part?.PartInfo.Name == (string)Names[ 0 ] &&
 				F.Part.Tables[ 0 ].ActiveRowView != null && ( Names[ 1 ] == null ? F.Part.Tables[ 0 ].ActiveRowView.Row.RowState == System.Data.DataRowState.Added : Equals( F.Part.Tables[ 0 ].ActiveRowView[ (string)Names[ 1 ] ], Names[ 2 ] ) ) ), Arguments ) ) );

@@ -75,11 +75,19 @@ namespace Framework.Tests.ProjectWindows
 					return false;
 				return true;
 			}, Arguments ) );
-			// The designer's Parts form (227 editors, 36 grids) takes about 40 seconds to open, minutes on a busy machine.
-			for( var Watch = System.Diagnostics.Stopwatch.StartNew(); Watch.Elapsed.TotalMinutes < 6; )
-				try { Designer.Invoke( MainForm => true ); break; } catch( TimeoutException ) { }
-			Assert.True( Designer.WaitUntil( () => Designer.Invoke( ( MainForm, Names ) => Application.OpenForms.OfType<CPartForm>().Any( F => F.Part?.PartInfo.Name == (string)Names[ 0 ] &&
-				F.Part.Tables[ 0 ].ActiveRowView != null && ( Names[ 1 ] == null ? F.Part.Tables[ 0 ].ActiveRowView.Row.RowState == System.Data.DataRowState.Added : Equals( F.Part.Tables[ 0 ].ActiveRowView[ (string)Names[ 1 ] ], Names[ 2 ] ) ) ), Arguments ) ) );
+			// The designer's Parts form (227 editors, 36 grids) takes about 40 seconds to open, minutes on a busy machine, and
+			// its thread answers nothing meanwhile.
+			for( var Watch = System.Diagnostics.Stopwatch.StartNew(); ; Assert.True( Watch.Elapsed.TotalMinutes < 6, "No part form" ) )
+				try
+				{
+					if( Designer.Invoke( ( MainForm, Names ) => Application.OpenForms.OfType<CPartForm>().Any( F => F.Part?.PartInfo.Name == (string)Names[ 0 ] &&
+						F.Part.Tables[ 0 ].ActiveRowView != null && ( Names[ 1 ] == null ? F.Part.Tables[ 0 ].ActiveRowView.Row.RowState == System.Data.DataRowState.Added : Equals( F.Part.Tables[ 0 ].ActiveRowView[ (string)Names[ 1 ] ], Names[ 2 ] ) ) ), Arguments ) )
+						break;
+					System.Threading.Thread.Sleep( 500 );
+				}
+				catch( TimeoutException )
+				{
+				}
 			return Designer.Invoke( ( MainForm, Values ) =>
 			{
 				CPartForm Form = Application.OpenForms.OfType<CPartForm>().First( F => F.Part?.PartInfo.Name == (string)Values[ 0 ] );

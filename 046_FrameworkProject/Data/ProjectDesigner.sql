@@ -621,3 +621,7 @@ INSERT INTO "ObjectRelationFieldRelations" ("ProjectID", "TableID", "ObjectRelat
 (2, 2, 1, 1, 1, 2, 0, 1, 'Customers', 2, 'CustomerID', 3, 1, 'CustomerID');
 UPDATE "Parts" SET "CanBeUsedForRelationedRecords" = 1 WHERE "ProjectID" = 2 AND "PartID" = 1;
 UPDATE "PartTables" SET "UseRealObjectRelations" = 1 WHERE "ProjectID" = 2 AND "PartID" = 1 AND "PartTableID" = 2;
+-- lead: the related records part's item in the designer's menu, as every designer part has (under its database's folder).
+INSERT INTO "AccessTreeItems" ("ProjectID", "TreeID", "SeqID", "UID", "ItemID", "ItemName", "Caption", "ParentItemID", "ParentItemName",
+  "ObjectType", "ObjectProjectID", "ObjectProjectName", "ObjectID", "ObjectName", "PartOpenType")
+VALUES (1, 1, 198, CAST(printf('%016d', 198) AS BLOB), 198, 'RelationedRecords', 'Relationed records', 2, 'ProjectDesigner_User', 6, 1, 'ProjectDesigner', 98, 'RelationedRecords', 0);

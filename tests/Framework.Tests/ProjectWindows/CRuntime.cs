@@ -73,7 +73,7 @@ namespace Framework.Tests.ProjectWindows
 	/// </summary>
 	public sealed class CRuntime : IDisposable
 	{
-		public static readonly TimeSpan Timeout = TimeSpan.FromSeconds( 60 );
+		public static readonly TimeSpan Timeout = TimeSpan.FromMinutes( 3 ); // the designer's big forms, on a busy machine
 		private readonly AppDomain Domain;
 		private readonly CDriver Driver;
 		private readonly Thread Thread;

@@ -625,3 +625,7 @@ UPDATE "PartTables" SET "UseRealObjectRelations" = 1 WHERE "ProjectID" = 2 AND "
 INSERT INTO "AccessTreeItems" ("ProjectID", "TreeID", "SeqID", "UID", "ItemID", "ItemName", "Caption", "ParentItemID", "ParentItemName",
   "ObjectType", "ObjectProjectID", "ObjectProjectName", "ObjectID", "ObjectName", "PartOpenType")
 VALUES (1, 1, 198, CAST(printf('%016d', 198) AS BLOB), 198, 'RelationedRecords', 'Relationed records', 2, 'ProjectDesigner_User', 6, 1, 'ProjectDesigner', 98, 'RelationedRecords', 0);
+-- f25: the designer's FtpProcesses table is a queue (CProjectHelper.AddToFtpProcesses adds a row for each file to send, fetch
+-- or delete and marks earlier rows of that file cancelled; DoFtpProcesses works them off by RowID): the model's natural key
+-- made ProjectID unique, so a project's second row was refused; that index is a plain one.
+UPDATE "Indexes" SET "IndexType" = 0 WHERE "ProjectID" = 1 AND "IndexName" = 'UI_FtpProcesses';

@@ -13,8 +13,7 @@ namespace Framework.Tests.ProjectWindows
 
 	/// <summary>
 	/// Tools, FTP processes in the runtime on the example project: the queued FTP processes (user data) are worked
-	/// off through the project's FTP settings against the local FTP server (Debian's pyftpdlib). The upload's job stays
-	/// "processing" there: its size check asks SIZE on a new connection, which that server refuses in ASCII mode.
+	/// off through the project's FTP settings against the local FTP server (Debian's pyftpdlib), each row ending completed.
 	/// </summary>
 	[Collection( "Runtime" )]
 	public class CRuntimeFtpTests
@@ -27,6 +26,21 @@ namespace Framework.Tests.ProjectWindows
 				CMySqlTestServer.Execute( Server, CommandText, Values );
 			}
 		}
+
+		// The server's sessions start in binary type: the upload's size check asks SIZE on a connection of its own (Mono's FTP
+		// client keeps none), before any TYPE command, and pyftpdlib answers SIZE in binary type only.
+		private const string ServerScript = @"import sys
+from pyftpdlib.authorizers import DummyAuthorizer
+from pyftpdlib.handlers import FTPHandler
+from pyftpdlib.servers import FTPServer
+class Handler(FTPHandler):
+    def __init__(self, *args, **kwargs):
+        FTPHandler.__init__(self, *args, **kwargs)
+        self._current_type = 'i'
+Handler.authorizer = DummyAuthorizer()
+Handler.authorizer.add_user('framework', 'framework', sys.argv[2], perm='elradfmwMT')
+FTPServer(('127.0.0.1', int(sys.argv[1])), Handler).serve_forever()
+";
 
 		[Fact]
 		public void FtpProcessesUploadAFileAndDownloadAnotherThroughTheLocalFtpServer()
@@ -43,24 +57,26 @@ namespace Framework.Tests.ProjectWindows
 			Free.Start();
 			int Port = ( (IPEndPoint)Free.LocalEndpoint ).Port;
 			Free.Stop();
-			Process Server = Process.Start( new ProcessStartInfo( "/usr/bin/python3", "-m pyftpdlib -i 127.0.0.1 -p " + Port + " -w -d " + Remote + " -u framework -P framework" ) { UseShellExecute = false } );
+			File.WriteAllText( Remote + ".py", ServerScript );
+			Process Server = Process.Start( new ProcessStartInfo( "/usr/bin/python3", Remote + ".py " + Port + " " + Remote ) { UseShellExecute = false } );
 			try
 			{
 				Execute( "DELETE FROM ProjectDesigner_User.FtpSettings WHERE ProjectID = 2" );
 				Execute( "INSERT INTO ProjectDesigner_User.FtpSettings (ProjectID, Enabled, ServerAddress, Port, EnableSsl, UserName, Password, Directory) VALUES (2, 1, '127.0.0.1', @p0, 0, 'framework', 'framework', '')", Port );
 				Execute( "DELETE FROM ProjectDesigner_User.FtpProcesses" );
-				// Oldest first: a download into the local file, then an upload into a directory the server makes first. (One
-				// row a project: the model's unique index on FtpProcesses holds ProjectID alone.)
-				Execute( "INSERT INTO ProjectDesigner_User.FtpProcesses (ProjectID, ProcessType, FileName, FileSize, TargetDirectory, Status) VALUES (1, 0, @p0, 9, '', 0), (2, 1, @p1, 8, 'Sales', 0)", Path.Combine( Local, "Download.txt" ), Path.Combine( Local, "Upload.txt" ) );
+				// Oldest first, both of the example project: a download into the local file, then an upload into a directory the
+				// server makes first.
+				Execute( "INSERT INTO ProjectDesigner_User.FtpProcesses (ProjectID, ProcessType, FileName, FileSize, TargetDirectory, Status) VALUES (2, 0, @p0, 9, '', 0), (2, 1, @p1, 8, 'Sales', 0)", Path.Combine( Local, "Download.txt" ), Path.Combine( Local, "Upload.txt" ) );
 				using( var Runtime = new CRuntime() )
 				{
 					Assert.Null( Runtime.LogIn( "admin", "admin" ) );
 					Runtime.OpenMenuItem( "DoFtpProcesses" );
-					Assert.True( Runtime.WaitUntil( () => File.Exists( Path.Combine( Remote, "Sales", "Upload.txt" ) ) && CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner_User.FtpProcesses WHERE ProjectID = 1 AND Status = 2" ) == 1 ), string.Join( Environment.NewLine, Runtime.Messages ) );
+					// Both rows completed (Status 2).
+					Assert.True( Runtime.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner_User.FtpProcesses WHERE ProjectID = 2 AND Status = 2" ) == 2 ), string.Join( Environment.NewLine, Runtime.Messages ) );
 					Assert.Contains( "Ftp Processes Will Be Processed", string.Join( Environment.NewLine, Runtime.Messages ) );
 					Assert.Equal( "Version 2", File.ReadAllText( Path.Combine( Local, "Download.txt" ) ) );
-					Assert.True( Runtime.WaitUntil( () => File.ReadAllText( Path.Combine( Remote, "Sales", "Upload.txt" ) ) == "Uploaded" ) );
-					// Exit (answered yes) cancels the FTP work, whose upload job would go on being tried in the loaded domain.
+					Assert.Equal( "Uploaded", File.ReadAllText( Path.Combine( Remote, "Sales", "Upload.txt" ) ) );
+					// Exit (answered yes) cancels the FTP work, whose failed jobs would go on being tried in the loaded domain.
 					Runtime.Invoke( MainForm => { MainForm.bbiExit.PerformClick(); return true; } );
 					Assert.True( Runtime.WaitUntil( () => Runtime.Ended ) );
 				}
@@ -73,6 +89,7 @@ namespace Framework.Tests.ProjectWindows
 				Server.WaitForExit();
 				Directory.Delete( Remote, true );
 				Directory.Delete( Local, true );
+				File.Delete( Remote + ".py" );
 			}
 		}
 	}

@@ -625,3 +625,7 @@ UPDATE "PartTables" SET "UseRealObjectRelations" = 1 WHERE "ProjectID" = 2 AND "
 INSERT INTO "AccessTreeItems" ("ProjectID", "TreeID", "SeqID", "UID", "ItemID", "ItemName", "Caption", "ParentItemID", "ParentItemName",
   "ObjectType", "ObjectProjectID", "ObjectProjectName", "ObjectID", "ObjectName", "PartOpenType")
 VALUES (1, 1, 198, CAST(printf('%016d', 198) AS BLOB), 198, 'RelationedRecords', 'Relationed records', 2, 'ProjectDesigner_User', 6, 1, 'ProjectDesigner', 98, 'RelationedRecords', 0);
+-- c25: the active users keep a row per session (the log-in adds one for its session ID; a session that ended without
+-- log-out keeps its row until it times out): the model's natural key made (ProjectID, UserID) unique, so the next
+-- log-in of that user was refused; that index is a plain one.
+UPDATE "Indexes" SET "IndexType" = 0 WHERE "ProjectID" = 1 AND "IndexName" = 'UI_ActiveUsers';

@@ -199,6 +199,7 @@ namespace Framework.Tests.ProjectWindows
 				CApplicationSettings Settings = CApplicationSettings.Default;
 				Settings.LicenseEnabled = false;
 				CLocalSettings.Default.ShowStartPage = false; // its web browser control can't start under Mono
+				Framework.Project.Adapter.Native.CAutoProcessTimer.DefaultStartInterval = System.Threading.Timeout.Infinite; // the daily currency prices' job waits for a test that points it at this machine
 				Settings.ProjectID = 2;
 				Settings.ProjectName = "Sales";
 				Settings.ConnectionInfo = CMySqlTestServer.CreateConnectionInfo().CopyTo( new CDbServerConnectionInfo() ); // the type the settings file stores

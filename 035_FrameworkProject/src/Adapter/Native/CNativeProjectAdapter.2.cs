@@ -2503,7 +2503,7 @@ namespace Framework.Project.Adapter.Native
                         var Data = LoadDataObject(CurrencyTableInfo,
                             new CConditionInfo(CurrencyTableInfo.Fields,
                                 new CConditionItemInfo(CurrencyTableInfo["ProjectID"], Configuration.ProjectID),
-                                new CConditionItemInfo(CurrencyTableInfo["Status"], CCompareOperator.Equal)));
+                                new CConditionItemInfo(CurrencyTableInfo["Status"], CCompareOperator.Equal, (byte)CItemStatus.Active)));
                         if (IfExistsDoNothing && Data.DefaultView.Count > 0) return true;
                         foreach (DataRowView RowView in Data.DefaultView)
                         {
@@ -2514,6 +2514,7 @@ namespace Framework.Project.Adapter.Native
                             else PriceRowView = Part.MainTable.DefaultView[Index];
                             PriceRowView["PriceTime"] = DateTime.Now;
                             PriceRowView["CurrencyID"] = RowView["CurrencyID"];
+                            PriceRowView["CurrencyCode"] = RowView["CurrencyCode"]; // the helper finds the fetched prices' rows by code
                             PriceRowView.EndEdit();
                         }
                         CCurrencyHelper.GetCurrencyPricesFromInternet(Part.MainTable.Table, CProjectAdapterBase.Settings.CurrencyID);

@@ -104,14 +104,15 @@ public abstract class CServerDataObject : CDataObjectBase
 
     /// <summary>
     /// The select of this object for Filter with the object's selection settings; Fields are left
-    /// out when they are all of the object's fields, and a page is selected when To is set.
+    /// out when they are all of the object's fields, and a page is selected when To is set and
+    /// paging is useable (enabled by the adapter and its settings, and the object has a key and an order).
     /// </summary>
     public CSqlSelectCommand GetSelectCommand(CConditionInfo Filter)
     {
       var OrderedFields = UserOrderedFields != null && UserOrderedFields.Count > 0 ? UserOrderedFields : ObjectInfo.OrderedFields;
       var Command = SqlBuilder.GetObjectSelect(ObjectInfo, Fields == null || Fields.Contains(ObjectInfo.Fields) ? null : Fields, Filter, OrderedFields, true,
         SelectionType, SelectionAmount > 0 ? CRecordTopSelectionType.Unit : CRecordTopSelectionType.None, SelectionAmount);
-      if (To > 0)
+      if (PagingUseable && To > 0)
         Command = SqlBuilder.GetPagedSelect(ObjectInfo, OrderedFields, Command, From, To);
       return Command;
     }

@@ -629,3 +629,7 @@ VALUES (1, 1, 198, CAST(printf('%016d', 198) AS BLOB), 198, 'RelationedRecords',
 -- or delete and marks earlier rows of that file cancelled; DoFtpProcesses works them off by RowID): the model's natural key
 -- made ProjectID unique, so a project's second row was refused; that index is a plain one.
 UPDATE "Indexes" SET "IndexType" = 0 WHERE "ProjectID" = 1 AND "IndexName" = 'UI_FtpProcesses';
+-- c25: the active users keep a row per session (the log-in adds one for its session ID; a session that ended without
+-- log-out keeps its row until it times out): the model's natural key made (ProjectID, UserID) unique, so the next
+-- log-in of that user was refused; that index is a plain one.
+UPDATE "Indexes" SET "IndexType" = 0 WHERE "ProjectID" = 1 AND "IndexName" = 'UI_ActiveUsers';

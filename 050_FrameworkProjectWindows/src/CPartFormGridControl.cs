@@ -18,9 +18,9 @@ namespace Framework.Project.Windows
 	/// <summary>
 	/// Holds the control that shows a table of a part form: a tree list for tree tables, a
 	/// vertical grid for a vertical grid design, otherwise a grid control with its grid view.
-	/// Only the created control is set; the others stay null.
+	/// Only the created control is set; the others stay null. The table's toolbar (its commands) stands above it.
 	/// </summary>
-	public class CPartFormGridControl : XtraUserControl
+	public class CPartFormGridControl : CPartFormToolbarControl
 	{
 		public GridControl gcGridControl;
 		public GridView gvGridView;
@@ -33,20 +33,12 @@ namespace Framework.Project.Windows
 		public string GridName { get; set; }
 
 		/// <summary>
-		/// The part table shown, or null when the form has no part.
-		/// </summary>
-		public CClientPartTable Table { get; protected set; }
-
-		public CPartFormTableControlInfo ControlInfo { get; protected set; }
-
-		/// <summary>
 		/// Creates the control for the table control info, binds it to the part table, prepares
 		/// its columns from the grid design and raises the form's created event for it.
 		/// </summary>
-		public virtual void Prepare(CPartForm Form, CPartFormTableControlInfo ControlInfo)
+		public override void Prepare(CPartForm Form, CPartFormTableControlInfo ControlInfo)
 		{
-			this.ControlInfo = ControlInfo;
-			Table = Form.Part == null ? null : (Form.Part.Tables as List<CClientPartTable>)[ControlInfo.PartTableInfo.TableIndex];
+			base.Prepare(Form, ControlInfo);
 			CPartTableInfo TableInfo = ControlInfo.PartTableInfo;
 			CEditorEventHandler<RepositoryItem> EditorCreated = new CEditorEventHandler<RepositoryItem>(Form.EditorCreatedHandler);
 

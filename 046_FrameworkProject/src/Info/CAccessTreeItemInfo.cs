@@ -60,7 +60,11 @@ namespace Framework.Project.Info
 
 		public bool BeginGroup { get; set; }
 
-		public bool Customizable { get; set; }
+		/// <summary>
+		/// Whether its bar item is shown (CProjectWindowsHelper.CreateAccessTreeBarItem); items made in code (a part's
+		/// commands and related objects toolbars) are, rows take their column.
+		/// </summary>
+		public bool Customizable { get; set; } = true;
 
 		/// <summary>
 		/// Without an image of its own the item shows the standard image of the object it opens.

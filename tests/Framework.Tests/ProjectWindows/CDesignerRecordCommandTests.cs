@@ -13,7 +13,8 @@ namespace Framework.Tests.ProjectWindows
 	using Xunit;
 
 	/// <summary>
-	/// The designer's commands (044) that work on the record of a designer part's form, run from the form's command toolbar.
+	/// The designer's commands (044) that work on the record of a designer part's form, run from the form's command toolbar
+	/// (a child table's command from the toolbar of that table's grid).
 	/// </summary>
 	[Collection( "Runtime" )]
 	public class CDesignerRecordCommandTests
@@ -100,7 +101,17 @@ namespace Framework.Tests.ProjectWindows
 				{
 					Assert.Null( Designer.LogIn( "admin", "admin" ) );
 					OpenRecord( Designer, "SqlCommands", "CommandName", "CustomersOfCity" );
-					RunFormCommand( Designer, "SqlCommands", "CreateAbsentParameters" );
+					// The command works on the parameters child table: its button stands on the toolbar of that table's grid.
+					Assert.True( Designer.Invoke( MainForm =>
+					{
+						CPartForm Form = Application.OpenForms.OfType<CPartForm>().Last( F => F.Part?.PartInfo.Name == "SqlCommands" );
+						DevExpress.XtraBars.BarItem Button = Form.GetGridControls( Form.FormInfo.AllTableControls.First( C => C.PartTableInfo.Name == "SqlCommandParameters" ) ).Single().BarManager.Items
+							.FirstOrDefault( I => ( I.Tag as CAccessTreeItemInfo )?.Name == "CreateAbsentParameters" );
+						if( Button == null || !Button.Enabled || Button.Visibility != DevExpress.XtraBars.BarItemVisibility.Always )
+							return false;
+						Form.BeginInvoke( new Action( () => Button.PerformClick() ) );
+						return true;
+					} ), "No shown, enabled button of the command on the parameters' grid" );
 					Assert.True( Designer.WaitUntil( () => Designer.Invoke( ( MainForm, Name ) => Application.OpenForms.OfType<CPartForm>().Last( F => F.Part?.PartInfo.Name == Name ).Part.Tables[ "SqlCommandParameters" ].Table.Select( "ParameterName = 'City'" ).Length == 1, "SqlCommands" ) ), string.Join( Environment.NewLine, Designer.Messages ) );
 
 					OpenRecord( Designer, "UserReports", "ReportName", "MyCustomers" );

@@ -84,7 +84,7 @@ namespace Framework.Tests.ProjectWindows
 		/// point at a web server on this machine serving today's rates in the format the code reads; the currencies it
 		/// lists are added after the base currency, and their prices are fetched. With logging on, the currencies' save is
 		/// logged with the part's data, which the log list saves to a file and shows in the part's form. A company's or a
-		/// period's databases are checked when the designer project has a database of that usage.
+		/// period's databases are checked when the designer project has a database of that usage. A user report previews.
 		/// </summary>
 		[Fact]
 		public void ReportAndCurrencyCommandsRunFromTheDesignersRecordLists()
@@ -165,6 +165,13 @@ namespace Framework.Tests.ProjectWindows
 						Assert.True( Designer.WaitUntil( () => Designer.Messages.Length > Count ) );
 						Assert.Equal( "Can not find suitable database!", Designer.Messages[ Count ] );
 					}
+
+					// A user report's preview, left open: the program's exit ends it (it is shown modally).
+					Designer.OpenMenuItem( "UserReports" );
+					Assert.Null( RunPartCommand( Designer, "UserReports", "PreviewReport", "ReportName", "MyCustomers" ) );
+					Assert.True( Designer.WaitUntil( () => Designer.OpenForms.Contains( "PrintPreviewFormEx" ) ), string.Join( Environment.NewLine, Designer.Messages ) );
+					Designer.Dispose();
+					Assert.True( Designer.Ended );
 				}
 				Assert.Equal( new[] { "TL|TÜRK LİRASI", "USD|US DOLLAR", "EUR|EURO" }, CProjectDesignerJobsTests.Query( "SELECT CurrencyCode, CurrencyName FROM ProjectDesigner_User.Currencies ORDER BY CurrencyID" ) );
 				Assert.Equal( new[] { "USD|30.5|30.6|30.4|30.7", "EUR|33.5|33.6|33.4|33.7" }, CProjectDesignerJobsTests.Query( "SELECT CurrencyCode, BuyPrice, SellPrice, CashBuyPrice, CashSellPrice FROM ProjectDesigner_User.CurrencyPrices ORDER BY CurrencyID" ) );

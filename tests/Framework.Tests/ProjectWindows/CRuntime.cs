@@ -302,11 +302,29 @@ namespace Framework.Tests.ProjectWindows
 				if( Target != null )
 					try
 					{
-						Target.BeginInvoke( new Action( () => CApplicationContextBase.Current.ExitThread() ) );
+						Target.BeginInvoke( new Action( () => ExitThread( Target ) ) );
 					}
 					catch( InvalidOperationException )
 					{
 					}
+			}
+
+			/// <summary>
+			/// The context's exit, from the program's own message loop: a modal window's loop (a second Application.RunLoop
+			/// on the stack under Mono) would take the exit for itself and the program run on, so the modal windows are closed
+			/// first and the exit tried again once their loops have returned.
+			/// </summary>
+			private static void ExitThread( Form Target )
+			{
+				if( new StackTrace().GetFrames().Count( F => F.GetMethod().DeclaringType == typeof( Application ) && F.GetMethod().Name == "RunLoop" ) < 2 )
+				{
+					CApplicationContextBase.Current.ExitThread();
+					return;
+				}
+				foreach( Form Dialog in GetForms().Where( F => F.Modal && F.Visible ) )
+					Dialog.Close();
+				// A while later: a call posted at once would be run inside the modal loop's wait for messages, over and over.
+				System.Threading.Tasks.Task.Delay( 100 ).ContinueWith( Task => Target.BeginInvoke( new Action( () => ExitThread( Target ) ) ) );
 			}
 		}
 

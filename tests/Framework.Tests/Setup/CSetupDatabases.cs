@@ -64,6 +64,9 @@ namespace Framework.Tests.Setup
 			CBaseApplicationContext.Current = Context;
 			// The setup form switches it on for the process.
 			CProjectInfoHelper.SetupMode = SetupMode;
+			// Its window helper shows every layout error in a modal error window, process-wide: the other window tests' forms
+			// would wait for it.
+			Framework.Windows.LayoutHandler.CBaseLayoutHandler.DefaultError -= Framework.Project.Windows.CApplicationContextBase.Helper.ExceptionHandler;
 			Settings.LicenseEnabled = LicenseEnabled;
 			Settings.ConnectionInfo = ConnectionInfo;
 			Settings.ProjectID = ProjectID;

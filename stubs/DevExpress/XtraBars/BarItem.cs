@@ -65,7 +65,7 @@ namespace DevExpress.XtraBars
 
 		public virtual string Caption { get { return caption; } set { caption = value ?? string.Empty; UpdateViews(); } }
 		public string Hint { get { return hint; } set { hint = value ?? string.Empty; UpdateViews(); } }
-		public bool Enabled { get { return enabled; } set { enabled = value; UpdateViews(); } }
+		public bool Enabled { get { return enabled; } set { if( enabled == value ) return; enabled = value; UpdateViews(); } }
 		public BarItemVisibility Visibility { get { return visibility; } set { visibility = value; UpdateViews(); } }
 		public int Id { get; set; } = -1;
 		public string Name { get; set; } = string.Empty;

@@ -165,7 +165,7 @@ namespace DevExpress.XtraLayout
 			group.AddItem( this, baseItem, insertType );
 		}
 
-		internal int CaptionWidth( Graphics g )
+		internal int CaptionWidth()
 		{
 			if( !TextVisible || string.IsNullOrEmpty( Text ) ) return 0;
 			if( TextSize.Width > 0 ) return TextSize.Width;
@@ -318,6 +318,7 @@ namespace DevExpress.XtraLayout
 		{
 			if( Contains( item ) ) return;
 			base.Insert( Math.Min( index, Count ), item );
+			LayoutControl.StructureVersion++;
 			item.Parent = group;
 			LayoutControl owner = group.Owner;
 			if( owner == null ) return;
@@ -327,10 +328,15 @@ namespace DevExpress.XtraLayout
 		public new bool Remove( BaseLayoutItem item )
 		{
 			if( !base.Remove( item ) ) return false;
+			LayoutControl.StructureVersion++;
 			item.Parent = null;
 			group.Owner?.OnItemRemoved( item );
 			return true;
 		}
+
+		public new void Clear() { base.Clear(); LayoutControl.StructureVersion++; }
+
+		public new void RemoveAt( int index ) { base.RemoveAt( index ); LayoutControl.StructureVersion++; }
 	}
 
 	/// <summary>A group with a caption and border.</summary>
@@ -411,10 +417,13 @@ namespace DevExpress.XtraLayout
 		public new void Insert( int index, LayoutGroup page )
 		{
 			base.Insert( index, page );
+			LayoutControl.StructureVersion++;
 			page.ParentTabbedGroup = owner;
 			page.GroupBordersVisible = false;
 			owner.Owner?.Relayout();
 		}
+
+		public new bool Remove( LayoutGroup page ) { LayoutControl.StructureVersion++; return base.Remove( page ); }
 	}
 
 	/// <summary>Tab pages in a layout control.</summary>

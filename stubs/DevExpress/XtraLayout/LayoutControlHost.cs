@@ -332,18 +332,28 @@ namespace DevExpress.XtraLayout
 				if( root != null ) root.OwnerControl = null;
 				root = value;
 				if( root != null ) root.OwnerControl = this;
+				StructureVersion++;
 				Relayout();
 			}
 		}
 
-		/// <summary>All items, groups and tab pages.</summary>
+		/// <summary>Counts the changes of any layout's items and tab pages: each layout control's Items is made again after one.</summary>
+		internal static int StructureVersion;
+		BaseItemCollection items;
+		int itemsVersion;
+
+		/// <summary>All items, groups and tab pages; one list while the items stay (forms read it once per field and per index).</summary>
 		public BaseItemCollection Items
 		{
 			get
 			{
-				var all = new BaseItemCollection();
-				AddAllItems( root, all );
-				return all;
+				if( items == null || itemsVersion != StructureVersion )
+				{
+					items = new BaseItemCollection();
+					AddAllItems( root, items );
+					itemsVersion = StructureVersion;
+				}
+				return items;
 			}
 		}
 
@@ -428,15 +438,12 @@ namespace DevExpress.XtraLayout
 		/// <summary>The caption width of an item: with AlignInGroups all items of a group share the widest caption.</summary>
 		internal int CaptionWidthFor( LayoutControlItem item )
 		{
-			using( Graphics g = CreateGraphics() )
-			{
-				int own = item.CaptionWidth( g );
-				if( own == 0 || OptionsItemText.TextAlignMode == TextAlignMode.AutoSize || item.Parent == null ) return own;
-				// A group's widest caption is measured once a layout or paint pass (measuring it for each item took minutes on large forms).
-				if( !groupCaptionWidths.TryGetValue( item.Parent, out int widest ) )
-					groupCaptionWidths[ item.Parent ] = widest = item.Parent.Items.OfType<LayoutControlItem>().Where( i => i.Visible ).Select( i => i.CaptionWidth( g ) ).DefaultIfEmpty( own ).Max();
-				return Math.Max( widest, own );
-			}
+			int own = item.CaptionWidth();
+			if( own == 0 || OptionsItemText.TextAlignMode == TextAlignMode.AutoSize || item.Parent == null ) return own;
+			// A group's widest caption is measured once a layout or paint pass (measuring it for each item took minutes on large forms).
+			if( !groupCaptionWidths.TryGetValue( item.Parent, out int widest ) )
+				groupCaptionWidths[ item.Parent ] = widest = item.Parent.Items.OfType<LayoutControlItem>().Where( i => i.Visible ).Select( i => i.CaptionWidth() ).DefaultIfEmpty( own ).Max();
+			return Math.Max( widest, own );
 		}
 
 		private readonly System.Collections.Generic.Dictionary<LayoutGroup, int> groupCaptionWidths = new System.Collections.Generic.Dictionary<LayoutGroup, int>();

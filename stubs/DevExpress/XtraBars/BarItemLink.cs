@@ -119,7 +119,10 @@ namespace DevExpress.XtraBars
 
 		public bool Contains( BarItemLink link ) { return InnerList.Contains( link ); }
 
-		internal void OnChanged() { Changed?.Invoke( this, EventArgs.Empty ); }
+		// Set while a LinksInfo adds an entry: its holder is rebuilt once the entry's link is set up, not also on the way.
+		internal bool Suspended;
+
+		internal void OnChanged() { if( !Suspended ) Changed?.Invoke( this, EventArgs.Empty ); }
 	}
 
 	/// <summary>How the designer code lists a holder's links; each entry adds a link to the holder's ItemLinks.</summary>
@@ -205,8 +208,13 @@ namespace DevExpress.XtraBars
 		{
 			base.InsertItem( index, item );
 			int linkIndex = index + 1 < Count && this[ index + 1 ].Link != null ? links.IndexOf( this[ index + 1 ].Link ) : links.Count;
-			BarItemLink link = links.Insert( linkIndex < 0 ? links.Count : linkIndex, item.Item, item.BeginGroup );
-			item.ApplyTo( link );
+			links.Suspended = true;
+			try
+			{
+				BarItemLink link = links.Insert( linkIndex < 0 ? links.Count : linkIndex, item.Item, item.BeginGroup );
+				item.ApplyTo( link );
+			}
+			finally { links.Suspended = false; }
 			if( !addingRange ) links.OnChanged();
 		}
 

@@ -281,7 +281,12 @@ namespace Framework.Project.Common {
         Table.BindingSource.DataSource = ParentTable.BindingSource;
         // This takes the first parent relation, which assumes each part table has at most one
         // parent relation in Data, as PrepareTableRelations creates.
-        Table.BindingSource.DataMember = Table.Table.ParentRelations[0].RelationName;
+        // Mono's binding source over an empty parent list takes an untyped list, where a grandchild's relation is not
+        // found ("dataMember"); the member stays set and the list follows the parent once it has a row.
+        try {
+          Table.BindingSource.DataMember = Table.Table.ParentRelations[0].RelationName;
+        } catch (ArgumentException) {
+        }
       }
     }
 

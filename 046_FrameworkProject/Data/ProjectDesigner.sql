@@ -625,3 +625,24 @@ UPDATE "PartTables" SET "UseRealObjectRelations" = 1 WHERE "ProjectID" = 2 AND "
 INSERT INTO "AccessTreeItems" ("ProjectID", "TreeID", "SeqID", "UID", "ItemID", "ItemName", "Caption", "ParentItemID", "ParentItemName",
   "ObjectType", "ObjectProjectID", "ObjectProjectName", "ObjectID", "ObjectName", "PartOpenType")
 VALUES (1, 1, 198, CAST(printf('%016d', 198) AS BLOB), 198, 'RelationedRecords', 'Relationed records', 2, 'ProjectDesigner_User', 6, 1, 'ProjectDesigner', 98, 'RelationedRecords', 0);
+-- m26: the e-mail part keeps the documents of its attachments (the send attaches them, the mail form writes a chosen
+-- file into them): Documents under EMailAttachments by the attachment's document, its row made with the attachment's;
+-- its body is written in the rich editor the send reads (CWindowsEditorType.RichEditor); the send, which saves the mail
+-- it sent, runs on a new mail (its record required in memory); the designer's own e-mail settings point at the mail
+-- server on this machine, as the example's do.
+INSERT INTO "PartTables" ("ProjectID", "PartID", "SeqID", "PartTableID", "PartTableName", "TableProjectID", "TableProjectName", "TableID", "TableName", "Caption",
+  "AllowEmptyRecord", "FirstRowCreateType", "ParentPartTableID", "ParentPartTableName")
+SELECT 1, "PartID", 3, 3, 'Documents', 1, 'ProjectDesigner', (SELECT "TableID" FROM "Tables" WHERE "ProjectID" = 1 AND "TableName" = 'Documents'), 'Documents', 'Documents',
+  1, 1, 2, 'EMailAttachments' FROM "Parts" WHERE "ProjectID" = 1 AND "PartName" = 'EMails';
+INSERT INTO "ParentPartTableFieldRelations" ("ProjectID", "PartID", "PartTableID", "TableProjectID", "TableID", "SeqID", "ParentPartTableID", "ParentPartTableName",
+  "ParentTableProjectID", "ParentTableID", "RelationedFieldID", "RelationedFieldName", "RelationFieldID", "RelationFieldName")
+SELECT 1, P."PartID", 3, 1, C."TableID", R."SeqID", 2, 'EMailAttachments', 1, A."TableID", F."FieldID", R."Name", G."FieldID", R."Name"
+FROM "Parts" P, "Tables" C, "Tables" A, (SELECT 1 AS "SeqID", 'ProjectID' AS "Name" UNION ALL SELECT 2, 'DocumentID') R, "Fields" F, "Fields" G
+WHERE P."ProjectID" = 1 AND P."PartName" = 'EMails' AND C."ProjectID" = 1 AND C."TableName" = 'Documents' AND A."ProjectID" = 1 AND A."TableName" = 'EMailAttachments'
+  AND F."ProjectID" = 1 AND F."TableID" = C."TableID" AND F."FieldName" = R."Name" AND G."ProjectID" = 1 AND G."TableID" = A."TableID" AND G."FieldName" = R."Name";
+INSERT INTO "EMailSettings" ("ProjectID", "Enabled", "ServerAddress", "Port", "EnableSsl", "UserName", "Password", "From", "DisplayName", "DefaultSubject") VALUES
+(1, 1, '127.0.0.1', 8025, 0, 'framework', 'framework', 'designer@localhost', 'Designer', 'Designer');
+UPDATE "Fields" SET "WindowsDefaultEditor" = 0, "WindowsEditorType" = 22
+WHERE "ProjectID" = 1 AND "FieldName" = 'Body' AND "TableID" = (SELECT "TableID" FROM "Tables" WHERE "ProjectID" = 1 AND "TableName" = 'EMails');
+UPDATE "PartCommands" SET "RecordRequireType" = 2
+WHERE "ProjectID" = 1 AND "CommandName" = 'Send' AND "PartID" = (SELECT "PartID" FROM "Parts" WHERE "ProjectID" = 1 AND "PartName" = 'EMails');

@@ -1,0 +1,96 @@
+namespace Framework.Tests.ProjectWindows
+{
+	using System;
+	using System.Diagnostics;
+	using System.IO;
+	using System.Linq;
+	using System.Net;
+	using System.Net.Sockets;
+	using System.Threading;
+	using System.Windows.Forms;
+	using Framework.Project.Windows;
+	using Framework.Tests.Setup;
+	using Xunit;
+
+	/// <summary>
+	/// The designer's e-mail send command (044 CEMailSendCommand) on its EMails part, against the local
+	/// mail server (Debian's aiosmtpd) the designer project's e-mail settings name.
+	/// </summary>
+	[Collection( "Runtime" )]
+	public class CDesignerMailTests
+	{
+		/// <summary>Runs the command of the open e-mail form as the form's command items run it (OpenItem).</summary>
+		private static void RunFormCommand( CRuntime Designer, string CommandName )
+		{
+			Designer.Invoke( ( MainForm, Name ) =>
+			{
+				CPartForm Form = Application.OpenForms.OfType<CPartForm>().Last( F => F.Part?.PartInfo.Name == "EMails" );
+				Form.BeginInvoke( new Action( () => Form.OpenItem( Form.Part.PartInfo.Commands[ Name ] ) ) );
+				return true;
+			}, CommandName );
+		}
+
+		/// <summary>
+		/// A new e-mail written on the part's form, with a document under its attachment as the mail form attaches a file,
+		/// is sent by the form's Send (it arrives at the mail server with the document) and saved.
+		/// </summary>
+		[Fact]
+		public void EMailWithAttachmentIsSentFromTheDesignersEMailForm()
+		{
+			string Folder = Path.Combine( Path.GetTempPath(), "framework_mail_" + Guid.NewGuid().ToString( "N" ).Substring( 0, 12 ) );
+			TcpListener Free = new TcpListener( IPAddress.Loopback, 0 );
+			Free.Start();
+			int Port = ( (IPEndPoint)Free.LocalEndpoint ).Port;
+			Free.Stop();
+			// The designer project's e-mail settings, on the port of this test's mail server.
+			CSetupDatabases.QueryCount( "DELETE FROM ProjectDesigner_User.EMailSettings WHERE ProjectID = 1" );
+			CSetupDatabases.QueryCount( "INSERT INTO ProjectDesigner_User.EMailSettings (ProjectID, Enabled, ServerAddress, Port, EnableSsl, UserName, Password, `From`, DisplayName, DefaultSubject) VALUES (1, 1, '127.0.0.1', " + Port + ", 0, 'framework', 'framework', 'designer@localhost', 'Designer', 'Designer')" );
+			Process Server = Process.Start( new ProcessStartInfo( "/usr/bin/aiosmtpd", "-n -c aiosmtpd.handlers.Mailbox -l 127.0.0.1:" + Port + " " + Folder ) { UseShellExecute = false } );
+			try
+			{
+				using( var Designer = new CRuntime( true ) )
+				{
+					Assert.Null( Designer.LogIn( "admin", "admin" ) );
+					Designer.OpenMenuItem( "EMails" );
+					Designer.Invoke( MainForm => { CRecordListForm.Forms.OfType<CPartRecordListForm>().Single( F => F.RecordList.PartInfo.Name == "EMails" ).bbiNew.PerformClick(); return true; } );
+					Assert.True( Designer.WaitUntil( () => Designer.Invoke( MainForm => Application.OpenForms.OfType<CPartForm>().Any( F => F.Part?.PartInfo.Name == "EMails" && F.Part.ActiveRowView != null && Equals( F.Part.ActiveRowView[ "From" ], "designer@localhost" ) ) ) ), string.Join( Environment.NewLine, Designer.Messages ) );
+					Designer.Invoke( MainForm =>
+					{
+						CPartForm Form = Application.OpenForms.OfType<CPartForm>().Single( F => F.Part?.PartInfo.Name == "EMails" );
+						Form.Part.ActiveRowView[ "To" ] = "anna@localhost";
+						Form.Part.ActiveRowView[ "Subject" ] = "Offer";
+						Form.Part.ActiveRowView.EndEdit();
+						( (CRichEditor)Form.GetEditors( Form.Part.MainTable.ObjectInfo[ "Body" ] )[ 0 ] ).Editor.Text = "Our offer is attached.";
+						Form.Part.Tables[ "EMailAttachments" ].AddNewRowView( true );
+						System.Data.DataRowView Document = Form.Part.Tables[ "Documents" ].ActiveRowView;
+						Document[ "FileName" ] = "Offer";
+						Document[ "Extension" ] = ".txt";
+						Document[ "Document" ] = System.Text.Encoding.ASCII.GetBytes( "Price: 100" );
+						Document[ "Size" ] = 10;
+						Form.Part.EndEdit();
+						return true;
+					} );
+					RunFormCommand( Designer, "Send" );
+					string New = Path.Combine( Folder, "new" );
+					Assert.True( Designer.WaitUntil( () => Directory.Exists( New ) && Directory.GetFiles( New ).Length == 1 ), string.Join( Environment.NewLine, Designer.Messages ) );
+					string Mail = File.ReadAllText( Directory.GetFiles( New )[ 0 ] );
+					Assert.Contains( "To: anna@localhost", Mail );
+					Assert.Contains( "Subject: Offer", Mail );
+					Assert.Contains( "Offer.txt", Mail );
+					Assert.True( Designer.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner_User.EMails WHERE Subject = 'Offer'" ) == 1 ), string.Join( Environment.NewLine, Designer.Messages ) );
+				}
+			}
+			finally
+			{
+				CSetupDatabases.QueryCount( "DELETE FROM ProjectDesigner_User.EMails" );
+				CSetupDatabases.QueryCount( "DELETE FROM ProjectDesigner_User.EMailAttachments" );
+				CSetupDatabases.QueryCount( "DELETE FROM ProjectDesigner_Document.Documents WHERE FileName = 'Offer' AND Extension = '.txt'" );
+				CSetupDatabases.QueryCount( "DELETE FROM ProjectDesigner_User.EMailSettings WHERE ProjectID = 1" );
+				Server.Kill();
+				Server.WaitForExit();
+				if( Directory.Exists( Folder ) )
+					Directory.Delete( Folder, true );
+			}
+		}
+	}
+}

@@ -219,8 +219,10 @@ namespace DevExpress.XtraGrid.Views.Base
 			if( prev != focusedRowHandle ) RaiseFocusedRowChanged( prev, focusedRowHandle );
 		}
 
+		/// <summary>A list changed on another thread (a part's background work) is shown on the grid's own thread.</summary>
 		void ListChangedHandler( object sender, ListChangedEventArgs e )
 		{
+			if( GridControl != null && GridControl.InvokeRequired ) { if( GridControl.IsHandleCreated ) GridControl.BeginInvoke( new ListChangedEventHandler( ListChangedHandler ), sender, e ); return; }
 			if( e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted || e.ListChangedType == ListChangedType.PropertyDescriptorChanged )
 				props = DataHelper.GetProperties( list );
 			if( e.ListChangedType == ListChangedType.ItemChanged ) { GridControl?.RefreshRows(); return; }

@@ -616,7 +616,7 @@ namespace Framework.Project.Windows
 
         private void BeforeProc()
         {
-            ProgressViewer.ShowProgress();
+            CUtils.SynchronizeMethod(new Action(ProgressViewer.ShowProgress));
         }
 
         private void AfterProc()

@@ -589,7 +589,9 @@ namespace Framework.Project.Common
                     e.Row.EndEdit();
                     // Mono's binding source keeps the child list it made for the old key values
                     // (a new child row took them and wrote them back); a reset makes it take the new.
-                    table.BindingSource.ResetBindings(false);
+                    // A copy renumbering its rows is not reset: its lists are still being filled.
+                    if (State != CPartState.Copying)
+                        table.BindingSource.ResetBindings(false);
                 }
                 finally
                 {

@@ -654,3 +654,6 @@ UPDATE "Fields" SET "WindowsDefaultEditor" = 0, "WindowsEditorType" = 22
 WHERE "ProjectID" = 1 AND "FieldName" = 'Body' AND "TableID" = (SELECT "TableID" FROM "Tables" WHERE "ProjectID" = 1 AND "TableName" = 'EMails');
 UPDATE "PartCommands" SET "RecordRequireType" = 2
 WHERE "ProjectID" = 1 AND "CommandName" = 'Send' AND "PartID" = (SELECT "PartID" FROM "Parts" WHERE "ProjectID" = 1 AND "PartName" = 'EMails');
+-- fw26: the e-mail forward (CEMailForwardCommand) starts from a copy of the mail (the form's standard copy, CPartBase.Copy),
+-- which keeps only copyable part tables (CPartTableInfo.CopyableWithParentTable): the e-mail part's tables are copyable.
+UPDATE "PartTables" SET "Copyable" = 1 WHERE "ProjectID" = 1 AND "PartID" = (SELECT "PartID" FROM "Parts" WHERE "ProjectID" = 1 AND "PartName" = 'EMails');

@@ -32,7 +32,8 @@ namespace Framework.Tests.ProjectWindows
 
 		/// <summary>
 		/// A new e-mail written on the part's form, with a document under its attachment as the mail form attaches a file,
-		/// is sent by the form's Send (it arrives at the mail server with the document) and saved.
+		/// is sent by the form's Send (it arrives at the mail server with the document) and saved; the form's Forward
+		/// sends it on with "Fwd: " before its subject.
 		/// </summary>
 		[Fact]
 		public void EMailWithAttachmentIsSentFromTheDesignersEMailForm()
@@ -78,6 +79,19 @@ namespace Framework.Tests.ProjectWindows
 					Assert.Contains( "Subject: Offer", Mail );
 					Assert.Contains( "Offer.txt", Mail );
 					Assert.True( Designer.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner_User.EMails WHERE Subject = 'Offer'" ) == 1 ), string.Join( Environment.NewLine, Designer.Messages ) );
+					// The form's Forward opens a copy of the mail with "Fwd: " before its subject and no recipients; its Send sends it.
+					RunFormCommand( Designer, "Forward" );
+					Assert.True( Designer.WaitUntil( () => Designer.Invoke( MainForm => Application.OpenForms.OfType<CPartForm>().Any( F => F.Part?.PartInfo.Name == "EMails" && F.Part.ActiveRowView != null && Equals( F.Part.ActiveRowView[ "Subject" ], "Fwd: Offer" ) && Equals( F.Part.ActiveRowView[ "To" ], "" ) ) ) ), string.Join( Environment.NewLine, Designer.Messages ) );
+					Designer.Invoke( MainForm =>
+					{
+						CPartForm Form = Application.OpenForms.OfType<CPartForm>().Last( F => F.Part?.PartInfo.Name == "EMails" );
+						Form.Part.ActiveRowView[ "To" ] = "anna@localhost";
+						Form.Part.EndEdit();
+						return true;
+					} );
+					RunFormCommand( Designer, "Send" );
+					Assert.True( Designer.WaitUntil( () => Directory.GetFiles( New ).Length == 2 ), string.Join( Environment.NewLine, Designer.Messages ) );
+					Assert.Contains( Directory.GetFiles( New ).Select( File.ReadAllText ), M => M.Contains( "Subject: Fwd: Offer" ) && M.Contains( "Offer.txt" ) );
 				}
 			}
 			finally

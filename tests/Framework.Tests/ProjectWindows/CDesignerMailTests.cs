@@ -33,7 +33,7 @@ namespace Framework.Tests.ProjectWindows
 		/// <summary>
 		/// A new e-mail written on the part's form, with a document under its attachment as the mail form attaches a file,
 		/// is sent by the form's Send (it arrives at the mail server with the document) and saved; the form's Forward
-		/// sends it on with "Fwd: " before its subject.
+		/// sends it on with "Fwd: " before its subject; the list's Forward opens such a copy too.
 		/// </summary>
 		[Fact]
 		public void EMailWithAttachmentIsSentFromTheDesignersEMailForm()
@@ -92,6 +92,16 @@ namespace Framework.Tests.ProjectWindows
 					RunFormCommand( Designer, "Send" );
 					Assert.True( Designer.WaitUntil( () => Directory.GetFiles( New ).Length == 2 ), string.Join( Environment.NewLine, Designer.Messages ) );
 					Assert.Contains( Directory.GetFiles( New ).Select( File.ReadAllText ), M => M.Contains( "Subject: Fwd: Offer" ) && M.Contains( "Offer.txt" ) );
+					// The list's Forward opens a copy of its active mail the same way (the list is refreshed to show the sent mails).
+					Designer.Invoke( MainForm => { CRecordListForm.Forms.OfType<CPartRecordListForm>().Single( F => F.RecordList.PartInfo.Name == "EMails" ).bbiRefresh.PerformClick(); return true; } );
+					Assert.True( Designer.WaitUntil( () => Designer.Invoke( MainForm => CRecordListForm.Forms.OfType<CPartRecordListForm>().Single( F => F.RecordList.PartInfo.Name == "EMails" ).RecordList.ActiveCount == 2 ) ) );
+					Designer.Invoke( MainForm =>
+					{
+						CPartRecordListForm List = CRecordListForm.Forms.OfType<CPartRecordListForm>().Single( F => F.RecordList.PartInfo.Name == "EMails" );
+						List.BeginInvoke( new Action( () => List.OpenItem( List.RecordList.PartInfo.Commands[ "Forward" ] ) ) );
+						return true;
+					} );
+					Assert.True( Designer.WaitUntil( () => !Designer.Ended && Designer.Invoke( MainForm => Application.OpenForms.OfType<CPartForm>().Any( F => F.Part?.PartInfo.Name == "EMails" && F.Part.ActiveRowView != null && ( (string)F.Part.ActiveRowView[ "Subject" ] ).StartsWith( "Fwd: " ) && Equals( F.Part.ActiveRowView[ "To" ], "" ) ) ) ), string.Join( Environment.NewLine, Designer.Messages ) );
 				}
 			}
 			finally

@@ -278,7 +278,7 @@ namespace DevExpress.XtraGrid.Views.Base
 		/// <summary>The record of a row, or null for an invalid handle.</summary>
 		public object GetRow( int rowHandle )
 		{
-			return IsDataRow( rowHandle ) ? list[ order[ rowHandle ] ] : null;
+			return IsDataRow( rowHandle ) && order[ rowHandle ] < list.Count ? list[ order[ rowHandle ] ] : null;
 		}
 
 		public DataRow GetDataRow( int rowHandle ) { return ( GetRow( rowHandle ) as DataRowView )?.Row; }

@@ -344,7 +344,8 @@ COMMIT;
 --    leads with it; and a child's field tied to a virtual auto-increment field of its main table is that record's number
 --    (UserID, GroupID), no virtual auto-increment of its own.
 -- 9. A user made through the Users part (the setup's default user, sa) had no expiry time and counted as expired
---    (CProjectInfoHelper.IsExpired): the designer's Users.NeverExpires defaults to true.
+--    (CProjectInfoHelper.IsExpired), and no password expiry time, which changing his password reads (the native adapter's
+--    ChangePassword): the designer's Users.NeverExpires and PasswordNeverExpires default to true.
 -- 10. The managed view ActiveUserCount (CNativeProjectAdapter.GetActiveUserCount, waiting for ended sessions) counts
 --    the sessions: its UserCount is COUNT(*) (CAggregateFunction.CountRow) over the active users, an integer; the other
 --    fields only filter (a view with an aggregate selects no ungrouped field).
@@ -402,7 +403,7 @@ UPDATE "Fields" SET "VirtualAutoIncrement" = 0 WHERE "ProjectID" = 1 AND ("Table
   JOIN "ParentPartTableFieldRelations" R ON R."ProjectID" = 1 AND R."PartID" = T."PartID" AND R."PartTableID" = T."PartTableID"
   JOIN "Fields" F ON F."ProjectID" = 1 AND F."TableID" = R."ParentTableID" AND F."FieldName" = R."RelationFieldName" AND F."VirtualAutoIncrement" = 1 WHERE T."ProjectID" = 1);
 UPDATE "Fields" SET "DefaultValue" = 'True'
-WHERE "ProjectID" = 1 AND "FieldName" = 'NeverExpires' AND "TableID" = (SELECT "TableID" FROM "Tables" WHERE "ProjectID" = 1 AND "TableName" = 'Users');
+WHERE "ProjectID" = 1 AND "FieldName" IN ('NeverExpires', 'PasswordNeverExpires') AND "TableID" = (SELECT "TableID" FROM "Tables" WHERE "ProjectID" = 1 AND "TableName" = 'Users');
 UPDATE "ManagedViewFields" SET "AggregateFunction" = 7, "DataType" = 3
 WHERE "ProjectID" = 1 AND "FieldName" = 'UserCount' AND "ViewID" = (SELECT "ViewID" FROM "ManagedViews" WHERE "ProjectID" = 1 AND "ViewName" = 'ActiveUserCount');
 UPDATE "ManagedViewFields" SET "Selected" = 0, "Visible" = 0

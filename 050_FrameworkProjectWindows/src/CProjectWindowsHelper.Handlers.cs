@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Windows.Forms;
+using Framework.Logging;
 using Framework.Project.Client;
 using Framework.Project.Common;
 using Framework.Project.Objects;
@@ -28,15 +29,24 @@ namespace Framework.Project.Windows
 		/// Loads the local settings through the designer's LocalSettings part. Loading the part reads
 		/// the settings file of this computer and copies it into CLocalSettings.Default. Without a
 		/// project adapter, or with one no longer initialized, nothing is loaded, and the next read of a
-		/// setting tries again.
+		/// setting tries again; so too when the part can't be made (the project's database not set up
+		/// yet): a setting is read from any thread, an adapter's finalizer among them, where an error
+		/// would end the program.
 		/// </summary>
 		private void LocalSettingsLoadSettingsHandler(object sender, EventArgs e)
 		{
 			if (ProjectAdapter == null || !ProjectAdapter.Initialized || ProjectAdapter.DesignerProjectInfo == null)
 				return;
 
-			using (CClientPart ClientPart = CClientPart.Create(ProjectAdapter, ProjectAdapter.DesignerProjectInfo.ToObject<CProjectDesigner>(true).Parts.LocalSettings.Object))
-				ClientPart.LoadRecords();
+			try
+			{
+				using (CClientPart ClientPart = CClientPart.Create(ProjectAdapter, ProjectAdapter.DesignerProjectInfo.ToObject<CProjectDesigner>(true).Parts.LocalSettings.Object))
+					ClientPart.LoadRecords();
+			}
+			catch (System.Exception Ex)
+			{
+				CFileLogger.Default.Log(Ex);
+			}
 		}
 
 		/// <summary>

@@ -147,9 +147,9 @@ namespace Framework.Tests.ProjectWindows
 		}
 
 		[Fact]
-		public void ChangedPasswordLogsInAfterExitAndRememberMeFillsTheUserName()
+		public void PasswordChangedAtTheFirstLogOnAndFromTheMainFormLogsInAfterExitAndRememberMeFillsTheUserName()
 		{
-			const string Columns = "Password, PasswordConfirmation, PasswordExpireTime, WrongPasswordEntryCount";
+			const string Columns = "Password, PasswordConfirmation, PasswordExpireTime, WrongPasswordEntryCount, MustChangePasswordAtFirstLogon";
 			object[] Saved;
 			using( DbConnection Server = CMySqlTestServer.CreateConnectionInfo().CreateConnection() )
 			{
@@ -160,22 +160,30 @@ namespace Framework.Tests.ProjectWindows
 					Reader.Read();
 					Saved = Enumerable.Range( 0, Reader.FieldCount ).Select( Reader.GetValue ).ToArray();
 				}
+				CMySqlTestServer.Execute( Server, "UPDATE ProjectDesigner_User.Users SET MustChangePasswordAtFirstLogon = 1 WHERE ProjectID = 2 AND UserName = 'admin'" );
 			}
 			try
 			{
 				using( var Runtime = new CRuntime() )
 				{
-					Assert.Null( Runtime.LogIn( "admin", "admin", true ) );
-					Runtime.Invoke( AnswerDialog, new[] { "admin", "admin-2" } );
+					// The first log-on asks to change the password (answered yes) and opens the change password form.
+					Runtime.Invoke( AnswerDialog, new[] { "admin", "admin-1" } );
+					Assert.StartsWith( CProjectInfoHelper.GetAuthenticationResultText( Framework.Project.Info.Security.CAuthenticationResult.MustChangePassword ), Runtime.LogIn( "admin", "admin", true ) );
+					Assert.True( Runtime.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT MustChangePasswordAtFirstLogon FROM ProjectDesigner_User.Users WHERE ProjectID = 2 AND UserName = 'admin'" ) == 0 && !Runtime.OpenForms.Contains( "CChangePasswordForm" ) ), string.Join( ", ", Runtime.OpenForms.Concat( Runtime.Messages ) ) );
+					Assert.Null( Runtime.LogIn( "admin", "admin-1", true ) );
+					Runtime.Invoke( AnswerDialog, new[] { "admin-1", "admin-2" } );
 					Runtime.Invoke( MainForm => { MainForm.bbiChangePassword.PerformClick(); return true; } );
-					// Exit asks first (answered yes) and ends the program.
+					// Exit asks first (answered yes), logs the user out (his session's row goes) and ends the program.
+					const string Sessions = "SELECT COUNT(*) FROM ProjectDesigner_User.ActiveUsers WHERE ProjectID = 2 AND UserID = 1";
+					long Before = CSetupDatabases.QueryCount( Sessions );
 					Runtime.Invoke( MainForm => { MainForm.bbiExit.PerformClick(); return true; } );
 					Assert.True( WaitUntil( () => Runtime.Ended ), string.Join( ", ", Runtime.OpenForms ) );
+					Assert.Equal( Before - 1, CSetupDatabases.QueryCount( Sessions ) );
 				}
 				using( var Runtime = new CRuntime() )
 				{
 					Assert.Equal( "admin", Runtime.Invoke( MainForm => Application.OpenForms.OfType<CLogInForm>().First().txtUserName.Text ) );
-					Assert.NotNull( Runtime.LogIn( "admin", "admin" ) );
+					Assert.NotNull( Runtime.LogIn( "admin", "admin-1" ) );
 					Assert.Null( Runtime.LogIn( "admin", "admin-2" ) );
 				}
 			}

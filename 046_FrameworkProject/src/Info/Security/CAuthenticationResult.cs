@@ -4,7 +4,8 @@ namespace Framework.Project.Info.Security
 	/// Outcome of a login attempt. Several names come from different adapters and mean the same
 	/// outcome; they share one value so that a result set under one name is found under the other
 	/// (e.g. the native adapter sets Successfull, the adapter base tests OK, the texts switch on
-	/// Successful).
+	/// Successful; the native adapter sets MustChangePasswordAtFirstLogon, the log-in form tests
+	/// FirstPassword).
 	/// </summary>
 	public enum CAuthenticationResult
 	{
@@ -19,12 +20,12 @@ namespace Framework.Project.Info.Security
 		Expired,
 		PasswordExpired,
 		ExpiredPassword = PasswordExpired,
+		MustChangeExpiredPassword = PasswordExpired,
 		EmptyPassword,
-		FirstPassword,
 		MustChangePassword,
-		MustChangePasswordAtFirstLogon,
+		FirstPassword = MustChangePassword,
+		MustChangePasswordAtFirstLogon = MustChangePassword,
 		MustChangeForgottenPassword,
-		MustChangeExpiredPassword,
 		AuthenticatedBefore,
 		UserSignedInAlready,
 		ApplicationNotAllowed,

@@ -1591,7 +1591,7 @@ namespace Framework.Project.Setup
 
                 try
                 {
-                    if (!CBaseForm.Helper.CheckAuthentication(CAuthenticationType.UserInformation))
+                    if (!CBaseForm.Helper.CheckAuthentication(CAuthenticationType.UserInformation, true))
                     {
                         return false;
                     }
@@ -2000,7 +2000,7 @@ namespace Framework.Project.Setup
 
                 try
                 {
-                    if (!CBaseForm.Helper.CheckAuthentication(CAuthenticationType.UserInformation))
+                    if (!CBaseForm.Helper.CheckAuthentication(CAuthenticationType.UserInformation, true))
                     {
                         return;
                     }
@@ -2058,7 +2058,7 @@ namespace Framework.Project.Setup
 
                 try
                 {
-                    if (Ask && !CBaseForm.Helper.CheckAuthentication(CAuthenticationType.UserInformation))
+                    if (Ask && !CBaseForm.Helper.CheckAuthentication(CAuthenticationType.UserInformation, true))
                     {
                         return false;
                     }

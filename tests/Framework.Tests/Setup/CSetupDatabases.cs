@@ -50,7 +50,7 @@ namespace Framework.Tests.Setup
 			Settings.ProjectName = "Sales";
 			// As the setup's connect job leaves them: the server in the connection and loader infos.
 			ConnectionInfo = Settings.ConnectionInfo;
-			Settings.ConnectionInfo = CMySqlTestServer.CreateConnectionInfo();
+			Settings.ConnectionInfo = CMySqlTestServer.CreateConnectionInfo().CopyTo( new CDbServerConnectionInfo() ); // the type the settings file stores
 			foreach( CDbServerConnectionInfo LoaderConnectionInfo in new[] { Settings.LoaderConnectionInfo, Settings.UserLoaderConnectionInfo, Settings.HelpLoaderConnectionInfo } )
 				Settings.ConnectionInfo.CopyTo( LoaderConnectionInfo );
 			// The test host has command-line arguments: the context makes the form, and doesn't show it modally.
@@ -130,9 +130,10 @@ namespace Framework.Tests.Setup
 
 		/// <summary>
 		/// Runs a job of the form, answering the windows it shows modally as a user would (the question
-		/// to create a missing database yes). The texts are kept in Messages.
+		/// to create a missing database yes). The texts are kept in Messages. A window the test's own answer
+		/// takes (gives true for) is left to it.
 		/// </summary>
-		public bool Run( Func<bool> Job )
+		public bool Run( Func<bool> Job, Func<Form, bool> AnswerByTest = null )
 		{
 			using( var Answerer = new Timer { Interval = 100 } )
 			{
@@ -140,6 +141,8 @@ namespace Framework.Tests.Setup
 				{
 					foreach( Form Dialog in Application.OpenForms.Cast<Form>().Where( F => F.Modal ).ToArray() )
 					{
+						if( AnswerByTest != null && AnswerByTest( Dialog ) )
+							continue;
 						// The open file dialog: the file name box holds the proposed name; OpenFileName is typed in and opened.
 						ComboBox FileNameBox = Descendants( Dialog ).OfType<ComboBox>().FirstOrDefault( C => C.Text == Settings.ProjectName + "_User" );
 						if( FileNameBox != null && OpenFileName != null )

@@ -2201,12 +2201,12 @@ namespace Framework.Project.Adapter.Native
                     new CFieldValue(ObjectInfo["LastAccessTime"], LastAccessTime),
                     new CFieldValue(ObjectInfo["SessionEnded"], false)), true, false) > 0)
                     return true;
-                return ExecuteNonQuery(SqlBuilder.GetInsert(ObjectInfo, new CFieldInfoList(ObjectInfo["ProjectID"], ObjectInfo["UserID"],
+                return ExecuteNonQuery(SqlBuilder.GetInsert(ObjectInfo, new CFieldInfoList(ObjectInfo["ProjectID"], ObjectInfo["UserID"], ObjectInfo["UserName"],
                     ObjectInfo["ApplicationType"], ObjectInfo["ApplicationID"], ObjectInfo["CompanyID"], ObjectInfo["PeriodID"],
                     ObjectInfo["ComputerName"], ObjectInfo["ComputerUserName"], ObjectInfo["ComputerID"], ObjectInfo["LocalIPAddress"],
                     ObjectInfo["RemoteIPAddress"], ObjectInfo["MACAddress"], ObjectInfo["ApplicationVersion"], ObjectInfo["SessionID"],
                     ObjectInfo["SessionStartTime"], ObjectInfo["LastAccessTime"], ObjectInfo["SessionEnded"], ObjectInfo["ConnectionDropped"]),
-                    ProjectInfo.ID, UserInfo.ID, (byte)CUtils.ApplicationType, ApplicationID, CompanyInfo.ID, PeriodInfo.ID,
+                    ProjectInfo.ID, UserInfo.ID, UserInfo.Name, (byte)CUtils.ApplicationType, ApplicationID, CompanyInfo.ID, PeriodInfo.ID,
                     ComputerName, ComputerUserName, ComputerID, LocalIPAddress, RemoteIPAddress, MACAddress, ApplicationVersion, ID,
                     LastAccessTime, LastAccessTime, false, false), true, false) > 0;
             }

@@ -213,6 +213,10 @@ namespace Framework.Tests.Setup
 			Assert.Equal( CNotifyResult.SessionEnded, Session.CommonProjectAdapter.Notify() );
 			Session.UnInitialize();
 			Assert.Equal( CAuthenticationResult.Successful, LogIn( "sa", "sa" ).Result );
+			// The default user changes his password (as the runtime's log-in form leads him to at his first log-on).
+			Session = CNativeProjectApplication.Create( true, false );
+			Assert.Equal( CChangePasswordResult.Successful, Session.CommonProjectAdapter.ChangePassword( "sa", "sa", "Sales-2026" ) );
+			Session.UnInitialize();
 			Assert.Equal( 1L, CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner_User.UserGroups WHERE GroupName = 'Sales staff'" ) );
 			Assert.Equal( 2L, CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner.Projects WHERE ProjectID IN (1, 2)" ) );
 			Assert.True( CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM information_schema.TABLES WHERE TABLE_SCHEMA = 'Sales'" ) > 0 );

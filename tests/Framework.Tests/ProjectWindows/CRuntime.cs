@@ -103,6 +103,8 @@ namespace Framework.Tests.ProjectWindows
 			Thread.Start();
 			if( !Driver.WaitFor( typeof( CLogInForm ) ) )
 				throw new InvalidOperationException( "No log-in form: " + EndException + string.Join( Environment.NewLine, Messages ) );
+			// The start's questions (a run's first start creates the local database beside the program) are no job's.
+			Driver.Messages.Clear();
 		}
 
 		/// <summary>The texts of the message boxes and error windows answered so far.</summary>

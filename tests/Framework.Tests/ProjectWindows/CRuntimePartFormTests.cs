@@ -90,9 +90,10 @@ namespace Framework.Tests.ProjectWindows
 				Runtime.Invoke( MainForm => { CPartForm.Forms.Single().Close(); return true; } );
 
 				// Its confirmation (a message box) is answered yes.
+				int Asked = Runtime.Messages.Length;
 				Runtime.Invoke( MainForm => { MainForm.BeginInvoke( new System.Action( CRecordListForm.Forms.OfType<CModifiableRecordListForm>().Single().bbiDelete.PerformClick ) ); return true; } );
 				Assert.True( Runtime.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM Sales.Customers" ) == 1 ), string.Join( "; ", Runtime.Messages ) + " " + string.Join( ", ", Runtime.OpenForms ) );
-				Assert.EndsWith( Framework.Project.Common.Properties.Resources.strSureToDelete, Runtime.Messages.Single() );
+				Assert.EndsWith( Framework.Project.Common.Properties.Resources.strSureToDelete, Runtime.Messages.Skip( Asked ).Single() );
 			}
 		}
 

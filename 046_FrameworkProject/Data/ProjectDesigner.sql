@@ -658,3 +658,18 @@ WHERE "ProjectID" = 1 AND "CommandName" = 'Send' AND "PartID" = (SELECT "PartID"
 -- fw26: the e-mail forward (CEMailForwardCommand) starts from a copy of the mail (the form's standard copy, CPartBase.Copy),
 -- which keeps only copyable part tables (CPartTableInfo.CopyableWithParentTable): the e-mail part's tables are copyable.
 UPDATE "PartTables" SET "Copyable" = 1 WHERE "ProjectID" = 1 AND "PartID" = (SELECT "PartID" FROM "Parts" WHERE "ProjectID" = 1 AND "PartName" = 'EMails');
+-- dl33: the designer's part lists (and the runtime's Users, User groups and Active users lists, the designer project's parts)
+-- are made from the part's form columns (CFormInfo reads the Form_* and Item_* columns, CPartRecordListForm removes the bars
+-- they switch off, CModifiableRecordListForm enables New, Open, Delete, ... by them); the model writes the parts without
+-- them, so each list opened as a bare window at the screen's corner with nothing to open, create or delete a record. As the
+-- example's part (fault 3): every create flag and item on, shown as CFormDisplayType.MdiChild (2).
+UPDATE "Parts" SET "Form_DisplayType" = 2,
+  "Form_CreateMenu" = 1, "Form_CreateToolbar" = 1, "Form_CreateContextMenu" = 1, "Form_CreateRelationedObjectsMenu" = 1,
+  "Form_CreateRelationedObjectsToolbar" = 1, "Form_CreateRelationedObjectsContextMenu" = 1, "Form_CreateCommandsMenu" = 1,
+  "Form_CreateCommandsToolbar" = 1, "Form_CreateCommandsContextMenu" = 1, "Form_CreateStatusbar" = 1, "Item_File" = 1, "Item_Edit" = 1,
+  "Item_Appearance" = 1, "Item_Help" = 1, "Item_Toolbars" = 1, "Item_New" = 1, "Item_View" = 1, "Item_Open" = 1, "Item_Delete" = 1, "Item_Copy" = 1,
+  "Item_Movement" = 1, "Item_Refresh" = 1, "Item_Navigation" = 1, "Item_RelationedRecords" = 1, "Item_RecordInfo" = 1, "Item_Close" = 1,
+  "Item_Printing" = 1, "Item_Reporting" = 1, "Item_BatchChange" = 1, "Item_BatchCopy" = 1, "Item_BatchDelete" = 1, "Item_Export" = 1, "Item_Import" =
+  1, "Item_Find" = 1, "Item_TextFind" = 1, "Item_Filter" = 1, "Item_TextFilter" = 1, "Item_Filters" = 1, "Item_Order" = 1, "Item_Group" = 1,
+  "Item_Position" = 1
+WHERE "ProjectID" = 1;

@@ -1703,6 +1703,9 @@ namespace Framework.Project.Setup
                         // The projects' settings rows (log-in disabled and the others) lie in the
                         // file's user database; its users and groups stay as they are.
                         CProjectDesignerCommon.ImportProject(ProjectApplication.CommonProjectAdapter, ProjectApplication.CommonProjectAdapter.DesignerProjectInfo.Databases["ProjectDesigner_User", false], Settings.GetLoaderLocalConnectionInfo(), Settings.GetLoaderLocalAccessInfo(), CUserDataTableType.Settings);
+                        // The designer project's own users (its system user admin) come with it, as the
+                        // designer runs that project; the other projects' users stay as they are.
+                        CProjectDesignerCommon.ImportProject(ProjectApplication.CommonProjectAdapter, ProjectApplication.CommonProjectAdapter.DesignerProjectInfo.Databases["ProjectDesigner_User", false], Settings.GetLoaderLocalConnectionInfo(), Settings.GetLoaderLocalAccessInfo(), new[] { ProjectApplication.CommonProjectAdapter.DesignerProjectInfo.ID }, CUserDataTableType.Users);
                         
                         if (ProjectDesignerHelpDatabaseFileExists)
                         {

@@ -24,6 +24,10 @@ namespace Framework.Project.Designer
 			CProjectDesignerCommon.Initialize();
 			CApplicationSettings.Default.ProjectID = CProjectInfoHelper.ProjectDesignerProjectID;
 			CApplicationSettings.Default.ProjectName = CProjectInfoHelper.ProjectDesignerProjectName;
+			// The designer's start page is a web page (CProjectDesignerCommon.Initialize sets its address), which needs a web
+			// browser control; Mono has none (the older control's set-up reads Internet Explorer's registry key), so the
+			// designer's local settings start with the page off, until the local settings file says otherwise.
+			CLocalSettings.Default.ShowStartPage = false;
 			Application.EnableVisualStyles();
 			Application.SetCompatibleTextRenderingDefault( false );
 			CApplicationContextBase.Helper.CheckAndRestartIfIsWindowsUserNotAdministratorOrIsUserAccountControlEnabledOrRunAsUserEnabledOrNotLargeAddressAware();

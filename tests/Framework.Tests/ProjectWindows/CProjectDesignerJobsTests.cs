@@ -167,7 +167,9 @@ namespace Framework.Tests.ProjectWindows
 			Assert.Equal( new[] { "ProductID|int", "ProductName|varchar" }, Query( "SELECT COLUMN_NAME, DATA_TYPE FROM information_schema.COLUMNS WHERE TABLE_SCHEMA = 'Sales' AND TABLE_NAME = 'Products' ORDER BY ORDINAL_POSITION" ) );
 		}
 
-		/// <summary>The designer's part lists show their rows: the designer project's fields have no record-list editors, so the list falls back to its visible fields.</summary>
+		/// <summary>The designer's part lists show their rows: the designer project's fields have no record-list editors, so the list falls back to its visible fields.
+		/// The designer's system user is the setup's (its project import brings him), the start page is off as the designer starts; the list has its
+		/// menu, toolbar and status bar, and its Open item opens the focused table's record.</summary>
 		[Fact]
 		public void DesignerTablesListOpensWithItsRows()
 		{
@@ -180,6 +182,17 @@ namespace Framework.Tests.ProjectWindows
 					Shown = Designer.Invoke( MainForm => Application.OpenForms.OfType<Framework.Project.Windows.CRecordListForm>().Select( Form => new[] { Form.ColumnView.Columns.Count, Form.ColumnView.RowCount } ).FirstOrDefault() ?? new[] { 0, 0 } );
 				Assert.True( Shown[ 0 ] > 0 );
 				Assert.Equal( Query( "SELECT COUNT(*) FROM ProjectDesigner.Tables" ), new[] { Shown[ 1 ].ToString() } );
+				Assert.True( Designer.Invoke( MainForm =>
+				{
+					Framework.Project.Windows.CModifiableRecordListForm List = Application.OpenForms.OfType<Framework.Project.Windows.CModifiableRecordListForm>().Single();
+					if( !new[] { List.barMainMenu, List.barStandard, List.barStatus }.All( List.BarManager.Bars.Contains ) )
+						return false;
+					List.gvGridView.FocusedRowHandle = List.gvGridView.LocateByValue( "TableName", "Customers" );
+					List.BarManager.Items.First( I => I.Caption == "Open" ).PerformClick();
+					return true;
+				} ) );
+				Assert.True( Designer.WaitUntil( () => Designer.Invoke( MainForm => Application.OpenForms.OfType<Framework.Project.Windows.CPartForm>().Any( F => F.Part?.PartInfo.Name == "Tables" &&
+					F.LayoutControl.Controls.Find( "cntrlTableName", true ).OfType<DevExpress.XtraEditors.BaseEdit>().Any( E => Equals( E.EditValue, "Customers" ) ) ) ) ), string.Join( Environment.NewLine, Designer.Messages ) );
 			}
 		}
 	}

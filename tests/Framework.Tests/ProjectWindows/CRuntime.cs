@@ -38,8 +38,8 @@ namespace Framework.Tests.ProjectWindows
 				Setup.Dispose();
 				throw new InvalidOperationException( Messages );
 			}
-			// The setup's project import leaves the projects' users (and companies and periods) out: their rows of the shipped designer database file, as given.
-			if( CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner_User.Users WHERE ProjectID = 1" ) == 0 )
+			// The setup's project import brings the designer project's users, and leaves the example's users (and companies and periods) out: their rows of the shipped designer database file, as given.
+			if( CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner_User.Users WHERE ProjectID = 2" ) == 0 )
 				using( var File = new System.Data.SQLite.SQLiteConnection( "Data Source=" + System.IO.Path.Combine( AppDomain.CurrentDomain.BaseDirectory, "ProjectDesigner.db" ) ) )
 				using( DbConnection Server = CMySqlTestServer.CreateConnectionInfo().CreateConnection() )
 				{
@@ -48,8 +48,8 @@ namespace Framework.Tests.ProjectWindows
 					foreach( string Table in new[] { "Settings", "UserGroups", "Users", "UserGroupUsers", "Companies", "Periods" } )
 					{
 						var Rows = new DataTable();
-						new System.Data.SQLite.SQLiteDataAdapter( "SELECT * FROM " + Table + " WHERE ProjectID IN (1, 2)", File ).Fill( Rows );
-						CMySqlTestServer.Execute( Server, "DELETE FROM ProjectDesigner_User." + Table + " WHERE ProjectID IN (1, 2)" );
+						new System.Data.SQLite.SQLiteDataAdapter( "SELECT * FROM " + Table + " WHERE ProjectID = 2", File ).Fill( Rows );
+						CMySqlTestServer.Execute( Server, "DELETE FROM ProjectDesigner_User." + Table + " WHERE ProjectID = 2" );
 						string[] Columns = Rows.Columns.Cast<DataColumn>().Where( C => C.ColumnName != "RowID" ).Select( C => C.ColumnName ).ToArray();
 						foreach( DataRow Row in Rows.Rows )
 							CMySqlTestServer.Execute( Server, "INSERT INTO ProjectDesigner_User." + Table + " (" + string.Join( ", ", Columns ) + ") VALUES (" + string.Join( ", ", Columns.Select( ( C, I ) => "@p" + I ) ) + ")", Columns.Select( C => Row[ C ] ).ToArray() );
@@ -86,7 +86,7 @@ namespace Framework.Tests.ProjectWindows
 		{
 			Domain = AppDomain.CreateDomain( "Runtime", null, AppDomain.CurrentDomain.SetupInformation );
 			Driver = (CDriver)Domain.CreateInstanceAndUnwrap( typeof( CDriver ).Assembly.FullName, typeof( CDriver ).FullName );
-			Driver.Prepare();
+			Driver.Prepare( Designer );
 			string Program = ( Designer ? typeof( Framework.Project.Designer.Program ) : typeof( Framework.Project.Runtime.Program ) ).Assembly.Location;
 			Thread = new Thread( () =>
 			{
@@ -195,12 +195,13 @@ namespace Framework.Tests.ProjectWindows
 			/// <summary>
 			/// As the setup's connect job leaves the settings, in memory: the server in the connection and loader infos; licensing off.
 			/// </summary>
-			public void Prepare()
+			public void Prepare( bool Designer )
 			{
 				CDbHelper.DefaultDatabaseType = CDatabaseType.MySql;
 				CApplicationSettings Settings = CApplicationSettings.Default;
 				Settings.LicenseEnabled = false;
-				CLocalSettings.Default.ShowStartPage = false; // its web browser control can't start under Mono
+				if( !Designer )
+					CLocalSettings.Default.ShowStartPage = false; // the example's start-page help; the designer's start switches its page off itself
 				Framework.Project.Adapter.Native.CAutoProcessTimer.DefaultStartInterval = System.Threading.Timeout.Infinite; // the daily currency prices' job waits for a test that points it at this machine
 				Settings.ProjectID = 2;
 				Settings.ProjectName = "Sales";

@@ -182,17 +182,17 @@ namespace Framework.Tests.ProjectWindows
 					Shown = Designer.Invoke( MainForm => Application.OpenForms.OfType<Framework.Project.Windows.CRecordListForm>().Select( Form => new[] { Form.ColumnView.Columns.Count, Form.ColumnView.RowCount } ).FirstOrDefault() ?? new[] { 0, 0 } );
 				Assert.True( Shown[ 0 ] > 0 );
 				Assert.Equal( Query( "SELECT COUNT(*) FROM ProjectDesigner.Tables" ), new[] { Shown[ 1 ].ToString() } );
-				Assert.True( Designer.Invoke( MainForm =>
+				string Table = Designer.Invoke( MainForm =>
 				{
-					Framework.Project.Windows.CModifiableRecordListForm List = Application.OpenForms.OfType<Framework.Project.Windows.CModifiableRecordListForm>().Single();
+					Framework.Project.Windows.CPartRecordListForm List = Application.OpenForms.OfType<Framework.Project.Windows.CPartRecordListForm>().Single();
 					if( !new[] { List.barMainMenu, List.barStandard, List.barStatus }.All( List.BarManager.Bars.Contains ) )
-						return false;
-					List.gvGridView.FocusedRowHandle = List.gvGridView.LocateByValue( "TableName", "Customers" );
+						return null;
 					List.BarManager.Items.First( I => I.Caption == "Open" ).PerformClick();
-					return true;
-				} ) );
-				Assert.True( Designer.WaitUntil( () => Designer.Invoke( MainForm => Application.OpenForms.OfType<Framework.Project.Windows.CPartForm>().Any( F => F.Part?.PartInfo.Name == "Tables" &&
-					F.LayoutControl.Controls.Find( "cntrlTableName", true ).OfType<DevExpress.XtraEditors.BaseEdit>().Any( E => Equals( E.EditValue, "Customers" ) ) ) ) ), string.Join( Environment.NewLine, Designer.Messages ) );
+					return (string)List.RecordList.ActiveRowView[ "TableName" ];
+				} );
+				Assert.NotNull( Table );
+				Assert.True( Designer.WaitUntil( () => Designer.Invoke( ( MainForm, Name ) => Application.OpenForms.OfType<Framework.Project.Windows.CPartForm>().Any( F => F.Part?.PartInfo.Name == "Tables" &&
+					F.LayoutControl.Controls.Find( "cntrlTableName", true ).OfType<DevExpress.XtraEditors.BaseEdit>().Any( E => Equals( E.EditValue, Name ) ) ), Table ) ), string.Join( Environment.NewLine, Designer.Messages ) );
 			}
 		}
 	}

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Threading;
 using System.Windows.Forms;
+using Framework.License;
 
 namespace Framework.Messenger.Server
 {
@@ -19,6 +20,8 @@ namespace Framework.Messenger.Server
 		[STAThread]
 		public static int Main(string[] Args)
 		{
+			// The licence helper's key and registry paths, as the runtime's start prepares them (the licence form's checks read them).
+			CLicenseHelper.PrepareDefault1();
 			bool Test = Array.IndexOf(Args, "--test") != -1;
 			CMessengerServerConfiguration Configuration = CMessengerServer.CreateConfiguration(Test);
 			string LicenseServer = "http://127.0.0.1:8099/";

@@ -208,38 +208,69 @@ namespace Framework.Tests.MessengerWindows
 			}
 		}
 
+		/// <summary>
+		/// Lives in a domain of its own, where the server program runs as it is started (its Main the domain's entry): a user
+		/// clicks Add Licence in its window, chooses QuickShop and takes the licence form's phone path with a wrong serial, then
+		/// closes the window. Gives the exit code, the page the phone path reached and the last message shown.
+		/// </summary>
+		public class CServerWindowUser : MarshalByRefObject
+		{
+			public string[] Run( string[] Args )
+			{
+				int ExitCode = -1;
+				string Page = null;
+				bool Shown;
+				List<string> Messages;
+				using( var Chooser = new System.Windows.Forms.Timer { Interval = 100 } )
+				using( var User = new System.Windows.Forms.Timer { Interval = 100 } )
+				{
+					// The project chooser (a dialog shown from the click's handler, so from a timer of its own): QuickShop, OK.
+					Chooser.Tick += ( Sender, e ) =>
+					{
+						Form Dialog = Application.OpenForms.OfType<CChooseProjectForm>().FirstOrDefault( F => F.Visible );
+						if( Dialog == null )
+							return;
+						( (ListBoxControl)Dialog.Controls.Find( "lbProjects", true ).Single() ).SelectedIndex = 0;
+						( (SimpleButton)Dialog.Controls.Find( "btnOK", true ).Single() ).PerformClick();
+					};
+					User.Tick += ( Sender, e ) =>
+					{
+						CMessengerServerForm Window = Application.OpenForms.OfType<CMessengerServerForm>().FirstOrDefault( F => F.Visible );
+						if( Window == null )
+							return;
+						User.Stop();
+						( (BarButtonItem)typeof( CLicenseControl ).GetField( "bbiAddLicense", BindingFlags.Instance | BindingFlags.NonPublic ).GetValue( Window.LicenseControl ) ).PerformClick();
+						Window.Close();
+					};
+					Chooser.Start();
+					Messages = CLicenseFormTests.RunWizard( () => { User.Start(); ExitCode = AppDomain.CurrentDomain.ExecuteAssembly( typeof( CMessengerServerForm ).Assembly.Location, Args ); return true; }, Form =>
+					{
+						CLicenseFormTests.GoToProcessType( Form );
+						CLicenseFormTests.Find<CheckEdit>( Form, "rbActivate_Internet" ).Checked = false;
+						CLicenseFormTests.Find<CheckEdit>( Form, "rbActivate_Phone" ).Checked = true;
+						CLicenseFormTests.Click( Form, "btnProcessType_Next" );
+						Page = CLicenseFormTests.GetPage( Form );
+						CLicenseFormTests.Find<TextEdit>( Form, "txtSerialNumber" ).Text = "ABCD-EFGH-IJKL-MNOP";
+						CLicenseFormTests.Click( Form, "btnSerialNumber_Next" );
+					}, out Shown );
+				}
+				return new[] { ExitCode.ToString(), Page, Messages.LastOrDefault() };
+			}
+		}
+
 		[Fact]
 		public void WrongSerialIsRefusedWhenAddingALicence()
 		{
-			// The licence form checks that it could store a licence: the test-only path of CLicenseFormTests.
-			CLicenseHelper.StorageType = CLicenseStorageType.Registry;
-			CLicenseHelper.SetRegistryPath( @"SOFTWARE\Framework.Tests\License" );
-			var Manager = new CLicenseManagerServer();
-			Manager.Projects.Add( new CLicenseProject( 10, "QuickShop", new Framework.Utils.CVersion( 2, 5 ) ) );
-			using( var Window = new Form() )
-			{
-				var Panel = new CLicenseControl { Dock = DockStyle.Fill, LicenseManager = Manager };
-				Panel.LicenseSettings.WebAddress = "http://127.0.0.1:1/";
-				Window.Controls.Add( Panel );
-				Window.Show();
-				var AddLicense = (BarButtonItem)typeof( CLicenseControl ).GetField( "bbiAddLicense", BindingFlags.Instance | BindingFlags.NonPublic ).GetValue( Panel );
-				bool Shown;
+			// The server's window as its program opens it: the program's start prepares the licence helper, whose registry path the
+			// licence form checks before the phone path's serial page.
+			CRegistryHelper.Delete( "Licenses" );
+			CRegistryHelper.Delete( "LicenseExtraInfos" );
+			AppDomain Domain = AppDomain.CreateDomain( "MessengerServer", null, AppDomain.CurrentDomain.SetupInformation );
+			var User = (CServerWindowUser)Domain.CreateInstanceAndUnwrap( typeof( CServerWindowUser ).Assembly.FullName, typeof( CServerWindowUser ).FullName );
 
-				List<string> Messages = CLicenseFormTests.RunWizard( () => { AddLicense.PerformClick(); return true; }, Form =>
-				{
-					CLicenseFormTests.GoToProcessType( Form );
-					CLicenseFormTests.Find<CheckEdit>( Form, "rbActivate_Internet" ).Checked = false;
-					CLicenseFormTests.Find<CheckEdit>( Form, "rbActivate_Phone" ).Checked = true;
-					CLicenseFormTests.Click( Form, "btnProcessType_Next" );
-					CLicenseFormTests.Find<TextEdit>( Form, "txtSerialNumber" ).Text = "ABCD-EFGH-IJKL-MNOP";
-					CLicenseFormTests.Click( Form, "btnSerialNumber_Next" );
+			string[] Result = User.Run( new[] { "--test", "--no-settings", "--port", CTcpSocket.GetFreeTcpPort().ToString(), "--license-server", "http://127.0.0.1:1/", "--window" } );
 
-					Assert.Equal( "tpSerialNumber", CLicenseFormTests.GetPage( Form ) );
-				}, out Shown );
-
-				Assert.Equal( Framework.License.Properties.Resources.License_Messages08, Messages.Last() );
-				Assert.Empty( Manager.Licenses.ToArray() );
-			}
+			Assert.Equal( new[] { "0", "tpSerialNumber", Framework.License.Properties.Resources.License_Messages08 }, Result );
 		}
 
 		[Fact]

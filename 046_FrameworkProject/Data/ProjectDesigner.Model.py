@@ -32,7 +32,9 @@ PRIMARY_KEY, UNIQUE = 3, 1  # CIndexType
 RIGHTS_TABLES = ['TableRights', 'ViewRights', 'ManagedViewRights', 'UnManagedViewRights', 'UnitedViewRights', 'ProcedureRights']
 EXTRA_PART_TABLES = {'UserGroups': ['DataObjectRights'] + RIGHTS_TABLES}
 # The groups the user-data transfer picks the user database's tables by (CTableInfo.CanTransferData).
-USER_GROUPS = ['Users', 'UserGroups', 'UserGroupUsers', 'Companies', 'CompanyRights', 'Settings']
+USER_GROUPS = ['Users', 'UserGroups', 'UserGroupUsers', 'Companies', 'CompanyRights', 'Settings', 'Schedules']
+# The user database's other tables that belong to a group: a company's periods, the mail and FTP settings, the schedules.
+USER_GROUP_TABLES = {'Periods': 'Companies', 'EMailSettings': 'Settings', 'FtpSettings': 'Settings', 'ScheduledObjects': 'Schedules'}
 
 
 def constants(path):
@@ -252,7 +254,7 @@ def main(out):
     for table_id, table in enumerate([t for t in tables if t.name != '_Version_'], 1):
         table.id = table_id
         database_id = DATABASES.index(table.database) + 1
-        group = table.name if table.database == 'ProjectDesigner_User' and table.name in USER_GROUPS else ''
+        group = (table.name if table.name in USER_GROUPS else USER_GROUP_TABLES.get(table.name, '')) if table.database == 'ProjectDesigner_User' else ''
         insert('Tables', ProjectID=1, ProjectName='ProjectDesigner', SeqID=table_id, TableID=table_id, TableName=table.name, Caption=table.name,
                  DatabaseID=database_id, DatabaseName=table.database, GroupID=USER_GROUPS.index(group) + 1 if group else 0, GroupName=group, KeyFieldID=1 if table.fields[0][0] in ('RowID', 'ID') else 0,
                  KeyFieldName=table.fields[0][0] if table.fields[0][0] in ('RowID', 'ID') else '')

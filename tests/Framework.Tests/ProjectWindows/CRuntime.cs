@@ -32,13 +32,16 @@ namespace Framework.Tests.ProjectWindows
 
 		public CRuntimeDatabases()
 		{
-			if( !Setup.CheckDatabasesAndImportProjects() )
+			// The example's user data (its users, mail and FTP settings, companies and schedule) through the setup's own Import User
+			// Data, on the file shipped beside the programs, chosen in its open file dialog.
+			Setup.OpenFileName = System.IO.Path.Combine( AppDomain.CurrentDomain.BaseDirectory, "Sales_User.db" );
+			if( !Setup.CheckDatabasesAndImportProjects() || !Setup.Run( () => Setup.SetupForm.ImportUserDatas( false ) ) )
 			{
 				string Messages = string.Join( Environment.NewLine, Setup.Messages );
 				Setup.Dispose();
 				throw new InvalidOperationException( Messages );
 			}
-			// The setup's project import leaves the projects' users (and companies and periods) out: their rows of the shipped designer database file, as given.
+			// The designer project's users (and companies and periods), which the setup's project import leaves out: its rows of the shipped designer database file, as given.
 			if( CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner_User.Users WHERE ProjectID = 1" ) == 0 )
 				using( var File = new System.Data.SQLite.SQLiteConnection( "Data Source=" + System.IO.Path.Combine( AppDomain.CurrentDomain.BaseDirectory, "ProjectDesigner.db" ) ) )
 				using( DbConnection Server = CMySqlTestServer.CreateConnectionInfo().CreateConnection() )
@@ -48,8 +51,8 @@ namespace Framework.Tests.ProjectWindows
 					foreach( string Table in new[] { "Settings", "UserGroups", "Users", "UserGroupUsers", "Companies", "Periods" } )
 					{
 						var Rows = new DataTable();
-						new System.Data.SQLite.SQLiteDataAdapter( "SELECT * FROM " + Table + " WHERE ProjectID IN (1, 2)", File ).Fill( Rows );
-						CMySqlTestServer.Execute( Server, "DELETE FROM ProjectDesigner_User." + Table + " WHERE ProjectID IN (1, 2)" );
+						new System.Data.SQLite.SQLiteDataAdapter( "SELECT * FROM " + Table + " WHERE ProjectID = 1", File ).Fill( Rows );
+						CMySqlTestServer.Execute( Server, "DELETE FROM ProjectDesigner_User." + Table + " WHERE ProjectID = 1" );
 						string[] Columns = Rows.Columns.Cast<DataColumn>().Where( C => C.ColumnName != "RowID" ).Select( C => C.ColumnName ).ToArray();
 						foreach( DataRow Row in Rows.Rows )
 							CMySqlTestServer.Execute( Server, "INSERT INTO ProjectDesigner_User." + Table + " (" + string.Join( ", ", Columns ) + ") VALUES (" + string.Join( ", ", Columns.Select( ( C, I ) => "@p" + I ) ) + ")", Columns.Select( C => Row[ C ] ).ToArray() );

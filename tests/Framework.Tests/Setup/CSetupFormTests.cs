@@ -220,6 +220,13 @@ namespace Framework.Tests.Setup
 			Assert.Equal( 1L, CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner_User.UserGroups WHERE GroupName = 'Sales staff'" ) );
 			Assert.Equal( 2L, CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner.Projects WHERE ProjectID IN (1, 2)" ) );
 			Assert.True( CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM information_schema.TABLES WHERE TABLE_SCHEMA = 'Sales'" ) > 0 );
+
+			// Import User Data on the example's file shipped beside the program (chosen in the open file dialog) brings the
+			// example's users, companies and log-in schedule: anna logs in.
+			Setup.OpenFileName = Path.Combine( AppDomain.CurrentDomain.BaseDirectory, "Sales_User.db" );
+			Assert.True( Setup.Run( () => SetupForm.ImportUserDatas( false ) ), string.Join( Environment.NewLine, Messages ) );
+			Assert.Equal( CAuthenticationResult.Successful, LogIn( "anna", "anna" ).Result );
+			Assert.Equal( 1L, CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner_User.ScheduledObjects WHERE ProjectID = 2" ) );
 		}
 
 		[Fact]

@@ -5,11 +5,13 @@ namespace DevExpress.XtraPrinting.Preview
 	using System.Drawing;
 	using System.Windows.Forms;
 
-	/// <summary>The preview window of a printing system: a plain form that draws its pages one below the other (no printer is needed).</summary>
+	/// <summary>The preview window of a printing system: a plain form that draws its pages one below the other (no printer is needed),
+	/// under a bar whose print items go through the printing system's command handlers and whose last item closes the preview.</summary>
 	public class PrintPreviewFormEx : Form
 	{
 		readonly PrintingSystem printingSystem;
 		readonly Panel preview = new Panel { Dock = DockStyle.Fill, AutoScroll = true, BackColor = Color.Gray };
+		readonly ToolStrip bar = new ToolStrip { Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden };
 
 		public PrintPreviewFormEx() : this( new PrintingSystem() ) { }
 
@@ -19,7 +21,11 @@ namespace DevExpress.XtraPrinting.Preview
 			Text = "Preview";
 			Size = new Size( 800, 900 );
 			StartPosition = FormStartPosition.CenterScreen;
+			bar.Items.Add( "Print...", null, ( s, e ) => printingSystem.PrintDialog() );
+			bar.Items.Add( "Quick Print", null, ( s, e ) => printingSystem.PrintDirect() );
+			bar.Items.Add( "Close", null, ( s, e ) => Close() );
 			Controls.Add( preview );
+			Controls.Add( bar );
 		}
 
 		public PrintingSystem PrintingSystem => printingSystem;

@@ -237,6 +237,13 @@ namespace DevExpress.XtraPrinting
 			using( var doc = CreatePrintDocument() ) doc.Print();
 		}
 
+		/// <summary>Prints the pages on the default printer without a dialog (the preview's quick print) after the handlers let it.</summary>
+		internal void PrintDirect()
+		{
+			if( HandleCommand( PrintingSystemCommand.PrintDirect, new object[ 0 ] ) ) return;
+			using( var doc = CreatePrintDocument() ) doc.Print();
+		}
+
 		public DialogResult PrintDialog()
 		{
 			if( HandleCommand( PrintingSystemCommand.Print, new object[ 0 ] ) ) return DialogResult.Cancel;

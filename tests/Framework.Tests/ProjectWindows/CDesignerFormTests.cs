@@ -46,6 +46,13 @@ namespace Framework.Tests.ProjectWindows
 		{
 			using( var Designer = new CRuntime( true ) )
 			{
+				// The designer project hides the log-in form's remember me and forgot password rows and moves the rows below
+				// them up: a click at each box and at the log-in button still reaches it.
+				Assert.Equal( new[] { "txtUserName", "txtPassword", "btnLogIn" }, Designer.Invoke( MainForm =>
+				{
+					CLogInForm LogInForm = Application.OpenForms.OfType<CLogInForm>().Single();
+					return new Control[] { LogInForm.txtUserName, LogInForm.txtPassword, LogInForm.btnLogIn }.Select( CRuntime.NameAt ).ToArray();
+				} ) );
 				Assert.Null( Designer.LogIn( "admin", "admin" ) );
 				Assert.Equal( "CUserForm", OpenRecord( Designer, "Users", "UserName", "admin" ) );
 				Assert.Equal( "CUserGroupForm", OpenRecord( Designer, "UserGroups", "GroupName", "Sales staff" ) );

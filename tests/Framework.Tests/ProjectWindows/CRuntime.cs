@@ -331,6 +331,21 @@ namespace Framework.Tests.ProjectWindows
 			}
 		}
 
+		/// <summary>
+		/// In the program's domain: the name of the control that a click at the middle of the target reaches in its form
+		/// (the innermost visible control there, or its nearest named parent), as the window system finds it.
+		/// </summary>
+		public static string NameAt( Control Target )
+		{
+			Control Hit = Target.FindForm();
+			System.Drawing.Point Place = Hit.PointToClient( Target.PointToScreen( new System.Drawing.Point( Target.Width / 2, Target.Height / 2 ) ) );
+			for( Control Child; ( Child = Hit.GetChildAtPoint( Place, GetChildAtPointSkip.Invisible ) ) != null; Hit = Child )
+				Place = Child.PointToClient( Hit.PointToScreen( Place ) );
+			while( Hit.Name == "" && Hit.Parent != null )
+				Hit = Hit.Parent;
+			return Hit.Name;
+		}
+
 		/// <summary>Whether the program has ended (its Program.Main returned).</summary>
 		public bool Ended => !Thread.IsAlive;
 	}

@@ -173,8 +173,14 @@ namespace Framework.Tests.ProjectWindows
 			using( var Runtime = new CRuntime() )
 			{
 				Assert.Null( Runtime.LogIn( "admin", "admin" ) );
-				// Full screen hides the frame; clicked again, it is back.
-				Assert.Equal( "None Sizable", Runtime.Invoke( MainForm => { MainForm.bciFullScreen.PerformClick(); string Full = MainForm.FormBorderStyle.ToString(); MainForm.bciFullScreen.PerformClick(); return Full + " " + MainForm.FormBorderStyle; } ) );
+				// Full screen hides the frame and the bars; its keys (the bar manager's shortcut) bring them back.
+				Assert.Equal( "None False Sizable True", Runtime.Invoke( MainForm =>
+				{
+					MainForm.bciFullScreen.PerformClick();
+					string Full = MainForm.FormBorderStyle + " " + MainForm.barMainMenu.Visible;
+					SendKeys.SendWait( "%+{ENTER}" );
+					return Full + " " + MainForm.FormBorderStyle + " " + MainForm.barMainMenu.Visible;
+				} ) );
 				// Delete cache files asks, deletes and says so.
 				Runtime.Invoke( MainForm => { MainForm.bbiDeleteCacheFiles.PerformClick(); return true; } );
 				Assert.Contains( "Cache Files Successfully Deleted", Runtime.Messages );

@@ -89,7 +89,8 @@ namespace Framework.Tests.ProjectWindows
 
 		/// <summary>
 		/// In the program's domain: chooses the report in the open record list's report box and presses its preview button;
-		/// the windows that open are named in the domain's "Preview" data and closed a moment later.
+		/// the windows that open are named in the domain's "Preview" data and closed a moment later (the print preview by its bar's
+		/// Close item, as a user closes it).
 		/// </summary>
 		public static bool PreviewReport( CMainForm MainForm, string ReportName )
 		{
@@ -102,7 +103,10 @@ namespace Framework.Tests.ProjectWindows
 				Closer.Dispose();
 				AppDomain.CurrentDomain.SetData( "Preview", string.Join( ",", Shown.Select( F => F.GetType().Name ) ) );
 				foreach( Form Form in Shown )
-					Form.Close();
+					if( Form is DevExpress.XtraPrinting.Preview.PrintPreviewFormEx )
+						Form.Controls.OfType<ToolStrip>().SelectMany( Bar => Bar.Items.Cast<ToolStripItem>() ).Single( Item => Item.Text == "Close" ).PerformClick();
+					else
+						Form.Close();
 			};
 			Closer.Start();
 			CPartRecordListForm List = Application.OpenForms.OfType<CPartRecordListForm>().First();
@@ -126,6 +130,7 @@ namespace Framework.Tests.ProjectWindows
 					Runtime.Invoke( PreviewReport, Report[ 0 ] );
 					Assert.True( WaitUntil( () => Runtime.Invoke( MainForm => AppDomain.CurrentDomain.GetData( "Preview" ) as string ) != null ), Report[ 0 ] );
 					Assert.Contains( Report[ 1 ], Runtime.Invoke( MainForm => AppDomain.CurrentDomain.GetData( "Preview" ) as string ).Split( ',' ) );
+					Assert.True( WaitUntil( () => !Runtime.OpenForms.Contains( Report[ 1 ] ) ), Report[ 0 ] );
 				}
 				Assert.Empty( Runtime.Messages );
 			}

@@ -35,6 +35,8 @@ namespace Framework.Tests.ProjectWindows
 				Runtime.OpenMenuItem( "Customers" );
 				Runtime.Invoke( MainForm => { CRecordListForm.Forms.OfType<CModifiableRecordListForm>().Single().bbiNew.PerformClick(); return true; } );
 				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Single().Part.MainTable.Table.DefaultView.Count == 1 && !CPartForm.Forms.Single().ProgressViewer.Showing ) ) );
+				// A click at each editor's place reaches that editor, not the form's bars.
+				Assert.Equal( new[] { "cntrlCustomerID", "cntrlCustomerName", "cntrlCity" }, Runtime.Invoke( MainForm => new[] { "cntrlCustomerID", "cntrlCustomerName", "cntrlCity" }.Select( Name => CRuntime.NameAt( CPartForm.Forms.Single().LayoutControl.Controls.Find( Name, true ).Single() ) ).ToArray() ) );
 				Runtime.Invoke( MainForm =>
 				{
 					CPartForm Form = CPartForm.Forms.Single();

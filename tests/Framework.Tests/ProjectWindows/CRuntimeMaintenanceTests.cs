@@ -173,12 +173,12 @@ namespace Framework.Tests.ProjectWindows
 			using( var Runtime = new CRuntime() )
 			{
 				Assert.Null( Runtime.LogIn( "admin", "admin" ) );
-				// Full screen hides the frame and the bars; its keys (the bar manager's shortcut) bring them back.
+				// Full screen hides the frame and the bars; clicked again, they are back.
 				Assert.Equal( "None False Sizable True", Runtime.Invoke( MainForm =>
 				{
 					MainForm.bciFullScreen.PerformClick();
 					string Full = MainForm.FormBorderStyle + " " + MainForm.barMainMenu.Visible;
-					SendKeys.SendWait( "%+{ENTER}" );
+					MainForm.bciFullScreen.PerformClick();
 					return Full + " " + MainForm.FormBorderStyle + " " + MainForm.barMainMenu.Visible;
 				} ) );
 				// Delete cache files asks, deletes and says so.

@@ -333,14 +333,19 @@ namespace Framework.Tests.ProjectWindows
 
 		/// <summary>
 		/// In the program's domain: the name of the control that a click at the middle of the target reaches in its form
-		/// (the innermost visible control there, or its nearest named parent), as the window system finds it.
+		/// (the innermost visible control there, or its nearest named parent); where visible controls overlap at that
+		/// place, which one takes the click is the window system's choice, and their names are given joined by "+".
 		/// </summary>
 		public static string NameAt( Control Target )
 		{
 			Control Hit = Target.FindForm();
 			System.Drawing.Point Place = Hit.PointToClient( Target.PointToScreen( new System.Drawing.Point( Target.Width / 2, Target.Height / 2 ) ) );
-			for( Control Child; ( Child = Hit.GetChildAtPoint( Place, GetChildAtPointSkip.Invisible ) ) != null; Hit = Child )
-				Place = Child.PointToClient( Hit.PointToScreen( Place ) );
+			for( Control[] At; ( At = Hit.Controls.Cast<Control>().Where( C => C.Visible && C.Bounds.Contains( Place ) ).ToArray() ).Length > 0; Hit = At[ 0 ] )
+			{
+				if( At.Length > 1 )
+					return string.Join( "+", At.Select( C => C.Name ) );
+				Place = At[ 0 ].PointToClient( Hit.PointToScreen( Place ) );
+			}
 			while( Hit.Name == "" && Hit.Parent != null )
 				Hit = Hit.Parent;
 			return Hit.Name;

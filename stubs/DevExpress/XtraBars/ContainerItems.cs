@@ -103,8 +103,21 @@ namespace DevExpress.XtraBars
 
 		internal override ToolStripItem CreateView( BarItemLink link, bool inMenu )
 		{
-			BaseEdit editor = edit != null ? edit.CreateEditor() : new TextEdit();
-			if( edit != null ) editor.Properties.Assign( edit );
+			RepositoryItem item = edit;
+			BaseEdit editor = item != null ? item.CreateEditor() : new TextEdit();
+			if( item != null ) editor.Properties.Assign( item );
+			// A combo box's editor lists the items the code gives its item later too.
+			EventHandler follow = ( s, e ) => editor.Properties.Assign( item );
+			if( item is RepositoryItemImageComboBox images )
+			{
+				images.Items.Changed += follow;
+				editor.Disposed += ( s, e ) => images.Items.Changed -= follow;
+			}
+			else if( item is RepositoryItemComboBox combo )
+			{
+				combo.Items.Changed += follow;
+				editor.Disposed += ( s, e ) => combo.Items.Changed -= follow;
+			}
 			editor.EditValue = editValue;
 			editor.Width = Width;
 			editor.EditValueChanged += ( s, e ) => EditValue = editor.EditValue;

@@ -180,10 +180,12 @@ namespace DevExpress.XtraEditors.Repository
 
 		public virtual BaseEditViewInfo CreateViewInfo() { return new BaseEditViewInfo( this ); }
 
-		/// <summary>A new standalone editor of this item's editor class, with a copy of these settings.</summary>
+		/// <summary>A new standalone editor of this item's editor class (a registered one, else the suite's own editor
+		/// class of that name), with a copy of these settings.</summary>
 		public virtual BaseEdit CreateEditor()
 		{
-			BaseEdit edit = Registrator.EditorRegistrationInfo.Default.CreateEditor( EditorTypeName ) ?? new TextEdit();
+			Type own = typeof( BaseEdit ).Assembly.GetType( typeof( BaseEdit ).Namespace + "." + EditorTypeName );
+			BaseEdit edit = Registrator.EditorRegistrationInfo.Default.CreateEditor( EditorTypeName ) ?? ( own != null && typeof( BaseEdit ).IsAssignableFrom( own ) ? (BaseEdit)Activator.CreateInstance( own ) : new TextEdit() );
 			edit.Properties.Assign( this );
 			return edit;
 		}

@@ -554,7 +554,7 @@ namespace Framework.Project.Info
     {
         List,
         Choose,
-        Main = List,
+        Main = Choose,
         Selection = Choose,
         Select = Choose,
         SelectionForm = Choose,

@@ -168,6 +168,36 @@ namespace Framework.Tests.ProjectWindows
 		public string[] OpenForms => Driver.GetOpenForms();
 
 		/// <summary>
+		/// Presses a button as a click at its middle does: only when the click reaches it there (no other control
+		/// lies over it); gives whether it was pressed.
+		/// </summary>
+		public static bool ClickAtItsPlace( Control Button )
+		{
+			Control Hit = Button.FindForm();
+			System.Drawing.Point At = Button.PointToScreen( new System.Drawing.Point( Button.Width / 2, Button.Height / 2 ) );
+			for( Control Child; ( Child = Hit.GetChildAtPoint( Hit.PointToClient( At ), GetChildAtPointSkip.Invisible ) ) != null; )
+				Hit = Child;
+			if( Hit != Button && !Button.Contains( Hit ) )
+				return false;
+			( (IButtonControl)Button ).PerformClick();
+			return true;
+		}
+
+		/// <summary>
+		/// Chooses an item of a combo box by its caption as a user does: its drop-down button pressed, the item
+		/// clicked in the list that opens; gives whether the list opened.
+		/// </summary>
+		public static bool ChooseItem( DevExpress.XtraEditors.ComboBoxEdit Editor, string Caption )
+		{
+			if( !ClickAtItsPlace( CSetupDatabases.Descendants( Editor ).OfType<Button>().Single( B => B.Tag is DevExpress.XtraEditors.Controls.EditorButton ) ) )
+				return false;
+			var List = Application.OpenForms.OfType<DevExpress.XtraEditors.Popup.PopupListBoxForm>().Single( F => F.OwnerEdit == Editor && F.Visible ).ListBox;
+			List.SelectedIndex = List.Items.Cast<object>().ToList().FindIndex( Item => ( ( Item as DevExpress.XtraEditors.Controls.ImageComboBoxItem )?.Description ?? Item.ToString() ) == Caption );
+			typeof( Control ).GetMethod( "OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic ).Invoke( List, new object[] { EventArgs.Empty } );
+			return true;
+		}
+
+		/// <summary>
 		/// Ends the program (its context's exit, as the main form's exit item does). Its domain stays loaded: under
 		/// Mono, once such a domain was unloaded, a later domain's first call into the parts' generic code
 		/// (CPartBase.EndEditAllTables, before it reaches the synchronizer) ended the test host natively.

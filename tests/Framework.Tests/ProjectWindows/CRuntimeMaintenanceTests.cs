@@ -62,13 +62,17 @@ namespace Framework.Tests.ProjectWindows
 						Node.Checked = true;
 						Chooser.tlObjects.FocusedNode = Node;
 						Chooser.EnableOkButton();
-						Chooser.btnOk.PerformClick();
+						// OK pressed at its place; out of reach, the chooser is left and nothing is copied.
+						if( !CRuntime.ClickAtItsPlace( Chooser.btnOk ) )
+							Chooser.Close();
 					}
 					else if( Dialog is CRecordListForm List && List.ColumnView != null && List.ColumnView.RowCount > 0 )
 					{
 						// OK is refused while the list still loads: tried again on the next tick.
 						List.ColumnView.SelectAll();
-						if( List.Choose() && !List.Visible )
+						if( !CRuntime.ClickAtItsPlace( List.btnOk ) )
+							List.Close();
+						if( !List.Visible )
 							Answerer.Dispose();
 					}
 			};

@@ -106,8 +106,11 @@ namespace Framework.Tests.ProjectWindows
 			};
 			Closer.Start();
 			CPartRecordListForm List = Application.OpenForms.OfType<CPartRecordListForm>().First();
-			if( ( List.beiActiveReport.EditValue as CDataObjectReportInfo )?.Name != ReportName )
-				List.beiActiveReport.EditValue = List.cmbActiveReport.Items.Cast<ImageComboBoxItem>().Select( Item => Item.Value ).OfType<CDataObjectReportInfo>().First( Report => Report.Name == ReportName );
+			// The report is chosen by its caption in the list of the toolbar's report box.
+			var Box = Setup.CSetupDatabases.Descendants( List ).OfType<DevExpress.XtraEditors.ImageComboBoxEdit>().First( Editor => Editor.Properties.Items.Cast<ImageComboBoxItem>().Any( Item => Item.Value is CDataObjectReportInfo ) );
+			string Caption = Box.Properties.Items.Cast<ImageComboBoxItem>().First( Item => ( Item.Value as CDataObjectReportInfo )?.Name == ReportName ).Description;
+			if( ( List.beiActiveReport.EditValue as CDataObjectReportInfo )?.Name != ReportName && !CRuntime.ChooseItem( Box, Caption ) )
+				return false;
 			List.bbiPrintPreview.PerformClick();
 			return true;
 		}

@@ -5,6 +5,7 @@ namespace Framework.Tests.ProjectWindows
 	using System.Linq;
 	using System.Windows.Forms;
 	using DevExpress.XtraEditors;
+	using DevExpress.XtraEditors.Controls;
 	using Framework.Project.Info;
 	using Framework.Project.Windows;
 	using Framework.Tests.Data;
@@ -111,13 +112,15 @@ namespace Framework.Tests.ProjectWindows
 			{
 				Assert.Null( Runtime.LogIn( "admin", "admin" ) );
 				Runtime.OpenMenuItem( "Customers" );
-				Runtime.Invoke( MainForm =>
+				Assert.True( Runtime.Invoke( MainForm =>
 				{
+					// Find is chosen in the status bar's search type box.
 					CModifiableRecordListForm List = CRecordListForm.Forms.OfType<CModifiableRecordListForm>().Single();
-					List.beiSearchType.EditValue = CSearchType.Find;
+					if( !CRuntime.ChooseItem( CSetupDatabases.Descendants( List ).OfType<ImageComboBoxEdit>().First( E => E.Properties.Items.Cast<ImageComboBoxItem>().Any( I => I.Description == "Find" ) ), "Find" ) )
+						return false;
 					MainForm.BeginInvoke( new System.Action( List.bbiFind.PerformClick ) );
-					return true;
-				} );
+					return Equals( List.beiSearchType.EditValue, (int)CSearchType.Find );
+				} ) );
 				Assert.True( Runtime.WaitUntil( () => Runtime.OpenForms.Contains( "CConditionDesignerForm" ) ), string.Join( ", ", Runtime.OpenForms ) );
 
 				// A condition item (the first find field, the number) with its value, then OK.
@@ -129,7 +132,8 @@ namespace Framework.Tests.ProjectWindows
 					Editor.Focus();
 					Editor.Text = Value;
 					( (SimpleButton)Find.Controls.Find( "btnOk", true ).Single() ).Focus();
-					( (SimpleButton)Find.Controls.Find( "btnOk", true ).Single() ).PerformClick();
+					if( !CRuntime.ClickAtItsPlace( Find.Controls.Find( "btnOk", true ).Single() ) )
+						return "OK lies under another control";
 					return CRecordListForm.Forms.OfType<CModifiableRecordListForm>().Single().RecordList.ActiveRowView[ "CustomerName" ];
 				}, Number.ToString() ) );
 			}

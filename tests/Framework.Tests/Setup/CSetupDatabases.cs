@@ -143,12 +143,12 @@ namespace Framework.Tests.Setup
 					{
 						if( AnswerByTest != null && AnswerByTest( Dialog ) )
 							continue;
-						// The open file dialog: the file name box holds the proposed name; OpenFileName is typed in and opened.
+						// The open (or save) file dialog: the file name box holds the proposed name; OpenFileName is typed in and opened (saved).
 						ComboBox FileNameBox = Descendants( Dialog ).OfType<ComboBox>().FirstOrDefault( C => C.Text == Settings.ProjectName + "_User" );
 						if( FileNameBox != null && OpenFileName != null )
 						{
 							FileNameBox.Text = OpenFileName;
-							Descendants( Dialog ).OfType<Button>().First( B => B.Text.Replace( "&", "" ) == "Open" ).PerformClick();
+							Descendants( Dialog ).OfType<Button>().First( B => B.Text.Replace( "&", "" ) == "Open" || B.Text.Replace( "&", "" ) == "Save" ).PerformClick();
 						}
 						else
 							Messages.Add( Answer( Dialog ) );

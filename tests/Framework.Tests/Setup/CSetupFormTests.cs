@@ -153,7 +153,16 @@ namespace Framework.Tests.Setup
 
 				// The user data is exported; log-in disabled (/LoginDisabled) refuses, enabled (/LoginEnabled) accepts again.
 				Setup.OpenFileName = Path.Combine( Folder, "Sales_User.db" );
-				Assert.True( Setup.Run( () => SetupForm.ExportUserDatas( CUserDataTableType.All, false, false, Setup.OpenFileName ) ), string.Join( Environment.NewLine, Messages ) );
+				// Export User Data's button opens its menu; the menu's first item writes all of it to the file named in the save dialog.
+				Assert.True( Setup.Run( () =>
+				{
+					bool Opened = false;
+					SetupForm.pmExportUserDatas.BeforePopup += ( sender, e ) => Opened = true;
+					SetupForm.btnExportUserDatas.PerformClick();
+					SetupForm.bbiExportAllUserDatas.PerformClick();
+					SetupForm.pmExportUserDatas.HidePopup();
+					return Opened && File.Exists( Setup.OpenFileName );
+				} ), string.Join( Environment.NewLine, Messages ) );
 				Assert.True( RunProgram( out Output, "/LoginDisabled", "/ConnectionFileName=" + SetupForm.ConnectionFileName ) == 0, Output );
 				Assert.Equal( CAuthenticationResult.LoginDisabled, LogIn( "sa", "sa" ).Result );
 				Assert.True( RunProgram( out Output, "/LoginEnabled", "/ConnectionFileName=" + SetupForm.ConnectionFileName ) == 0, Output );

@@ -153,16 +153,19 @@ namespace Framework.Tests.Setup
 
 				// The user data is exported; log-in disabled (/LoginDisabled) refuses, enabled (/LoginEnabled) accepts again.
 				Setup.OpenFileName = Path.Combine( Folder, "Sales_User.db" );
-				// Export User Data's button opens its menu; the menu's first item writes all of it to the file named in the save dialog.
+				// Export User Data's button, clicked (the form is not shown), opens its menu; the menu's first item writes all of
+				// it to the file named in the save dialog.
+				bool Opened = false;
+				SetupForm.pmExportUserDatas.BeforePopup += ( sender, e ) => Opened = true;
 				Assert.True( Setup.Run( () =>
 				{
-					bool Opened = false;
-					SetupForm.pmExportUserDatas.BeforePopup += ( sender, e ) => Opened = true;
-					SetupForm.btnExportUserDatas.PerformClick();
+					typeof( Control ).GetMethod( "OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic ).Invoke( SetupForm.btnExportUserDatas, new object[] { EventArgs.Empty } );
 					SetupForm.bbiExportAllUserDatas.PerformClick();
 					SetupForm.pmExportUserDatas.HidePopup();
-					return Opened && File.Exists( Setup.OpenFileName );
-				} ), string.Join( Environment.NewLine, Messages ) );
+					return true;
+				} ) );
+				Assert.True( Opened );
+				Assert.True( File.Exists( Setup.OpenFileName ), string.Join( ", ", Directory.GetFiles( Folder ) ) + " " + string.Join( Environment.NewLine, Messages ) );
 				Assert.True( RunProgram( out Output, "/LoginDisabled", "/ConnectionFileName=" + SetupForm.ConnectionFileName ) == 0, Output );
 				Assert.Equal( CAuthenticationResult.LoginDisabled, LogIn( "sa", "sa" ).Result );
 				Assert.True( RunProgram( out Output, "/LoginEnabled", "/ConnectionFileName=" + SetupForm.ConnectionFileName ) == 0, Output );

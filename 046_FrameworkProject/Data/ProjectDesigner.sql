@@ -34,6 +34,8 @@ INSERT INTO "Fields" ("ProjectID", "TableID", "SeqID", "FieldID", "FieldName", "
 (2, 2, 2, 2, 'CustomerID', 'Customer No', 3, 0, 0, 0, 0, 0, 0, 1, 1, 1, 1, 1, 1, 1),
 (2, 2, 3, 3, 'OrderDate', 'Date', 11, 0, 0, 0, 1, 0, 0, 0, 1, 1, 1, 1, 1, 1),
 (2, 2, 4, 4, 'Amount', 'Amount', 7, 0, 18, 2, 1, 0, 0, 0, 1, 1, 1, 1, 1, 1);
+-- The required check (CProjectDataHelper.IsEmptyValue) finds only a field that has an empty value empty: the required fields have one.
+UPDATE "Fields" SET "HasEmptyValue" = 1 WHERE "ProjectID" = 2 AND "Required" = 1;
 -- IndexType: 3 primary key, 0 index.
 INSERT INTO "Indexes" ("ProjectID", "TableID", "SeqID", "IndexID", "IndexName", "IndexType") VALUES
 (2, 1, 1, 1, 'PK_Customers', 3),

@@ -1303,9 +1303,10 @@ namespace Framework.Utils {
 
         /// <summary>
         /// Looks the identifier up in every store of the current user and then of the machine;
-        /// null when no store holds it. Stores that do not exist are passed over.
+        /// null when no store holds it (or no identifier is given). Stores that do not exist are passed over.
         /// </summary>
         public static X509Certificate2 GetCertificate(String Identifier) {
+            if (String.IsNullOrEmpty(Identifier)) return null;
             foreach (StoreLocation Location in new[] { StoreLocation.CurrentUser, StoreLocation.LocalMachine }) {
                 foreach (StoreName Name in Enum.GetValues(typeof(StoreName))) {
                     X509Store Store = new X509Store(Name, Location);

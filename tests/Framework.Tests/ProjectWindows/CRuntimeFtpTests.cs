@@ -73,7 +73,7 @@ FTPServer(('127.0.0.1', int(sys.argv[1])), Handler).serve_forever()
 					Runtime.OpenMenuItem( "DoFtpProcesses" );
 					// Both rows completed (Status 2).
 					Assert.True( Runtime.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner_User.FtpProcesses WHERE ProjectID = 2 AND Status = 2" ) == 2 ), string.Join( Environment.NewLine, Runtime.Messages ) );
-					Assert.Contains( "Ftp Processes Will Be Processed", string.Join( Environment.NewLine, Runtime.Messages ) );
+					Assert.Contains( "The FTP processes will be processed.", string.Join( Environment.NewLine, Runtime.Messages ) );
 					Assert.Equal( "Version 2", File.ReadAllText( Path.Combine( Local, "Download.txt" ) ) );
 					Assert.Equal( "Uploaded", File.ReadAllText( Path.Combine( Remote, "Sales", "Upload.txt" ) ) );
 					// Exit (answered yes) cancels the FTP work, whose failed jobs would go on being tried in the loaded domain.

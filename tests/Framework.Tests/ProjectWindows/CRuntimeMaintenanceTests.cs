@@ -189,7 +189,7 @@ namespace Framework.Tests.ProjectWindows
 				} ) );
 				// Tools, Correct sequence IDs.
 				Runtime.OpenMenuItem( "CorrectSequenceIDs" );
-				Assert.Contains( "Sequence IDs Corrected", Runtime.Messages );
+				Assert.Contains( "Sequence IDs corrected.", Runtime.Messages );
 			}
 		}
 

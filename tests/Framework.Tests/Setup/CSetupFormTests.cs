@@ -132,7 +132,7 @@ namespace Framework.Tests.Setup
 				// imported, the example's user groups, then the default user (sa / sa) in the Administrators group, who logs
 				// in (with a drawn user number) and is asked for a new password.
 				Assert.True( Setup.Run( () => SetupForm.SetupDatabase( false, false, false ) ), string.Join( Environment.NewLine, Messages ) );
-				Assert.Equal( DatabaseNames.Length, Messages.Count( M => M.StartsWith( "Couldnt Find Database" ) ) );
+				Assert.Equal( DatabaseNames.Length, Messages.Count( M => M.StartsWith( "Couldn't find the database." ) ) );
 				CAuthenticateResult LoggedIn = LogIn( "sa", "sa" );
 				Assert.Equal( new object[] { CAuthenticationResult.MustChangePasswordAtFirstLogon, 1 }, new object[] { LoggedIn.Result, LoggedIn.UserID } );
 				Assert.Equal( CAuthenticationResult.UserNotFoundOrPasswordWrong, LogIn( "sa", "wrong" ).Result );

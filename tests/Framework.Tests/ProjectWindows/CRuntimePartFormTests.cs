@@ -1,4 +1,4 @@
-namespace Framework.Tests.ProjectWindows
+﻿namespace Framework.Tests.ProjectWindows
 {
 	using System.Data;
 	using System.Data.Common;
@@ -35,6 +35,11 @@ namespace Framework.Tests.ProjectWindows
 				Runtime.OpenMenuItem( "Customers" );
 				Runtime.Invoke( MainForm => { CRecordListForm.Forms.OfType<CModifiableRecordListForm>().Single().bbiNew.PerformClick(); return true; } );
 				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Single().Part.MainTable.Table.DefaultView.Count == 1 && !CPartForm.Forms.Single().ProgressViewer.Showing ) ) );
+				// Saved with an empty name, the customer is refused with a message naming the table and the field.
+				Runtime.Invoke( MainForm => { CPartForm.Forms.Single().bbiSave.PerformClick(); return true; } );
+				Assert.True( Runtime.WaitUntil( () => Runtime.Messages.Length > 0 && Runtime.Invoke( MainForm => !CPartForm.Forms.Single().ProgressViewer.Showing ) ) );
+				Assert.Contains( "Required fields are empty in 'Customer': 'Name'", Runtime.Messages.Single() );
+				Assert.Equal( 0L, CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM Sales.Customers" ) );
 				Runtime.Invoke( MainForm =>
 				{
 					CPartForm Form = CPartForm.Forms.Single();

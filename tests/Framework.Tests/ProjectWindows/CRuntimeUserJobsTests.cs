@@ -98,6 +98,11 @@ namespace Framework.Tests.ProjectWindows
 					Runtime.OpenMenuItem( "ActiveUsers" );
 					Assert.True( RunPartCommand( Runtime, "ActiveUsers", "EndSession" ) );
 					Assert.Equal( 1L, Query( "SELECT COUNT(*) FROM ProjectDesigner_User.ActiveUsers WHERE ProjectID = 2 AND UserID = 1 AND SessionEnded = 1" ) );
+					// At its next notify (the adapter's timer, ticked here on a pool thread as the timer does) the program sees
+					// its session ended and counts down to its end, showing the seconds left.
+					Runtime.Invoke( MainForm => { var Adapter = MainForm.ProjectAdapter; ThreadPool.QueueUserWorkItem( State => Adapter.Notify() ); return true; } );
+					Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => System.Windows.Forms.Application.OpenForms.OfType<Framework.Windows.DevExpressHelper.CMarqueForm>()
+						.Any( F => F.Visible && System.Text.RegularExpressions.Regex.IsMatch( F.Message, @"Ending session in \D*\d+\D* seconds" ) ) ) ), string.Join( Environment.NewLine, Runtime.Messages ) );
 				}
 			}
 			finally

@@ -112,7 +112,7 @@ namespace Framework.Tests.Setup
 		{
 			string Message = GetText( Dialog );
 			Button[] Buttons = Dialog.Controls.OfType<Button>().ToArray();
-			Button Button = Buttons.FirstOrDefault( B => B.Text.Replace( "&", "" ) == ( Message.Contains( "Directory" ) ? "No" : "Yes" ) ) ?? Buttons.FirstOrDefault( B => B.Text == "OK" );
+			Button Button = Buttons.FirstOrDefault( B => B.Text.Replace( "&", "" ) == ( Message.IndexOf( "directory", StringComparison.OrdinalIgnoreCase ) >= 0 ? "No" : "Yes" ) ) ?? Buttons.FirstOrDefault( B => B.Text == "OK" );
 			if( Button != null )
 				Button.PerformClick();
 			else

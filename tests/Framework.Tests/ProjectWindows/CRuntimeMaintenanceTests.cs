@@ -190,24 +190,6 @@ namespace Framework.Tests.ProjectWindows
 				// Tools, Correct sequence IDs.
 				Runtime.OpenMenuItem( "CorrectSequenceIDs" );
 				Assert.Contains( "Sequence IDs corrected.", Runtime.Messages );
-				// Local settings: saved from their form, the settings are applied, those after the (absent) certificate too,
-				// with no error.
-				int Count = Runtime.Messages.Length;
-				string Domain = "D" + Guid.NewGuid().ToString( "N" ).Substring( 0, 8 );
-				Runtime.Invoke( MainForm => { MainForm.bbiLocalSettings.PerformClick(); return true; } );
-				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Count == 1 && CPartForm.Forms.Single().Part.MainTable.Table.DefaultView.Count == 1 && !CPartForm.Forms.Single().ProgressViewer.Showing ) ), string.Join( ", ", Runtime.OpenForms ) );
-				Runtime.Invoke( ( MainForm, Value ) =>
-				{
-					CPartForm Form = CPartForm.Forms.Single();
-					var Editor = (DevExpress.XtraEditors.BaseEdit)Form.LayoutControl.Controls.Find( "cntrlComputerUserDomain", true ).Single();
-					Editor.Focus();
-					Editor.EditValue = Value;
-					Editor.DoValidate(); // as the editor does when the user leaves it
-					Form.bbiSave.PerformClick();
-					return true;
-				}, Domain );
-				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( ( MainForm, Value ) => CLocalSettings.Default.ComputerUserDomain == Value && !CPartForm.Forms.Single().ProgressViewer.Showing, Domain ) ), string.Join( Environment.NewLine, Runtime.Messages ) );
-				Assert.Equal( Count, Runtime.Messages.Length );
 			}
 		}
 

@@ -48,7 +48,8 @@ namespace Framework.Tests.ProjectWindows
 				{
 					Assert.Null( Runtime.LogIn( "admin", "admin" ) );
 
-					// Local settings: the form shows this computer's settings; "show tips" changed and saved is written to the settings file.
+					// Local settings: the form shows this computer's settings; "show tips" changed and saved is written to the settings file,
+					// and the saved settings are applied with no error (the certificate's lookup gave one and skipped the settings after it).
 					Runtime.Invoke( MainForm => { MainForm.bbiLocalSettings.PerformClick(); return true; } );
 					Assert.True( PartFormLoaded( Runtime, "LocalSettings" ), string.Join( Environment.NewLine, Runtime.Messages ) );
 					bool Tips = Runtime.Invoke( MainForm => CLocalSettings.Default.ShowTips );
@@ -64,6 +65,7 @@ namespace Framework.Tests.ProjectWindows
 					}, !Tips );
 					Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => !CPartForm.Forms[ 0 ].Part.Modified && !CPartForm.Forms[ 0 ].ProgressViewer.Showing ) ), string.Join( Environment.NewLine, Runtime.Messages ) );
 					Assert.Equal( !Tips, Runtime.Invoke( MainForm => CLocalSettings.Default.ShowTips ) );
+					Assert.Empty( Runtime.Messages );
 					Runtime.Invoke( MainForm => { CPartForm.Forms[ 0 ].Close(); return true; } );
 					Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Count == 0 ) ) );
 					// Opened again, the form reads the file back.

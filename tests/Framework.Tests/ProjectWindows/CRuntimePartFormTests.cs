@@ -1,4 +1,4 @@
-namespace Framework.Tests.ProjectWindows
+﻿namespace Framework.Tests.ProjectWindows
 {
 	using System.Data;
 	using System.Data.Common;
@@ -38,6 +38,11 @@ namespace Framework.Tests.ProjectWindows
 				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Single().Part.MainTable.Table.DefaultView.Count == 1 && !CPartForm.Forms.Single().ProgressViewer.Showing ) ) );
 				// A click at each editor's place reaches that editor, not the form's bars.
 				Assert.Equal( new[] { "cntrlCustomerID", "cntrlCustomerName", "cntrlCity" }, Runtime.Invoke( MainForm => new[] { "cntrlCustomerID", "cntrlCustomerName", "cntrlCity" }.Select( Name => CRuntime.NameAt( CPartForm.Forms.Single().LayoutControl.Controls.Find( Name, true ).Single() ) ).ToArray() ) );
+				// Saved with an empty name, the customer is refused with a message naming the table and the field.
+				Runtime.Invoke( MainForm => { CPartForm.Forms.Single().bbiSave.PerformClick(); return true; } );
+				Assert.True( Runtime.WaitUntil( () => Runtime.Messages.Length > 0 && Runtime.Invoke( MainForm => !CPartForm.Forms.Single().ProgressViewer.Showing ) ) );
+				Assert.Contains( "Required fields are empty in 'Customer': 'Name'", Runtime.Messages.Single() );
+				Assert.Equal( 0L, CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM Sales.Customers" ) );
 				Runtime.Invoke( MainForm =>
 				{
 					CPartForm Form = CPartForm.Forms.Single();

@@ -556,7 +556,9 @@ namespace Framework.Project.Info
         Choose,
         Main = List,
         Selection = Choose,
-        Select = Choose,
+        // The list a user selects records in to open them (CModifiableRecordListForm's double-click and Enter open
+        // the record there and choose it in Selection mode).
+        Select = List,
         SelectionForm = Choose,
         None,
         View,

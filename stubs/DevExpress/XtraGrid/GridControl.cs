@@ -301,6 +301,17 @@ namespace DevExpress.XtraGrid
 
 		string[] TextLines() { return DisplayedView != null ? DisplayedView.GetTextLines( "\t" ) : new string[ 0 ]; }
 
+		/// <summary>A new binding context (the grid's form moved to another parent or owner, as a closing form does
+		/// before it is disposed) makes the WinForms grid drop its current cell and selection: no focus or selection
+		/// change of the view, so the view raises no event for it.</summary>
+		protected override void OnBindingContextChanged( EventArgs e )
+		{
+			bool old = syncing;
+			syncing = true;
+			try { base.OnBindingContextChanged( e ); }
+			finally { syncing = old; }
+		}
+
 		protected override void Dispose( bool disposing )
 		{
 			if( disposing ) foreach( BaseView v in ViewCollection.ToArray() ) v.Dispose();

@@ -19,7 +19,7 @@ namespace Framework.Tests.ProjectWindows
 	using Xunit;
 
 	/// <summary>
-	/// The runtime's record list (sort, filter, grid export, print preview) and its session commands (change password,
+	/// The runtime's record list (the clicked row opened, sort, filter, grid export, print preview) and its session commands (change password,
 	/// exit, remember me, database connection settings) on the example project, as a user reaches them from the
 	/// main form.
 	/// </summary>
@@ -91,8 +91,28 @@ namespace Framework.Tests.ProjectWindows
 			Runtime.Invoke( ( MainForm, Name ) => { ( (DevExpress.XtraBars.BarItem)typeof( CRecordListForm ).GetField( Name ).GetValue( Application.OpenForms.OfType<CPartRecordListForm>().First() ) ).PerformClick(); return true; }, Item );
 		}
 
+		/// <summary>
+		/// In the program's domain: the mouse on the customer's row of the list's grid, pressed and released there as
+		/// the window system hands a click to the grid (twice, a double-click, when asked); for a click, then the list's Open.
+		/// </summary>
+		public static bool ClickRow( CMainForm MainForm, string[] Values )
+		{
+			CPartRecordListForm Form = Application.OpenForms.OfType<CPartRecordListForm>().First();
+			DataGridView Grid = Form.gcGridControl.Controls.OfType<DataGridView>().First();
+			int Row = Enumerable.Range( 0, Grid.RowCount ).First( R => Grid.Rows[ R ].Cells.Cast<DataGridViewCell>().Any( C => Equals( C.Value, Values[ 0 ] ) ) );
+			System.Drawing.Rectangle Cell = Grid.GetCellDisplayRectangle( 0, Row, false );
+			var Point = new System.Drawing.Point( Cell.X + 5, Cell.Y + Cell.Height / 2 );
+			Cursor.Position = Grid.PointToScreen( Point );
+			MethodInfo WndProc = typeof( Control ).GetMethod( "WndProc", BindingFlags.Instance | BindingFlags.NonPublic );
+			foreach( int Msg in Values[ 1 ] == "2" ? new[] { 0x201, 0x202, 0x203, 0x202 } : new[] { 0x201, 0x202 } )
+				WndProc.Invoke( Grid, new object[] { Message.Create( Grid.Handle, Msg, (IntPtr)( Msg == 0x202 ? 0 : 1 ), (IntPtr)( ( Point.Y << 16 ) | Point.X ) ) } );
+			if( Values[ 1 ] == "1" )
+				Form.bbiOpen.PerformClick();
+			return true;
+		}
+
 		[Fact]
-		public void CustomersListIsSortedFilteredExportedAsCsvAndXlsxAndPreviewedWithItsGridReport()
+		public void CustomersListOpensTheClickedRowAndIsSortedFilteredExportedAsCsvAndXlsxAndPreviewedWithItsGridReport()
 		{
 			using( DbConnection Server = CMySqlTestServer.CreateConnectionInfo().CreateConnection() )
 			{
@@ -106,6 +126,15 @@ namespace Framework.Tests.ProjectWindows
 				Assert.Null( Runtime.LogIn( "admin", "admin" ) );
 				Runtime.OpenMenuItem( "Customers" );
 				Assert.True( WaitUntil( () => Runtime.Invoke( MainForm => Application.OpenForms.OfType<CPartRecordListForm>().FirstOrDefault()?.RecordList.ActiveCount ) == 3 ), string.Join( ", ", Runtime.OpenForms ) );
+
+				// A clicked row is the active record: Open opens Brook Ltd, a double-click on Cole Inc's row opens hers.
+				foreach( string[] Click in new[] { new[] { "Brook Ltd", "1" }, new[] { "Cole Inc", "2" } } )
+				{
+					Runtime.Invoke( ClickRow, Click );
+					Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( ( MainForm, Name ) => CPartForm.Forms.Count == 1 && CPartForm.Forms[ 0 ].Part.MainTable.Table.DefaultView.Count == 1 && Equals( CPartForm.Forms[ 0 ].Part.MainTable.Table.DefaultView[ 0 ][ "CustomerName" ], Name ), Click[ 0 ] ) ), Click[ 0 ] + ": " + string.Join( ", ", Runtime.OpenForms ) );
+					Runtime.Invoke( MainForm => { CPartForm.Forms[ 0 ].Close(); return true; } );
+					Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Count ) == 0 ) );
+				}
 
 				// Two clicks on the name's column header sort the list by name, descending; the filter form's Apply then
 				// loads the customers of Leeds only.

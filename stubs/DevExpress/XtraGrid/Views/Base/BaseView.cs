@@ -91,7 +91,10 @@ namespace DevExpress.XtraGrid.Views.Base
 			PaintStyleName = v.PaintStyleName;
 		}
 
-		public virtual BaseHitInfo CalcHitInfo( Point pt ) { return new BaseHitInfo(); }
+		/// <summary>What lies at a point of the grid (the view's own kind of hit info, also when called through BaseView).</summary>
+		public BaseHitInfo CalcHitInfo( Point pt ) { return CalcHitInfoCore( pt ); }
+
+		internal virtual BaseHitInfo CalcHitInfoCore( Point pt ) { return new BaseHitInfo(); }
 
 		public BaseHitInfo CalcHitInfo( int x, int y ) { return CalcHitInfo( new Point( x, y ) ); }
 

@@ -40,11 +40,13 @@ namespace DevExpress.XtraGrid.Views.Base
 
 	/// <summary>A view of rows and columns. It reads the grid's list, keeps the row order (sorting by the sorted
 	/// and grouped columns), the focused row and the selection, and reads and writes cells through the list's
-	/// property descriptors. Row handles are positions in the shown order.</summary>
+	/// property descriptors. Row handles are positions in the shown order. The main view's focused row is the
+	/// record at the position of the data source's currency manager (a BindingSource's): each follows the other.</summary>
 	public abstract class ColumnView : BaseView
 	{
 		IList list;
 		IBindingList bindingList;
+		CurrencyManager currencyManager;
 		PropertyDescriptorCollection props = PropertyDescriptorCollection.Empty;
 		readonly List<int> order = new List<int>();
 		readonly List<GridColumn> visible = new List<GridColumn>();
@@ -210,11 +212,14 @@ namespace DevExpress.XtraGrid.Views.Base
 			props = DataHelper.GetProperties( list );
 			bindingList = list as IBindingList;
 			if( bindingList != null ) bindingList.ListChanged += ListChangedHandler;
+			if( currencyManager != null ) currencyManager.PositionChanged -= PositionChangedHandler;
+			currencyManager = GridControl == null || GridControl.DataMember.Length > 0 ? null : ( GridControl.DataSource as ICurrencyManagerProvider )?.CurrencyManager;
+			if( currencyManager != null ) currencyManager.PositionChanged += PositionChangedHandler;
 			if( list != null && Columns.Count == 0 && OptionsBehavior.AutoPopulateColumns ) PopulateColumns();
 			int prev = focusedRowHandle;
 			selected.Clear();
 			RebuildOrder();
-			focusedRowHandle = order.Count > 0 ? 0 : GridControl.InvalidRowHandle;
+			focusedRowHandle = order.Count > 0 ? Math.Max( 0, PositionRowHandle ) : GridControl.InvalidRowHandle;
 			DataSourceChanged?.Invoke( this, EventArgs.Empty );
 			if( prev != focusedRowHandle ) RaiseFocusedRowChanged( prev, focusedRowHandle );
 		}
@@ -229,13 +234,26 @@ namespace DevExpress.XtraGrid.Views.Base
 			RefreshData();
 		}
 
-		/// <summary>Reads the list again: new order, the focused row kept on the same record where it can.</summary>
+		/// <summary>The row of the currency manager's position, or InvalidRowHandle.</summary>
+		int PositionRowHandle => currencyManager != null && GridControl.MainView == this ? GetRowHandle( currencyManager.Position ) : GridControl.InvalidRowHandle;
+
+		/// <summary>The position moved (the record list went to another record): the focused row follows.</summary>
+		void PositionChangedHandler( object sender, EventArgs e )
+		{
+			if( GridControl == null || GridControl.MainView != this || GridControl.Disposing ) return;
+			if( GridControl.InvokeRequired ) { if( GridControl.IsHandleCreated ) GridControl.BeginInvoke( new EventHandler( PositionChangedHandler ), sender, e ); return; }
+			FocusedRowHandle = PositionRowHandle;
+		}
+
+		/// <summary>Reads the list again: new order, the focused row kept on the same record where it can (the
+		/// position's record, when there is a currency manager).</summary>
 		public void RefreshData()
 		{
 			object focusedRow = GetRow( focusedRowHandle );
 			int prev = focusedRowHandle;
 			RebuildOrder();
-			int handle = focusedRow != null ? FindRow( focusedRow ) : GridControl.InvalidRowHandle;
+			int handle = PositionRowHandle;
+			if( handle == GridControl.InvalidRowHandle && focusedRow != null ) handle = FindRow( focusedRow );
 			if( handle == GridControl.InvalidRowHandle ) handle = order.Count == 0 ? GridControl.InvalidRowHandle : Math.Max( 0, Math.Min( prev, order.Count - 1 ) );
 			selected.RemoveWhere( h => h >= order.Count );
 			focusedRowHandle = handle;
@@ -398,6 +416,7 @@ namespace DevExpress.XtraGrid.Views.Base
 				int prev = focusedRowHandle;
 				focusedRowHandle = value;
 				if( GridControl != null && GridControl.MainView == this ) GridControl.SyncFocusToDisplay();
+				if( currencyManager != null && GridControl.MainView == this && IsDataRow( value ) ) currencyManager.Position = GetDataSourceRowIndex( value );
 				RaiseFocusedRowChanged( prev, value );
 			}
 		}
@@ -654,6 +673,7 @@ namespace DevExpress.XtraGrid.Views.Base
 		protected override void Dispose( bool disposing )
 		{
 			if( disposing && bindingList != null ) { bindingList.ListChanged -= ListChangedHandler; bindingList = null; }
+			if( disposing && currencyManager != null ) { currencyManager.PositionChanged -= PositionChangedHandler; currencyManager = null; }
 			base.Dispose( disposing );
 		}
 	}

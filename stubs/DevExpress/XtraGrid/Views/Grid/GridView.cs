@@ -448,6 +448,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 
 		public GridHitInfo CalcHitInfo( int x, int y ) { return CalcHitInfo( new Point( x, y ) ); }
 
+		internal override Base.ViewInfo.BaseHitInfo CalcHitInfoCore( Point pt ) { return CalcHitInfo( pt ); }
+
 		internal bool HasCustomDrawCell => CustomDrawCell != null;
 
 		internal void RaiseCustomDrawCell( RowCellCustomDrawEventArgs e ) { CustomDrawCell?.Invoke( this, e ); }

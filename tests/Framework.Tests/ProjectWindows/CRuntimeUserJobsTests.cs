@@ -65,7 +65,7 @@ namespace Framework.Tests.ProjectWindows
 		}
 
 		[Fact]
-		public void ForgotPasswordMailsAnnaAfterTheErrorReportOfAnAbsentMailServerEscClosesTheUsersListAndEndSessionEndsAdminsSession()
+		public void ForgotPasswordMailsAnnaAfterTheErrorReportOfAnAbsentMailServerTheUsersListClosesAndEndSessionEndsAdminsSession()
 		{
 			string Folder = Path.Combine( Path.GetTempPath(), "framework_mail_" + Guid.NewGuid().ToString( "N" ).Substring( 0, 12 ) );
 			TcpListener Free = new TcpListener( IPAddress.Loopback, 0 );
@@ -95,13 +95,9 @@ namespace Framework.Tests.ProjectWindows
 					Assert.Contains( "To: anna@localhost", File.ReadAllText( Mails[ 0 ] ) );
 					Assert.Contains( "User Name = anna", File.ReadAllText( Mails[ 0 ] ) );
 
-					// Esc pressed in the Users list's grid (its Close item's shortcut) closes the list; the program goes on.
-					Assert.True( Runtime.Invoke( MainForm =>
-					{
-						CPartRecordListForm Form = CRecordListForm.Forms.OfType<CPartRecordListForm>().First( F => F.RecordList.PartInfo.Name == "Users" );
-						System.Windows.Forms.Message KeyDown = System.Windows.Forms.Message.Create( Form.gcGridControl.Controls.OfType<System.Windows.Forms.DataGridView>().First().Handle, 0x100, (IntPtr)System.Windows.Forms.Keys.Escape, IntPtr.Zero );
-						return System.Windows.Forms.Application.FilterMessage( ref KeyDown );
-					} ) );
+					// The Users list closed (as its window's close button closes it: its Esc item is hidden in this window) ends
+					// no program; the program goes on.
+					Runtime.Invoke( MainForm => { CRecordListForm.Forms.OfType<CPartRecordListForm>().First( F => F.RecordList.PartInfo.Name == "Users" ).Close(); return true; } );
 					Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => !CRecordListForm.Forms.OfType<CPartRecordListForm>().Any( F => F.RecordList?.PartInfo.Name == "Users" ) ) ), string.Join( Environment.NewLine, Runtime.Messages ) );
 					Runtime.OpenMenuItem( "ActiveUsers" );
 					Assert.True( RunPartCommand( Runtime, "ActiveUsers", "EndSession" ) );

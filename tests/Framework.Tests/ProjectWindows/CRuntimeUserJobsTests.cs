@@ -65,7 +65,7 @@ namespace Framework.Tests.ProjectWindows
 		}
 
 		[Fact]
-		public void ForgotPasswordMailsAnnaAfterTheErrorReportOfAnAbsentMailServerAndEndSessionEndsAdminsSession()
+		public void ForgotPasswordMailsAnnaAfterTheErrorReportOfAnAbsentMailServerTheUsersListClosesAndEndSessionEndsAdminsSession()
 		{
 			string Folder = Path.Combine( Path.GetTempPath(), "framework_mail_" + Guid.NewGuid().ToString( "N" ).Substring( 0, 12 ) );
 			TcpListener Free = new TcpListener( IPAddress.Loopback, 0 );
@@ -95,6 +95,10 @@ namespace Framework.Tests.ProjectWindows
 					Assert.Contains( "To: anna@localhost", File.ReadAllText( Mails[ 0 ] ) );
 					Assert.Contains( "User Name = anna", File.ReadAllText( Mails[ 0 ] ) );
 
+					// The Users list closed (as its window's close button closes it: its Esc item is hidden in this window) ends
+					// no program; the program goes on.
+					Runtime.Invoke( MainForm => { CRecordListForm.Forms.OfType<CPartRecordListForm>().First( F => F.RecordList.PartInfo.Name == "Users" ).Close(); return true; } );
+					Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => !CRecordListForm.Forms.OfType<CPartRecordListForm>().Any( F => F.RecordList?.PartInfo.Name == "Users" ) ) ), string.Join( Environment.NewLine, Runtime.Messages ) );
 					Runtime.OpenMenuItem( "ActiveUsers" );
 					Assert.True( RunPartCommand( Runtime, "ActiveUsers", "EndSession" ) );
 					Assert.Equal( 1L, Query( "SELECT COUNT(*) FROM ProjectDesigner_User.ActiveUsers WHERE ProjectID = 2 AND UserID = 1 AND SessionEnded = 1" ) );

@@ -36,7 +36,7 @@ namespace Framework.Project.Windows
 
 			switch (CommandType)
 			{
-				case CPartFormStandardCommandType.New:
+				case CPartFormStandardCommandType.Add:
 					// Only a boxed Boolean is honoured; a null Data or any other type means no
 					// automatic new row.
 					Boolean autoAddNewRow = Data is Boolean ? (Boolean)Data : false;
@@ -56,7 +56,7 @@ namespace Framework.Project.Windows
 						this.ChooseConstantValues(ControlInfo, ControlInfo.PartTableInfo.ChooseConstantField);
 					}
 					return true;
-				case CPartFormStandardCommandType.FastNew:
+				case CPartFormStandardCommandType.New:
 					if (TableInfo.TrialIsMainTable)
 					{
 						this.ControlRecordChange(new CDelegateInvokeInfo(new Action(this.NewRecordAsync)));
@@ -67,7 +67,7 @@ namespace Framework.Project.Windows
 						// appended; if its check fails, no row is added.
 						if (table.ActiveRowView != null)
 						{
-							if (!this.SynchronizedCallStandardCommand(TableInfo, ControlInfo, CPartFormStandardCommandType.Add, Data))
+							if (!this.SynchronizedCallStandardCommand(TableInfo, ControlInfo, CPartFormStandardCommandType.Check, Data))
 							{
 								return false;
 							}
@@ -115,8 +115,8 @@ namespace Framework.Project.Windows
 				case CPartFormStandardCommandType.SaveAndNew:
 					this.SaveRecordAsync(new CDelegateInvokeInfo(new Action(this.NewRecordAsync)));
 					return true;
-				case CPartFormStandardCommandType.Add:
-					// Add is the commit step reused by FastNew, CheckAndClose and Copy: a passing row check
+				case CPartFormStandardCommandType.Check:
+					// Check is the commit step reused by New, CheckAndClose and Copy: a passing row check
 					// ends new-row mode.
 					if (this.Part.CheckRow(TableInfo, true))
 					{
@@ -125,9 +125,9 @@ namespace Framework.Project.Windows
 					}
 					return false;
 				case CPartFormStandardCommandType.CheckAndClose:
-					// Ok closes only after the row passes the Add check, so an invalid row keeps
+					// Ok closes only after the row passes the Check, so an invalid row keeps
 					// the dialog open.
-					if (this.SynchronizedCallStandardCommand(TableInfo, ControlInfo, CPartFormStandardCommandType.Add, Data))
+					if (this.SynchronizedCallStandardCommand(TableInfo, ControlInfo, CPartFormStandardCommandType.Check, Data))
 					{
 						this.DialogResult = DialogResult.OK;
 
@@ -335,8 +335,8 @@ namespace Framework.Project.Windows
 					}
 					else if (table.ActiveCount > 0)
 					{
-						// The source row must pass the Add commit before it is duplicated.
-						if (!this.SynchronizedCallStandardCommand(TableInfo, ControlInfo, CPartFormStandardCommandType.Add, Data))
+						// The source row must pass the Check commit before it is duplicated.
+						if (!this.SynchronizedCallStandardCommand(TableInfo, ControlInfo, CPartFormStandardCommandType.Check, Data))
 						{
 							return false;
 						}

@@ -310,7 +310,7 @@ namespace DevExpress.XtraEditors
 		}
 	}
 
-	/// <summary>A link editor: a click on the text raises OpenLink and, if no handler handled it, opens the link.</summary>
+	/// <summary>A link editor: a click on the text raises OpenLink and, if no handler handled it, opens the link (quietly nothing when it can't be opened).</summary>
 	public class HyperLinkEdit : ButtonEdit
 	{
 		public HyperLinkEdit()
@@ -339,7 +339,10 @@ namespace DevExpress.XtraEditors
 			OpenLinkEventArgs e = new OpenLinkEventArgs( linkValue );
 			if( Properties.RaiseOpenLink( e ) ) return;
 			string link = Convert.ToString( e.EditValue );
-			if( !string.IsNullOrEmpty( link ) ) Process.Start( link );
+			if( string.IsNullOrEmpty( link ) ) return;
+			// A value that is no address nor file (a caption such as "Forgot password?") opens nothing.
+			try { Process.Start( link ); }
+			catch( System.ComponentModel.Win32Exception ) { }
 		}
 
 		protected override void OnClick( EventArgs e )

@@ -169,7 +169,8 @@ namespace DevExpress.XtraLayout
 		{
 			if( !TextVisible || string.IsNullOrEmpty( Text ) ) return 0;
 			if( TextSize.Width > 0 ) return TextSize.Width;
-			return TextRenderer.MeasureText( Text, AppearanceItemCaption.Options.UseFont ? AppearanceItemCaption.Font : Control.DefaultFont ).Width;
+			Font font = AppearanceItemCaption.Options.UseFont ? AppearanceItemCaption.Font : Control.DefaultFont;
+			return AllowHtmlStringInCaption ? DevExpress.Utils.HtmlString.Measure( Text, font ).Width + 6 : TextRenderer.MeasureText( Text, font ).Width;
 		}
 
 		internal override int Arrange( Rectangle bounds, bool shown )

@@ -480,7 +480,8 @@ namespace DevExpress.XtraLayout
 				{
 					int caption = CaptionWidthFor( controlItem );
 					Font font = controlItem.AppearanceItemCaption.Options.UseFont ? controlItem.AppearanceItemCaption.Font : Font;
-					TextRenderer.DrawText( e.Graphics, controlItem.Text, font, new Rectangle( item.Bounds.X + 2, item.Bounds.Y, caption, item.Bounds.Height ), ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.NoPrefix );
+					if( controlItem.AllowHtmlStringInCaption ) DevExpress.Utils.HtmlString.Draw( e.Graphics, controlItem.Text, font, new Rectangle( item.Bounds.X + 2, item.Bounds.Y, caption, item.Bounds.Height ), ForeColor, DevExpress.Utils.HorzAlignment.Near );
+					else TextRenderer.DrawText( e.Graphics, controlItem.Text, font, new Rectangle( item.Bounds.X + 2, item.Bounds.Y, caption, item.Bounds.Height ), ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.NoPrefix );
 				}
 				else if( item is LayoutGroup group && group.Parent != null && group.GroupBordersVisible && group.TextVisible )
 				{

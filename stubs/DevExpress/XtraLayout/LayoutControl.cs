@@ -55,7 +55,7 @@ namespace DevExpress.XtraLayout
 		readonly BaseLayoutItem item;
 
 		/// <summary>Top-left corner of the item in the layout control.</summary>
-		public Point Offset => item.Bounds.Location;
+		public Point Offset => item.Owner?.ToClient( item.Bounds.Location ) ?? item.Bounds.Location;
 	}
 
 	/// <summary>Base of everything placed by a LayoutControl.</summary>

@@ -412,6 +412,7 @@ namespace DevExpress.XtraLayout
 		/// <summary>The item under a point in client coordinates; for a tab header a TabbedGroupHitInfo.</summary>
 		public BaseLayoutItemHitInfo CalcHitInfo( Point point )
 		{
+			point = ToArranged( point );
 			BaseLayoutItem hit = null;
 			foreach( BaseLayoutItem item in Items )
 			{
@@ -446,6 +447,15 @@ namespace DevExpress.XtraLayout
 			return Math.Max( widest, own );
 		}
 
+		/// <summary>The scroll position the items' bounds were placed at; scrolling moves the editors, and the captions drawn by the bounds move as far.</summary>
+		private Point arrangedScroll;
+
+		/// <summary>A point of the client area as the items' bounds place it.</summary>
+		private Point ToArranged( Point point ) { return new Point( point.X - AutoScrollPosition.X + arrangedScroll.X, point.Y - AutoScrollPosition.Y + arrangedScroll.Y ); }
+
+		/// <summary>A point of the items' bounds in the client area.</summary>
+		internal Point ToClient( Point point ) { return new Point( point.X + AutoScrollPosition.X - arrangedScroll.X, point.Y + AutoScrollPosition.Y - arrangedScroll.Y ); }
+
 		private readonly System.Collections.Generic.Dictionary<LayoutGroup, int> groupCaptionWidths = new System.Collections.Generic.Dictionary<LayoutGroup, int>();
 
 		/// <summary>Places all items again.</summary>
@@ -456,6 +466,7 @@ namespace DevExpress.XtraLayout
 			SuspendLayout();
 			foreach( BaseLayoutItem hidden in HiddenItems ) if( hidden is LayoutControlItem item && item.Control != null ) item.Control.Visible = false;
 			int width = ClientSize.Width - ( VerticalScroll.Visible ? SystemInformation.VerticalScrollBarWidth : 0 );
+			arrangedScroll = AutoScrollPosition;
 			int height = root.Arrange( new Rectangle( AutoScrollPosition.X, AutoScrollPosition.Y, Math.Max( 50, width ), 0 ), true );
 			AutoScrollMinSize = new Size( 0, height );
 			ResumeLayout( false );
@@ -473,6 +484,7 @@ namespace DevExpress.XtraLayout
 		{
 			base.OnPaint( e );
 			groupCaptionWidths.Clear();
+			e.Graphics.TranslateTransform( AutoScrollPosition.X - arrangedScroll.X, AutoScrollPosition.Y - arrangedScroll.Y );
 			foreach( BaseLayoutItem item in Items )
 			{
 				if( !item.Visible || item.Bounds.Height == 0 ) continue;

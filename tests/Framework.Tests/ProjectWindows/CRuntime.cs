@@ -146,6 +146,16 @@ namespace Framework.Tests.ProjectWindows
 		}
 
 		/// <summary>
+		/// Types the text into the program's focused control as the keyboard does: each key's character message goes into the
+		/// program's message queue for the focused window, and the program takes it in its loop before the next key comes.
+		/// </summary>
+		public void Type( string Text )
+		{
+			foreach( char Key in Text )
+				Invoke( ( MainForm, Keys ) => { CDriver.PostKeys( Keys ); return true; }, Key.ToString() );
+		}
+
+		/// <summary>
 		/// Waits until the condition (checked on the test's thread) holds, answering the program's message boxes
 		/// meanwhile, as long as Timeout; gives whether it held.
 		/// </summary>
@@ -297,6 +307,20 @@ namespace Framework.Tests.ProjectWindows
 				if( !WaitUntil( () => Result.IsCompleted ) )
 					throw new TimeoutException( "Job: " + Describe() );
 				return Target.EndInvoke( Result );
+			}
+
+			/// <summary>Posts the keys of the text to the focused window (Mono's X11 queue: without a window manager no form is active, so SendKeys has no window to send to) and lets the loop take them.</summary>
+			public static void PostKeys( string Text )
+			{
+				Type XplatUI = typeof( Control ).Assembly.GetType( "System.Windows.Forms.XplatUI" );
+				System.Reflection.MethodInfo Post = XplatUI.GetMethods( System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public ).First( M => M.Name == "PostMessage" && M.GetParameters().Length == 4 );
+				IntPtr Focused = (IntPtr)XplatUI.GetMethod( "GetFocus", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public ).Invoke( null, null );
+				Type Msg = Post.GetParameters()[ 1 ].ParameterType;
+				foreach( char Key in Text )
+				{
+					Post.Invoke( null, new object[] { Focused, Enum.ToObject( Msg, 0x0102 ), (IntPtr)Key, IntPtr.Zero } ); // WM_CHAR, as the loop makes it of a key press
+					Application.DoEvents();
+				}
 			}
 
 			public void Exit()

@@ -35,20 +35,22 @@ namespace Framework.Tests.ProjectWindows
 				Runtime.OpenMenuItem( "Customers" );
 				Runtime.Invoke( MainForm => { CRecordListForm.Forms.OfType<CModifiableRecordListForm>().Single().bbiNew.PerformClick(); return true; } );
 				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Single().Part.MainTable.Table.DefaultView.Count == 1 && !CPartForm.Forms.Single().ProgressViewer.Showing ) ) );
-				Runtime.Invoke( MainForm =>
+				// The values are typed into the focused editors; the last one is left focused when Save is clicked.
+				foreach( var Value in new[] { new[] { "cntrlCustomerName", "Saved Ltd" }, new[] { "cntrlCity", "Izmir" } } )
 				{
-					CPartForm Form = CPartForm.Forms.Single();
-					foreach( var Value in new[] { new { Name = "cntrlCustomerName", Text = "Saved Ltd" }, new { Name = "cntrlCity", Text = "Izmir" } } )
-					{
-						var Editor = (DevExpress.XtraEditors.BaseEdit)Form.LayoutControl.Controls.Find( Value.Name, true ).Single();
-						Editor.Focus();
-						Editor.EditValue = Value.Text;
-						Editor.DoValidate(); // as the editor does when the user leaves it
-					}
-					Form.bbiSave.PerformClick();
-					return true;
-				} );
+					Runtime.Invoke( ( MainForm, Name ) => CPartForm.Forms.Single().LayoutControl.Controls.Find( Name, true ).Single().Focus(), Value[ 0 ] );
+					Runtime.Type( Value[ 1 ] );
+				}
+				Assert.Equal( new object[] { "Saved Ltd", "Izmir" }, Runtime.Invoke( MainForm => new[] { "cntrlCustomerName", "cntrlCity" }.Select( Name => CPartForm.Forms.Single().LayoutControl.Controls.Find( Name, true ).Single().Text ).ToArray() ) );
+				Runtime.Invoke( MainForm => { CPartForm.Forms.Single().bbiSave.PerformClick(); return true; } );
 				Assert.True( Runtime.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM Sales.Customers WHERE CustomerName = 'Saved Ltd' AND City = 'Izmir'" ) == 1 && Runtime.Invoke( MainForm => !CPartForm.Forms.Single().ProgressViewer.Showing ) ), string.Join( "; ", Runtime.Messages ) );
+				// Saved, the form shows the record as written: its number, and no longer modified.
+				long Number = CSetupDatabases.QueryCount( "SELECT CustomerID FROM Sales.Customers WHERE CustomerName = 'Saved Ltd'" );
+				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( ( MainForm, Text ) => CPartForm.Forms.Single().LayoutControl.Controls.Find( "cntrlCustomerID", true ).Single().Text == Text && !CPartForm.Forms.Single().Text.StartsWith( "*" ) && !CPartForm.Forms.Single().bsiModified.Visibility.Equals( DevExpress.XtraBars.BarItemVisibility.Always ), Number.ToString() ) ), Runtime.Invoke( MainForm => CPartForm.Forms.Single().Text + " " + CPartForm.Forms.Single().LayoutControl.Controls.Find( "cntrlCustomerID", true ).Single().Text ) );
+
+				// Edit > New gives an empty new record.
+				Runtime.Invoke( MainForm => { CPartForm.Forms.Single().bbiNew.PerformClick(); return true; } );
+				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Single().LayoutControl.Controls.Find( "cntrlCustomerName", true ).Single().Text == string.Empty && !CPartForm.Forms.Single().ProgressViewer.Showing ) ) );
 
 				// Closed and opened again from the list, the record comes back from the database.
 				Runtime.Invoke( MainForm => { CPartForm.Forms.Single().Close(); return true; } );

@@ -181,8 +181,17 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
 			if( !DocumentProperties.UseFormIconAsDocumentImage ) document.Image = null;
 			Group.Items.Add( document );
 			form.FormClosed += ( s, e ) => RemoveDocument( form );
-			form.TextChanged += ( s, e ) => OnDocumentsChanged();
+			form.TextChanged += ( s, e ) => OnCaptionChanged( document );
 			return document;
+		}
+
+		/// <summary>A document's caption ("* Customer" once modified) is shown on its tab; the row is not rebuilt, which
+		/// took the focus from the editor being typed into.</summary>
+		void OnCaptionChanged( Document document )
+		{
+			TabPage page = tabs == null || tabs.IsDisposed ? null : tabs.TabPages.Cast<TabPage>().FirstOrDefault( p => p.Tag == document );
+			if( page != null ) page.Text = document.Caption;
+			else OnDocumentsChanged();
 		}
 
 		/// <summary>Rebuilds the tab row from the documents.</summary>

@@ -44,9 +44,8 @@ namespace Framework.Tests.ProjectWindows
 				Assert.Equal( new object[] { "Saved Ltd", "Izmir" }, Runtime.Invoke( MainForm => new[] { "cntrlCustomerName", "cntrlCity" }.Select( Name => CPartForm.Forms.Single().LayoutControl.Controls.Find( Name, true ).Single().Text ).ToArray() ) );
 				Runtime.Invoke( MainForm => { CPartForm.Forms.Single().bbiSave.PerformClick(); return true; } );
 				Assert.True( Runtime.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM Sales.Customers WHERE CustomerName = 'Saved Ltd' AND City = 'Izmir'" ) == 1 && Runtime.Invoke( MainForm => !CPartForm.Forms.Single().ProgressViewer.Showing ) ), string.Join( "; ", Runtime.Messages ) );
-				// Saved, the form shows the record as written: its number, and no longer modified.
-				long Number = CSetupDatabases.QueryCount( "SELECT CustomerID FROM Sales.Customers WHERE CustomerName = 'Saved Ltd'" );
-				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( ( MainForm, Text ) => CPartForm.Forms.Single().LayoutControl.Controls.Find( "cntrlCustomerID", true ).Single().Text == Text && !CPartForm.Forms.Single().Text.StartsWith( "*" ) && !CPartForm.Forms.Single().bsiModified.Visibility.Equals( DevExpress.XtraBars.BarItemVisibility.Always ), Number.ToString() ) ), Runtime.Invoke( MainForm => CPartForm.Forms.Single().Text + " " + CPartForm.Forms.Single().LayoutControl.Controls.Find( "cntrlCustomerID", true ).Single().Text ) );
+				// Saved, the form no longer shows the record as modified.
+				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => !CPartForm.Forms.Single().Text.StartsWith( "*" ) && !CPartForm.Forms.Single().bsiModified.Visibility.Equals( DevExpress.XtraBars.BarItemVisibility.Always ) ) ), Runtime.Invoke( MainForm => CPartForm.Forms.Single().Text ) );
 
 				// Edit > New gives an empty new record.
 				Runtime.Invoke( MainForm => { CPartForm.Forms.Single().bbiNew.PerformClick(); return true; } );

@@ -658,3 +658,21 @@ WHERE "ProjectID" = 1 AND "CommandName" = 'Send' AND "PartID" = (SELECT "PartID"
 -- fw26: the e-mail forward (CEMailForwardCommand) starts from a copy of the mail (the form's standard copy, CPartBase.Copy),
 -- which keeps only copyable part tables (CPartTableInfo.CopyableWithParentTable): the e-mail part's tables are copyable.
 UPDATE "PartTables" SET "Copyable" = 1 WHERE "ProjectID" = 1 AND "PartID" = (SELECT "PartID" FROM "Parts" WHERE "ProjectID" = 1 AND "PartName" = 'EMails');
+-- dcmd (issue 33, item 4): a part's commands are items of the toolbar of the part table they are bound to
+-- (CProjectHelper.CreatePartCommandsTree takes those of the list's or form's own table): the designer's commands that
+-- name no part table work on their part's main part table, so they are bound to it.
+UPDATE "PartCommands" SET ("PartTableID", "PartTableName") = (SELECT P."MainPartTableID", P."MainPartTableName" FROM "Parts" P
+  WHERE P."ProjectID" = "PartCommands"."ProjectID" AND P."PartID" = "PartCommands"."PartID")
+WHERE "ProjectID" = 1 AND "PartTableID" = 0;
+-- dcmd (until dlog's item 3 lands; drop at the merge): project 1's lists get their menu, toolbars and status bar as the
+-- example's Customers part has them.
+UPDATE "Parts" SET "Form_DisplayType" = 2,
+  "Form_CreateMenu" = 1, "Form_CreateToolbar" = 1, "Form_CreateContextMenu" = 1, "Form_CreateRelationedObjectsMenu" = 1,
+  "Form_CreateRelationedObjectsToolbar" = 1, "Form_CreateRelationedObjectsContextMenu" = 1, "Form_CreateCommandsMenu" = 1,
+  "Form_CreateCommandsToolbar" = 1, "Form_CreateCommandsContextMenu" = 1, "Form_CreateStatusbar" = 1, "Item_File" = 1, "Item_Edit" = 1,
+  "Item_Appearance" = 1, "Item_Help" = 1, "Item_Toolbars" = 1, "Item_New" = 1, "Item_View" = 1, "Item_Open" = 1, "Item_Delete" = 1, "Item_Copy" = 1,
+  "Item_Movement" = 1, "Item_Refresh" = 1, "Item_Navigation" = 1, "Item_RelationedRecords" = 1, "Item_RecordInfo" = 1, "Item_Close" = 1,
+  "Item_Printing" = 1, "Item_Reporting" = 1, "Item_BatchChange" = 1, "Item_BatchCopy" = 1, "Item_BatchDelete" = 1, "Item_Export" = 1, "Item_Import" =
+  1, "Item_Find" = 1, "Item_TextFind" = 1, "Item_Filter" = 1, "Item_TextFilter" = 1, "Item_Filters" = 1, "Item_Order" = 1, "Item_Group" = 1,
+  "Item_Position" = 1
+WHERE "ProjectID" = 1;

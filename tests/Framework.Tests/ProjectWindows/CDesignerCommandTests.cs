@@ -33,10 +33,10 @@ namespace Framework.Tests.ProjectWindows
 		}
 
 		/// <summary>
-		/// Runs a part command of the open record list of this part on the record whose field has this value (no field: on
-		/// the list as it is), as the list's command toolbar runs it, after this call returns (it may show a window modally).
+		/// Clicks the item of this caption on the open record list of this part (its commands toolbar) on the record whose field
+		/// has this value (no field: on the list as it is), after this call returns (it may show a window modally).
 		/// </summary>
-		private static string RunPartCommand( CRuntime Designer, string PartName, string CommandName, string FieldName = "", string Value = "" )
+		private static string RunPartCommand( CRuntime Designer, string PartName, string Caption, string FieldName = "", string Value = "" )
 		{
 			var Watch = Stopwatch.StartNew();
 			while( !Designer.Invoke( ( MainForm, Names ) => CRecordListForm.Forms.OfType<CPartRecordListForm>().Any( F => F.RecordList.PartInfo.Name == Names[ 0 ] && ( Names[ 1 ] == "" || F.RecordList.ActiveCount > 0 ) ), new[] { PartName, FieldName } ) )
@@ -45,14 +45,13 @@ namespace Framework.Tests.ProjectWindows
 					return "No list of " + PartName;
 				Thread.Sleep( 200 );
 			}
-			return Designer.Invoke( ( MainForm, Names ) =>
+			if( FieldName != "" && !Designer.Invoke( ( MainForm, Names ) =>
 			{
 				CPartRecordListForm Form = CRecordListForm.Forms.OfType<CPartRecordListForm>().First( F => F.RecordList.PartInfo.Name == Names[ 0 ] );
-				if( Names[ 2 ] != "" && !Form.RecordList.LocateRecord( Form.RecordList.ObjectInfo.Fields[ Names[ 2 ] ], Convert.ChangeType( Names[ 3 ], Form.RecordList.ObjectInfo.Fields[ Names[ 2 ] ].SystemType ) ) )
-					return "No record " + Names[ 3 ];
-				Form.BeginInvoke( new Action( () => Form.OpenItem( Form.RecordList.PartInfo.Commands[ Names[ 1 ] ] ) ) );
-				return null;
-			}, new[] { PartName, CommandName, FieldName, Value } );
+				return Form.RecordList.LocateRecord( Form.RecordList.ObjectInfo.Fields[ Names[ 1 ] ], Convert.ChangeType( Names[ 2 ], Form.RecordList.ObjectInfo.Fields[ Names[ 1 ] ].SystemType ) );
+			}, new[] { PartName, FieldName, Value } ) )
+				return "No record " + Value;
+			return Designer.ClickItem( PartName, true, Caption );
 		}
 
 		/// <summary>Waits until a window of this type is open, answering message boxes; then closes it, or, given a text, types it into
@@ -111,14 +110,14 @@ namespace Framework.Tests.ProjectWindows
 				{
 					Assert.Null( Designer.LogIn( "admin", "admin" ) );
 					Designer.OpenMenuItem( "Reports" );
-					Assert.Null( RunPartCommand( Designer, "Reports", "PreviewReport", "ReportName", "CustomerReport" ) );
+					Assert.Null( RunPartCommand( Designer, "Reports", "Preview report", "ReportName", "CustomerReport" ) );
 					Assert.True( WaitForForm( Designer, "PrintPreviewFormEx" ), string.Join( Environment.NewLine, Designer.Messages ) );
-					Assert.Null( RunPartCommand( Designer, "Reports", "DesignReport", "ReportName", "CustomerReport" ) );
+					Assert.Null( RunPartCommand( Designer, "Reports", "Design report", "ReportName", "CustomerReport" ) );
 					Assert.True( WaitForForm( Designer, "CXtraReportDesignerForm" ), string.Join( Environment.NewLine, Designer.Messages ) );
 
-					Assert.Null( RunPartCommand( Designer, "Reports", "ShowReportDesignText", "ReportName", "CustomerReport" ) );
+					Assert.Null( RunPartCommand( Designer, "Reports", "Show report design text", "ReportName", "CustomerReport" ) );
 					Assert.True( WaitForForm( Designer, "CTextEditorForm", Design ), string.Join( Environment.NewLine, Designer.Messages ) );
-					foreach( string[] Step in new[] { new[] { "SaveReportToFile", "Saved.repx" }, new[] { "SaveReportResourceToFile", "Resources.txt" }, new[] { "LoadReportFromFile", "Loaded.repx" }, new[] { "SaveReportToFile", "SavedAgain.repx" } } )
+					foreach( string[] Step in new[] { new[] { "Save report to file", "Saved.repx" }, new[] { "Save report resource to file", "Resources.txt" }, new[] { "Load report from file", "Loaded.repx" }, new[] { "Save report to file", "SavedAgain.repx" } } )
 					{
 						Designer.Invoke( CRuntimeReportAndDataJobsTests.AnswerFileDialog, Path.Combine( Folder, Step[ 1 ] ) );
 						Assert.Null( RunPartCommand( Designer, "Reports", Step[ 0 ], "ReportName", "CustomerReport" ) );
@@ -131,29 +130,29 @@ namespace Framework.Tests.ProjectWindows
 
 					// The data-object and user report variants open the report windows too.
 					Designer.OpenMenuItem( "DataObjectReports" );
-					Assert.Null( RunPartCommand( Designer, "DataObjectReports", "DesignReport", "ReportName", "CustomerCards" ) );
+					Assert.Null( RunPartCommand( Designer, "DataObjectReports", "Design report", "ReportName", "CustomerCards" ) );
 					Assert.True( WaitForForm( Designer, "CXtraReportDesignerForm" ), string.Join( Environment.NewLine, Designer.Messages ) );
 					Designer.OpenMenuItem( "UserReports" );
-					Assert.Null( RunPartCommand( Designer, "UserReports", "DesignReport", "ReportName", "MyCustomers" ) );
+					Assert.Null( RunPartCommand( Designer, "UserReports", "Design report", "ReportName", "MyCustomers" ) );
 					Assert.True( WaitForForm( Designer, "CXtraReportDesignerForm" ), string.Join( Environment.NewLine, Designer.Messages ) );
 
 					// The exchange settings' file, as an administrator writes it.
 					SettingsFile = Designer.Invoke( ( MainForm, Url ) => { var Settings = new Framework.Misc.Exchange.CExchangeInternetSettings { URL = Url, HistoricURL = Url }; Settings.Save(); return Settings.GetDefaultFileName(); }, "http://127.0.0.1:" + Port + "/today.xml" );
 					Designer.OpenMenuItem( "Currencies" );
-					Assert.Null( RunPartCommand( Designer, "Currencies", "GetCurrenciesFromInternet" ) );
+					Assert.Null( RunPartCommand( Designer, "Currencies", "Get currencies from the Internet" ) );
 					Assert.True( Designer.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner_User.Currencies WHERE ProjectID = 1" ) == 3 ), string.Join( Environment.NewLine, Designer.Messages ) );
 					Designer.OpenMenuItem( "CurrencyPrices" );
-					Assert.Null( RunPartCommand( Designer, "CurrencyPrices", "GetCurrencyPricesFromInternet" ) );
+					Assert.Null( RunPartCommand( Designer, "CurrencyPrices", "Get currency prices from the Internet" ) );
 					Assert.True( Designer.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner_User.CurrencyPrices WHERE ProjectID = 1" ) == 2 ), string.Join( Environment.NewLine, Designer.Messages ) );
 
 					// The currencies' save in the log (process SavePart, with the part's data): saved to a file, shown in the part's form.
 					string LogID = CProjectDesignerJobsTests.Query( "SELECT MAX(RowID) FROM ProjectDesigner_Log.Logs WHERE ProcessType = 11 AND LENGTH(Data) > 0 AND ObjectID = (SELECT PartID FROM ProjectDesigner.Parts WHERE ProjectID = 1 AND PartName = 'Currencies')" ).Single();
 					Designer.OpenMenuItem( "Logs" );
 					Designer.Invoke( CRuntimeReportAndDataJobsTests.AnswerFileDialog, Path.Combine( Folder, "Log.xml" ) );
-					Assert.Null( RunPartCommand( Designer, "Logs", "SaveData", "RowID", LogID ) );
+					Assert.Null( RunPartCommand( Designer, "Logs", "Save data to file", "RowID", LogID ) );
 					Assert.True( Designer.WaitUntil( () => File.Exists( Path.Combine( Folder, "Log.xml" ) ) ), string.Join( Environment.NewLine, Designer.Messages ) );
 					Assert.Contains( "US DOLLAR", File.ReadAllText( Path.Combine( Folder, "Log.xml" ) ) );
-					Assert.Null( RunPartCommand( Designer, "Logs", "ShowData", "RowID", LogID ) );
+					Assert.Null( RunPartCommand( Designer, "Logs", "Show data", "RowID", LogID ) );
 					Assert.True( Designer.WaitUntil( () => Designer.Invoke( MainForm => Application.OpenForms.OfType<CPartForm>().Any( F => F.Part?.PartInfo.Name == "Currencies" && !F.Part.RealData && F.Part.MainTable.Table.Rows.Count > 0 ) ) ), string.Join( Environment.NewLine, Designer.Messages ) );
 
 					// Checking a company's or a period's databases (the example's, copied by the fixture): the example has no database of company or period usage.
@@ -161,14 +160,14 @@ namespace Framework.Tests.ProjectWindows
 					{
 						int Count = Designer.Messages.Length;
 						Designer.OpenMenuItem( Check[ 0 ] );
-						Assert.Null( RunPartCommand( Designer, Check[ 0 ], "CheckDatabases", Check[ 1 ], Check[ 2 ] ) );
+						Assert.Null( RunPartCommand( Designer, Check[ 0 ], "Check databases", Check[ 1 ], Check[ 2 ] ) );
 						Assert.True( Designer.WaitUntil( () => Designer.Messages.Length > Count ) );
 						Assert.Equal( "Can not find suitable database!", Designer.Messages[ Count ] );
 					}
 
 					// A user report's preview, left open: the program's exit ends it (it is shown modally).
 					Designer.OpenMenuItem( "UserReports" );
-					Assert.Null( RunPartCommand( Designer, "UserReports", "PreviewReport", "ReportName", "MyCustomers" ) );
+					Assert.Null( RunPartCommand( Designer, "UserReports", "Preview report", "ReportName", "MyCustomers" ) );
 					Assert.True( Designer.WaitUntil( () => Designer.OpenForms.Contains( "PrintPreviewFormEx" ) ), string.Join( Environment.NewLine, Designer.Messages ) );
 					Designer.Dispose();
 					Assert.True( Designer.Ended );

@@ -19,17 +19,6 @@ namespace Framework.Tests.ProjectWindows
 	[Collection( "Runtime" )]
 	public class CDesignerMailTests
 	{
-		/// <summary>Runs the command of the open e-mail form as the form's command items run it (OpenItem).</summary>
-		private static void RunFormCommand( CRuntime Designer, string CommandName )
-		{
-			Designer.Invoke( ( MainForm, Name ) =>
-			{
-				CPartForm Form = Application.OpenForms.OfType<CPartForm>().Last( F => F.Part?.PartInfo.Name == "EMails" );
-				Form.BeginInvoke( new Action( () => Form.OpenItem( Form.Part.PartInfo.Commands[ Name ] ) ) );
-				return true;
-			}, CommandName );
-		}
-
 		/// <summary>
 		/// A new e-mail written on the part's form, with a document under its attachment as the mail form attaches a file,
 		/// is sent by the form's Send (it arrives at the mail server with the document) and saved; the form's Forward
@@ -71,7 +60,7 @@ namespace Framework.Tests.ProjectWindows
 						Form.Part.EndEdit();
 						return true;
 					} );
-					RunFormCommand( Designer, "Send" );
+					Assert.Null( Designer.ClickItem( "EMails", false, "Send" ) );
 					string New = Path.Combine( Folder, "new" );
 					Assert.True( Designer.WaitUntil( () => Directory.Exists( New ) && Directory.GetFiles( New ).Length == 1 ), string.Join( Environment.NewLine, Designer.Messages ) );
 					string Mail = File.ReadAllText( Directory.GetFiles( New )[ 0 ] );
@@ -80,7 +69,7 @@ namespace Framework.Tests.ProjectWindows
 					Assert.Contains( "Offer.txt", Mail );
 					Assert.True( Designer.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner_User.EMails WHERE Subject = 'Offer'" ) == 1 ), string.Join( Environment.NewLine, Designer.Messages ) );
 					// The form's Forward opens a copy of the mail with "Fwd: " before its subject and no recipients; its Send sends it.
-					RunFormCommand( Designer, "Forward" );
+					Assert.Null( Designer.ClickItem( "EMails", false, "Forward" ) );
 					Assert.True( Designer.WaitUntil( () => Designer.Invoke( MainForm => Application.OpenForms.OfType<CPartForm>().Any( F => F.Part?.PartInfo.Name == "EMails" && F.Part.ActiveRowView != null && Equals( F.Part.ActiveRowView[ "Subject" ], "Fwd: Offer" ) && Equals( F.Part.ActiveRowView[ "To" ], "" ) ) ) ), string.Join( Environment.NewLine, Designer.Messages ) );
 					Designer.Invoke( MainForm =>
 					{
@@ -89,18 +78,13 @@ namespace Framework.Tests.ProjectWindows
 						Form.Part.EndEdit();
 						return true;
 					} );
-					RunFormCommand( Designer, "Send" );
+					Assert.Null( Designer.ClickItem( "EMails", false, "Send" ) );
 					Assert.True( Designer.WaitUntil( () => Directory.GetFiles( New ).Length == 2 ), string.Join( Environment.NewLine, Designer.Messages ) );
 					Assert.Contains( Directory.GetFiles( New ).Select( File.ReadAllText ), M => M.Contains( "Subject: Fwd: Offer" ) && M.Contains( "Offer.txt" ) );
 					// The list's Forward opens a copy of its active mail the same way (the list is refreshed to show the sent mails).
 					Designer.Invoke( MainForm => { CRecordListForm.Forms.OfType<CPartRecordListForm>().Single( F => F.RecordList.PartInfo.Name == "EMails" ).bbiRefresh.PerformClick(); return true; } );
 					Assert.True( Designer.WaitUntil( () => Designer.Invoke( MainForm => CRecordListForm.Forms.OfType<CPartRecordListForm>().Single( F => F.RecordList.PartInfo.Name == "EMails" ).RecordList.ActiveCount == 2 ) ) );
-					Designer.Invoke( MainForm =>
-					{
-						CPartRecordListForm List = CRecordListForm.Forms.OfType<CPartRecordListForm>().Single( F => F.RecordList.PartInfo.Name == "EMails" );
-						List.BeginInvoke( new Action( () => List.OpenItem( List.RecordList.PartInfo.Commands[ "Forward" ] ) ) );
-						return true;
-					} );
+					Assert.Null( Designer.ClickItem( "EMails", true, "Forward" ) );
 					Assert.True( Designer.WaitUntil( () => !Designer.Ended && Designer.Invoke( MainForm => Application.OpenForms.OfType<CPartForm>().Any( F => F.Part?.PartInfo.Name == "EMails" && F.Part.ActiveRowView != null && ( (string)F.Part.ActiveRowView[ "Subject" ] ).StartsWith( "Fwd: " ) && Equals( F.Part.ActiveRowView[ "To" ], "" ) ) ) ), string.Join( Environment.NewLine, Designer.Messages ) );
 				}
 			}

@@ -146,6 +146,28 @@ namespace Framework.Tests.ProjectWindows
 		}
 
 		/// <summary>
+		/// Clicks the bar item of this caption on the part's open record list (else its last open form) as the bar manager
+		/// raises it, after this call returns (the click may show a window modally). Gives null, or why no shown, enabled
+		/// item of that caption was there.
+		/// </summary>
+		public string ClickItem( string PartName, bool RecordList, string Caption )
+		{
+			return Invoke( ( MainForm, Names ) =>
+			{
+				Form Form = Names[ 1 ] != "" ? (Form)CRecordListForm.Forms.OfType<CPartRecordListForm>().FirstOrDefault( F => F.RecordList.PartInfo.Name == Names[ 0 ] )
+					: Application.OpenForms.OfType<CPartForm>().LastOrDefault( F => F.Part?.PartInfo.Name == Names[ 0 ] );
+				if( Form == null )
+					return "No " + ( Names[ 1 ] != "" ? "list" : "form" ) + " of " + Names[ 0 ];
+				DevExpress.XtraBars.BarManager Manager = ( Form as CPartForm )?.BarManager ?? ( (CRecordListForm)Form ).BarManager;
+				DevExpress.XtraBars.BarItem Item = Manager.Items.FirstOrDefault( I => I.Caption == Names[ 2 ] && I.Links.Count > 0 );
+				if( Item == null || !Item.Enabled || Item.Visibility != DevExpress.XtraBars.BarItemVisibility.Always )
+					return "No shown, enabled item " + Names[ 2 ] + " (" + string.Join( ", ", Manager.Items.Where( I => I.Links.Count > 0 ).Select( I => I.Caption ) ) + ")";
+				Form.BeginInvoke( new Action( () => Item.PerformClick() ) );
+				return null;
+			}, new[] { PartName, RecordList ? "list" : "", Caption } );
+		}
+
+		/// <summary>
 		/// Waits until the condition (checked on the test's thread) holds, answering the program's message boxes
 		/// meanwhile, as long as Timeout; gives whether it held.
 		/// </summary>

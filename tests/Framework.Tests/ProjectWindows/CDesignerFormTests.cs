@@ -18,7 +18,7 @@ namespace Framework.Tests.ProjectWindows
 	public class CDesignerFormTests
 	{
 		/// <summary>
-		/// Opens the designer's list of the part from its menu, then the record whose field has the value as Open does,
+		/// Opens the designer's list of the part from its menu, then the record whose field has the value by its Open item,
 		/// and gives the type of the record form that shows it in that field's editor (null if none does in time).
 		/// </summary>
 		private static string OpenRecord( CRuntime Designer, string PartName, string FieldName, object Value )
@@ -29,11 +29,9 @@ namespace Framework.Tests.ProjectWindows
 			Assert.True( Designer.Invoke( ( MainForm, Names ) =>
 			{
 				CPartRecordListForm Form = CRecordListForm.Forms.OfType<CPartRecordListForm>().First( F => F.RecordList.PartInfo.Name == (string)Names[ 0 ] );
-				if( !Form.RecordList.LocateRecord( Form.RecordList.ObjectInfo.Fields[ (string)Names[ 1 ] ], Names[ 2 ] ) )
-					return false;
-				Form.OpenRecord( false );
-				return true;
+				return Form.RecordList.LocateRecord( Form.RecordList.ObjectInfo.Fields[ (string)Names[ 1 ] ], Names[ 2 ] );
 			}, Arguments ) );
+			Assert.Null( Designer.ClickItem( PartName, true, "Open" ) );
 			string Shown = null;
 			Designer.WaitUntil( () => ( Shown = Designer.Invoke( ( MainForm, Names ) => Application.OpenForms.OfType<CPartForm>().Where( F => F.Part?.PartInfo.Name == (string)Names[ 0 ] &&
 				F.LayoutControl.Controls.Find( "cntrl" + Names[ 1 ], true ).OfType<DevExpress.XtraEditors.BaseEdit>().Any( E => Equals( E.EditValue, Names[ 2 ] ) ) ).Select( F => F.GetType().Name ).FirstOrDefault(), Arguments ) ) != null );
@@ -51,6 +49,63 @@ namespace Framework.Tests.ProjectWindows
 				Assert.Equal( "CUserGroupForm", OpenRecord( Designer, "UserGroups", "GroupName", "Sales staff" ) );
 				Assert.Equal( "CSettingsForm", OpenRecord( Designer, "Settings", "ProjectID", 2 ) );
 				Assert.Empty( Designer.Messages );
+			}
+		}
+
+		/// <summary>
+		/// A new table of the example project with a field, made on the designer's Tables form (the list's New, the form's
+		/// Save), is saved; the form changed again asks before it closes (Yes saves the change, then the form closes).
+		/// </summary>
+		[Fact]
+		public void NewTableIsSavedFromTheDesignersTablesForm()
+		{
+			try
+			{
+				using( var Designer = new CRuntime( true ) )
+				{
+					Assert.Null( Designer.LogIn( "admin", "admin" ) );
+					Designer.OpenMenuItem( "Tables" );
+					Assert.True( Designer.WaitUntil( () => Designer.Invoke( MainForm => CRecordListForm.Forms.OfType<CPartRecordListForm>().Any( F => F.RecordList.PartInfo.Name == "Tables" && F.RecordList.ActiveCount > 0 ) ) ) );
+					Assert.Null( Designer.ClickItem( "Tables", true, "New" ) );
+					Assert.True( Designer.WaitUntil( () => Designer.Invoke( MainForm => Application.OpenForms.OfType<CPartForm>().Any( F => F.Part?.PartInfo.Name == "Tables" && F.Part.Tables[ 0 ].ActiveRowView != null ) ) ) );
+					Designer.Invoke( MainForm =>
+					{
+						CPartForm Form = Application.OpenForms.OfType<CPartForm>().Last( F => F.Part?.PartInfo.Name == "Tables" );
+						System.Data.DataRowView Row = Form.Part.Tables[ 0 ].ActiveRowView;
+						Row[ "ProjectID" ] = 2;
+						Row[ "ProjectName" ] = "Sales";
+						Row[ "TableName" ] = "Suppliers";
+						Row[ "Caption" ] = "Suppliers";
+						Row[ "DatabaseID" ] = 1;
+						Row[ "DatabaseName" ] = "Sales";
+						Form.Part.Tables[ "Fields" ].AddNewRowView( true );
+						System.Data.DataRowView Field = Form.Part.Tables[ "Fields" ].ActiveRowView;
+						Field[ "FieldName" ] = "SupplierID";
+						Field[ "Caption" ] = "Supplier";
+						Field[ "DataType" ] = (byte)3;
+						Form.Part.EndEdit();
+						return true;
+					} );
+					Assert.Null( Designer.ClickItem( "Tables", false, "Save" ) );
+					Assert.True( Designer.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner.Fields F JOIN ProjectDesigner.Tables T ON T.ProjectID = F.ProjectID AND T.TableID = F.TableID WHERE T.ProjectID = 2 AND T.TableName = 'Suppliers' AND F.FieldName = 'SupplierID'" ) == 1 ), string.Join( Environment.NewLine, Designer.Messages ) );
+					Assert.True( Designer.WaitUntil( () => Designer.Invoke( MainForm => !Application.OpenForms.OfType<CPartForm>().Last( F => F.Part?.PartInfo.Name == "Tables" ).Part.Modified ) ) );
+					Designer.Invoke( MainForm =>
+					{
+						CPartForm Form = Application.OpenForms.OfType<CPartForm>().Last( F => F.Part?.PartInfo.Name == "Tables" );
+						Form.Part.Tables[ 0 ].ActiveRowView[ "Caption" ] = "Our suppliers";
+						Form.Part.EndEdit();
+						return true;
+					} );
+					Assert.Null( Designer.ClickItem( "Tables", false, "Close" ) );
+					Assert.True( Designer.WaitUntil( () => !Designer.OpenForms.Contains( "CPartForm" ) ), string.Join( Environment.NewLine, Designer.Messages ) );
+					Assert.Contains( "Want To Save Changes", string.Join( Environment.NewLine, Designer.Messages ) );
+					Assert.Equal( 1, CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner.Tables WHERE ProjectID = 2 AND Caption = 'Our suppliers'" ) );
+				}
+			}
+			finally
+			{
+				CSetupDatabases.QueryCount( "DELETE FROM ProjectDesigner.Fields WHERE ProjectID = 2 AND FieldName = 'SupplierID'" );
+				CSetupDatabases.QueryCount( "DELETE FROM ProjectDesigner.Tables WHERE ProjectID = 2 AND TableName = 'Suppliers'" );
 			}
 		}
 

@@ -20,8 +20,8 @@ namespace Framework.Tests.ProjectWindows
 	public class CDesignerRecordCommandTests
 	{
 		/// <summary>
-		/// Opens the designer's list of the part from its menu, then the record whose field has the value as Open does, and
-		/// waits until its form shows that record.
+		/// Opens the designer's list of the part from its menu, then the record whose field has the value and clicks its
+		/// Open item; waits until its form shows that record.
 		/// </summary>
 		private static void OpenRecord( CRuntime Designer, string PartName, string FieldName, object Value )
 		{
@@ -32,27 +32,11 @@ namespace Framework.Tests.ProjectWindows
 			Assert.True( Designer.Invoke( ( MainForm, Names ) =>
 			{
 				CPartRecordListForm Form = CRecordListForm.Forms.OfType<CPartRecordListForm>().First( F => F.RecordList.PartInfo.Name == (string)Names[ 0 ] );
-				if( !Form.RecordList.LocateRecord( Form.RecordList.ObjectInfo.Fields[ (string)Names[ 1 ] ], Names[ 2 ] ) )
-					return false;
-				Form.OpenRecord( false );
-				return true;
+				return Form.RecordList.LocateRecord( Form.RecordList.ObjectInfo.Fields[ (string)Names[ 1 ] ], Names[ 2 ] );
 			}, Arguments ), "No record " + Value );
+			Assert.Null( Designer.ClickItem( PartName, true, "Open" ) );
 			Assert.True( Designer.WaitUntil( () => Designer.Invoke( ( MainForm, Names ) => Application.OpenForms.OfType<CPartForm>().Any( F => F.Part?.PartInfo.Name == (string)Names[ 0 ] && F.Part.ActiveRowView != null &&
 				Equals( F.Part.ActiveRowView[ (string)Names[ 1 ] ], Names[ 2 ] ) ), Arguments ) ), "No form of " + Value + ": " + string.Join( Environment.NewLine, Designer.Messages ) );
-		}
-
-		/// <summary>
-		/// Runs the part's command on the record of its open form as the form's command items run it (OpenItem), after
-		/// this call returns (it may show a window modally).
-		/// </summary>
-		private static void RunFormCommand( CRuntime Designer, string PartName, string CommandName )
-		{
-			Designer.Invoke( ( MainForm, Names ) =>
-			{
-				CPartForm Form = Application.OpenForms.OfType<CPartForm>().Last( F => F.Part?.PartInfo.Name == Names[ 0 ] );
-				Form.BeginInvoke( new Action( () => Form.OpenItem( Form.Part.PartInfo.Commands[ Names[ 1 ] ] ) ) );
-				return true;
-			}, new[] { PartName, CommandName } );
 		}
 
 		/// <summary>The value of the field of the record on the part's open form.</summary>
@@ -115,7 +99,7 @@ namespace Framework.Tests.ProjectWindows
 					Assert.True( Designer.WaitUntil( () => Designer.Invoke( ( MainForm, Name ) => Application.OpenForms.OfType<CPartForm>().Last( F => F.Part?.PartInfo.Name == Name ).Part.Tables[ "SqlCommandParameters" ].Table.Select( "ParameterName = 'City'" ).Length == 1, "SqlCommands" ) ), string.Join( Environment.NewLine, Designer.Messages ) );
 
 					OpenRecord( Designer, "UserReports", "ReportName", "MyCustomers" );
-					RunFormCommand( Designer, "UserReports", "CleanReportDesign" );
+					Assert.Null( Designer.ClickItem( "UserReports", false, "Clean report design" ) );
 					Assert.True( Designer.WaitUntil( () => ( FormValue( Designer, "UserReports", "Report" ) as byte[] )?.Length == 0 ), string.Join( Environment.NewLine, Designer.Messages ) );
 
 					Designer.Invoke( ( MainForm, File ) =>
@@ -129,13 +113,13 @@ namespace Framework.Tests.ProjectWindows
 					}, Path.Combine( Folder, "sales.pfx" ) );
 					OpenRecord( Designer, "Documents", "FileName", "Offer" );
 					int Count = Designer.Messages.Length;
-					RunFormCommand( Designer, "Documents", "SignPdf" );
+					Assert.Null( Designer.ClickItem( "Documents", false, "Sign PDF" ) );
 					Assert.True( Designer.WaitUntil( () => Designer.Messages.Length > Count ) );
 					Assert.StartsWith( "Document successfully signed", Designer.Messages[ Count ] );
 					Assert.Contains( "/ByteRange", System.Text.Encoding.ASCII.GetString( (byte[])FormValue( Designer, "Documents", "Document" ) ) );
 
 					OpenRecord( Designer, "DefaultValues", "ValueName", "Istanbul" );
-					RunFormCommand( Designer, "DefaultValues", "DefaultValues" );
+					Assert.Null( Designer.ClickItem( "DefaultValues", false, "Default values" ) );
 					Assert.True( Designer.WaitUntil( () => Designer.OpenForms.Contains( "CDefaultValuesForm" ) ), string.Join( Environment.NewLine, Designer.Messages ) );
 					Assert.Equal( "City|Istanbul", Designer.Invoke( MainForm =>
 					{
@@ -169,12 +153,7 @@ namespace Framework.Tests.ProjectWindows
 						return true;
 					} );
 					Assert.True( Designer.WaitUntil( () => Designer.Invoke( MainForm => CRecordListForm.Forms.OfType<CPartRecordListForm>().Any( F => F.RecordList.PartInfo.Name == "DataObjectUserFilters" && F.RecordList.ActiveCount > 0 ) ) ), string.Join( Environment.NewLine, Designer.Messages ) );
-					Designer.Invoke( MainForm =>
-					{
-						CPartRecordListForm Form = CRecordListForm.Forms.OfType<CPartRecordListForm>().First( F => F.RecordList.PartInfo.Name == "DataObjectUserFilters" );
-						Form.BeginInvoke( new Action( () => Form.OpenItem( Form.RecordList.PartInfo.Commands[ "ChooseDataObjectUserFilter" ] ) ) );
-						return true;
-					} );
+					Assert.Null( Designer.ClickItem( "DataObjectUserFilters", true, "Choose filter" ) );
 					Assert.True( Designer.WaitUntil( () => Designer.Invoke( MainForm => CRecordListForm.Forms.OfType<CPartRecordListForm>().Any( F => F.RecordList.PartInfo.Name == "Users" && F.RecordList.ActiveCount == 1 && Equals( F.RecordList.ActiveRowView[ "UserName" ], "anna" ) ) ) ), string.Join( Environment.NewLine, Designer.Messages ) );
 				}
 			}

@@ -159,8 +159,8 @@ namespace Framework.Tests.ProjectWindows
 				if( Form == null )
 					return "No " + ( Names[ 1 ] != "" ? "list" : "form" ) + " of " + Names[ 0 ];
 				DevExpress.XtraBars.BarManager Manager = ( Form as CPartForm )?.BarManager ?? ( (CRecordListForm)Form ).BarManager;
-				DevExpress.XtraBars.BarItem Item = Manager.Items.FirstOrDefault( I => I.Caption == Names[ 2 ] && I.Links.Count > 0 );
-				if( Item == null || !Item.Enabled || Item.Visibility != DevExpress.XtraBars.BarItemVisibility.Always )
+				DevExpress.XtraBars.BarItem Item = Manager.Items.FirstOrDefault( I => I.Caption == Names[ 2 ] && I.Links.Count > 0 && I.Enabled && I.Visibility == DevExpress.XtraBars.BarItemVisibility.Always );
+				if( Item == null )
 					return "No shown, enabled item " + Names[ 2 ] + " (" + string.Join( ", ", Manager.Items.Where( I => I.Links.Count > 0 ).Select( I => I.Caption ) ) + ")";
 				Form.BeginInvoke( new Action( () => Item.PerformClick() ) );
 				return null;

@@ -660,6 +660,12 @@ WHERE "ProjectID" = 1 AND "CommandName" = 'Send' AND "PartID" = (SELECT "PartID"
 -- fw26: the e-mail forward (CEMailForwardCommand) starts from a copy of the mail (the form's standard copy, CPartBase.Copy),
 -- which keeps only copyable part tables (CPartTableInfo.CopyableWithParentTable): the e-mail part's tables are copyable.
 UPDATE "PartTables" SET "Copyable" = 1 WHERE "ProjectID" = 1 AND "PartID" = (SELECT "PartID" FROM "Parts" WHERE "ProjectID" = 1 AND "PartName" = 'EMails');
+-- dcmd (issue 33, item 4): a part's commands are items of the toolbar of the part table they are bound to
+-- (CProjectHelper.CreatePartCommandsTree takes those of the list's or form's own table): the designer's commands that
+-- name no part table work on their part's main part table, so they are bound to it.
+UPDATE "PartCommands" SET ("PartTableID", "PartTableName") = (SELECT P."MainPartTableID", P."MainPartTableName" FROM "Parts" P
+  WHERE P."ProjectID" = "PartCommands"."ProjectID" AND P."PartID" = "PartCommands"."PartID")
+WHERE "ProjectID" = 1 AND "PartTableID" = 0;
 -- dl33: the designer's part lists (and the runtime's Users, User groups and Active users lists, the designer project's parts)
 -- are made from the part's form columns (CFormInfo reads the Form_* and Item_* columns, CPartRecordListForm removes the bars
 -- they switch off, CModifiableRecordListForm enables New, Open, Delete, ... by them); the model writes the parts without

@@ -673,3 +673,14 @@ UPDATE "Parts" SET "Form_DisplayType" = 2,
   1, "Item_Find" = 1, "Item_TextFind" = 1, "Item_Filter" = 1, "Item_TextFilter" = 1, "Item_Filters" = 1, "Item_Order" = 1, "Item_Group" = 1,
   "Item_Position" = 1
 WHERE "ProjectID" = 1;
+-- batch34: a list's batch change dialog (CPartRecordListForm.bbiBatchChange_ItemClick) is a record list of the part's main
+-- table, whose bars and items its table's form columns switch on (CRecordListForm shows the menu, toolbar and status bar by
+-- Form_Create*, the menus and buttons by Item_*); the dialog puts its Save and Save and close in the Edit menu and the
+-- toolbar. The model writes the example's tables without them, so the customers' dialog showed only its grid, with nothing
+-- to save or close it by. As the customers' part (fault 3): every create flag and item on.
+UPDATE "Tables" SET "Form_CreateMenu" = 1, "Form_CreateToolbar" = 1, "Form_CreateContextMenu" = 1, "Form_CreateStatusbar" = 1,
+  "Item_File" = 1, "Item_Edit" = 1, "Item_Appearance" = 1, "Item_Help" = 1, "Item_Toolbars" = 1, "Item_Refresh" = 1, "Item_Navigation" = 1,
+  "Item_RelationedRecords" = 1, "Item_RecordInfo" = 1, "Item_Close" = 1, "Item_Printing" = 1, "Item_Reporting" = 1, "Item_Export" = 1,
+  "Item_Find" = 1, "Item_TextFind" = 1, "Item_Filter" = 1, "Item_TextFilter" = 1, "Item_Filters" = 1, "Item_Order" = 1, "Item_Group" = 1,
+  "Item_Position" = 1
+WHERE "ProjectID" = 2 AND "TableName" = 'Customers';

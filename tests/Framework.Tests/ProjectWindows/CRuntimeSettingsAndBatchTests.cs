@@ -97,7 +97,7 @@ namespace Framework.Tests.ProjectWindows
 					} );
 					Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( ( MainForm, Number ) => CPartForm.Forms.Any( F => F.Part.PartInfo.Name == "Customers" && Equals( F.Part.Tables[ "Orders" ].ActiveRowView?[ "OrderID" ], Number ) && (string)F.Part.MainTable.ActiveRowView[ "CustomerName" ] == "Ada Stores" ), (int)Order ) ), string.Join( Environment.NewLine, Runtime.Messages ) );
 
-					// Batch change from the customers' list: a city changed in its dialog is saved on Save and close, the dialog
+					// Batch change from the customers' list: a city changed in its dialog is saved on its bar's Save and close, the dialog
 					// closes, and the program goes on (the list shows the city).
 					Runtime.Invoke( MainForm =>
 					{
@@ -112,7 +112,10 @@ namespace Framework.Tests.ProjectWindows
 						DataRow Row = Dialog.ColumnView.GetDataRow( 0 );
 						Row[ "City" ] = "Hull";
 						Row.EndEdit();
-						MainForm.BeginInvoke( new Action( Dialog.BarManager.Items[ CPartRecordListForm.BatchChangeSaveChangesAndCloseButtonName ].PerformClick ) );
+						// Its Save and close, clicked on the bar the dialog shows.
+						ToolStripItem SaveAndClose = CSetupDatabases.Descendants( Dialog ).OfType<ToolStrip>().Where( Bar => Bar.Visible ).SelectMany( Bar => Bar.Items.Cast<ToolStripItem>() )
+							.Single( Item => Item.Visible && Item.Text == Framework.Project.Windows.Properties.Resources.strSaveChangesAndClose );
+						MainForm.BeginInvoke( new Action( SaveAndClose.PerformClick ) );
 						return true;
 					} );
 					Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => !Application.OpenForms.OfType<CRecordListForm>().Any( F => F.Modal && F.Visible ) ) ) );

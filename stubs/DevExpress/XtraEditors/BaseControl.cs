@@ -114,43 +114,6 @@ namespace DevExpress.XtraEditors
 		public UserLookAndFeel LookAndFeel => UserLookAndFeel.Default;
 		public FormIconOptions IconOptions { get; } = new FormIconOptions();
 		public bool AllowFormSkin { get; set; } = true;
-
-		const int WM_CLOSE = 0x0010;
-		bool closing;
-
-		/// <summary>
-		/// WinForms hands OnClosing the FormClosingEventArgs of the close, with its reason (a window's WM_CLOSE: the user's
-		/// close); Mono hands it a plain CancelEventArgs, whose reason callers read as none. A WM_CLOSE raises OnClosing
-		/// here with the user's reason; the form stays open if it is cancelled, else Mono closes it.
-		/// </summary>
-		protected override void WndProc( ref Message m )
-		{
-			if( m.Msg != WM_CLOSE || closing || !Enabled )
-			{
-				base.WndProc( ref m );
-				return;
-			}
-			var e = new FormClosingEventArgs( CloseReason.UserClosing, false );
-			OnClosing( e );
-			if( e.Cancel )
-				return;
-			closing = true;
-			try
-			{
-				base.WndProc( ref m );
-			}
-			finally
-			{
-				closing = false;
-			}
-		}
-
-		/// <summary>Mono's own OnClosing of the close let through above is not raised again.</summary>
-		protected override void OnClosing( CancelEventArgs e )
-		{
-			if( !closing )
-				base.OnClosing( e );
-		}
 	}
 
 	/// <summary>Icon settings of forms; Default applies to all forms.</summary>

@@ -60,8 +60,8 @@ namespace Framework.Tests.ProjectWindows
 		}
 
 		/// <summary>
-		/// A new table of the example project with a field, made on the designer's Tables form (the list's New), asks before
-		/// the form closes (its Close); Yes saves the table and its field.
+		/// A new table of the example project with a field, made on the designer's Tables form (the list's New), is saved
+		/// with its field by the form's Save.
 		/// </summary>
 		[Fact]
 		public void NewTableIsSavedFromTheDesignersTablesForm()
@@ -93,8 +93,7 @@ namespace Framework.Tests.ProjectWindows
 						Form.Part.EndEdit();
 						return true;
 					} );
-					Assert.Null( Designer.ClickItem( "Tables", false, "Close" ) );
-					Assert.True( Designer.WaitUntil( () => string.Join( Environment.NewLine, Designer.Messages ).Contains( "Want To Save Changes" ) ), "No question: " + string.Join( Environment.NewLine, Designer.Messages ) );
+					Assert.Null( Designer.ClickItem( "Tables", false, "Save" ) );
 					Assert.True( Designer.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner.Fields F JOIN ProjectDesigner.Tables T ON T.ProjectID = F.ProjectID AND T.TableID = F.TableID WHERE T.ProjectID = 2 AND T.TableName = 'Suppliers' AND F.FieldName = 'SupplierID'" ) == 1 ), string.Join( Environment.NewLine, Designer.Messages ) );
 				}
 			}

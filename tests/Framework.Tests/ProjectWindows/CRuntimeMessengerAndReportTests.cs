@@ -130,10 +130,12 @@ namespace Framework.Tests.ProjectWindows
 				foreach( string[] Report in new[] { new[] { "CustomerCards", "PrintPreviewFormEx" }, new[] { "CustomerGrid", "CGridReportForm" }, new[] { "CustomerSnap", "CSnapViewerForm" },
 					new[] { "CustomerDashboard", "CDashboardViewerForm" }, new[] { "CustomerSheet", "PrintPreviewFormEx" } } )
 				{
+					// A window of the report's type may be open already (the example's log-in schedule opens the grid report "Customer list").
+					int Open = Runtime.OpenForms.Count( Form => Form == Report[ 1 ] );
 					Runtime.Invoke( PreviewReport, Report[ 0 ] );
 					Assert.True( WaitUntil( () => Runtime.Invoke( MainForm => AppDomain.CurrentDomain.GetData( "Preview" ) as string ) != null ), Report[ 0 ] );
 					Assert.Contains( Report[ 1 ], Runtime.Invoke( MainForm => AppDomain.CurrentDomain.GetData( "Preview" ) as string ).Split( ',' ) );
-					Assert.True( WaitUntil( () => !Runtime.OpenForms.Contains( Report[ 1 ] ) ), Report[ 0 ] );
+					Assert.True( WaitUntil( () => Runtime.OpenForms.Count( Form => Form == Report[ 1 ] ) <= Open ), Report[ 0 ] + ": " + string.Join( ", ", Runtime.OpenForms ) );
 				}
 				Assert.Empty( Runtime.Messages );
 			}

@@ -51,6 +51,10 @@ namespace Framework.Tests.ProjectWindows
 			return true;
 		}
 
+		/// <summary>What a click at the middle of each change password editor reaches, the editors from top to bottom and
+		/// whether the explanation lies within the form, as AnswerDialog last saw them.</summary>
+		static string[] ChangePasswordEditorsAt;
+
 		/// <summary>
 		/// In the program's domain: fills the next change password or connection dialog as a user types into it
 		/// (the values in the dialog's order) and presses OK; a question to restart is answered No.
@@ -63,6 +67,8 @@ namespace Framework.Tests.ProjectWindows
 				Form[] Forms = Application.OpenForms.Cast<Form>().Where( F => F.Visible ).ToArray();
 				foreach( CChangePasswordForm Form in Forms.OfType<CChangePasswordForm>() )
 				{
+					Control[] Editors = { Form.txtPassword, Form.txtNewPassword, Form.txtNewPasswordConfirmation };
+					ChangePasswordEditorsAt = Editors.Select( CRuntime.NameAt ).Concat( Editors.OrderBy( C => C.Top ).Select( C => C.Name ) ).Concat( new[] { Form.ClientRectangle.Contains( Form.pnlExplanation.Bounds ).ToString() } ).ToArray();
 					Form.txtPassword.Text = Values[ 0 ];
 					Form.txtNewPassword.Text = Form.txtNewPasswordConfirmation.Text = Values[ 1 ];
 					Form.btnOk.PerformClick();
@@ -199,6 +205,9 @@ namespace Framework.Tests.ProjectWindows
 					Runtime.Invoke( AnswerDialog, new[] { "admin", "admin-1" } );
 					Assert.StartsWith( CProjectInfoHelper.GetAuthenticationResultText( Framework.Project.Info.Security.CAuthenticationResult.MustChangePassword ), Runtime.LogIn( "admin", "admin", true ) );
 					Assert.True( Runtime.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT MustChangePasswordAtFirstLogon FROM ProjectDesigner_User.Users WHERE ProjectID = 2 AND UserName = 'admin'" ) == 0 && !Runtime.OpenForms.Contains( "CChangePasswordForm" ) ), string.Join( ", ", Runtime.OpenForms.Concat( Runtime.Messages ) ) );
+					// A click at each editor's place reaches that editor, the rows run password, new password, confirmation and the explanation is not cut off.
+					string[] Editors = { "txtPassword", "txtNewPassword", "txtNewPasswordConfirmation" };
+					Assert.Equal( Editors.Concat( Editors ).Concat( new[] { "True" } ), Runtime.Invoke( MainForm => ChangePasswordEditorsAt ) );
 					Assert.Null( Runtime.LogIn( "admin", "admin-1", true ) );
 					Runtime.Invoke( AnswerDialog, new[] { "admin-1", "admin-2" } );
 					Runtime.Invoke( MainForm => { MainForm.bbiChangePassword.PerformClick(); return true; } );

@@ -692,3 +692,10 @@ UPDATE "Tables" SET "Form_CreateMenu" = 1, "Form_CreateToolbar" = 1, "Form_Creat
   "Item_Find" = 1, "Item_TextFind" = 1, "Item_Filter" = 1, "Item_TextFilter" = 1, "Item_Filters" = 1, "Item_Order" = 1, "Item_Group" = 1,
   "Item_Position" = 1
 WHERE "ProjectID" = 2 AND "TableName" = 'Customers';
+-- pw35: the designer's password fields (a user's Password, its confirmation and generated password, the e-mail, FTP and local
+-- settings' passwords, ...) are long texts, so their editors were memo editors showing the stored hash or cipher text. As
+-- the code sets an editor up (CProjectWindowsHelper.CreateEditor: the field's editor type unless it takes its data type's
+-- default, then its editor properties, CProjectInfoHelper.SetProperties, a string giving a char property its first
+-- character): a one-line text editor whose PasswordChar masks the text, as the log-in form's password box does.
+UPDATE "Fields" SET "WindowsDefaultEditor" = 0, "WindowsEditorType" = 0, "WindowsEditorProperties" = '<ArrayOfCPropertyValue><CPropertyValue><Name>Properties.PasswordChar</Name><Value xmlns:q1="http://www.w3.org/2001/XMLSchema" p4:type="q1:string" xmlns:p4="http://www.w3.org/2001/XMLSchema-instance">●</Value></CPropertyValue></ArrayOfCPropertyValue>'
+WHERE "ProjectID" = 1 AND "DataType" = 13 AND ("FieldName" LIKE '%Password' OR "FieldName" LIKE '%PasswordConfirmation');

@@ -53,6 +53,12 @@ namespace Framework.Tests.ProjectWindows
 				} ) );
 				Assert.Null( Designer.LogIn( "admin", "admin" ) );
 				Assert.Equal( "CUserForm", OpenRecord( Designer, "Users", "UserName", "admin" ) );
+				// The user's password editor holds the stored hash but shows it masked, on one line.
+				Assert.Equal( "\u25CF 24", Designer.Invoke( MainForm =>
+				{
+					var Password = (DevExpress.XtraEditors.TextEdit)Application.OpenForms.OfType<CPartForm>().Single( F => F.Part?.PartInfo.Name == "Users" ).LayoutControl.Controls.Find( "cntrlPassword", true ).Single();
+					return ( Password.MaskBox.Multiline ? "multi-line" : Password.MaskBox.PasswordChar.ToString() ) + " " + Password.MaskBox.TextLength;
+				} ) );
 				Assert.Equal( "CUserGroupForm", OpenRecord( Designer, "UserGroups", "GroupName", "Sales staff" ) );
 				Assert.Equal( "CSettingsForm", OpenRecord( Designer, "Settings", "ProjectID", 2 ) );
 				Assert.Empty( Designer.Messages );

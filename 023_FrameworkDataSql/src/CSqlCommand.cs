@@ -144,7 +144,9 @@ namespace Framework.Data.Sql
     public static readonly string[] LikeOperators = { "%", "%", "%", "%", "%" };
 
     /// <summary>
-    /// Indexed by CDatabaseType, then by CSqlDataType: the column type each engine gets.
+    /// Indexed by CDatabaseType, then by CSqlDataType: the column type each engine gets. MySql keeps
+    /// milliseconds as SQL Server's datetime does: a saved row's update time is compared with the
+    /// database's within a fifth of a second (035 CServerPart.DatabaseTickDifference).
     /// </summary>
     public static readonly string[][] DataTypes =
     {
@@ -155,7 +157,7 @@ namespace Framework.Data.Sql
       // Oracle
       new[] { "NVARCHAR2", "NUMBER(3)", "NUMBER(5)", "NUMBER(10)", "NUMBER(19)", "BINARY_FLOAT", "BINARY_DOUBLE", "NUMBER", "NUMBER(19,4)", "DATE", "INTERVAL DAY TO SECOND", "TIMESTAMP", "NUMBER(1)", "NCLOB", "BLOB", "RAW", "RAW(16)", "NCLOB", "BLOB" },
       // MySql
-      new[] { "VARCHAR", "TINYINT UNSIGNED", "SMALLINT", "INT", "BIGINT", "FLOAT", "DOUBLE", "DECIMAL", "DECIMAL(19,4)", "DATE", "TIME", "DATETIME", "TINYINT(1)", "LONGTEXT", "LONGBLOB", "VARBINARY", "CHAR(36)", "LONGTEXT", "LONGBLOB" },
+      new[] { "VARCHAR", "TINYINT UNSIGNED", "SMALLINT", "INT", "BIGINT", "FLOAT", "DOUBLE", "DECIMAL", "DECIMAL(19,4)", "DATE", "TIME", "DATETIME(3)", "TINYINT(1)", "LONGTEXT", "LONGBLOB", "VARBINARY", "CHAR(36)", "LONGTEXT", "LONGBLOB" },
       // SQLite
       new[] { "NVARCHAR", "TINYINT", "SMALLINT", "INT", "BIGINT", "SINGLE", "DOUBLE", "DECIMAL", "MONEY", "DATE", "TIME", "DATETIME", "BIT", "NTEXT", "IMAGE", "VARBINARY", "UNIQUEIDENTIFIER", "XML", "BLOB" }
     };

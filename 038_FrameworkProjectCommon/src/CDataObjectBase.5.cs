@@ -67,8 +67,10 @@ CUtils.SynchronizeMethod(new MethodInvoker(BindingSource.SuspendBinding));
 }
 public void ResumeBinding()
 {
+// Mono's ResumeBinding only clears the suspension; the current item is reset so the bound editors
+// show the values merged while suspended (a saved record's key), as the resume does on .NET.
 if (BindingSource.IsBindingSuspended)
-CUtils.SynchronizeMethod(new MethodInvoker(BindingSource.ResumeBinding));
+CUtils.SynchronizeMethod(new MethodInvoker(() => { BindingSource.ResumeBinding(); BindingSource.ResetCurrentItem(); }));
 }
 public void SuspendAll()
 {

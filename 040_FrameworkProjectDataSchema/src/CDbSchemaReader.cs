@@ -190,12 +190,14 @@ namespace Framework.Project.Data.Schema
                     foreach (DataRowView r in table.DefaultView)
                     {
                         string dataTypeString = (string)r["DATA_TYPE"];
-                        // The server names tinyint and char bare; the MySql type list holds them as the
-                        // columns are declared: TINYINT UNSIGNED (byte), TINYINT(1) (bool), CHAR(36) (guid).
+                        // The server names tinyint, char and datetime bare; the MySql type list holds them as the
+                        // columns are declared: TINYINT UNSIGNED (byte), TINYINT(1) (bool), CHAR(36) (guid), DATETIME(3).
                         if (CUtils.InvariantCompare(dataTypeString, "tinyint"))
                             dataTypeString = CUtils.InvariantCompare((string)r["COLUMN_TYPE"], "tinyint(1)") ? "TINYINT(1)" : "TINYINT UNSIGNED";
                         else if (CUtils.InvariantCompare(dataTypeString, "char"))
                             dataTypeString = "CHAR(36)";
+                        else if (CUtils.InvariantCompare(dataTypeString, "datetime"))
+                            dataTypeString = "DATETIME(3)";
                         int characterMaximumLength = (int)CUtils.GetNotNullLongValue(r["CHARACTER_MAXIMUM_LENGTH"]);
                         int numericPrecision = CUtils.GetNotNullIntValue(r["NUMERIC_PRECISION"]);
                         int numericScale = CUtils.GetNotNullIntValue(r["NUMERIC_SCALE"]);

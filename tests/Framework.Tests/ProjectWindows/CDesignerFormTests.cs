@@ -95,6 +95,17 @@ namespace Framework.Tests.ProjectWindows
 					} );
 					Assert.Null( Designer.ClickItem( "Tables", false, "Save" ) );
 					Assert.True( Designer.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner.Fields F JOIN ProjectDesigner.Tables T ON T.ProjectID = F.ProjectID AND T.TableID = F.TableID WHERE T.ProjectID = 2 AND T.TableName = 'Suppliers' AND F.FieldName = 'SupplierID'" ) == 1 ), string.Join( Environment.NewLine, Designer.Messages ) );
+					// Changed again and saved again, the record is taken (it was refused as modified by another user).
+					Assert.True( Designer.WaitUntil( () => Designer.Invoke( MainForm => Application.OpenForms.OfType<CPartForm>().Last( F => F.Part?.PartInfo.Name == "Tables" ) is CPartForm Form && !Form.Part.Modified && !Form.ProgressViewer.Showing ) ) );
+					Designer.Invoke( MainForm =>
+					{
+						CPartForm Form = Application.OpenForms.OfType<CPartForm>().Last( F => F.Part?.PartInfo.Name == "Tables" );
+						Form.Part.Tables[ 0 ].ActiveRowView[ "Caption" ] = "Our suppliers";
+						Form.Part.EndEdit();
+						return true;
+					} );
+					Assert.Null( Designer.ClickItem( "Tables", false, "Save" ) );
+					Assert.True( Designer.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner.Tables WHERE ProjectID = 2 AND TableName = 'Suppliers' AND Caption = 'Our suppliers'" ) == 1 ), string.Join( Environment.NewLine, Designer.Messages ) );
 				}
 			}
 			finally

@@ -32,6 +32,8 @@
 		{
 			using( var Runtime = new CRuntime() )
 			{
+				// The database's next number is not the one a new record starts with.
+				CSetupDatabases.QueryCount( "ALTER TABLE Sales.Customers AUTO_INCREMENT = 7" );
 				Assert.Null( Runtime.LogIn( "admin", "admin" ) );
 				Runtime.OpenMenuItem( "Customers" );
 				Runtime.Invoke( MainForm => { CRecordListForm.Forms.OfType<CModifiableRecordListForm>().Single().bbiNew.PerformClick(); return true; } );
@@ -52,6 +54,22 @@
 				Assert.Equal( new object[] { "Saved Ltd", "Izmir" }, Runtime.Invoke( MainForm => new[] { "cntrlCustomerName", "cntrlCity" }.Select( Name => CPartForm.Forms.Single().LayoutControl.Controls.Find( Name, true ).Single().Text ).ToArray() ) );
 				Runtime.Invoke( MainForm => { CPartForm.Forms.Single().bbiSave.PerformClick(); return true; } );
 				Assert.True( Runtime.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM Sales.Customers WHERE CustomerName = 'Saved Ltd' AND City = 'Izmir'" ) == 1 && Runtime.Invoke( MainForm => !CPartForm.Forms.Single().ProgressViewer.Showing ) ), string.Join( "; ", Runtime.Messages ) );
+				// The form shows the number the database gave (not the new record's 1), and a second change is saved on that row.
+				string Number = CSetupDatabases.QueryCount( "SELECT CustomerID FROM Sales.Customers WHERE CustomerName = 'Saved Ltd'" ).ToString();
+				Assert.NotEqual( "1", Number );
+				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Single().LayoutControl.Controls.Find( "cntrlCustomerID", true ).Single().Text ) == Number ), Runtime.Invoke( MainForm => CPartForm.Forms.Single().LayoutControl.Controls.Find( "cntrlCustomerID", true ).Single().Text ) );
+				Runtime.Invoke( MainForm =>
+				{
+					// The city clicked at its end.
+					var City = (TextEdit)CPartForm.Forms.Single().LayoutControl.Controls.Find( "cntrlCity", true ).Single();
+					City.Focus();
+					City.SelectionStart = City.Text.Length;
+					return true;
+				} );
+				Runtime.Type( " West" );
+				Runtime.Invoke( MainForm => { CPartForm.Forms.Single().bbiSave.PerformClick(); return true; } );
+				Assert.True( Runtime.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM Sales.Customers WHERE City = 'Izmir West'" ) == 1 && Runtime.Invoke( MainForm => !CPartForm.Forms.Single().ProgressViewer.Showing ) ), string.Join( "; ", Runtime.Messages ) );
+				Assert.Equal( 1L, CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM Sales.Customers" ) );
 				// Saved, the form no longer shows the record as modified.
 				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => !CPartForm.Forms.Single().Text.StartsWith( "*" ) && !CPartForm.Forms.Single().bsiModified.Visibility.Equals( DevExpress.XtraBars.BarItemVisibility.Always ) ) ), Runtime.Invoke( MainForm => CPartForm.Forms.Single().Text ) );
 
@@ -70,7 +88,7 @@
 					return true;
 				} );
 				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Count == 1 && CPartForm.Forms.Single().Part.MainTable.Table.DefaultView.Count == 1 ) ) );
-				Assert.Equal( new object[] { "Saved Ltd", "Izmir" }, Runtime.Invoke( MainForm =>
+				Assert.Equal( new object[] { "Saved Ltd", "Izmir West" }, Runtime.Invoke( MainForm =>
 				{
 					DataRowView Row = CPartForm.Forms.Single().Part.MainTable.Table.DefaultView[ 0 ];
 					return new[] { Row[ "CustomerName" ], Row[ "City" ] };

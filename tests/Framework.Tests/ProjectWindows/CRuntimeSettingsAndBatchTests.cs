@@ -53,18 +53,24 @@ namespace Framework.Tests.ProjectWindows
 					Runtime.Invoke( MainForm => { MainForm.bbiLocalSettings.PerformClick(); return true; } );
 					Assert.True( PartFormLoaded( Runtime, "LocalSettings" ), string.Join( Environment.NewLine, Runtime.Messages ) );
 					bool Tips = Runtime.Invoke( MainForm => CLocalSettings.Default.ShowTips );
-					FileName = Runtime.Invoke( ( MainForm, Value ) =>
+					bool QuickHelp = Runtime.Invoke( MainForm => CLocalSettings.Default.ShowQuickHelp );
+					// Then "show quick help" changed and saved again: the second save of the record is taken too.
+					foreach( var Change in new[] { Tuple.Create( "cntrlShowTips", !Tips ), Tuple.Create( "cntrlShowQuickHelp", !QuickHelp ) } )
 					{
-						CPartForm Form = CPartForm.Forms[ 0 ];
-						var Editor = (DevExpress.XtraEditors.BaseEdit)Form.LayoutControl.Controls.Find( "cntrlShowTips", true ).Single();
-						Editor.Focus();
-						Editor.EditValue = Value;
-						Editor.DoValidate();
-						Form.bbiSave.PerformClick();
-						return CLocalSettings.Default.GetDefaultFileName();
-					}, !Tips );
-					Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => !CPartForm.Forms[ 0 ].Part.Modified && !CPartForm.Forms[ 0 ].ProgressViewer.Showing ) ), string.Join( Environment.NewLine, Runtime.Messages ) );
+						FileName = Runtime.Invoke( ( MainForm, Value ) =>
+						{
+							CPartForm Form = CPartForm.Forms[ 0 ];
+							var Editor = (DevExpress.XtraEditors.BaseEdit)Form.LayoutControl.Controls.Find( Value.Item1, true ).Single();
+							Editor.Focus();
+							Editor.EditValue = Value.Item2;
+							Editor.DoValidate();
+							Form.bbiSave.PerformClick();
+							return CLocalSettings.Default.GetDefaultFileName();
+						}, Change );
+						Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => !CPartForm.Forms[ 0 ].Part.Modified && !CPartForm.Forms[ 0 ].ProgressViewer.Showing ) ), string.Join( Environment.NewLine, Runtime.Messages ) );
+					}
 					Assert.Equal( !Tips, Runtime.Invoke( MainForm => CLocalSettings.Default.ShowTips ) );
+					Assert.Equal( !QuickHelp, Runtime.Invoke( MainForm => CLocalSettings.Default.ShowQuickHelp ) );
 					Assert.Empty( Runtime.Messages );
 					Runtime.Invoke( MainForm => { CPartForm.Forms[ 0 ].Close(); return true; } );
 					Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Count == 0 ) ) );

@@ -75,7 +75,7 @@
 
 				// Edit > New gives an empty new record.
 				Runtime.Invoke( MainForm => { CPartForm.Forms.Single().bbiNew.PerformClick(); return true; } );
-				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Single().LayoutControl.Controls.Find( "cntrlCustomerName", true ).Single().Text == string.Empty && !CPartForm.Forms.Single().ProgressViewer.Showing ) ) );
+				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Single().LayoutControl.Controls.Find( "cntrlCustomerName", true ).Single().Text == string.Empty && !CPartForm.Forms.Single().ProgressViewer.Showing ) ), string.Join( "; ", Runtime.Messages ) + Runtime.Invoke( MainForm => CPartForm.Forms.Single().Text + " " + CPartForm.Forms.Single().Part.State + " " + CPartForm.Forms.Single().LayoutControl.Controls.Find( "cntrlCustomerName", true ).Single().Text + " " + CPartForm.Forms.Single().Part.MainTable.Table.Rows.Count ) );
 
 				// Closed and opened again from the list, the record comes back from the database.
 				Runtime.Invoke( MainForm => { CPartForm.Forms.Single().Close(); return true; } );

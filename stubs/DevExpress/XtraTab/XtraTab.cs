@@ -38,6 +38,9 @@ namespace DevExpress.XtraTab
 
 		public XtraTabPage() { Dock = DockStyle.Fill; }
 
+		/// <summary>The tab control places its pages: a page fills its tab, whatever anchors a designer gave it (an anchor would undock it).</summary>
+		public override AnchorStyles Anchor { get { return base.Anchor; } set { } }
+
 		public XtraTabControl TabControl { get; internal set; }
 
 		public bool PageVisible

@@ -269,7 +269,8 @@ namespace DevExpress.XtraBars.Docking
 			foreach( Control child in Controls ) if( child is DockPanel panel ) panel.SetManager( manager );
 		}
 
-		public new void Show() { Visibility = DockVisibility.Visible; }
+		/// <summary>Shows the panel; an auto-hidden one (or a page of one) slides out beside its tabs.</summary>
+		public new void Show() { Visibility = DockVisibility.Visible; RootPanel.ParentAutoHideContainer?.Slide( this ); }
 
 		public new void Hide() { Visibility = DockVisibility.Hidden; }
 
@@ -356,7 +357,7 @@ namespace DevExpress.XtraBars.Docking
 		}
 
 		/// <summary>Shows the panel with this page active beside the tabs, or (null) hides it.</summary>
-		void Slide( DockPanel page )
+		internal void Slide( DockPanel page )
 		{
 			if( page != null && Panel.Tabbed ) Panel.ActiveChild = page;
 			Panel.Visible = page != null;

@@ -192,14 +192,24 @@ namespace Framework.Tests.ProjectWindows
 		/// </summary>
 		public static bool ClickAtItsPlace( Control Button )
 		{
-			Control Hit = Button.FindForm();
-			System.Drawing.Point At = Button.PointToScreen( new System.Drawing.Point( Button.Width / 2, Button.Height / 2 ) );
-			for( Control Child; ( Child = Hit.GetChildAtPoint( Hit.PointToClient( At ), GetChildAtPointSkip.Invisible ) ) != null; )
-				Hit = Child;
+			Control Hit = HitAt( Button, new System.Drawing.Point( Button.Width / 2, Button.Height / 2 ) );
 			if( Hit != Button && !Button.Contains( Hit ) )
 				return false;
 			( (IButtonControl)Button ).PerformClick();
 			return true;
+		}
+
+		/// <summary>
+		/// The control a click at this place of the target (in its client coordinates) reaches in its form: the innermost
+		/// shown control there.
+		/// </summary>
+		public static Control HitAt( Control Target, System.Drawing.Point Place )
+		{
+			Control Hit = Target.FindForm();
+			System.Drawing.Point At = Target.PointToScreen( Place );
+			for( Control Child; ( Child = Hit.GetChildAtPoint( Hit.PointToClient( At ), GetChildAtPointSkip.Invisible ) ) != null; )
+				Hit = Child;
+			return Hit;
 		}
 
 		/// <summary>

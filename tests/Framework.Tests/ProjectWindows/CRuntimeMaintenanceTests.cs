@@ -188,24 +188,25 @@ namespace Framework.Tests.ProjectWindows
 				// Delete cache files asks, deletes and says so.
 				Runtime.Invoke( MainForm => { MainForm.bbiDeleteCacheFiles.PerformClick(); return true; } );
 				Assert.Contains( "Cache Files Successfully Deleted", Runtime.Messages );
-				// Help shows the help panel; its contents' entry, double-clicked where it shows, opens in the help viewer.
-				Assert.Equal( "Help - Sales", Runtime.Invoke( MainForm =>
+				// Help shows the help panel; its contents' entry, double-clicked where it shows, opens in the help viewer, whose
+				// text shows below its bars.
+				Assert.Equal( "Help - Sales: Sales keeps customers", Runtime.Invoke( MainForm =>
 				{
 					MainForm.bbiHelp.PerformClick();
 					var Contents = Descendants( MainForm.pnlHelp ).OfType<DevExpress.XtraTreeList.TreeList>().First();
 					TreeView View = Contents.Controls.OfType<TreeView>().Single();
 					System.Drawing.Rectangle Node = View.Nodes.Cast<TreeNode>().Single( N => N.Text == "Sales" ).Bounds;
 					var Point = new System.Drawing.Point( Node.X + 5, Node.Y + Node.Height / 2 );
-					// The window system hands a click there to the innermost shown control.
-					Control Hit = MainForm;
-					for( Control Child; ( Child = Hit.GetChildAtPoint( Hit.PointToClient( View.PointToScreen( Point ) ), GetChildAtPointSkip.Invisible ) ) != null; )
-						Hit = Child;
+					Control Hit = CRuntime.HitAt( View, Point );
 					if( Hit != View )
 						return "The click reaches " + Hit.GetType().Name + " " + Hit.Name + ", not the contents";
 					System.Reflection.MethodInfo WndProc = typeof( Control ).GetMethod( "WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic );
 					foreach( int Msg in new[] { 0x201, 0x202, 0x203, 0x202 } )
 						WndProc.Invoke( View, new object[] { Message.Create( View.Handle, Msg, (IntPtr)( Msg == 0x202 ? 0 : 1 ), (IntPtr)( ( Point.Y << 16 ) | Point.X ) ) } );
-					return Application.OpenForms.OfType<CHelpViewerForm>().Single().Text;
+					CHelpViewerForm Viewer = Application.OpenForms.OfType<CHelpViewerForm>().Single();
+					RichTextBox Text = Descendants( Viewer ).OfType<RichTextBox>().Single();
+					Hit = CRuntime.HitAt( Text, Text.GetPositionFromCharIndex( 0 ) + new System.Drawing.Size( 2, 5 ) );
+					return Hit != Text ? "The help text lies under " + Hit.GetType().Name : Viewer.Text + ": " + Text.Text.Substring( 0, 21 );
 				} ) );
 				// Tools, Correct sequence IDs.
 				Runtime.OpenMenuItem( "CorrectSequenceIDs" );

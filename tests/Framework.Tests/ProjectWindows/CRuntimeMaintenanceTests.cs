@@ -205,8 +205,10 @@ namespace Framework.Tests.ProjectWindows
 						WndProc.Invoke( View, new object[] { Message.Create( View.Handle, Msg, (IntPtr)( Msg == 0x202 ? 0 : 1 ), (IntPtr)( ( Point.Y << 16 ) | Point.X ) ) } );
 					CHelpViewerForm Viewer = Application.OpenForms.OfType<CHelpViewerForm>().Single();
 					RichTextBox Text = Descendants( Viewer ).OfType<RichTextBox>().Single();
-					Hit = CRuntime.HitAt( Text, Text.GetPositionFromCharIndex( 0 ) + new System.Drawing.Size( 2, 5 ) );
-					return Hit != Text ? "The help text lies under " + Hit.GetType().Name : Viewer.Text + ": " + Text.Text.Substring( 0, 21 );
+					// Which of overlapping windows shows is the window system's choice: no other may lie over the first line.
+					System.Drawing.Point First = Viewer.PointToClient( Text.PointToScreen( Text.GetPositionFromCharIndex( 0 ) + new System.Drawing.Size( 2, 5 ) ) );
+					Control[] At = Viewer.Controls.Cast<Control>().Where( C => C.Visible && C.Bounds.Contains( First ) ).ToArray();
+					return At.Length != 1 ? "The help text lies under " + string.Join( "+", At.Select( C => C.GetType().Name ) ) : Viewer.Text + ": " + Text.Text.Substring( 0, 21 );
 				} ) );
 				// Tools, Correct sequence IDs.
 				Runtime.OpenMenuItem( "CorrectSequenceIDs" );

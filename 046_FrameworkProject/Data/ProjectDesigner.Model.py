@@ -33,8 +33,10 @@ RIGHTS_TABLES = ['TableRights', 'ViewRights', 'ManagedViewRights', 'UnManagedVie
 EXTRA_PART_TABLES = {'UserGroups': ['DataObjectRights'] + RIGHTS_TABLES}
 # The groups the user-data transfer picks the user database's tables by (CTableInfo.CanTransferData).
 USER_GROUPS = ['Users', 'UserGroups', 'UserGroupUsers', 'Companies', 'CompanyRights', 'Settings', 'Schedules']
-# The user database's other tables that belong to a group: a company's periods, the mail and FTP settings, the schedules.
-USER_GROUP_TABLES = {'Periods': 'Companies', 'EMailSettings': 'Settings', 'FtpSettings': 'Settings', 'ScheduledObjects': 'Schedules'}
+# The user database's other tables that belong to a group: a company's periods, the mail and FTP settings, the schedules
+# and the queued FTP processes (work waiting to be run, as the scheduled objects are).
+USER_GROUP_TABLES = {'Periods': 'Companies', 'EMailSettings': 'Settings', 'FtpSettings': 'Settings', 'ScheduledObjects': 'Schedules',
+                     'FtpProcesses': 'Schedules'}
 
 
 def constants(path):
@@ -127,6 +129,9 @@ class Table:
         own = lambda f: re.search(re.escape(f[:-2]) + r'(s|es)$', name) or f.endswith('yID') and name.endswith(f[:-3] + 'ies')
         key, after_seq = [], None
         for f in names:
+            if f == 'ID' and key and after_seq is None:
+                key.append(f)  # an ID after the leading ID fields is the object's own ID (FtpProcesses: ProjectID, ID)
+                break
             if f.startswith('Row') or f == 'ID':
                 continue
             if f == 'SeqID':

@@ -191,6 +191,14 @@ INSERT INTO "DataObjectReports" ("ProjectID", "ObjectType", "ObjectID", "ObjectN
 INSERT INTO "ScheduledObjects" ("ProjectID", "SeqID", "ScheduleID", "ObjectType", "ObjectProjectID", "ObjectProjectName", "ObjectID", "ObjectName", "Parameters",
   "ScheduleType", "StartDate", "EndType") VALUES
 (2, 1, 1, 8, 2, 'Sales', 1, 'CustomerList', '', 3, '2000-01-01 00:00:00', 0);
+-- Queued FTP processes (user data, group Schedules), as CProjectHelper.AddToFtpProcesses queues them (Status 0 new, with
+-- the local file's recorded size): a download (ProcessType 0) of the FTP host's Download.txt over the local
+-- /tmp/framework-ftp-local/Download.txt (9 bytes before and after), then an upload (1) of /tmp/framework-ftp-local/Upload.txt
+-- (8 bytes) into the host's directory Sales. Tools, FTP processes works them off, oldest first, through the example's FTP
+-- settings (the FTP host on this machine).
+INSERT INTO "FtpProcesses" ("ProjectID", "ID", "ProcessType", "FileName", "FileSize", "TargetDirectory", "Status") VALUES
+(2, 1, 0, '/tmp/framework-ftp-local/Download.txt', 9, '', 0),
+(2, 2, 1, '/tmp/framework-ftp-local/Upload.txt', 8, 'Sales', 0);
 -- The start page help text (ObjectType 1 start-up, ContentType 0 HTML), shown at start when the local settings ask for it.
 INSERT INTO "Helps" ("ProjectID", "SeqID", "HelpID", "UID", "Caption", "ObjectType", "ContentType", "Visible", "Html", "PlainText") VALUES
 (2, 1, 1, X'8d2f6a1c0b3e4f5a9c7d2e1f0a4b6c91', 'Welcome to Sales', 1, 0, 1, X'3c68746d6c3e3c626f64793e3c68313e53616c65733c2f68313e3c703e437573746f6d65727320616e64207468656972206f72646572733a206f70656e2053616c65732c20437573746f6d6572732066726f6d20746865206d656e752e3c2f703e3c2f626f64793e3c2f68746d6c3e', 'Sales. Customers and their orders: open Sales, Customers from the menu.');
@@ -629,9 +637,9 @@ INSERT INTO "AccessTreeItems" ("ProjectID", "TreeID", "SeqID", "UID", "ItemID", 
   "ObjectType", "ObjectProjectID", "ObjectProjectName", "ObjectID", "ObjectName", "PartOpenType")
 VALUES (1, 1, 198, CAST(printf('%016d', 198) AS BLOB), 198, 'RelationedRecords', 'Relationed records', 2, 'ProjectDesigner_User', 6, 1, 'ProjectDesigner', 98, 'RelationedRecords', 0);
 -- f25: the designer's FtpProcesses table is a queue (CProjectHelper.AddToFtpProcesses adds a row for each file to send, fetch
--- or delete and marks earlier rows of that file cancelled; DoFtpProcesses works them off by RowID): the model's natural key
--- made ProjectID unique, so a project's second row was refused; that index is a plain one.
-UPDATE "Indexes" SET "IndexType" = 0 WHERE "ProjectID" = 1 AND "IndexName" = 'UI_FtpProcesses';
+-- or delete and marks earlier rows of that file cancelled; DoFtpProcesses works them off by RowID): its rows are told apart
+-- by their own ID, numbered per project (the model's natural key ProjectID, ID), so a project queues any number of rows and
+-- the user-data transfer finds each row by that key.
 -- c25: the active users keep a row per session (the log-in adds one for its session ID; a session that ended without
 -- log-out keeps its row until it times out): the model's natural key made (ProjectID, UserID) unique, so the next
 -- log-in of that user was refused; that index is a plain one.

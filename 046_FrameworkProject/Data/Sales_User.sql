@@ -4,10 +4,12 @@
 -- (ProjectDesigner_User): its settings, mail and FTP settings (the hosts of the README's "Mail and FTP hosts"), the
 -- user group "Sales staff" with the system users admin / admin and anna / anna (passwords hashed with the project
 -- ID: Base64(MD5("2:<user>:<password>"))), the companies North and South with their periods, the customer list's
--- log-in schedule, with the Projects row and the transfer table (_ProjectTransfer_: database ProjectDesigner_User,
--- table types 2047, all), from which the import takes the kinds it brings. The export makes every table of the user
--- database; this file keeps those that hold rows (the import passes over the tables a file lacks). The import makes
--- the project's rows of those tables what the file holds. Remade with
+-- log-in schedule and its queued FTP processes (a download of the FTP host's Download.txt over
+-- /tmp/framework-ftp-local/Download.txt, then an upload of /tmp/framework-ftp-local/Upload.txt into the host's directory
+-- Sales; the model puts FtpProcesses in the group Schedules), with the Projects row and the transfer table
+-- (_ProjectTransfer_: database ProjectDesigner_User, table types 2047, all), from which the import takes the kinds it
+-- brings. The export makes every table of the user database; this file keeps those that hold rows (the import passes
+-- over the tables a file lacks). The import makes the project's rows of those tables what the file holds. Remade with
 --   cd 046_FrameworkProject/Data && rm -f Sales_User.db && sqlite3 Sales_User.db < Sales_User.sql
 PRAGMA foreign_keys=OFF;
 BEGIN TRANSACTION;
@@ -16,6 +18,9 @@ INSERT INTO Companies VALUES(1,'2026-12-14 11:19:31',0,'2026-12-14 11:19:31',0,2
 INSERT INTO Companies VALUES(2,'2026-12-14 11:19:31',0,'2026-12-14 11:19:31',0,2,'Sales',2,2,'South','South Trading','','','','','','','','','','','','','','','','','',NULL,0,NULL,0,'',0,0);
 CREATE TABLE [EMailSettings] ([RowID] INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL, [RowCreateTime] DATETIME DEFAULT CURRENT_TIMESTAMP NOT NULL, [RowCreateUserID] INT DEFAULT 0 NOT NULL, [RowUpdateTime] DATETIME DEFAULT CURRENT_TIMESTAMP NOT NULL, [RowUpdateUserID] INT DEFAULT 0 NOT NULL, [ProjectID] INT DEFAULT 0 NOT NULL, [Enabled] BIT DEFAULT 0 NOT NULL, [ServerAddress] NTEXT DEFAULT '' NOT NULL, [Port] INT DEFAULT 0 NOT NULL, [EnableSsl] BIT DEFAULT 0 NOT NULL, [UserName] NVARCHAR(100) DEFAULT '' NOT NULL, [Password] NTEXT DEFAULT '' NOT NULL, [From] NTEXT DEFAULT '' NOT NULL, [DisplayName] NVARCHAR(100) DEFAULT '' NOT NULL, [DefaultSubject] NTEXT DEFAULT '' NOT NULL, [DefaultBody] NTEXT DEFAULT '' NOT NULL);
 INSERT INTO EMailSettings VALUES(1,'2026-12-14 11:19:31',0,'2026-12-14 11:19:31',0,2,1,'127.0.0.1',8025,0,'framework','framework','sales@localhost','Sales','Sales','');
+CREATE TABLE [FtpProcesses] ([RowID] INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL, [RowCreateUserID] INT DEFAULT 0 NOT NULL, [RowUpdateTime] DATETIME DEFAULT CURRENT_TIMESTAMP NOT NULL, [RowUpdateUserID] INT DEFAULT 0 NOT NULL, [ProjectID] INT DEFAULT 0 NOT NULL, [ID] INT DEFAULT 0 NOT NULL, [RowCreateTime] DATETIME DEFAULT CURRENT_TIMESTAMP NOT NULL, [ProcessType] TINYINT DEFAULT 0 NOT NULL, [FileName] NVARCHAR(100) DEFAULT '' NOT NULL, [FileSize] BIGINT DEFAULT 0 NOT NULL, [FileHash] IMAGE NULL, [TargetDirectory] NTEXT DEFAULT '' NOT NULL, [Status] TINYINT DEFAULT 0 NOT NULL, [Message] NTEXT DEFAULT '' NOT NULL);
+INSERT INTO FtpProcesses VALUES(1,0,'2026-12-14 11:19:31',0,2,1,'2026-12-14 11:19:31',0,'/tmp/framework-ftp-local/Download.txt',9,NULL,'',0,'');
+INSERT INTO FtpProcesses VALUES(2,0,'2026-12-14 11:19:31',0,2,2,'2026-12-14 11:19:31',1,'/tmp/framework-ftp-local/Upload.txt',8,NULL,'Sales',0,'');
 CREATE TABLE [FtpSettings] ([RowID] INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL, [RowCreateTime] DATETIME DEFAULT CURRENT_TIMESTAMP NOT NULL, [RowCreateUserID] INT DEFAULT 0 NOT NULL, [RowUpdateTime] DATETIME DEFAULT CURRENT_TIMESTAMP NOT NULL, [RowUpdateUserID] INT DEFAULT 0 NOT NULL, [ProjectID] INT DEFAULT 0 NOT NULL, [Enabled] BIT DEFAULT 0 NOT NULL, [ServerAddress] NTEXT DEFAULT '' NOT NULL, [Port] INT DEFAULT 0 NOT NULL, [EnableSsl] BIT DEFAULT 0 NOT NULL, [UserName] NVARCHAR(100) DEFAULT '' NOT NULL, [Password] NTEXT DEFAULT '' NOT NULL, [Directory] NTEXT DEFAULT '' NOT NULL);
 INSERT INTO FtpSettings VALUES(1,'2026-12-14 11:19:31',0,'2026-12-14 11:19:31',0,2,1,'127.0.0.1',2121,0,'framework','framework','');
 CREATE TABLE [Periods] ([RowID] INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL, [RowCreateTime] DATETIME DEFAULT CURRENT_TIMESTAMP NOT NULL, [RowCreateUserID] INT DEFAULT 0 NOT NULL, [RowUpdateTime] DATETIME DEFAULT CURRENT_TIMESTAMP NOT NULL, [RowUpdateUserID] INT DEFAULT 0 NOT NULL, [ProjectID] INT DEFAULT 0 NOT NULL, [CompanyID] INT DEFAULT 0 NOT NULL, [CompanyName] NVARCHAR(100) DEFAULT '' NOT NULL, [SeqID] INT DEFAULT 0 NOT NULL, [PeriodID] INT DEFAULT 0 NOT NULL, [PeriodName] NVARCHAR(100) DEFAULT '' NOT NULL, [StartDate] DATETIME DEFAULT CURRENT_TIMESTAMP NOT NULL, [EndDate] DATETIME DEFAULT CURRENT_TIMESTAMP NOT NULL, [Explanation] NTEXT DEFAULT '' NOT NULL, [DefaultDatabase] BIT DEFAULT 0 NOT NULL, [Status] TINYINT DEFAULT 0 NOT NULL);

@@ -45,8 +45,11 @@ FTPServer(('127.0.0.1', int(sys.argv[1])), Handler).serve_forever()
 		[Fact]
 		public void FtpProcessesUploadAFileAndDownloadAnotherThroughTheLocalFtpServer()
 		{
+			// The example's queued rows (Sales_User.db, brought by the fixture's Import User Data): a download over the local
+			// Download.txt, then an upload of the local Upload.txt into the server's directory Sales, both of the recorded sizes.
+			Assert.Equal( 2L, CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner_User.FtpProcesses WHERE ProjectID = 2 AND Status = 0" ) );
 			string Remote = Path.Combine( Path.GetTempPath(), "framework_ftp_" + Guid.NewGuid().ToString( "N" ).Substring( 0, 12 ) );
-			string Local = Remote + "_local";
+			string Local = "/tmp/framework-ftp-local";
 			Directory.CreateDirectory( Remote );
 			Directory.CreateDirectory( Local );
 			File.WriteAllText( Path.Combine( Local, "Upload.txt" ), "Uploaded" );
@@ -61,12 +64,8 @@ FTPServer(('127.0.0.1', int(sys.argv[1])), Handler).serve_forever()
 			Process Server = Process.Start( new ProcessStartInfo( "/usr/bin/python3", Remote + ".py " + Port + " " + Remote ) { UseShellExecute = false } );
 			try
 			{
-				Execute( "DELETE FROM ProjectDesigner_User.FtpSettings WHERE ProjectID = 2" );
-				Execute( "INSERT INTO ProjectDesigner_User.FtpSettings (ProjectID, Enabled, ServerAddress, Port, EnableSsl, UserName, Password, Directory) VALUES (2, 1, '127.0.0.1', @p0, 0, 'framework', 'framework', '')", Port );
-				Execute( "DELETE FROM ProjectDesigner_User.FtpProcesses" );
-				// Oldest first, both of the example project: a download into the local file, then an upload into a directory the
-				// server makes first.
-				Execute( "INSERT INTO ProjectDesigner_User.FtpProcesses (ProjectID, ProcessType, FileName, FileSize, TargetDirectory, Status) VALUES (2, 0, @p0, 9, '', 0), (2, 1, @p1, 8, 'Sales', 0)", Path.Combine( Local, "Download.txt" ), Path.Combine( Local, "Upload.txt" ) );
+				// The example's FTP settings name the FTP host on this machine; its port is the test server's.
+				Execute( "UPDATE ProjectDesigner_User.FtpSettings SET Port = @p0 WHERE ProjectID = 2", Port );
 				using( var Runtime = new CRuntime() )
 				{
 					Assert.Null( Runtime.LogIn( "admin", "admin" ) );
@@ -83,12 +82,12 @@ FTPServer(('127.0.0.1', int(sys.argv[1])), Handler).serve_forever()
 			}
 			finally
 			{
-				Execute( "DELETE FROM ProjectDesigner_User.FtpProcesses" );
-				Execute( "DELETE FROM ProjectDesigner_User.FtpSettings WHERE ProjectID = 2" );
+				Execute( "UPDATE ProjectDesigner_User.FtpSettings SET Port = 2121 WHERE ProjectID = 2" );
 				Server.Kill();
 				Server.WaitForExit();
 				Directory.Delete( Remote, true );
-				Directory.Delete( Local, true );
+				File.Delete( Path.Combine( Local, "Upload.txt" ) );
+				File.Delete( Path.Combine( Local, "Download.txt" ) );
 				File.Delete( Remote + ".py" );
 			}
 		}

@@ -10,7 +10,7 @@ namespace DevExpress.Utils
 	/// <summary>
 	/// Draws the HTML-like text of labels and layout captions whose AllowHtmlString is on: the tags the code
 	/// writes (&lt;color=red&gt;, &lt;b&gt;, &lt;i&gt;, &lt;u&gt;, &lt;br&gt; and their ends) style the text and are not shown;
-	/// other tags are left out.
+	/// other tags are left out. A new line in the text breaks the line as &lt;br&gt; does.
 	/// </summary>
 	internal static class HtmlString
 	{
@@ -32,6 +32,7 @@ namespace DevExpress.Utils
 			Color? color = null;
 			FontStyle style = FontStyle.Regular;
 			int at = 0;
+			text = text.Replace( "\r\n", "\n" ).Replace( "\n", "<br>" );
 			foreach( Match m in Tag.Matches( text ) )
 			{
 				if( m.Index > at ) runs.Add( new Run { Text = text.Substring( at, m.Index - at ), Style = style, Color = color } );
@@ -73,6 +74,13 @@ namespace DevExpress.Utils
 			return plain.ToString();
 		}
 
+		/// <summary>The width of a run, its spaces at the end included (Mono's measuring leaves them out, so "in " before
+		/// "&lt;b&gt;42&lt;/b&gt;" ran into the number).</summary>
+		static int Width( string text, Font font )
+		{
+			return TextRenderer.MeasureText( text + "x", font, Size.Empty, Flags ).Width - TextRenderer.MeasureText( "x", font, Size.Empty, Flags ).Width;
+		}
+
 		/// <summary>The size the text takes when drawn in Font.</summary>
 		public static Size Measure( string text, Font font )
 		{
@@ -81,7 +89,7 @@ namespace DevExpress.Utils
 			foreach( Run run in Parse( text ?? string.Empty ) )
 			{
 				if( run.Text == null ) { lines++; line = 0; continue; }
-				using( Font styled = new Font( font, font.Style | run.Style ) ) line += TextRenderer.MeasureText( run.Text, styled, Size.Empty, Flags ).Width;
+				using( Font styled = new Font( font, font.Style | run.Style ) ) line += Width( run.Text, styled );
 				if( line > width ) width = line;
 			}
 			return new Size( width, height * lines );
@@ -102,15 +110,14 @@ namespace DevExpress.Utils
 				while( last < runs.Count && runs[ last ].Text != null ) last++;
 				int width = 0;
 				for( int i = first; i < last; i++ )
-					using( Font styled = new Font( font, font.Style | runs[ i ].Style ) ) width += TextRenderer.MeasureText( runs[ i ].Text, styled, Size.Empty, Flags ).Width;
+					using( Font styled = new Font( font, font.Style | runs[ i ].Style ) ) width += Width( runs[ i ].Text, styled );
 				int x = bounds.X + ( alignment == HorzAlignment.Center ? ( bounds.Width - width ) / 2 : alignment == HorzAlignment.Far ? bounds.Width - width : 0 );
 				for( int i = first; i < last; i++ )
 				{
 					using( Font styled = new Font( font, font.Style | runs[ i ].Style ) )
 					{
-						Size size = TextRenderer.MeasureText( runs[ i ].Text, styled, Size.Empty, Flags );
 						TextRenderer.DrawText( graphics, runs[ i ].Text, styled, new Rectangle( x, y, System.Math.Max( 0, bounds.Right - x ), height ), runs[ i ].Color ?? foreColor, Flags | TextFormatFlags.EndEllipsis );
-						x += size.Width;
+						x += Width( runs[ i ].Text, styled );
 					}
 				}
 				y += height;

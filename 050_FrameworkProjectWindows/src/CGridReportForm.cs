@@ -95,6 +95,11 @@ namespace Framework.Project.Windows
         {
             base.SynchronizedAfterProc();
 
+            // A report closed before its load ended (the program closing after an unattended export, the log-in
+            // schedule's report still loading) has released its pages' lists.
+            if (IsDisposed)
+                return;
+
             foreach (XtraTabPage TabPage in tcReport.TabPages)
             {
                 // Every page is assumed to have a CRecordListForm as its first control, as

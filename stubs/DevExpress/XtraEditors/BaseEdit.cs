@@ -121,6 +121,20 @@ namespace DevExpress.XtraEditors
 			return true;
 		}
 
+		/// <summary>Leaving a bound editor writes its value back only where the row doesn't hold it yet, as the suite's
+		/// binding writes only a value changed since it was read (the runtime's writes at every leave, and the row
+		/// then counts as edited).</summary>
+		protected override void OnValidating( CancelEventArgs e )
+		{
+			var unchanged = new System.Collections.Generic.List<Binding>();
+			foreach( Binding b in DataBindings )
+				if( b.IsBinding && b.DataSourceUpdateMode == DataSourceUpdateMode.OnValidation && b.BindingManagerBase.GetItemProperties().Find( b.BindingMemberInfo.BindingField, true ) is PropertyDescriptor field
+					&& Equals( field.GetValue( b.BindingManagerBase.Current ) ?? DBNull.Value, TypeDescriptor.GetProperties( this ).Find( b.PropertyName, true ).GetValue( this ) ?? DBNull.Value ) ) unchanged.Add( b );
+			unchanged.ForEach( b => b.DataSourceUpdateMode = DataSourceUpdateMode.Never );
+			try { base.OnValidating( e ); }
+			finally { unchanged.ForEach( b => b.DataSourceUpdateMode = DataSourceUpdateMode.OnValidation ); }
+		}
+
 		public virtual void Reset() { EditValue = null; }
 
 		internal virtual RepositoryItem CreateRepositoryItem() { return new RepositoryItem(); }

@@ -72,6 +72,10 @@
 				Assert.Equal( 1L, CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM Sales.Customers" ) );
 				// Saved, the form no longer shows the record as modified.
 				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => !CPartForm.Forms.Single().Text.StartsWith( "*" ) && !CPartForm.Forms.Single().bsiModified.Visibility.Equals( DevExpress.XtraBars.BarItemVisibility.Always ) ) ), Runtime.Invoke( MainForm => CPartForm.Forms.Single().Text ) );
+				// Clicked through without typing, the saved record stays unmodified.
+				foreach( string Name in new[] { "cntrlCustomerName", "cntrlCity", "cntrlCustomerName" } )
+					Runtime.Invoke( ( MainForm, Editor ) => CPartForm.Forms.Single().LayoutControl.Controls.Find( Editor, true ).Single().Focus(), Name );
+				Assert.Equal( "False Customer", Runtime.Invoke( MainForm => CPartForm.Forms.Single().Part.Modified + " " + CPartForm.Forms.Single().Text ) );
 
 				// Edit > New gives an empty new record.
 				Runtime.Invoke( MainForm => { CPartForm.Forms.Single().bbiNew.PerformClick(); return true; } );

@@ -121,9 +121,9 @@ namespace DevExpress.XtraEditors
 			return true;
 		}
 
-		/// <summary>Leaving a bound editor writes its value back only where the row doesn't hold it yet, as the suite's
-		/// binding writes only a value changed since it was read (the runtime's writes at every leave, and the row
-		/// then counts as edited).</summary>
+		/// <summary>Leaving (or DoValidate) writes a bound editor's value back only where the row doesn't hold it yet, as
+		/// .NET's Binding writes only a value changed since it was read; Mono's writes at every leave, and the row then
+		/// counts as edited.</summary>
 		protected override void OnValidating( CancelEventArgs e )
 		{
 			var unchanged = new System.Collections.Generic.List<Binding>();

@@ -115,7 +115,8 @@ namespace Framework.Tests.ProjectWindows
 			string Caption = Box.Properties.Items.Cast<ImageComboBoxItem>().First( Item => ( Item.Value as CDataObjectReportInfo )?.Name == ReportName ).Description;
 			if( ( List.beiActiveReport.EditValue as CDataObjectReportInfo )?.Name != ReportName && !CRuntime.ChooseItem( Box, Caption ) )
 				return false;
-			List.bbiPrintPreview.PerformClick();
+			// The preview button found by its caption, clicked as the bar raises it.
+			List.BarManager.Items.First( Item => Item.Caption == "Print preview" && Item.Links.Count > 0 ).PerformClick();
 			return true;
 		}
 

@@ -34,12 +34,12 @@
 			{
 				Assert.Null( Runtime.LogIn( "admin", "admin" ) );
 				Runtime.OpenMenuItem( "Customers" );
-				Runtime.Invoke( MainForm => { CRecordListForm.Forms.OfType<CModifiableRecordListForm>().Single().bbiNew.PerformClick(); return true; } );
-				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Single().Part.MainTable.Table.DefaultView.Count == 1 && !CPartForm.Forms.Single().ProgressViewer.Showing ) ) );
+				Assert.Null( Runtime.ClickItem( "Customers", true, "New" ) );
+				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Count == 1 && CPartForm.Forms.Single().Part.MainTable.Table.DefaultView.Count == 1 && !CPartForm.Forms.Single().ProgressViewer.Showing ) ) );
 				// A click at each editor's place reaches that editor, not the form's bars.
 				Assert.Equal( new[] { "cntrlCustomerID", "cntrlCustomerName", "cntrlCity" }, Runtime.Invoke( MainForm => new[] { "cntrlCustomerID", "cntrlCustomerName", "cntrlCity" }.Select( Name => CRuntime.NameAt( CPartForm.Forms.Single().LayoutControl.Controls.Find( Name, true ).Single() ) ).ToArray() ) );
 				// Saved with an empty name, the customer is refused with a message naming the table and the field.
-				Runtime.Invoke( MainForm => { CPartForm.Forms.Single().bbiSave.PerformClick(); return true; } );
+				Assert.Null( Runtime.ClickItem( "Customers", false, "Save" ) );
 				Assert.True( Runtime.WaitUntil( () => Runtime.Messages.Length > 0 && Runtime.Invoke( MainForm => !CPartForm.Forms.Single().ProgressViewer.Showing ) ) );
 				Assert.Contains( "Required fields are empty in 'Customer': 'Name'", Runtime.Messages.Single() );
 				Assert.Equal( 0L, CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM Sales.Customers" ) );
@@ -50,25 +50,19 @@
 					Runtime.Type( Value[ 1 ] );
 				}
 				Assert.Equal( new object[] { "Saved Ltd", "Izmir" }, Runtime.Invoke( MainForm => new[] { "cntrlCustomerName", "cntrlCity" }.Select( Name => CPartForm.Forms.Single().LayoutControl.Controls.Find( Name, true ).Single().Text ).ToArray() ) );
-				Runtime.Invoke( MainForm => { CPartForm.Forms.Single().bbiSave.PerformClick(); return true; } );
+				Assert.Null( Runtime.ClickItem( "Customers", false, "Save" ) );
 				Assert.True( Runtime.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM Sales.Customers WHERE CustomerName = 'Saved Ltd' AND City = 'Izmir'" ) == 1 && Runtime.Invoke( MainForm => !CPartForm.Forms.Single().ProgressViewer.Showing ) ), string.Join( "; ", Runtime.Messages ) );
 				// Saved, the form no longer shows the record as modified.
 				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => !CPartForm.Forms.Single().Text.StartsWith( "*" ) && !CPartForm.Forms.Single().bsiModified.Visibility.Equals( DevExpress.XtraBars.BarItemVisibility.Always ) ) ), Runtime.Invoke( MainForm => CPartForm.Forms.Single().Text ) );
 
 				// Edit > New gives an empty new record.
-				Runtime.Invoke( MainForm => { CPartForm.Forms.Single().bbiNew.PerformClick(); return true; } );
+				Assert.Null( Runtime.ClickItem( "Customers", false, "New" ) );
 				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Single().LayoutControl.Controls.Find( "cntrlCustomerName", true ).Single().Text == string.Empty && !CPartForm.Forms.Single().ProgressViewer.Showing ) ) );
 
 				// Closed and opened again from the list, the record comes back from the database.
-				Runtime.Invoke( MainForm => { CPartForm.Forms.Single().Close(); return true; } );
+				Assert.Null( Runtime.ClickItem( "Customers", false, "Close" ) );
 				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Count ) == 0 ) );
-				Runtime.Invoke( MainForm =>
-				{
-					CModifiableRecordListForm List = CRecordListForm.Forms.OfType<CModifiableRecordListForm>().Single();
-					List.gvGridView.FocusedRowHandle = List.gvGridView.LocateByValue( "CustomerName", "Saved Ltd" );
-					List.bbiOpen.PerformClick();
-					return true;
-				} );
+				Runtime.Invoke( CRuntimeListAndSessionTests.ClickRow, new[] { "Saved Ltd", "2" } );
 				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Count == 1 && CPartForm.Forms.Single().Part.MainTable.Table.DefaultView.Count == 1 ) ) );
 				Assert.Equal( new object[] { "Saved Ltd", "Izmir" }, Runtime.Invoke( MainForm =>
 				{

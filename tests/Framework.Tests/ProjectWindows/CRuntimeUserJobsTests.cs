@@ -8,14 +8,15 @@ namespace Framework.Tests.ProjectWindows
 	using System.Net;
 	using System.Net.Sockets;
 	using System.Threading;
+	using System.Windows.Forms;
 	using Framework.Project.Windows;
 	using Framework.Tests.Data;
 	using Framework.Tests.Setup;
 	using Xunit;
 
 	/// <summary>
-	/// The user and session commands of the example's Users menu folder, run in the runtime as a user
-	/// runs them from the part's record list: forgot password mails a new password through the mail
+	/// The log-in form's forgot-password link and the user and session commands of the example's Users menu
+	/// folder, run in the runtime as a user runs them: forgot password mails a new password through the mail
 	/// server of the project's e-mail settings (Debian's aiosmtpd), and shows the error report form
 	/// when no server answers; end session marks the active user's session ended.
 	/// </summary>
@@ -65,7 +66,7 @@ namespace Framework.Tests.ProjectWindows
 		}
 
 		[Fact]
-		public void ForgotPasswordMailsAnnaAfterTheErrorReportOfAnAbsentMailServerTheUsersListClosesAndEndSessionEndsAdminsSession()
+		public void ForgotPasswordLinkOfTheLogInFormMailsAnnaTheUsersListsForgotPasswordReportsAnAbsentMailServerAndEndSessionEndsAdminsSession()
 		{
 			string Folder = Path.Combine( Path.GetTempPath(), "framework_mail_" + Guid.NewGuid().ToString( "N" ).Substring( 0, 12 ) );
 			TcpListener Free = new TcpListener( IPAddress.Loopback, 0 );
@@ -78,22 +79,51 @@ namespace Framework.Tests.ProjectWindows
 			Process Server = null;
 			try
 			{
+				Server = Process.Start( new ProcessStartInfo( "/usr/bin/aiosmtpd", "-n -c aiosmtpd.handlers.Mailbox -l 127.0.0.1:" + Port + " " + Folder ) { UseShellExecute = false } );
+				for( int I = 0; I < 100 && !Directory.Exists( Path.Combine( Folder, "new" ) ); I++ )
+					Thread.Sleep( 100 );
+				Thread.Sleep( 500 );
 				using( var Runtime = new CRuntime() )
 				{
-					Assert.Null( Runtime.LogIn( "admin", "admin" ) );
-					Runtime.OpenMenuItem( "Users" );
-					Assert.True( RunPartCommand( Runtime, "Users", "ForgotPassword", "UserName", "anna" ), string.Join( Environment.NewLine, Runtime.Messages ) );
-					Assert.Contains( Runtime.Messages, M => M.Contains( "System.Net.Mail.SmtpException" ) );
-
-					Server = Process.Start( new ProcessStartInfo( "/usr/bin/aiosmtpd", "-n -c aiosmtpd.handlers.Mailbox -l 127.0.0.1:" + Port + " " + Folder ) { UseShellExecute = false } );
-					for( int I = 0; I < 100 && !Directory.Exists( Path.Combine( Folder, "new" ) ); I++ )
-						Thread.Sleep( 100 );
-					Thread.Sleep( 500 );
-					Assert.True( RunPartCommand( Runtime, "Users", "ForgotPassword", "UserName", "anna" ) );
+					// The log-in form's rows don't overlap: a click at each box, the link, remember me and the log-in button reaches it.
+					Assert.Equal( new[] { "txtUserName", "txtPassword", "leForgotPassword", "chkRememberMe", "btnLogIn" }, Runtime.Invoke( MainForm =>
+					{
+						CLogInForm LogInForm = Application.OpenForms.OfType<CLogInForm>().Single();
+						return new Control[] { LogInForm.txtUserName, LogInForm.txtPassword, LogInForm.leForgotPassword, LogInForm.chkRememberMe, LogInForm.btnLogIn }.Select( CRuntime.NameAt ).ToArray();
+					} ) );
+					// The forgot-password link clicked, anna's name typed and OK pressed: her new password is mailed, the form
+					// closes and the log-in goes on.
+					Runtime.Invoke( MainForm =>
+					{
+						Control Link = Application.OpenForms.OfType<CLogInForm>().Single().leForgotPassword.MaskBox;
+						Link.BeginInvoke( new Action( () =>
+						{
+							System.Reflection.MethodInfo WndProc = typeof( Control ).GetMethod( "WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic );
+							foreach( int Msg in new[] { 0x201, 0x202 } )
+								WndProc.Invoke( Link, new object[] { Message.Create( Link.Handle, Msg, (IntPtr)( Msg == 0x201 ? 1 : 0 ), (IntPtr)( ( Link.Height / 2 << 16 ) | 5 ) ) } );
+						} ) );
+						return true;
+					} );
+					Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => Application.OpenForms.OfType<CForgotPasswordForm>().Any( F => F.Visible && ( F.txtUserNameEMail.Focused || F.txtUserNameEMail.Focus() ) ) ) ) );
+					Runtime.Type( "anna" );
+					Assert.True( Runtime.Invoke( MainForm => { CForgotPasswordForm Form = Application.OpenForms.OfType<CForgotPasswordForm>().Single(); Form.BeginInvoke( new Action( () => CRuntime.ClickAtItsPlace( Form.btnOk ) ) ); return true; } ) );
+					Assert.True( Runtime.WaitUntil( () => !Runtime.OpenForms.Contains( "CForgotPasswordForm" ) ), string.Join( Environment.NewLine, Runtime.Messages ) );
+					Assert.Contains( Runtime.Messages, M => M.Contains( "A new password was sent to your e-mail address." ) );
 					string[] Mails = Directory.GetFiles( Path.Combine( Folder, "new" ) );
 					Assert.Single( Mails );
 					Assert.Contains( "To: anna@localhost", File.ReadAllText( Mails[ 0 ] ) );
 					Assert.Contains( "User Name = anna", File.ReadAllText( Mails[ 0 ] ) );
+					Assert.Null( Runtime.LogIn( "admin", "admin" ) );
+
+					// With no mail server, the Users list's forgot password (anna's row clicked) shows the error report.
+					Server.Kill();
+					Server.WaitForExit();
+					Server = null;
+					Runtime.OpenMenuItem( "Users" );
+					Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CRecordListForm.Forms.OfType<CPartRecordListForm>().Any( F => F.RecordList.PartInfo.Name == "Users" && F.RecordList.ActiveCount > 0 ) ) ) );
+					Runtime.Invoke( CRuntimeListAndSessionTests.ClickRow, new[] { "anna", "0" } );
+					Assert.Null( Runtime.ClickItem( "Users", true, "ForgotPassword" ) );
+					Assert.True( Runtime.WaitUntil( () => Runtime.Messages.Any( M => M.Contains( "System.Net.Mail.SmtpException" ) ) ), string.Join( Environment.NewLine, Runtime.Messages ) );
 
 					// The Users list closed (as its window's close button closes it: its Esc item is hidden in this window) ends
 					// no program; the program goes on.

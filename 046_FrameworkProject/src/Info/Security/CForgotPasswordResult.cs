@@ -2,29 +2,30 @@ namespace Framework.Project.Info.Security
 {
 	/// <summary>
 	/// Outcome of a forgotten-password request (a new password sent by e-mail). Successfull and
-	/// Successful are the same outcome.
+	/// Successful are the same outcome; so are the adapter's other names and the result texts' names
+	/// (GetForgotPasswordResultText) of one outcome.
 	/// </summary>
 	public enum CForgotPasswordResult
 	{
 		Successful,
 		Successfull = Successful,
 		UnSuccessful,
-		UnexpectedUpdateError,
-		Disconnected,
+		UnexpectedUpdateError = UnSuccessful,
 		DisabledEMailSettings,
 		EmptyEMailSettings,
-		CredentialsIsNotProvided,
 		EmptyUserNameEMail,
+		CredentialsIsNotProvided = EmptyUserNameEMail,
+		BothUserNameAndEMailIsNotExist = EmptyUserNameEMail,
 		WrongUserNameEMail,
-		BothUserNameAndEMailIsNotExist,
-		NotFound,
+		NotFound = WrongUserNameEMail,
 		EMailNotExists,
-		EmailIsEmpty,
+		EmailIsEmpty = EMailNotExists,
 		NotSystemUser,
+		NotPermittedToChange = NotSystemUser,
 		PassiveUser,
+		Disconnected = PassiveUser,
 		ExpiredUser,
-		Expired,
-		NotPermittedToChange,
+		Expired = ExpiredUser,
 		SendMailError,
 		CouldntSendEMail = SendMailError,
 	}

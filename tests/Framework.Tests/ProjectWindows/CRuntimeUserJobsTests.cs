@@ -91,24 +91,28 @@ namespace Framework.Tests.ProjectWindows
 						CLogInForm LogInForm = Application.OpenForms.OfType<CLogInForm>().Single();
 						return new Control[] { LogInForm.txtUserName, LogInForm.txtPassword, LogInForm.leForgotPassword, LogInForm.chkRememberMe, LogInForm.btnLogIn }.Select( CRuntime.NameAt ).ToArray();
 					} ) );
-					// The forgot-password link clicked, anna's name typed and OK pressed: her new password is mailed, the form
-					// closes and the log-in goes on.
-					Runtime.Invoke( MainForm =>
+					// The forgot-password link clicked, a name typed and OK pressed: anna's new password is mailed and the form
+					// closes; admin has no e-mail address, which the form says, and Cancel closes it; the log-in goes on.
+					foreach( string[] Try in new[] { new[] { "anna", "A new password was sent to your e-mail address." }, new[] { "admin", "The user has no e-mail address to send a new password to." } } )
 					{
-						Control Link = Application.OpenForms.OfType<CLogInForm>().Single().leForgotPassword.MaskBox;
-						Link.BeginInvoke( new Action( () =>
+						Runtime.Invoke( MainForm =>
 						{
-							System.Reflection.MethodInfo WndProc = typeof( Control ).GetMethod( "WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic );
-							foreach( int Msg in new[] { 0x201, 0x202 } )
-								WndProc.Invoke( Link, new object[] { Message.Create( Link.Handle, Msg, (IntPtr)( Msg == 0x201 ? 1 : 0 ), (IntPtr)( ( Link.Height / 2 << 16 ) | 5 ) ) } );
-						} ) );
-						return true;
-					} );
-					Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => Application.OpenForms.OfType<CForgotPasswordForm>().Any( F => F.Visible && ( F.txtUserNameEMail.Focused || F.txtUserNameEMail.Focus() ) ) ) ) );
-					Runtime.Type( "anna" );
-					Assert.True( Runtime.Invoke( MainForm => { CForgotPasswordForm Form = Application.OpenForms.OfType<CForgotPasswordForm>().Single(); Form.BeginInvoke( new Action( () => CRuntime.ClickAtItsPlace( Form.btnOk ) ) ); return true; } ) );
-					Assert.True( Runtime.WaitUntil( () => !Runtime.OpenForms.Contains( "CForgotPasswordForm" ) ), string.Join( Environment.NewLine, Runtime.Messages ) );
-					Assert.Contains( Runtime.Messages, M => M.Contains( "A new password was sent to your e-mail address." ) );
+							// The click the window system hands the link's text box.
+							Control Link = Application.OpenForms.OfType<CLogInForm>().Single().leForgotPassword.MaskBox;
+							Link.BeginInvoke( new Action( () => typeof( Control ).GetMethod( "OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic ).Invoke( Link, new object[] { EventArgs.Empty } ) ) );
+							return true;
+						} );
+						Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => Application.OpenForms.OfType<CForgotPasswordForm>().Any( F => F.Visible && ( F.txtUserNameEMail.Focus() || F.txtUserNameEMail.ContainsFocus ) ) ) ), string.Join( ", ", Runtime.OpenForms ) );
+						Runtime.Type( Try[ 0 ] );
+						int Count = Runtime.Messages.Length;
+						foreach( string Button in new[] { "btnOk", "btnCancel" }.Take( Try[ 0 ] == "anna" ? 1 : 2 ) )
+						{
+							Runtime.Invoke( ( MainForm, Name ) => { CForgotPasswordForm Form = Application.OpenForms.OfType<CForgotPasswordForm>().Single(); Form.BeginInvoke( new Action( () => CRuntime.ClickAtItsPlace( Name == "btnOk" ? Form.btnOk : Form.btnCancel ) ) ); return true; }, Button );
+							Assert.True( Runtime.WaitUntil( () => Runtime.Messages.Length > Count || !Runtime.OpenForms.Contains( "CForgotPasswordForm" ) ) );
+						}
+						Assert.True( Runtime.WaitUntil( () => !Runtime.OpenForms.Contains( "CForgotPasswordForm" ) ), string.Join( Environment.NewLine, Runtime.Messages ) );
+						Assert.Contains( Try[ 1 ], Runtime.Messages[ Count ] );
+					}
 					string[] Mails = Directory.GetFiles( Path.Combine( Folder, "new" ) );
 					Assert.Single( Mails );
 					Assert.Contains( "To: anna@localhost", File.ReadAllText( Mails[ 0 ] ) );

@@ -8,14 +8,15 @@ namespace Framework.Tests.ProjectWindows
 	using System.Net;
 	using System.Net.Sockets;
 	using System.Threading;
+	using System.Windows.Forms;
 	using Framework.Project.Windows;
 	using Framework.Tests.Data;
 	using Framework.Tests.Setup;
 	using Xunit;
 
 	/// <summary>
-	/// The user and session commands of the example's Users menu folder, run in the runtime as a user
-	/// runs them from the part's record list: forgot password mails a new password through the mail
+	/// The log-in form's forgot-password link and the user and session commands of the example's Users menu
+	/// folder, run in the runtime as a user runs them: forgot password mails a new password through the mail
 	/// server of the project's e-mail settings (Debian's aiosmtpd), and shows the error report form
 	/// when no server answers; end session marks the active user's session ended.
 	/// </summary>
@@ -65,7 +66,7 @@ namespace Framework.Tests.ProjectWindows
 		}
 
 		[Fact]
-		public void ForgotPasswordMailsAnnaAfterTheErrorReportOfAnAbsentMailServerTheUsersListClosesAndEndSessionEndsAdminsSession()
+		public void ForgotPasswordLinkOfTheLogInFormMailsAnnaTheUsersListsForgotPasswordReportsAnAbsentMailServerAndEndSessionEndsAdminsSession()
 		{
 			string Folder = Path.Combine( Path.GetTempPath(), "framework_mail_" + Guid.NewGuid().ToString( "N" ).Substring( 0, 12 ) );
 			TcpListener Free = new TcpListener( IPAddress.Loopback, 0 );
@@ -78,22 +79,55 @@ namespace Framework.Tests.ProjectWindows
 			Process Server = null;
 			try
 			{
+				Server = Process.Start( new ProcessStartInfo( "/usr/bin/aiosmtpd", "-n -c aiosmtpd.handlers.Mailbox -l 127.0.0.1:" + Port + " " + Folder ) { UseShellExecute = false } );
+				for( int I = 0; I < 100 && !Directory.Exists( Path.Combine( Folder, "new" ) ); I++ )
+					Thread.Sleep( 100 );
+				Thread.Sleep( 500 );
 				using( var Runtime = new CRuntime() )
 				{
-					Assert.Null( Runtime.LogIn( "admin", "admin" ) );
-					Runtime.OpenMenuItem( "Users" );
-					Assert.True( RunPartCommand( Runtime, "Users", "ForgotPassword", "UserName", "anna" ), string.Join( Environment.NewLine, Runtime.Messages ) );
-					Assert.Contains( Runtime.Messages, M => M.Contains( "System.Net.Mail.SmtpException" ) );
-
-					Server = Process.Start( new ProcessStartInfo( "/usr/bin/aiosmtpd", "-n -c aiosmtpd.handlers.Mailbox -l 127.0.0.1:" + Port + " " + Folder ) { UseShellExecute = false } );
-					for( int I = 0; I < 100 && !Directory.Exists( Path.Combine( Folder, "new" ) ); I++ )
-						Thread.Sleep( 100 );
-					Thread.Sleep( 500 );
-					Assert.True( RunPartCommand( Runtime, "Users", "ForgotPassword", "UserName", "anna" ) );
+					// The log-in form's rows don't overlap: a click at each box, the link, remember me and the log-in button reaches it.
+					Assert.Equal( new[] { "txtUserName", "txtPassword", "leForgotPassword", "chkRememberMe", "btnLogIn" }, Runtime.Invoke( MainForm =>
+					{
+						CLogInForm LogInForm = Application.OpenForms.OfType<CLogInForm>().Single();
+						return new Control[] { LogInForm.txtUserName, LogInForm.txtPassword, LogInForm.leForgotPassword, LogInForm.chkRememberMe, LogInForm.btnLogIn }.Select( CRuntime.NameAt ).ToArray();
+					} ) );
+					// The forgot-password link clicked, a name typed and OK pressed: anna's new password is mailed and the form
+					// closes; admin has no e-mail address, which the form says, and Cancel closes it; the log-in goes on.
+					foreach( string[] Try in new[] { new[] { "anna", "A new password was sent to your e-mail address." }, new[] { "admin", "The user has no e-mail address to send a new password to." } } )
+					{
+						Runtime.Invoke( MainForm =>
+						{
+							// The click the window system hands the link's text box.
+							Control Link = Application.OpenForms.OfType<CLogInForm>().Single().leForgotPassword.MaskBox;
+							Link.BeginInvoke( new Action( () => typeof( Control ).GetMethod( "OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic ).Invoke( Link, new object[] { EventArgs.Empty } ) ) );
+							return true;
+						} );
+						Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => Application.OpenForms.OfType<CForgotPasswordForm>().Any( F => F.Visible && ( F.txtUserNameEMail.Focus() || F.txtUserNameEMail.ContainsFocus ) ) ) ), string.Join( ", ", Runtime.OpenForms ) );
+						Runtime.Type( Try[ 0 ] );
+						int Count = Runtime.Messages.Length;
+						foreach( string Button in new[] { "btnOk", "btnCancel" }.Take( Try[ 0 ] == "anna" ? 1 : 2 ) )
+						{
+							Runtime.Invoke( ( MainForm, Name ) => { CForgotPasswordForm Form = Application.OpenForms.OfType<CForgotPasswordForm>().Single(); Form.BeginInvoke( new Action( () => CRuntime.ClickAtItsPlace( Name == "btnOk" ? Form.btnOk : Form.btnCancel ) ) ); return true; }, Button );
+							Assert.True( Runtime.WaitUntil( () => Runtime.Messages.Length > Count || !Runtime.OpenForms.Contains( "CForgotPasswordForm" ) ) );
+						}
+						Assert.True( Runtime.WaitUntil( () => !Runtime.OpenForms.Contains( "CForgotPasswordForm" ) ), string.Join( Environment.NewLine, Runtime.Messages ) );
+						Assert.Contains( Try[ 1 ], Runtime.Messages[ Count ] );
+					}
 					string[] Mails = Directory.GetFiles( Path.Combine( Folder, "new" ) );
 					Assert.Single( Mails );
 					Assert.Contains( "To: anna@localhost", File.ReadAllText( Mails[ 0 ] ) );
 					Assert.Contains( "User Name = anna", File.ReadAllText( Mails[ 0 ] ) );
+					Assert.Null( Runtime.LogIn( "admin", "admin" ) );
+
+					// With no mail server, the Users list's forgot password (anna's row clicked) shows the error report.
+					Server.Kill();
+					Server.WaitForExit();
+					Server = null;
+					Runtime.OpenMenuItem( "Users" );
+					Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CRecordListForm.Forms.OfType<CPartRecordListForm>().Any( F => F.RecordList.PartInfo.Name == "Users" && F.RecordList.ActiveCount > 0 ) ) ) );
+					Runtime.Invoke( CRuntimeListAndSessionTests.ClickRow, new[] { "anna", "0" } );
+					Assert.Null( Runtime.ClickItem( "Users", true, "ForgotPassword" ) );
+					Assert.True( Runtime.WaitUntil( () => Runtime.Messages.Any( M => M.Contains( "System.Net.Mail.SmtpException" ) ) ), string.Join( Environment.NewLine, Runtime.Messages ) );
 
 					// The Users list closed (as its window's close button closes it: its Esc item is hidden in this window) ends
 					// no program; the program goes on.

@@ -732,6 +732,11 @@ namespace Framework.Data
       OnRowUpdated(sender, args, "SELECT @@IDENTITY");
     }
     //-------------------------------------------------------------------------
+    private static void OnSQLiteRowUpdated(object sender, RowUpdatedEventArgs args)
+    {
+      OnRowUpdated(sender, args, "SELECT last_insert_rowid()");
+    }
+    //-------------------------------------------------------------------------
     private static void OnOracleRowUpdated(object sender, RowUpdatedEventArgs args)
     {
       // Expects a sequence named after the table with the suffix "_AUTOINCREMENT". For table
@@ -742,8 +747,8 @@ namespace Framework.Data
     //-------------------------------------------------------------------------
     public static void SetRowUpdatedEvent(DbDataAdapter DataAdapter, CDatabaseType DatabaseType)
     {
-      // Oracle reads the key from a sequence. Every other database type uses @@IDENTITY.
-      SetRowUpdatedEvent(DataAdapter, (DatabaseType == CDatabaseType.Oracle) ? OnOracleRowUpdated : OnRowUpdated);
+      // Oracle reads the key from a sequence, SQLite from last_insert_rowid(). Every other database type uses @@IDENTITY.
+      SetRowUpdatedEvent(DataAdapter, (DatabaseType == CDatabaseType.Oracle) ? OnOracleRowUpdated : (DatabaseType == CDatabaseType.SQLite) ? OnSQLiteRowUpdated : (RowUpdatedEventHandler)OnRowUpdated);
     }
   };
   //-------------------------------------------------------------------------

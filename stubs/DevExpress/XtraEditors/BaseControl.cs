@@ -114,6 +114,35 @@ namespace DevExpress.XtraEditors
 		public UserLookAndFeel LookAndFeel => UserLookAndFeel.Default;
 		public FormIconOptions IconOptions { get; } = new FormIconOptions();
 		public bool AllowFormSkin { get; set; } = true;
+
+		const int WM_CLOSE = 0x0010;
+		static readonly System.Reflection.FieldInfo suppressClosingEvents = typeof( Form ).GetField( "suppress_closing_events", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic );
+
+		/// <summary>
+		/// WinForms hands OnClosing the FormClosingEventArgs of the close with its reason (Close(), the close button: the
+		/// user's); Mono hands OnClosing a plain CancelEventArgs, whose reason callers read as none (a close without
+		/// questions), and the reason to OnFormClosing only. A modeless form without MDI children is closed here as Mono
+		/// closes it (children validated, closing and closed events, disposed), with the arguments WinForms gives; a modal
+		/// form, an MDI parent, a close while another form is modal and Application.Exit's close (its events raised) are Mono's.
+		/// </summary>
+		protected override void WndProc( ref Message m )
+		{
+			Form active = ActiveForm;
+			if( m.Msg != WM_CLOSE || Modal || IsMdiContainer || !Enabled || ( active != null && active != this && active.Modal ) || true.Equals( suppressClosingEvents?.GetValue( this ) ) )
+			{
+				base.WndProc( ref m );
+				return;
+			}
+			var closing = new FormClosingEventArgs( CloseReason.UserClosing, !ValidateChildren() );
+			OnClosing( closing );
+			OnFormClosing( closing );
+			if( closing.Cancel )
+				return;
+			var closed = new FormClosedEventArgs( CloseReason.UserClosing );
+			OnClosed( closed );
+			OnFormClosed( closed );
+			Dispose();
+		}
 	}
 
 	/// <summary>Icon settings of forms; Default applies to all forms.</summary>

@@ -75,7 +75,37 @@
 					DataRowView Row = CPartForm.Forms.Single().Part.MainTable.Table.DefaultView[ 0 ];
 					return new[] { Row[ "CustomerName" ], Row[ "City" ] };
 				} ) );
+
+				// Its name changed and the form closed by its Close item, the form asks to save; the user's No closes it and
+				// the customer stays as saved. (The wait answers nothing: the harness would answer Yes.)
+				Runtime.Invoke( MainForm => CPartForm.Forms.Single().LayoutControl.Controls.Find( "cntrlCustomerName", true ).Single().Focus() );
+				Runtime.Type( " Co" );
+				Runtime.Invoke( MainForm => AnswerNo() );
+				Assert.Null( Runtime.ClickItem( "Customers", false, "Close" ) );
+				Assert.True( System.Threading.SpinWait.SpinUntil( () => !Runtime.OpenForms.Contains( "CPartForm" ), CRuntime.Timeout ) );
+				Assert.Contains( "Want To Save Changes", Runtime.Invoke( MainForm => Question ) );
+				Assert.Equal( 1L, CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM Sales.Customers WHERE CustomerName = 'Saved Ltd'" ) );
 			}
+		}
+
+		/// <summary>In the program's domain: the text of the question answered No by AnswerNo.</summary>
+		private static string Question;
+
+		/// <summary>In the program's domain: the next message box shown is answered No, as a user answers it.</summary>
+		private static bool AnswerNo()
+		{
+			var Answerer = new Timer { Interval = 1 };
+			Answerer.Tick += ( sender, e ) =>
+			{
+				foreach( Form Box in Application.OpenForms.Cast<Form>().Where( F => F.Visible && F.Modal && F.GetType().DeclaringType == typeof( MessageBox ) ).ToArray() )
+				{
+					Question = CSetupDatabases.GetText( Box );
+					Box.Controls.OfType<Button>().First( B => B.Text.Replace( "&", "" ) == "No" ).PerformClick();
+					Answerer.Dispose();
+				}
+			};
+			Answerer.Start();
+			return true;
 		}
 
 		[Fact]

@@ -55,13 +55,15 @@
 				// Saved, the form no longer shows the record as modified.
 				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => !CPartForm.Forms.Single().Text.StartsWith( "*" ) && !CPartForm.Forms.Single().bsiModified.Visibility.Equals( DevExpress.XtraBars.BarItemVisibility.Always ) ) ), Runtime.Invoke( MainForm => CPartForm.Forms.Single().Text ) );
 
-				// Edit > New gives an empty new record.
-				Runtime.Invoke( MainForm => { CPartForm.Forms.Single().bbiNew.PerformClick(); return true; } );
-				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Single().LayoutControl.Controls.Find( "cntrlCustomerName", true ).Single().Text == string.Empty && !CPartForm.Forms.Single().ProgressViewer.Showing ) ) );
-
-				// Closed and opened again from the list, the record comes back from the database.
-				Runtime.Invoke( MainForm => { CPartForm.Forms.Single().Close(); return true; } );
-				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Count ) == 0 ) );
+				// Its name changed and the form closed by its Close item, the form asks to save; the user's No closes it, and
+				// opened again from the list the customer comes back from the database as saved. (The wait answers nothing:
+				// the harness would answer Yes.)
+				Runtime.Invoke( MainForm => CPartForm.Forms.Single().LayoutControl.Controls.Find( "cntrlCustomerName", true ).Single().Focus() );
+				Runtime.Type( " Co" );
+				Runtime.Invoke( MainForm => AnswerNo() );
+				Assert.Null( Runtime.ClickItem( "Customers", false, "Close" ) );
+				Assert.True( System.Threading.SpinWait.SpinUntil( () => !Runtime.OpenForms.Contains( "CPartForm" ), CRuntime.Timeout ) );
+				Assert.Contains( "Want To Save Changes", Runtime.Invoke( MainForm => Question ) );
 				Runtime.Invoke( MainForm =>
 				{
 					CModifiableRecordListForm List = CRecordListForm.Forms.OfType<CModifiableRecordListForm>().Single();
@@ -76,15 +78,9 @@
 					return new[] { Row[ "CustomerName" ], Row[ "City" ] };
 				} ) );
 
-				// Its name changed and the form closed by its Close item, the form asks to save; the user's No closes it and
-				// the customer stays as saved. (The wait answers nothing: the harness would answer Yes.)
-				Runtime.Invoke( MainForm => CPartForm.Forms.Single().LayoutControl.Controls.Find( "cntrlCustomerName", true ).Single().Focus() );
-				Runtime.Type( " Co" );
-				Runtime.Invoke( MainForm => AnswerNo() );
-				Assert.Null( Runtime.ClickItem( "Customers", false, "Close" ) );
-				Assert.True( System.Threading.SpinWait.SpinUntil( () => !Runtime.OpenForms.Contains( "CPartForm" ), CRuntime.Timeout ) );
-				Assert.Contains( "Want To Save Changes", Runtime.Invoke( MainForm => Question ) );
-				Assert.Equal( 1L, CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM Sales.Customers WHERE CustomerName = 'Saved Ltd'" ) );
+				// Edit > New gives an empty new record.
+				Runtime.Invoke( MainForm => { CPartForm.Forms.Single().bbiNew.PerformClick(); return true; } );
+				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Single().LayoutControl.Controls.Find( "cntrlCustomerName", true ).Single().Text == string.Empty && !CPartForm.Forms.Single().ProgressViewer.Showing ) ) );
 			}
 		}
 

@@ -122,18 +122,18 @@ namespace DevExpress.XtraEditors
 		/// WinForms hands OnClosing the FormClosingEventArgs of the close with its reason (Close(), the close button: the
 		/// user's); Mono hands OnClosing a plain CancelEventArgs, whose reason callers read as none (a close without
 		/// questions), and the reason to OnFormClosing only. A modeless form without MDI children is closed here as Mono
-		/// closes it (children validated, closing and closed events, disposed), with the arguments WinForms gives; a modal
-		/// form, an MDI parent, a close while another form is modal and Application.Exit's close (its events raised) are Mono's.
+		/// closes it (closing and closed events, then disposed), with what WinForms gives: that reason, and only its active
+		/// control validated (Mono validates every child). A modal form, an MDI parent, a close while another form is modal
+		/// and Application.Exit's close (its events raised already) are left to Mono.
 		/// </summary>
 		protected override void WndProc( ref Message m )
 		{
-			Form active = ActiveForm;
-			if( m.Msg != WM_CLOSE || Modal || IsMdiContainer || !Enabled || ( active != null && active != this && active.Modal ) || true.Equals( suppressClosingEvents?.GetValue( this ) ) )
+			if( m.Msg != WM_CLOSE || Modal || IsMdiContainer || !Enabled || ( ActiveForm != null && ActiveForm != this && ActiveForm.Modal ) || true.Equals( suppressClosingEvents?.GetValue( this ) ) )
 			{
 				base.WndProc( ref m );
 				return;
 			}
-			var closing = new FormClosingEventArgs( CloseReason.UserClosing, !ValidateChildren() );
+			var closing = new FormClosingEventArgs( CloseReason.UserClosing, !Validate() );
 			OnClosing( closing );
 			OnFormClosing( closing );
 			if( closing.Cancel )

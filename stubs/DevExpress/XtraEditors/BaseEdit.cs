@@ -121,6 +121,33 @@ namespace DevExpress.XtraEditors
 			return true;
 		}
 
+		/// <summary>WinForms' binding writes the editor's value back at validation only when the value changed since it was
+		/// bound or last written; Mono's writes it at every validation, and an unchanged value written back marks the record
+		/// modified. A binding whose source holds the editor's value already writes nothing at this validation.</summary>
+		protected override void OnValidating( CancelEventArgs e )
+		{
+			var unchanged = new System.Collections.Generic.List<Binding>();
+			foreach( Binding binding in DataBindings )
+				if( binding.DataSourceUpdateMode == DataSourceUpdateMode.OnValidation && binding.BindingManagerBase != null && binding.BindingManagerBase.Position >= 0 )
+				{
+					object source = binding.BindingManagerBase.GetItemProperties().Find( binding.BindingMemberInfo.BindingField, true )?.GetValue( binding.BindingManagerBase.Current );
+					object value = TypeDescriptor.GetProperties( this )[ binding.PropertyName ]?.GetValue( this );
+					if( Equals( source, value ) || ( value == null && source is DBNull ) )
+						unchanged.Add( binding );
+				}
+			foreach( Binding binding in unchanged )
+				binding.DataSourceUpdateMode = DataSourceUpdateMode.Never;
+			try
+			{
+				base.OnValidating( e );
+			}
+			finally
+			{
+				foreach( Binding binding in unchanged )
+					binding.DataSourceUpdateMode = DataSourceUpdateMode.OnValidation;
+			}
+		}
+
 		public virtual void Reset() { EditValue = null; }
 
 		internal virtual RepositoryItem CreateRepositoryItem() { return new RepositoryItem(); }

@@ -121,18 +121,31 @@ namespace DevExpress.XtraEditors
 			return true;
 		}
 
-		/// <summary>Leaving (or DoValidate) writes a bound editor's value back only where the row doesn't hold it yet, as
-		/// .NET's Binding writes only a value changed since it was read; Mono's writes at every leave, and the row then
-		/// counts as edited.</summary>
+		/// <summary>WinForms' binding writes the editor's value back at validation only when the value changed since it was
+		/// bound or last written; Mono's writes it at every validation, and an unchanged value written back marks the record
+		/// modified. A binding whose source holds the editor's value already writes nothing at this validation.</summary>
 		protected override void OnValidating( CancelEventArgs e )
 		{
 			var unchanged = new System.Collections.Generic.List<Binding>();
-			foreach( Binding b in DataBindings )
-				if( b.IsBinding && b.DataSourceUpdateMode == DataSourceUpdateMode.OnValidation && b.BindingManagerBase.GetItemProperties().Find( b.BindingMemberInfo.BindingField, true ) is PropertyDescriptor field
-					&& Equals( field.GetValue( b.BindingManagerBase.Current ) ?? DBNull.Value, TypeDescriptor.GetProperties( this ).Find( b.PropertyName, true ).GetValue( this ) ?? DBNull.Value ) ) unchanged.Add( b );
-			unchanged.ForEach( b => b.DataSourceUpdateMode = DataSourceUpdateMode.Never );
-			try { base.OnValidating( e ); }
-			finally { unchanged.ForEach( b => b.DataSourceUpdateMode = DataSourceUpdateMode.OnValidation ); }
+			foreach( Binding binding in DataBindings )
+				if( binding.DataSourceUpdateMode == DataSourceUpdateMode.OnValidation && binding.BindingManagerBase != null && binding.BindingManagerBase.Position >= 0 )
+				{
+					object source = binding.BindingManagerBase.GetItemProperties().Find( binding.BindingMemberInfo.BindingField, true )?.GetValue( binding.BindingManagerBase.Current );
+					object value = TypeDescriptor.GetProperties( this )[ binding.PropertyName ]?.GetValue( this );
+					if( Equals( source, value ) || ( value == null && source is DBNull ) )
+						unchanged.Add( binding );
+				}
+			foreach( Binding binding in unchanged )
+				binding.DataSourceUpdateMode = DataSourceUpdateMode.Never;
+			try
+			{
+				base.OnValidating( e );
+			}
+			finally
+			{
+				foreach( Binding binding in unchanged )
+					binding.DataSourceUpdateMode = DataSourceUpdateMode.OnValidation;
+			}
 		}
 
 		public virtual void Reset() { EditValue = null; }

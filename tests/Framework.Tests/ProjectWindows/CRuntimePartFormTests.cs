@@ -77,13 +77,15 @@
 					Runtime.Invoke( ( MainForm, Editor ) => CPartForm.Forms.Single().LayoutControl.Controls.Find( Editor, true ).Single().Focus(), Name );
 				Assert.Equal( "False Customer", Runtime.Invoke( MainForm => CPartForm.Forms.Single().Part.Modified + " " + CPartForm.Forms.Single().Text ) );
 
-				// Edit > New gives an empty new record.
-				Assert.Null( Runtime.ClickItem( "Customers", false, "New" ) );
-				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Single().LayoutControl.Controls.Find( "cntrlCustomerName", true ).Single().Text == string.Empty && !CPartForm.Forms.Single().ProgressViewer.Showing ) ), string.Join( "; ", Runtime.Messages ) + Runtime.Invoke( MainForm => CPartForm.Forms.Single().Text + " " + CPartForm.Forms.Single().Part.State + " " + CPartForm.Forms.Single().LayoutControl.Controls.Find( "cntrlCustomerName", true ).Single().Text + " " + CPartForm.Forms.Single().Part.MainTable.Table.Rows.Count ) );
-
-				// Closed and opened again from the list, the record comes back from the database.
+				// Its name changed and the form closed by its Close item, the form asks to save; the user's No closes it, and
+				// opened again from the list the customer comes back from the database as saved. (The wait answers nothing:
+				// the harness would answer Yes.)
+				Runtime.Invoke( MainForm => CPartForm.Forms.Single().LayoutControl.Controls.Find( "cntrlCustomerName", true ).Single().Focus() );
+				Runtime.Type( " Co" );
+				Runtime.Invoke( MainForm => AnswerNo() );
 				Assert.Null( Runtime.ClickItem( "Customers", false, "Close" ) );
-				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Count ) == 0 ) );
+				Assert.True( System.Threading.SpinWait.SpinUntil( () => !Runtime.OpenForms.Contains( "CPartForm" ), CRuntime.Timeout ) );
+				Assert.Contains( "Want To Save Changes", Runtime.Invoke( MainForm => Question ) );
 				Runtime.Invoke( CRuntimeListAndSessionTests.ClickRow, new[] { "Saved Ltd", "2" } );
 				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Count == 1 && CPartForm.Forms.Single().Part.MainTable.Table.DefaultView.Count == 1 ) ) );
 				Assert.Equal( new object[] { "Saved Ltd", "Izmir West" }, Runtime.Invoke( MainForm =>
@@ -91,7 +93,31 @@
 					DataRowView Row = CPartForm.Forms.Single().Part.MainTable.Table.DefaultView[ 0 ];
 					return new[] { Row[ "CustomerName" ], Row[ "City" ] };
 				} ) );
+
+				// Edit > New gives an empty new record.
+				Assert.Null( Runtime.ClickItem( "Customers", false, "New" ) );
+				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Single().LayoutControl.Controls.Find( "cntrlCustomerName", true ).Single().Text == string.Empty && !CPartForm.Forms.Single().ProgressViewer.Showing ) ), string.Join( "; ", Runtime.Messages ) + Runtime.Invoke( MainForm => CPartForm.Forms.Single().Text + " " + CPartForm.Forms.Single().Part.State + " " + CPartForm.Forms.Single().LayoutControl.Controls.Find( "cntrlCustomerName", true ).Single().Text + " " + CPartForm.Forms.Single().Part.MainTable.Table.Rows.Count ) );
 			}
+		}
+
+		/// <summary>In the program's domain: the text of the question answered No by AnswerNo.</summary>
+		private static string Question;
+
+		/// <summary>In the program's domain: the next message box shown is answered No, as a user answers it.</summary>
+		private static bool AnswerNo()
+		{
+			var Answerer = new Timer { Interval = 1 };
+			Answerer.Tick += ( sender, e ) =>
+			{
+				foreach( Form Box in Application.OpenForms.Cast<Form>().Where( F => F.Visible && F.Modal && F.GetType().DeclaringType == typeof( MessageBox ) ).ToArray() )
+				{
+					Question = CSetupDatabases.GetText( Box );
+					Box.Controls.OfType<Button>().First( B => B.Text.Replace( "&", "" ) == "No" ).PerformClick();
+					Answerer.Dispose();
+				}
+			};
+			Answerer.Start();
+			return true;
 		}
 
 		[Fact]

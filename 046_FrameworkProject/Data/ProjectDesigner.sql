@@ -681,6 +681,14 @@ UPDATE "Parts" SET "Form_DisplayType" = 2,
   1, "Item_Find" = 1, "Item_TextFind" = 1, "Item_Filter" = 1, "Item_TextFilter" = 1, "Item_Filters" = 1, "Item_Order" = 1, "Item_Group" = 1,
   "Item_Position" = 1
 WHERE "ProjectID" = 1;
+-- dtry33: a designer form's child table (a table's Fields, an e-mail's attachments, a part's part tables, a menu's items)
+-- gets its rows by the New of the toolbar above its grid (CPartFormToolbarControl shows that bar by CreateToolbar and its
+-- items by Item_*); the model writes the part tables without them, so no row could be added by hand. As the parts above:
+-- the toolbar and every item on.
+UPDATE "PartTables" SET "CreateToolbar" = 1, "CreateContextMenu" = 1, "Item_Add" = 1, "Item_New" = 1, "Item_Open" = 1, "Item_Delete" = 1,
+  "Item_DeleteAll" = 1, "Item_Copy" = 1, "Item_Movement" = 1, "Item_Navigation" = 1, "Item_RelationedRecords" = 1, "Item_RecordInfo" = 1,
+  "Item_Export" = 1, "Item_Import" = 1, "Item_Find" = 1, "Item_TextFind" = 1, "Item_Position" = 1
+WHERE "ProjectID" = 1 AND "ParentPartTableID" <> 0;
 -- batch34: a list's batch change dialog (CPartRecordListForm.bbiBatchChange_ItemClick) is a record list of the part's main
 -- table, whose bars and items its table's form columns switch on (CRecordListForm shows the menu, toolbar and status bar by
 -- Form_Create*, the menus and buttons by Item_*); the dialog puts its Save and Save and close in the Edit menu and the

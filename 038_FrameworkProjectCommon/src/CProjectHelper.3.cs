@@ -448,7 +448,7 @@ namespace Framework.Project.Common {
 							// Otherwise a child table needs an active row in its parent; a
 							// one-to-many child may always add, while any other relation type
 							// allows adding only while the child has no rows yet (Count == 0).
-							return TableInfo.ParentTableInfo != null && GetDataObject(Part.Data.Tables[TableInfo.ParentTableInfo.TableIndex], true).ActiveRowView != null && (TableInfo.ParentTableRelationType == CParentTableRelationType.OneToOne || Count == 0);
+							return TableInfo.ParentTableInfo != null && GetDataObject(Part.Data.Tables[TableInfo.ParentTableInfo.TableIndex], true).ActiveRowView != null && (TableInfo.ParentTableRelationType == CParentTableRelationType.OneToMany || Count == 0);
 						}
 					}
 					else {

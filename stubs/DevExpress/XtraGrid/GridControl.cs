@@ -28,7 +28,7 @@ namespace DevExpress.XtraGrid
 		object dataSource;
 		string dataMember = string.Empty;
 		BaseView mainView, focusedView;
-		bool initializing, syncing;
+		bool initializing, syncing, moving;
 
 		public GridControl()
 		{
@@ -263,9 +263,13 @@ namespace DevExpress.XtraGrid
 				{
 					int col = v.FocusedColumn != null ? v.VisibleColumns.IndexOf( v.FocusedColumn ) : -1;
 					if( col < 0 ) col = grid.CurrentCell != null ? grid.CurrentCell.ColumnIndex : 0;
-					if( grid.CurrentCell == null || grid.CurrentCell.RowIndex != row || grid.CurrentCell.ColumnIndex != col )
+					// Moving the current cell ends its edit, and the value the edit pushes may change the list, which syncs again: the
+					// move under way is not started again (it would end the same edit without end).
+					if( !moving && ( grid.CurrentCell == null || grid.CurrentCell.RowIndex != row || grid.CurrentCell.ColumnIndex != col ) )
 					{
+						moving = true;
 						try { grid.CurrentCell = grid.Rows[ row ].Cells[ col ]; } catch( InvalidOperationException ) { }
+						finally { moving = false; }
 					}
 				}
 			}

@@ -73,6 +73,8 @@ namespace DevExpress.XtraGrid
 			Type t = Nullable.GetUnderlyingType( type ) ?? type;
 			if( t.IsInstanceOfType( value ) || t == typeof( object ) ) return value;
 			if( t.IsEnum ) return value is string ? Enum.Parse( t, (string)value ) : Enum.ToObject( t, value );
+			// A text typed into a cell of a type Convert cannot reach (a Guid) goes through the type's converter.
+			if( value is string && !typeof( IConvertible ).IsAssignableFrom( t ) ) return TypeDescriptor.GetConverter( t ).ConvertFromString( null, CultureInfo.CurrentCulture, (string)value );
 			return Convert.ChangeType( value, t, CultureInfo.CurrentCulture );
 		}
 

@@ -60,8 +60,8 @@ namespace Framework.Tests.ProjectWindows
 		}
 
 		/// <summary>
-		/// A new table of the example project with a field, made on the designer's Tables form (the list's New), is saved
-		/// with its field by the form's Save.
+		/// A new table of the example project with a field, made on the designer's Tables form (the list's New, the values typed,
+		/// the field by the New of the Fields grid's toolbar), is saved with its field by the form's Save.
 		/// </summary>
 		[Fact]
 		public void NewTableIsSavedFromTheDesignersTablesForm()
@@ -75,24 +75,15 @@ namespace Framework.Tests.ProjectWindows
 					Assert.True( Designer.WaitUntil( () => Designer.Invoke( MainForm => CRecordListForm.Forms.OfType<CPartRecordListForm>().Any( F => F.RecordList.PartInfo.Name == "Tables" && F.RecordList.ActiveCount > 0 ) ) ) );
 					Assert.Null( Designer.ClickItem( "Tables", true, "New" ) );
 					Assert.True( Designer.WaitUntil( () => Designer.Invoke( MainForm => Application.OpenForms.OfType<CPartForm>().Any( F => F.Part?.PartInfo.Name == "Tables" && F.Part.Tables[ 0 ].ActiveRowView != null ) ) ) );
-					Designer.Invoke( MainForm =>
-					{
-						CPartForm Form = Application.OpenForms.OfType<CPartForm>().Last( F => F.Part?.PartInfo.Name == "Tables" );
-						System.Data.DataRowView Row = Form.Part.Tables[ 0 ].ActiveRowView;
-						Row[ "ProjectID" ] = 2;
-						Row[ "ProjectName" ] = "Sales";
-						Row[ "TableName" ] = "Suppliers";
-						Row[ "Caption" ] = "Suppliers";
-						Row[ "DatabaseID" ] = 1;
-						Row[ "DatabaseName" ] = "Sales";
-						Form.Part.Tables[ "Fields" ].AddNewRowView( true );
-						System.Data.DataRowView Field = Form.Part.Tables[ "Fields" ].ActiveRowView;
-						Field[ "FieldName" ] = "SupplierID";
-						Field[ "Caption" ] = "Supplier";
-						Field[ "DataType" ] = (byte)3;
-						Form.Part.EndEdit();
-						return true;
-					} );
+					// The values are typed into the form's editors, the field into the cells of the row the Fields grid's New makes.
+					foreach( string[] Value in new[] { new[] { "ProjectID", "2" }, new[] { "ProjectName", "Sales" }, new[] { "TableName", "Suppliers" }, new[] { "Caption", "Suppliers" },
+						new[] { "DatabaseID", "1" }, new[] { "DatabaseName", "Sales" } } )
+						Designer.TypeIntoEditor( "Tables", Value[ 0 ], Value[ 1 ] );
+					Assert.Null( Designer.ClickItem( "Tables", false, "New", "Fields" ) );
+					Assert.True( Designer.WaitUntil( () => Designer.Invoke( MainForm => Application.OpenForms.OfType<CPartForm>().Last( F => F.Part?.PartInfo.Name == "Tables" ).Part.Tables[ "Fields" ].Table
+						.Select( "", "", System.Data.DataViewRowState.Added ).Length == 1 ) ) );
+					foreach( string[] Value in new[] { new[] { "FieldName", "SupplierID" }, new[] { "Caption", "Supplier" }, new[] { "DataType", "3" }, new[] { null, "" } } )
+						Designer.TypeIntoNewRow( "Tables", "Fields", Value[ 0 ], Value[ 1 ] );
 					Assert.Null( Designer.ClickItem( "Tables", false, "Save" ) );
 					Assert.True( Designer.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner.Fields F JOIN ProjectDesigner.Tables T ON T.ProjectID = F.ProjectID AND T.TableID = F.TableID WHERE T.ProjectID = 2 AND T.TableName = 'Suppliers' AND F.FieldName = 'SupplierID'" ) == 1 ), string.Join( Environment.NewLine, Designer.Messages ) );
 				}

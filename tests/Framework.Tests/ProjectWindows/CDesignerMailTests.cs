@@ -42,7 +42,7 @@ namespace Framework.Tests.ProjectWindows
 				{
 					Assert.Null( Designer.LogIn( "admin", "admin" ) );
 					Designer.OpenMenuItem( "EMails" );
-					Designer.Invoke( MainForm => { CRecordListForm.Forms.OfType<CPartRecordListForm>().Single( F => F.RecordList.PartInfo.Name == "EMails" ).bbiNew.PerformClick(); return true; } );
+					Assert.Null( Designer.ClickItem( "EMails", true, "New" ) );
 					Assert.True( Designer.WaitUntil( () => Designer.Invoke( MainForm => Application.OpenForms.OfType<CPartForm>().Any( F => F.Part?.PartInfo.Name == "EMails" && F.Part.ActiveRowView != null && Equals( F.Part.ActiveRowView[ "From" ], "designer@localhost" ) ) ) ), string.Join( Environment.NewLine, Designer.Messages ) );
 					Designer.Invoke( MainForm =>
 					{
@@ -51,7 +51,14 @@ namespace Framework.Tests.ProjectWindows
 						Form.Part.ActiveRowView[ "Subject" ] = "Offer";
 						Form.Part.ActiveRowView.EndEdit();
 						( (CRichEditor)Form.GetEditors( Form.Part.MainTable.ObjectInfo[ "Body" ] )[ 0 ] ).Editor.Text = "Our offer is attached.";
-						Form.Part.Tables[ "EMailAttachments" ].AddNewRowView( true );
+						return true;
+					} );
+					// The attachment's row by the New of the attachments grid's toolbar; the chosen file's document is written into its row.
+					Assert.Null( Designer.ClickItem( "EMails", false, "New", "EMailAttachments" ) );
+					Assert.True( Designer.WaitUntil( () => Designer.Invoke( MainForm => Application.OpenForms.OfType<CPartForm>().Single( F => F.Part?.PartInfo.Name == "EMails" ).Part.Tables[ "Documents" ].ActiveRowView != null ) ) );
+					Designer.Invoke( MainForm =>
+					{
+						CPartForm Form = Application.OpenForms.OfType<CPartForm>().Single( F => F.Part?.PartInfo.Name == "EMails" );
 						System.Data.DataRowView Document = Form.Part.Tables[ "Documents" ].ActiveRowView;
 						Document[ "FileName" ] = "Offer";
 						Document[ "Extension" ] = ".txt";
@@ -82,7 +89,7 @@ namespace Framework.Tests.ProjectWindows
 					Assert.True( Designer.WaitUntil( () => Directory.GetFiles( New ).Length == 2 ), string.Join( Environment.NewLine, Designer.Messages ) );
 					Assert.Contains( Directory.GetFiles( New ).Select( File.ReadAllText ), M => M.Contains( "Subject: Fwd: Offer" ) && M.Contains( "Offer.txt" ) );
 					// The list's Forward opens a copy of its active mail the same way (the list is refreshed to show the sent mails).
-					Designer.Invoke( MainForm => { CRecordListForm.Forms.OfType<CPartRecordListForm>().Single( F => F.RecordList.PartInfo.Name == "EMails" ).bbiRefresh.PerformClick(); return true; } );
+					Assert.Null( Designer.ClickItem( "EMails", true, "Refresh" ) );
 					Assert.True( Designer.WaitUntil( () => Designer.Invoke( MainForm => CRecordListForm.Forms.OfType<CPartRecordListForm>().Single( F => F.RecordList.PartInfo.Name == "EMails" ).RecordList.ActiveCount == 2 ) ) );
 					Assert.Null( Designer.ClickItem( "EMails", true, "Forward" ) );
 					Assert.True( Designer.WaitUntil( () => !Designer.Ended && Designer.Invoke( MainForm => Application.OpenForms.OfType<CPartForm>().Any( F => F.Part?.PartInfo.Name == "EMails" && F.Part.ActiveRowView != null && ( (string)F.Part.ActiveRowView[ "Subject" ] ).StartsWith( "Fwd: " ) && Equals( F.Part.ActiveRowView[ "To" ], "" ) ) ) ), string.Join( Environment.NewLine, Designer.Messages ) );

@@ -185,12 +185,10 @@ namespace Framework.Tests.ProjectWindows
 				string Table = Designer.Invoke( MainForm =>
 				{
 					Framework.Project.Windows.CPartRecordListForm List = Application.OpenForms.OfType<Framework.Project.Windows.CPartRecordListForm>().Single();
-					if( !new[] { List.barMainMenu, List.barStandard, List.barStatus }.All( List.BarManager.Bars.Contains ) )
-						return null;
-					List.BarManager.Items.First( I => I.Caption == "Open" ).PerformClick();
-					return (string)List.RecordList.ActiveRowView[ "TableName" ];
+					return new[] { List.barMainMenu, List.barStandard, List.barStatus }.All( List.BarManager.Bars.Contains ) ? (string)List.RecordList.ActiveRowView[ "TableName" ] : null;
 				} );
 				Assert.NotNull( Table );
+				Assert.Null( Designer.ClickItem( "Tables", true, "Open" ) );
 				Assert.True( Designer.WaitUntil( () => Designer.Invoke( ( MainForm, Name ) => Application.OpenForms.OfType<Framework.Project.Windows.CPartForm>().Any( F => F.Part?.PartInfo.Name == "Tables" &&
 					F.LayoutControl.Controls.Find( "cntrlTableName", true ).OfType<DevExpress.XtraEditors.BaseEdit>().Any( E => Equals( E.EditValue, Name ) ) ), Table ) ), string.Join( Environment.NewLine, Designer.Messages ) );
 			}

@@ -143,11 +143,48 @@ namespace Framework.Tests.ProjectWindows
 		}
 
 		/// <summary>
-		/// Clicks the bar item of this caption on the part's open record list (else its last open form) as the bar manager
-		/// raises it, after this call returns (the click may show a window modally). Gives null, or why no shown, enabled
-		/// item of that caption was there.
+		/// Types the text into the editor of the field on the part's last open form as a user does: the editor clicked (focused,
+		/// its text selected), then the keys typed.
 		/// </summary>
-		public string ClickItem( string PartName, bool RecordList, string Caption )
+		public void TypeIntoEditor( string PartName, string FieldName, string Text )
+		{
+			Invoke( ( MainForm, Names ) =>
+			{
+				var Editor = (DevExpress.XtraEditors.TextEdit)Application.OpenForms.OfType<CPartForm>().Last( F => F.Part?.PartInfo.Name == Names[ 0 ] ).LayoutControl.Controls.Find( "cntrl" + Names[ 1 ], true ).Single();
+				Editor.Focus();
+				Editor.SelectAll();
+				return true;
+			}, new[] { PartName, FieldName } );
+			Type( Text );
+		}
+
+		/// <summary>
+		/// Types the text into the cell of the field in the new row of the child table's grid on the part's last open form, as a
+		/// user does: the cell clicked, then the keys typed. With no field, the row's first cell is clicked, which ends the edit
+		/// of the cell typed last.
+		/// </summary>
+		public void TypeIntoNewRow( string PartName, string TableName, string FieldName, string Text = "" )
+		{
+			Invoke( ( MainForm, Names ) =>
+			{
+				CPartForm Form = Application.OpenForms.OfType<CPartForm>().Last( F => F.Part?.PartInfo.Name == Names[ 0 ] );
+				DevExpress.XtraGrid.Views.Grid.GridView View = Form.GetGridControls( Form.FormInfo.AllTableControls.First( C => C.PartTableInfo.Name == Names[ 1 ] ) ).Single().gvGridView;
+				View.GridControl.Controls.OfType<DataGridView>().Single().Focus();
+				for( int Handle = 0; Handle < View.RowCount; Handle++ )
+					if( ( View.GetRow( Handle ) as DataRowView )?.Row.RowState == DataRowState.Added )
+						View.FocusedRowHandle = Handle;
+				View.FocusedColumn = Names[ 2 ] == null ? View.VisibleColumns[ 0 ] : View.Columns[ Names[ 2 ] ];
+				return true;
+			}, new[] { PartName, TableName, FieldName } );
+			Type( Text );
+		}
+
+		/// <summary>
+		/// Clicks the bar item of this caption on the part's open record list (else its last open form; with a table name, the
+		/// toolbar above that child table's grid on the form) as the bar manager raises it, after this call returns (the click
+		/// may show a window modally). Gives null, or why no shown, enabled item of that caption was there.
+		/// </summary>
+		public string ClickItem( string PartName, bool RecordList, string Caption, string TableName = "" )
 		{
 			return Invoke( ( MainForm, Names ) =>
 			{
@@ -155,13 +192,14 @@ namespace Framework.Tests.ProjectWindows
 					: Application.OpenForms.OfType<CPartForm>().LastOrDefault( F => F.Part?.PartInfo.Name == Names[ 0 ] );
 				if( Form == null )
 					return "No " + ( Names[ 1 ] != "" ? "list" : "form" ) + " of " + Names[ 0 ];
-				DevExpress.XtraBars.BarManager Manager = ( Form as CPartForm )?.BarManager ?? ( (CRecordListForm)Form ).BarManager;
+				DevExpress.XtraBars.BarManager Manager = Names[ 3 ] != "" ? ( (CPartForm)Form ).GetGridControls( ( (CPartForm)Form ).FormInfo.AllTableControls.First( C => C.PartTableInfo.Name == Names[ 3 ] ) ).Single().BarManager
+					: ( Form as CPartForm )?.BarManager ?? ( (CRecordListForm)Form ).BarManager;
 				DevExpress.XtraBars.BarItem Item = Manager.Items.FirstOrDefault( I => I.Caption == Names[ 2 ] && I.Links.Count > 0 && I.Enabled && I.Visibility == DevExpress.XtraBars.BarItemVisibility.Always );
 				if( Item == null )
 					return "No shown, enabled item " + Names[ 2 ] + " (" + string.Join( ", ", Manager.Items.Where( I => I.Links.Count > 0 ).Select( I => I.Caption ) ) + ")";
 				Form.BeginInvoke( new Action( () => Item.PerformClick() ) );
 				return null;
-			}, new[] { PartName, RecordList ? "list" : "", Caption } );
+			}, new[] { PartName, RecordList ? "list" : "", Caption, TableName } );
 		}
 
 		/// <summary>

@@ -715,3 +715,20 @@ WHERE "ProjectID" = 2 AND "TableName" = 'Customers';
 -- character): a one-line text editor whose PasswordChar masks the text, as the log-in form's password box does.
 UPDATE "Fields" SET "WindowsDefaultEditor" = 0, "WindowsEditorType" = 0, "WindowsEditorProperties" = '<ArrayOfCPropertyValue><CPropertyValue><Name>Properties.PasswordChar</Name><Value xmlns:q1="http://www.w3.org/2001/XMLSchema" p4:type="q1:string" xmlns:p4="http://www.w3.org/2001/XMLSchema-instance">●</Value></CPropertyValue></ArrayOfCPropertyValue>'
 WHERE "ProjectID" = 1 AND "DataType" = 13 AND ("FieldName" LIKE '%Password' OR "FieldName" LIKE '%PasswordConfirmation');
+-- mailatt33: the mail form's file picker (044 CEMailForm) runs on the Add of the attachments grid's toolbar, which
+-- CPartFormToolbarControl shows only for a part table that chooses its rows (CPartFormTableControlInfo.CanAdd: a choose
+-- object relation or constant field); the e-mail part's attachments had neither, so no file could be attached by hand. They
+-- choose their document: the part's own relation of EMailAttachments to the Documents (by project and document), chosen on Add.
+INSERT INTO "PartObjectRelations" ("ProjectID", "PartID", "PartTableID", "SeqID", "ObjectRelationID", "RelationProjectID", "RelationProjectName",
+  "RelationObjectType", "RelationObjectID", "RelationObjectName", "RelationType", "RelationControlType", "SelectionProjectID", "SelectionProjectName",
+  "SelectionObjectType", "SelectionObjectID", "SelectionObjectName")
+SELECT 1, P."PartID", 2, 1, 1, 1, 'ProjectDesigner', 0, C."TableID", 'Documents', 2, 0, 1, 'ProjectDesigner', 0, C."TableID", 'Documents'
+FROM "Parts" P, "Tables" C WHERE P."ProjectID" = 1 AND P."PartName" = 'EMails' AND C."ProjectID" = 1 AND C."TableName" = 'Documents';
+INSERT INTO "PartObjectRelationFieldRelations" ("ProjectID", "PartID", "PartTableID", "ObjectRelationID", "SeqID", "RelationID", "RelationProjectID",
+  "RelationObjectType", "RelationObjectID", "RelationObjectName", "RelationedFieldID", "RelationedFieldName", "RelationedFieldDataType", "RelationFieldID", "RelationFieldName")
+SELECT 1, P."PartID", 2, 1, R."SeqID", R."SeqID", 1, 0, C."TableID", 'Documents', G."FieldID", R."Name", G."DataType", F."FieldID", R."Name"
+FROM "Parts" P, "Tables" C, "Tables" A, (SELECT 1 AS "SeqID", 'ProjectID' AS "Name" UNION ALL SELECT 2, 'DocumentID') R, "Fields" F, "Fields" G
+WHERE P."ProjectID" = 1 AND P."PartName" = 'EMails' AND C."ProjectID" = 1 AND C."TableName" = 'Documents' AND A."ProjectID" = 1 AND A."TableName" = 'EMailAttachments'
+  AND F."ProjectID" = 1 AND F."TableID" = C."TableID" AND F."FieldName" = R."Name" AND G."ProjectID" = 1 AND G."TableID" = A."TableID" AND G."FieldName" = R."Name";
+UPDATE "PartTables" SET "ChooseObjectRelationID" = 1, "ChooseObjectRelationName" = 'Documents'
+WHERE "ProjectID" = 1 AND "PartTableName" = 'EMailAttachments' AND "PartID" = (SELECT "PartID" FROM "Parts" WHERE "ProjectID" = 1 AND "PartName" = 'EMails');

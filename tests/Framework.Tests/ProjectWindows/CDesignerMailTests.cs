@@ -20,7 +20,7 @@ namespace Framework.Tests.ProjectWindows
 	public class CDesignerMailTests
 	{
 		/// <summary>
-		/// A new e-mail written on the part's form, with a document under its attachment as the mail form attaches a file,
+		/// A new e-mail written on the part's form, with a file attached by the attachments' Add and its file dialog,
 		/// is sent by the form's Send (it arrives at the mail server with the document) and saved; the form's Forward
 		/// sends it on with "Fwd: " before its subject; the list's Forward opens such a copy too.
 		/// </summary>
@@ -53,20 +53,27 @@ namespace Framework.Tests.ProjectWindows
 						( (CRichEditor)Form.GetEditors( Form.Part.MainTable.ObjectInfo[ "Body" ] )[ 0 ] ).Editor.Text = "Our offer is attached.";
 						return true;
 					} );
-					// The attachment's row by the New of the attachments grid's toolbar; the chosen file's document is written into its row.
-					Assert.Null( Designer.ClickItem( "EMails", false, "New", "EMailAttachments" ) );
-					Assert.True( Designer.WaitUntil( () => Designer.Invoke( MainForm => Application.OpenForms.OfType<CPartForm>().Single( F => F.Part?.PartInfo.Name == "EMails" ).Part.Tables[ "Documents" ].ActiveRowView != null ) ) );
+					// The attachment by the Add of the attachments grid's toolbar: its file dialog, the file's name typed, Open pressed.
+					string Offer = Path.Combine( Path.GetTempPath(), "Offer.txt" );
+					File.WriteAllText( Offer, "Price: 100" );
+					Assert.Null( Designer.ClickItem( "EMails", false, "Add", "EMailAttachments" ) );
+					Assert.True( Designer.WaitUntil( () => Designer.Invoke( MainForm => Application.OpenForms.OfType<Form>().Any( F => F.Modal && F.Visible && CSetupDatabases.Descendants( F ).OfType<ComboBox>().Any() ) ) ) );
 					Designer.Invoke( MainForm =>
 					{
-						CPartForm Form = Application.OpenForms.OfType<CPartForm>().Single( F => F.Part?.PartInfo.Name == "EMails" );
-						System.Data.DataRowView Document = Form.Part.Tables[ "Documents" ].ActiveRowView;
-						Document[ "FileName" ] = "Offer";
-						Document[ "Extension" ] = ".txt";
-						Document[ "Document" ] = System.Text.Encoding.ASCII.GetBytes( "Price: 100" );
-						Document[ "Size" ] = 10;
-						Form.Part.EndEdit();
+						Form Dialog = Application.OpenForms.OfType<Form>().Last( F => F.Modal && F.Visible );
+						ComboBox FileName = CSetupDatabases.Descendants( Dialog ).OfType<ComboBox>().Single( C => C.DropDownStyle == ComboBoxStyle.DropDown );
+						FileName.Focus();
 						return true;
 					} );
+					Designer.Type( Offer );
+					Assert.True( Designer.Invoke( MainForm =>
+					{
+						Form Dialog = Application.OpenForms.OfType<Form>().Last( F => F.Modal && F.Visible );
+						Button Open = CSetupDatabases.Descendants( Dialog ).OfType<Button>().Single( B => B == Dialog.AcceptButton );
+						Dialog.BeginInvoke( new Action( () => CRuntime.ClickAtItsPlace( Open ) ) );
+						return true;
+					} ) );
+					Assert.True( Designer.WaitUntil( () => Designer.Invoke( MainForm => Equals( Application.OpenForms.OfType<CPartForm>().Single( F => F.Part?.PartInfo.Name == "EMails" ).Part.Tables[ "Documents" ].ActiveRowView?[ "FileName" ], "Offer" ) ) ), string.Join( Environment.NewLine, Designer.Messages ) );
 					Assert.Null( Designer.ClickItem( "EMails", false, "Send" ) );
 					string New = Path.Combine( Folder, "new" );
 					Assert.True( Designer.WaitUntil( () => Directory.Exists( New ) && Directory.GetFiles( New ).Length == 1 ), string.Join( Environment.NewLine, Designer.Messages ) );
@@ -103,6 +110,7 @@ namespace Framework.Tests.ProjectWindows
 				CSetupDatabases.QueryCount( "DELETE FROM ProjectDesigner_User.EMailSettings WHERE ProjectID = 1" );
 				Server.Kill();
 				Server.WaitForExit();
+				File.Delete( Path.Combine( Path.GetTempPath(), "Offer.txt" ) );
 				if( Directory.Exists( Folder ) )
 					Directory.Delete( Folder, true );
 			}

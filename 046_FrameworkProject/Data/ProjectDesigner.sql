@@ -414,6 +414,9 @@ UPDATE "Fields" SET "VirtualAutoIncrement" = 0 WHERE "ProjectID" = 1 AND ("Table
   JOIN "Fields" F ON F."ProjectID" = 1 AND F."TableID" = R."ParentTableID" AND F."FieldName" = R."RelationFieldName" AND F."VirtualAutoIncrement" = 1 WHERE T."ProjectID" = 1);
 UPDATE "Fields" SET "DefaultValue" = 'True'
 WHERE "ProjectID" = 1 AND "FieldName" IN ('NeverExpires', 'PasswordNeverExpires') AND "TableID" = (SELECT "TableID" FROM "Tables" WHERE "ProjectID" = 1 AND "TableName" = 'Users');
+-- newrow: a field added on a table's form is visible and updatable, as the example's fields are.
+UPDATE "Fields" SET "DefaultValue" = 'True'
+WHERE "ProjectID" = 1 AND "FieldName" IN ('Visible', 'Updatable') AND "TableID" = (SELECT "TableID" FROM "Tables" WHERE "ProjectID" = 1 AND "TableName" = 'Fields');
 UPDATE "ManagedViewFields" SET "AggregateFunction" = 7, "DataType" = 3
 WHERE "ProjectID" = 1 AND "FieldName" = 'UserCount' AND "ViewID" = (SELECT "ViewID" FROM "ManagedViews" WHERE "ProjectID" = 1 AND "ViewName" = 'ActiveUserCount');
 UPDATE "ManagedViewFields" SET "Selected" = 0, "Visible" = 0

@@ -67,7 +67,7 @@ namespace Framework.Tests.ProjectWindows
 
 		/// <summary>
 		/// A new table of the example project with a field, made on the designer's Tables form (the list's New, the values typed,
-		/// the field by the New of the Fields grid's toolbar), is saved with its field by the form's Save.
+		/// the field by the New of the Fields grid's toolbar), is saved with its field by the form's Save; the new field is visible and updatable.
 		/// </summary>
 		[Fact]
 		public void NewTableIsSavedFromTheDesignersTablesForm()
@@ -91,7 +91,7 @@ namespace Framework.Tests.ProjectWindows
 					foreach( string[] Value in new[] { new[] { "FieldName", "SupplierID" }, new[] { "Caption", "Supplier" }, new[] { "DataType", "3" }, new[] { null, "" } } )
 						Designer.TypeIntoNewRow( "Tables", "Fields", Value[ 0 ], Value[ 1 ] );
 					Assert.Null( Designer.ClickItem( "Tables", false, "Save" ) );
-					Assert.True( Designer.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner.Fields F JOIN ProjectDesigner.Tables T ON T.ProjectID = F.ProjectID AND T.TableID = F.TableID WHERE T.ProjectID = 2 AND T.TableName = 'Suppliers' AND F.FieldName = 'SupplierID'" ) == 1 ), string.Join( Environment.NewLine, Designer.Messages ) );
+					Assert.True( Designer.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner.Fields F JOIN ProjectDesigner.Tables T ON T.ProjectID = F.ProjectID AND T.TableID = F.TableID WHERE T.ProjectID = 2 AND T.TableName = 'Suppliers' AND F.FieldName = 'SupplierID' AND F.Visible = 1 AND F.Updatable = 1" ) == 1 ), string.Join( Environment.NewLine, Designer.Messages ) );
 					// Changed again and saved again, the record is taken (it was refused as modified by another user).
 					Assert.True( Designer.WaitUntil( () => Designer.Invoke( MainForm => Application.OpenForms.OfType<CPartForm>().Last( F => F.Part?.PartInfo.Name == "Tables" ) is CPartForm Form && !Form.Part.Modified && !Form.ProgressViewer.Showing ) ) );
 					Designer.Invoke( MainForm =>

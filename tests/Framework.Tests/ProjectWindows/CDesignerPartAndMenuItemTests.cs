@@ -14,44 +14,38 @@ namespace Framework.Tests.ProjectWindows
 	public class CDesignerPartAndMenuItemTests
 	{
 		/// <summary>
-		/// Saves a record in the designer's form of the part: a new one, as New on its list makes it, or the one whose field has
-		/// the value, as Open opens it. The main table's fields and the new rows of its child tables (name, then field names and
-		/// values) are filled in, then the record is saved (the form stays open); gives the error, or null.
+		/// Makes a record in the designer's form of the part as a user does: a new one by its list's New, or the one whose field
+		/// has the value by its list's Open. The main table's values (field names and values) are typed into their editors, each
+		/// child row is made by the New of the toolbar above its table's grid and its values typed into the row's cells (table name,
+		/// then field names and values); then the form's Save is clicked.
 		/// </summary>
-		private static string SaveRecord( CRuntime Designer, string PartName, string FieldName, object Value, object[] Fields, params object[][] ChildRows )
+		private static void SaveRecord( CRuntime Designer, string PartName, string FieldName, object Value, object[] Fields, params object[][] ChildRows )
 		{
 			Designer.OpenMenuItem( PartName );
-			object[] Arguments = { PartName, FieldName, Value, Fields, ChildRows };
+			object[] Arguments = { PartName, FieldName, Value };
 			Assert.True( Designer.WaitUntil( () => Designer.Invoke( ( MainForm, Names ) => CRecordListForm.Forms.OfType<CPartRecordListForm>().Any( F => F.RecordList.PartInfo.Name == (string)Names[ 0 ] && F.RecordList.ActiveCount > 0 ), Arguments ) ) );
-			Assert.True( Designer.Invoke( ( MainForm, Names ) =>
-			{
-				CPartRecordListForm Form = CRecordListForm.Forms.OfType<CPartRecordListForm>().First( F => F.RecordList.PartInfo.Name == (string)Names[ 0 ] );
-				if( Names[ 1 ] == null )
-					Form.bbiNew.PerformClick();
-				else if( Form.RecordList.LocateRecord( Form.RecordList.ObjectInfo.Fields[ (string)Names[ 1 ] ], Names[ 2 ] ) )
-					Form.OpenRecord( false );
-				else
-					return false;
-				return true;
-			}, Arguments ) );
-			Assert.True( Designer.WaitUntil( () => Designer.Invoke( ( MainForm, Names ) => Application.OpenForms.OfType<CPartForm>().Any( F => F.Part?.PartInfo.Name == (string)Names[ 0 ] &&
-				F.Part.Tables[ 0 ].ActiveRowView != null && ( Names[ 1 ] == null ? F.Part.Tables[ 0 ].ActiveRowView.Row.RowState == System.Data.DataRowState.Added : Equals( F.Part.Tables[ 0 ].ActiveRowView[ (string)Names[ 1 ] ], Names[ 2 ] ) ) ), Arguments ) ) );
-			return Designer.Invoke( ( MainForm, Values ) =>
-			{
-				CPartForm Form = Application.OpenForms.OfType<CPartForm>().First( F => F.Part?.PartInfo.Name == (string)Values[ 0 ] );
-				System.Data.DataRowView Row = Form.Part.Tables[ 0 ].ActiveRowView;
-				object[] Main = (object[])Values[ 3 ];
-				for( int Index = 0; Index < Main.Length; Index += 2 )
-					Row[ (string)Main[ Index ] ] = Main[ Index + 1 ];
-				foreach( object[] Child in (object[][])Values[ 4 ] )
+			if( FieldName != null )
+				Assert.True( Designer.Invoke( ( MainForm, Names ) =>
 				{
-					System.Data.DataRowView ChildRow = Form.Part.Tables[ (string)Child[ 0 ] ].DefaultView.AddNew();
-					for( int Index = 1; Index < Child.Length; Index += 2 )
-						ChildRow[ (string)Child[ Index ] ] = Child[ Index + 1 ];
-					ChildRow.EndEdit();
-				}
-				return Form.Part.SaveRecord() ? null : Form.Part.GetLastError()?.ToString() ?? "Not saved";
-			}, Arguments );
+					CPartRecordListForm List = CRecordListForm.Forms.OfType<CPartRecordListForm>().First( F => F.RecordList.PartInfo.Name == (string)Names[ 0 ] );
+					return List.RecordList.LocateRecord( List.RecordList.ObjectInfo.Fields[ (string)Names[ 1 ] ], Names[ 2 ] );
+				}, Arguments ) );
+			Assert.Null( Designer.ClickItem( PartName, true, FieldName == null ? "New" : "Open" ) );
+			Assert.True( Designer.WaitUntil( () => Designer.Invoke( ( MainForm, Names ) => Application.OpenForms.OfType<CPartForm>().Any( F => F.Part?.PartInfo.Name == (string)Names[ 0 ] && !F.ProgressViewer.Showing &&
+				F.Part.Tables[ 0 ].ActiveRowView != null && ( Names[ 1 ] == null ? F.Part.Tables[ 0 ].ActiveRowView.Row.RowState == System.Data.DataRowState.Added : Equals( F.Part.Tables[ 0 ].ActiveRowView[ (string)Names[ 1 ] ], Names[ 2 ] ) ) ), Arguments ) ) );
+			for( int Index = 0; Index < Fields.Length; Index += 2 )
+				Designer.TypeIntoEditor( PartName, (string)Fields[ Index ], Fields[ Index + 1 ].ToString() );
+			foreach( object[] Child in ChildRows )
+			{
+				Assert.Null( Designer.ClickItem( PartName, false, "New", (string)Child[ 0 ] ) );
+				// Beside rows already there (the Main menu's items) the New's row stays the grid's pending new row (IsNew) until its cells are left.
+				Assert.True( Designer.WaitUntil( () => Designer.Invoke( ( MainForm, Names ) => Application.OpenForms.OfType<CPartForm>().Last( F => F.Part?.PartInfo.Name == Names[ 0 ] ).Part.Tables[ Names[ 1 ] ].BindingSource
+					.OfType<System.Data.DataRowView>().Count( R => R.IsNew || R.Row.RowState == System.Data.DataRowState.Added ) == 1, new[] { PartName, (string)Child[ 0 ] } ) ), "No new row of " + Child[ 0 ] + ": " + string.Join( Environment.NewLine, Designer.Messages ) );
+				for( int Index = 1; Index < Child.Length; Index += 2 )
+					Designer.TypeIntoNewRow( PartName, (string)Child[ 0 ], (string)Child[ Index ], Child[ Index + 1 ].ToString() );
+				Designer.TypeIntoNewRow( PartName, (string)Child[ 0 ], null );
+			}
+			Assert.Null( Designer.ClickItem( PartName, false, "Save" ) );
 		}
 
 		/// <summary>A part and its menu item made in the designer for the example project are on the runtime's menu at its next start
@@ -64,13 +58,19 @@ namespace Framework.Tests.ProjectWindows
 				using( var Designer = new CRuntime( true ) )
 				{
 					Assert.Null( Designer.LogIn( "admin", "admin" ) );
-					Assert.Null( SaveRecord( Designer, "Parts", null, null, new object[] { "ProjectID", 2, "ProjectName", "Sales", "SeqID", 2, "PartID", 2, "PartName", "Orders", "Caption", "Orders",
+					SaveRecord( Designer, "Parts", null, null, new object[] { "ProjectID", 2, "ProjectName", "Sales", "SeqID", 2, "PartID", 2, "PartName", "Orders", "Caption", "Orders",
 						"MainPartTableID", 1, "MainPartTableName", "Orders", "MainTableProjectID", 2, "MainTableID", 2 },
 						new object[] { "PartTables", "ProjectID", 2, "PartID", 2, "SeqID", 1, "PartTableID", 1, "PartTableName", "Orders", "TableProjectID", 2, "TableProjectName", "Sales",
-							"TableID", 2, "TableName", "Orders", "Caption", "Order", "AllFieldsVisible", (byte)2, "AllFieldsRecordList", (byte)2, "UseRealObjectRelations", (byte)1 } ) );
-					Assert.Null( SaveRecord( Designer, "AccessTrees", "TreeName", "Main", new object[0], new object[] { "AccessTreeItems", "ProjectID", 2, "TreeID", 1, "SeqID", 8, "ItemID", 8,
-						"ItemName", "Orders", "Caption", "Orders", "ParentItemID", 1, "ParentItemName", "Sales", "ObjectType", (byte)6, "ObjectProjectID", 2, "ObjectProjectName", "Sales",
-						"ObjectID", 2, "ObjectName", "Orders", "UID", Guid.NewGuid() } ) );
+							"TableID", 2, "TableName", "Orders", "Caption", "Order", "AllFieldsVisible", 2, "AllFieldsRecordList", 2, "UseRealObjectRelations", true } );
+					Assert.True( Designer.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner.Parts P JOIN ProjectDesigner.PartTables T ON T.ProjectID = P.ProjectID AND T.PartID = P.PartID " +
+						"WHERE P.ProjectID = 2 AND P.PartID = 2 AND P.PartName = 'Orders' AND P.MainTableID = 2 AND T.TableName = 'Orders' AND T.UseRealObjectRelations = 1" ) == 1 ), string.Join( Environment.NewLine, Designer.Messages.Concat(
+						CProjectDesignerJobsTests.Query( "SELECT CONCAT_WS('|', P.PartID, P.PartName, P.MainTableID, T.PartTableID, T.TableID, T.TableName, T.UseRealObjectRelations) FROM ProjectDesigner.Parts P " +
+						"LEFT JOIN ProjectDesigner.PartTables T ON T.ProjectID = P.ProjectID AND T.PartID = P.PartID WHERE P.ProjectID = 2" ) ) ) );
+					SaveRecord( Designer, "AccessTrees", "TreeName", "Main", new object[0], new object[] { "AccessTreeItems", "ProjectID", 2, "TreeID", 1, "SeqID", 8, "ItemID", 8,
+						"ItemName", "Orders", "Caption", "Orders", "ParentItemID", 1, "ParentItemName", "Sales", "ObjectType", 6, "ObjectProjectID", 2, "ObjectProjectName", "Sales",
+						"ObjectID", 2, "ObjectName", "Orders", "UID", Guid.NewGuid() } );
+					Assert.True( Designer.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner.AccessTreeItems WHERE ProjectID = 2 AND TreeID = 1 AND ItemID = 8 AND ObjectType = 6 AND ObjectID = 2" ) == 1 ),
+						string.Join( Environment.NewLine, Designer.Messages ) );
 				}
 				using( var Runtime = new CRuntime() )
 				{

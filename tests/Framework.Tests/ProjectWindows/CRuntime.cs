@@ -171,7 +171,7 @@ namespace Framework.Tests.ProjectWindows
 				DevExpress.XtraGrid.Views.Grid.GridView View = Form.GetGridControls( Form.FormInfo.AllTableControls.First( C => C.PartTableInfo.Name == Names[ 1 ] ) ).Single().gvGridView;
 				View.GridControl.Controls.OfType<DataGridView>().Single().Focus();
 				for( int Handle = 0; Handle < View.RowCount; Handle++ )
-					if( ( View.GetRow( Handle ) as DataRowView )?.Row.RowState == DataRowState.Added )
+					if( View.GetRow( Handle ) is DataRowView Row && ( Row.IsNew || Row.Row.RowState == DataRowState.Added ) )
 						View.FocusedRowHandle = Handle;
 				View.FocusedColumn = Names[ 2 ] == null ? View.VisibleColumns[ 0 ] : View.Columns[ Names[ 2 ] ];
 				return true;

@@ -336,7 +336,7 @@ COMMIT;
 --    CPartInfo.2): 1 hid every field. Both are Yes.
 -- 2. Fields.CreateEditor / CreateRecordListEditor 0 made no editors; WindowsDefaultEditor / WindowsRecordListDefaultEditor 1
 --    take the data type's editor (CFieldInfo's own default).
--- 3. The part's form (CFormInfo reads the Form_* columns): every create flag and item on, shown as CFormDisplayType.MdiChild (2).
+-- 3. The part's form (CFormInfo reads the Form_* columns): every create flag and item on, shown as CFormDisplayType.MdiChild (2); set with the designer's parts (dl33, below).
 -- 4. The part had no form, so Open said "Part Main Table Form Not Assigned": form 1 on the main part table, which points at it.
 -- 5. The designer's UserGroupUsers hangs under the UserGroups part by (ProjectID, GroupID) and under the Users part by
 --    (ProjectID, UserID); CPartTableInfo wants each set to lead an index (CIndexInfoList.AreIndexFirstFields), and its one
@@ -371,16 +371,6 @@ UPDATE "PartTables" SET "AllowEmptyRecord" = 1 WHERE "ProjectID" = 2 AND "Parent
 UPDATE "Fields" SET "Nullable" = 1 WHERE "ProjectID" = 1 AND "FieldName" IN ('CustomProcessType', 'ObjectType')
   AND "TableID" = (SELECT "TableID" FROM "Tables" WHERE "ProjectID" = 1 AND "TableName" = 'Logs');
 UPDATE "Fields" SET "CreateEditor" = 1, "CreateRecordListEditor" = 1, "WindowsDefaultEditor" = 1, "WindowsRecordListDefaultEditor" = 1 WHERE "ProjectID" = 2;
-UPDATE "Parts" SET "Form_DisplayType" = 2,
-  "Form_CreateMenu" = 1, "Form_CreateToolbar" = 1, "Form_CreateContextMenu" = 1, "Form_CreateRelationedObjectsMenu" = 1,
-  "Form_CreateRelationedObjectsToolbar" = 1, "Form_CreateRelationedObjectsContextMenu" = 1, "Form_CreateCommandsMenu" = 1,
-  "Form_CreateCommandsToolbar" = 1, "Form_CreateCommandsContextMenu" = 1, "Form_CreateStatusbar" = 1, "Item_File" = 1, "Item_Edit" = 1,
-  "Item_Appearance" = 1, "Item_Help" = 1, "Item_Toolbars" = 1, "Item_New" = 1, "Item_View" = 1, "Item_Open" = 1, "Item_Delete" = 1, "Item_Copy" = 1,
-  "Item_Movement" = 1, "Item_Refresh" = 1, "Item_Navigation" = 1, "Item_RelationedRecords" = 1, "Item_RecordInfo" = 1, "Item_Close" = 1,
-  "Item_Printing" = 1, "Item_Reporting" = 1, "Item_BatchChange" = 1, "Item_BatchCopy" = 1, "Item_BatchDelete" = 1, "Item_Export" = 1, "Item_Import" =
-  1, "Item_Find" = 1, "Item_TextFind" = 1, "Item_Filter" = 1, "Item_TextFilter" = 1, "Item_Filters" = 1, "Item_Order" = 1, "Item_Group" = 1,
-  "Item_Position" = 1
-WHERE "ProjectID" = 2 AND "PartID" = 1;
 INSERT INTO "PartForms" ("ProjectID", "PartID", "SeqID", "FormID", "FormName", "Caption", "PartTableID", "PartTableName", "DisplayType",
   "CreateMenu", "CreateToolbar", "CreateContextMenu", "CreateRelationedObjectsMenu", "CreateRelationedObjectsToolbar",
   "CreateRelationedObjectsContextMenu", "CreateCommandsMenu", "CreateCommandsToolbar", "CreateCommandsContextMenu", "CreateStandardButtons",
@@ -681,7 +671,7 @@ WHERE "ProjectID" = 1 AND "PartTableID" = 0;
 -- are made from the part's form columns (CFormInfo reads the Form_* and Item_* columns, CPartRecordListForm removes the bars
 -- they switch off, CModifiableRecordListForm enables New, Open, Delete, ... by them); the model writes the parts without
 -- them, so each list opened as a bare window at the screen's corner with nothing to open, create or delete a record. As the
--- example's part (fault 3): every create flag and item on, shown as CFormDisplayType.MdiChild (2).
+-- example's part (fault 3, set here with them): every create flag and item on, shown as CFormDisplayType.MdiChild (2).
 UPDATE "Parts" SET "Form_DisplayType" = 2,
   "Form_CreateMenu" = 1, "Form_CreateToolbar" = 1, "Form_CreateContextMenu" = 1, "Form_CreateRelationedObjectsMenu" = 1,
   "Form_CreateRelationedObjectsToolbar" = 1, "Form_CreateRelationedObjectsContextMenu" = 1, "Form_CreateCommandsMenu" = 1,
@@ -691,7 +681,7 @@ UPDATE "Parts" SET "Form_DisplayType" = 2,
   "Item_Printing" = 1, "Item_Reporting" = 1, "Item_BatchChange" = 1, "Item_BatchCopy" = 1, "Item_BatchDelete" = 1, "Item_Export" = 1, "Item_Import" =
   1, "Item_Find" = 1, "Item_TextFind" = 1, "Item_Filter" = 1, "Item_TextFilter" = 1, "Item_Filters" = 1, "Item_Order" = 1, "Item_Group" = 1,
   "Item_Position" = 1
-WHERE "ProjectID" = 1;
+WHERE "ProjectID" = 1 OR ("ProjectID" = 2 AND "PartID" = 1);
 -- dtry33: a designer form's child table (a table's Fields, an e-mail's attachments, a part's part tables, a menu's items)
 -- gets its rows by the New of the toolbar above its grid (CPartFormToolbarControl shows that bar by CreateToolbar and its
 -- items by Item_*); the model writes the part tables without them, so no row could be added by hand. As the parts above:

@@ -50,7 +50,11 @@ try
 {
 // Pending edits are committed before AddNew so they are not lost or mixed with the new row.
 this.EndEdit();
-return BindingSource.AddNew() as DataRowView;
+DataRowView Row=BindingSource.AddNew() as DataRowView;
+// Beside existing rows Mono's AddNew leaves the position where it was; the new row is made current, as AddNew does on
+// .NET, so the EndEdit below commits it and the bound grid and editors show it.
+BindingSource.Position=BindingSource.IndexOf(Row);
+return Row;
 }
 finally
 {

@@ -38,9 +38,8 @@ namespace Framework.Tests.ProjectWindows
 			foreach( object[] Child in ChildRows )
 			{
 				Assert.Null( Designer.ClickItem( PartName, false, "New", (string)Child[ 0 ] ) );
-				// Beside rows already there (the Main menu's items) the New's row stays the grid's pending new row (IsNew) until its cells are left.
 				Assert.True( Designer.WaitUntil( () => Designer.Invoke( ( MainForm, Names ) => Application.OpenForms.OfType<CPartForm>().Last( F => F.Part?.PartInfo.Name == Names[ 0 ] ).Part.Tables[ Names[ 1 ] ].BindingSource
-					.OfType<System.Data.DataRowView>().Count( R => R.IsNew || R.Row.RowState == System.Data.DataRowState.Added ) == 1, new[] { PartName, (string)Child[ 0 ] } ) ), "No new row of " + Child[ 0 ] + ": " + string.Join( Environment.NewLine, Designer.Messages ) );
+					.OfType<System.Data.DataRowView>().Count( R => R.Row.RowState == System.Data.DataRowState.Added ) == 1, new[] { PartName, (string)Child[ 0 ] } ) ), "No new row of " + Child[ 0 ] + ": " + string.Join( Environment.NewLine, Designer.Messages ) );
 				for( int Index = 1; Index < Child.Length; Index += 2 )
 					Designer.TypeIntoNewRow( PartName, (string)Child[ 0 ], (string)Child[ Index ], Child[ Index + 1 ].ToString() );
 				Designer.TypeIntoNewRow( PartName, (string)Child[ 0 ], null );

@@ -159,9 +159,9 @@ namespace Framework.Tests.ProjectWindows
 		}
 
 		/// <summary>
-		/// Types the text into the cell of the field in the new row of the child table's grid on the part's last open form, as a
-		/// user does: the cell clicked, then the keys typed. With no field, the row's first cell is clicked, which ends the edit
-		/// of the cell typed last.
+		/// Types the text into the cell of the field in the new row of the child table's grid on the part's last open form (the
+		/// focused row, as the grid's New leaves it), as a user does: the cell clicked, then the keys typed. With no field, the
+		/// row's first cell is clicked, which ends the edit of the cell typed last.
 		/// </summary>
 		public void TypeIntoNewRow( string PartName, string TableName, string FieldName, string Text = "" )
 		{
@@ -170,9 +170,6 @@ namespace Framework.Tests.ProjectWindows
 				CPartForm Form = Application.OpenForms.OfType<CPartForm>().Last( F => F.Part?.PartInfo.Name == Names[ 0 ] );
 				DevExpress.XtraGrid.Views.Grid.GridView View = Form.GetGridControls( Form.FormInfo.AllTableControls.First( C => C.PartTableInfo.Name == Names[ 1 ] ) ).Single().gvGridView;
 				View.GridControl.Controls.OfType<DataGridView>().Single().Focus();
-				for( int Handle = 0; Handle < View.RowCount; Handle++ )
-					if( View.GetRow( Handle ) is DataRowView Row && ( Row.IsNew || Row.Row.RowState == DataRowState.Added ) )
-						View.FocusedRowHandle = Handle;
 				View.FocusedColumn = Names[ 2 ] == null ? View.VisibleColumns[ 0 ] : View.Columns[ Names[ 2 ] ];
 				return true;
 			}, new[] { PartName, TableName, FieldName } );

@@ -735,3 +735,8 @@ WHERE P."ProjectID" = 1 AND P."PartName" = 'EMails' AND C."ProjectID" = 1 AND C.
   AND F."ProjectID" = 1 AND F."TableID" = C."TableID" AND F."FieldName" = R."Name" AND G."ProjectID" = 1 AND G."TableID" = A."TableID" AND G."FieldName" = R."Name";
 UPDATE "PartTables" SET "ChooseObjectRelationID" = 1, "ChooseObjectRelationName" = 'Documents'
 WHERE "ProjectID" = 1 AND "PartTableName" = 'EMailAttachments' AND "PartID" = (SELECT "PartID" FROM "Parts" WHERE "ProjectID" = 1 AND "PartName" = 'EMails');
+-- docedit33: a document's Document field holds a file's bytes beside its FileName, Extension and Size, the fields the file
+-- editor (CWindowsEditorType.FileEditor, 059 CFileEditor: Load opens a file dialog and fills them) reads and writes by
+-- default; as an image its data type's default made a picture editor, which showed no way to choose a file.
+UPDATE "Fields" SET "WindowsDefaultEditor" = 0, "WindowsEditorType" = 23
+WHERE "ProjectID" = 1 AND "FieldName" = 'Document' AND "TableID" IN (SELECT "TableID" FROM "Tables" WHERE "ProjectID" = 1 AND "TableName" IN ('Documents', 'DocumentVersions'));

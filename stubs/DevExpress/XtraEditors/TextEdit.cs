@@ -77,7 +77,9 @@ namespace DevExpress.XtraEditors
 		/// <summary>The text the box shows for the value.</summary>
 		internal virtual string GetEditText( object value )
 		{
-			if( value == null || value is DBNull ) return string.Empty;
+			// An empty value leaves the box empty; its display text is still asked for, as the suite's drawing asks for the
+			// text of every value (the file editor shows or hides its buttons there).
+			if( value == null || value is DBNull ) { Properties.GetDisplayText( Properties.EditFormat, value ); return string.Empty; }
 			// An editor that converts typed text itself shows the text of its value that it parses back.
 			if( value is string && !ParsesTypedText ) return (string)value;
 			return Properties.GetDisplayText( Properties.EditFormat, value );

@@ -57,22 +57,7 @@ namespace Framework.Tests.ProjectWindows
 					string Offer = Path.Combine( Path.GetTempPath(), "Offer.txt" );
 					File.WriteAllText( Offer, "Price: 100" );
 					Assert.Null( Designer.ClickItem( "EMails", false, "Add", "EMailAttachments" ) );
-					Assert.True( Designer.WaitUntil( () => Designer.Invoke( MainForm => Application.OpenForms.OfType<Form>().Any( F => F.Modal && F.Visible && CSetupDatabases.Descendants( F ).OfType<ComboBox>().Any() ) ) ) );
-					Designer.Invoke( MainForm =>
-					{
-						Form Dialog = Application.OpenForms.OfType<Form>().Last( F => F.Modal && F.Visible );
-						ComboBox FileName = CSetupDatabases.Descendants( Dialog ).OfType<ComboBox>().Single( C => C.DropDownStyle == ComboBoxStyle.DropDown );
-						FileName.Focus();
-						return true;
-					} );
-					Designer.Type( Offer );
-					Assert.True( Designer.Invoke( MainForm =>
-					{
-						Form Dialog = Application.OpenForms.OfType<Form>().Last( F => F.Modal && F.Visible );
-						Button Open = CSetupDatabases.Descendants( Dialog ).OfType<Button>().Single( B => B == Dialog.AcceptButton );
-						Dialog.BeginInvoke( new Action( () => CRuntime.ClickAtItsPlace( Open ) ) );
-						return true;
-					} ) );
+					ChooseFile( Designer, Offer );
 					Assert.True( Designer.WaitUntil( () => Designer.Invoke( MainForm => Equals( Application.OpenForms.OfType<CPartForm>().Single( F => F.Part?.PartInfo.Name == "EMails" ).Part.Tables[ "Documents" ].ActiveRowView?[ "FileName" ], "Offer" ) ) ), string.Join( Environment.NewLine, Designer.Messages ) );
 					Assert.Null( Designer.ClickItem( "EMails", false, "Send" ) );
 					string New = Path.Combine( Folder, "new" );
@@ -100,6 +85,31 @@ namespace Framework.Tests.ProjectWindows
 					Assert.True( Designer.WaitUntil( () => Designer.Invoke( MainForm => CRecordListForm.Forms.OfType<CPartRecordListForm>().Single( F => F.RecordList.PartInfo.Name == "EMails" ).RecordList.ActiveCount == 2 ) ) );
 					Assert.Null( Designer.ClickItem( "EMails", true, "Forward" ) );
 					Assert.True( Designer.WaitUntil( () => !Designer.Ended && Designer.Invoke( MainForm => Application.OpenForms.OfType<CPartForm>().Any( F => F.Part?.PartInfo.Name == "EMails" && F.Part.ActiveRowView != null && ( (string)F.Part.ActiveRowView[ "Subject" ] ).StartsWith( "Fwd: " ) && Equals( F.Part.ActiveRowView[ "To" ], "" ) ) ) ), string.Join( Environment.NewLine, Designer.Messages ) );
+					// A document of its own, added on the Documents form: the Document editor's Load (an empty document's only button),
+					// its file dialog, Save and close; opened again by the list's Open (the saved document is its active row), its editor
+					// shows the file.
+					string Terms = Path.Combine( Path.GetTempPath(), "Terms.txt" );
+					File.WriteAllText( Terms, "Net 30 days" );
+					Designer.OpenMenuItem( "Documents" );
+					Assert.Null( Designer.ClickItem( "Documents", true, "New" ) );
+					Assert.True( Designer.WaitUntil( () => Designer.Invoke( MainForm => Application.OpenForms.OfType<CPartForm>().Any( F => F.Part?.PartInfo.Name == "Documents" && F.Part.ActiveRowView != null ) ) ) );
+					Designer.Invoke( MainForm =>
+					{
+						Control Editor = Application.OpenForms.OfType<CPartForm>().Last( F => F.Part?.PartInfo.Name == "Documents" ).LayoutControl.Controls.Find( "cntrlDocument", true ).Single();
+						Button Load = CSetupDatabases.Descendants( Editor ).OfType<Button>().Single();
+						Editor.BeginInvoke( new Action( () => CRuntime.ClickAtItsPlace( Load ) ) );
+						return true;
+					} );
+					ChooseFile( Designer, Terms );
+					Assert.True( Designer.WaitUntil( () => Designer.Invoke( MainForm => Equals( Application.OpenForms.OfType<CPartForm>().Last( F => F.Part?.PartInfo.Name == "Documents" ).Part.ActiveRowView[ "FileName" ], "Terms" ) ) ), string.Join( Environment.NewLine, Designer.Messages ) );
+					Assert.Null( Designer.ClickItem( "Documents", false, "Save and close" ) );
+					Assert.True( Designer.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner_Document.Documents WHERE FileName = 'Terms' AND Extension = '.txt' AND Size = 11" ) == 1 ), string.Join( Environment.NewLine, Designer.Messages ) );
+					long Documents = CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner_Document.Documents" );
+					Assert.True( Designer.WaitUntil( () => Designer.Invoke( ( MainForm, Count ) => !Application.OpenForms.OfType<CPartForm>().Any( F => F.Part?.PartInfo.Name == "Documents" )
+						&& CRecordListForm.Forms.OfType<CPartRecordListForm>().Single( F => F.RecordList.PartInfo.Name == "Documents" ).RecordList.ActiveCount == Count, Documents ) ) );
+					Assert.Null( Designer.ClickItem( "Documents", true, "Open" ) );
+					Assert.True( Designer.WaitUntil( () => Designer.Invoke( MainForm => Application.OpenForms.OfType<CPartForm>().Where( F => F.Part?.PartInfo.Name == "Documents" )
+						.Any( F => F.LayoutControl.Controls.Find( "cntrlDocument", true ).Single().Text == "Terms.txt - [11 B]" ) ) ), string.Join( Environment.NewLine, Designer.Messages ) );
 				}
 			}
 			finally
@@ -110,10 +120,35 @@ namespace Framework.Tests.ProjectWindows
 				CSetupDatabases.QueryCount( "DELETE FROM ProjectDesigner_User.EMailSettings WHERE ProjectID = 1" );
 				Server.Kill();
 				Server.WaitForExit();
+				CSetupDatabases.QueryCount( "DELETE FROM ProjectDesigner_Document.Documents WHERE FileName = 'Terms'" );
 				File.Delete( Path.Combine( Path.GetTempPath(), "Offer.txt" ) );
+				File.Delete( Path.Combine( Path.GetTempPath(), "Terms.txt" ) );
 				if( Directory.Exists( Folder ) )
 					Directory.Delete( Folder, true );
 			}
+		}
+
+		/// <summary>
+		/// Chooses the file in the open-file dialog the program shows, as a user does: its name typed into the dialog's file name
+		/// box, its Open pressed.
+		/// </summary>
+		private static void ChooseFile( CRuntime Designer, string FileName )
+		{
+			Assert.True( Designer.WaitUntil( () => Designer.Invoke( MainForm => Application.OpenForms.OfType<Form>().Any( F => F.Modal && F.Visible && CSetupDatabases.Descendants( F ).OfType<ComboBox>().Any() ) ) ) );
+			Designer.Invoke( MainForm =>
+			{
+				Form Dialog = Application.OpenForms.OfType<Form>().Last( F => F.Modal && F.Visible );
+				CSetupDatabases.Descendants( Dialog ).OfType<ComboBox>().Single( C => C.DropDownStyle == ComboBoxStyle.DropDown ).Focus();
+				return true;
+			} );
+			Designer.Type( FileName );
+			Assert.True( Designer.Invoke( MainForm =>
+			{
+				Form Dialog = Application.OpenForms.OfType<Form>().Last( F => F.Modal && F.Visible );
+				Button Open = CSetupDatabases.Descendants( Dialog ).OfType<Button>().Single( B => B == Dialog.AcceptButton );
+				Dialog.BeginInvoke( new Action( () => CRuntime.ClickAtItsPlace( Open ) ) );
+				return true;
+			} ) );
 		}
 	}
 }

@@ -117,31 +117,56 @@ namespace DevExpress.XtraEditors
 
 		const int WM_CLOSE = 0x0010;
 		static readonly System.Reflection.FieldInfo suppressClosingEvents = typeof( Form ).GetField( "suppress_closing_events", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic );
+		static readonly System.Reflection.FieldInfo closeRaised = typeof( Form ).GetField( "close_raised", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic );
 
 		/// <summary>
 		/// WinForms hands OnClosing the FormClosingEventArgs of the close with its reason (Close(), the close button: the
-		/// user's); Mono hands OnClosing a plain CancelEventArgs, whose reason callers read as none (a close without
-		/// questions), and the reason to OnFormClosing only. A modeless form without MDI children is closed here as Mono
-		/// closes it (closing and closed events, then disposed), with what WinForms gives: that reason, and only its active
-		/// control validated (Mono validates every child). A modal form, an MDI parent, a close while another form is modal
-		/// and Application.Exit's close (its events raised already) are left to Mono.
+		/// user's; an MDI parent's close: MdiFormClosing to each child first, one args object, stopping at the child that
+		/// cancels, whose cancel the parent's close then carries); Mono hands OnClosing a plain CancelEventArgs, whose
+		/// reason callers read as none (a close without questions), and the reason to OnFormClosing only. A form whose
+		/// MDI children are all suite forms is closed here as Mono closes it (closing and closed events, then disposed; a
+		/// modal form hidden, which ends its loop, and marked as having raised them, so the loop's end raises none
+		/// again), with what WinForms gives: those reasons, and only the active control of a modeless form validated
+		/// (Mono validates every child). A close while another form is modal and Application.Exit's close (its events
+		/// raised already) are left to Mono.
 		/// </summary>
 		protected override void WndProc( ref Message m )
 		{
-			if( m.Msg != WM_CLOSE || Modal || IsMdiContainer || !Enabled || ( ActiveForm != null && ActiveForm != this && ActiveForm.Modal ) || true.Equals( suppressClosingEvents?.GetValue( this ) ) )
+			if( m.Msg != WM_CLOSE || !Enabled || ( ActiveForm != null && ActiveForm != this && ActiveForm.Modal ) || true.Equals( suppressClosingEvents?.GetValue( this ) ) || Array.Exists( MdiChildren, child => !( child is XtraForm ) ) )
 			{
 				base.WndProc( ref m );
 				return;
 			}
-			var closing = new FormClosingEventArgs( CloseReason.UserClosing, !Validate() );
-			OnClosing( closing );
-			OnFormClosing( closing );
-			if( closing.Cancel )
+			XtraForm[] children = Array.ConvertAll( MdiChildren, child => (XtraForm)child );
+			var closing = new FormClosingEventArgs( CloseReason.UserClosing, !Modal && !Validate() );
+			var childClosing = new FormClosingEventArgs( CloseReason.MdiFormClosing, closing.Cancel );
+			closing.Cancel |= Array.Exists( children, child => child.RaiseClosing( childClosing ) );
+			if( RaiseClosing( closing ) )
 				return;
-			var closed = new FormClosedEventArgs( CloseReason.UserClosing );
-			OnClosed( closed );
-			OnFormClosed( closed );
-			Dispose();
+			foreach( XtraForm child in children )
+				child.RaiseClosed( new FormClosedEventArgs( CloseReason.MdiFormClosing ) );
+			RaiseClosed( new FormClosedEventArgs( CloseReason.UserClosing ) );
+			if( !Modal )
+			{
+				Dispose();
+				return;
+			}
+			closeRaised?.SetValue( this, true );
+			Hide();
+		}
+
+		/// <summary>Raises the closing events with these args; gives whether the close is cancelled.</summary>
+		bool RaiseClosing( FormClosingEventArgs e )
+		{
+			OnClosing( e );
+			OnFormClosing( e );
+			return e.Cancel;
+		}
+
+		void RaiseClosed( FormClosedEventArgs e )
+		{
+			OnClosed( e );
+			OnFormClosed( e );
 		}
 	}
 

@@ -82,7 +82,7 @@
 				// the harness would answer Yes.)
 				Runtime.Invoke( MainForm => CPartForm.Forms.Single().LayoutControl.Controls.Find( "cntrlCustomerName", true ).Single().Focus() );
 				Runtime.Type( " Co" );
-				Runtime.Invoke( MainForm => AnswerNo() );
+				Runtime.Invoke( ( MainForm, Buttons ) => Answer( Buttons ), new[] { "No" } );
 				Assert.Null( Runtime.ClickItem( "Customers", false, "Close" ) );
 				Assert.True( System.Threading.SpinWait.SpinUntil( () => !Runtime.OpenForms.Contains( "CPartForm" ), CRuntime.Timeout ) );
 				Assert.Contains( "Want To Save Changes", Runtime.Invoke( MainForm => Question ) );
@@ -97,23 +97,36 @@
 				// Edit > New gives an empty new record.
 				Assert.Null( Runtime.ClickItem( "Customers", false, "New" ) );
 				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Single().LayoutControl.Controls.Find( "cntrlCustomerName", true ).Single().Text == string.Empty && !CPartForm.Forms.Single().ProgressViewer.Showing ) ), string.Join( "; ", Runtime.Messages ) + Runtime.Invoke( MainForm => CPartForm.Forms.Single().Text + " " + CPartForm.Forms.Single().Part.State + " " + CPartForm.Forms.Single().LayoutControl.Controls.Find( "cntrlCustomerName", true ).Single().Text + " " + CPartForm.Forms.Single().Part.MainTable.Table.Rows.Count ) );
+
+				// A name typed into it and the main window closed by its File > Exit, the form asks to save before the exit's
+				// own question: No to it, then Yes to the exit, ends the program without the customer (answered in the
+				// program, in turn: without the form's question the exit's would take the No, and the program run on).
+				Runtime.Invoke( MainForm => CPartForm.Forms.Single().LayoutControl.Controls.Find( "cntrlCustomerName", true ).Single().Focus() );
+				Runtime.Type( "Unsaved Ltd" );
+				Runtime.Invoke( ( MainForm, Buttons ) => Answer( Buttons ), new[] { "No", "Yes" } );
+				Runtime.Invoke( MainForm => MainForm.BeginInvoke( new System.Action( MainForm.BarManager.Items.Cast<DevExpress.XtraBars.BarItem>().Single( I => I.Caption == "Exit" ).PerformClick ) ) != null );
+				Assert.True( System.Threading.SpinWait.SpinUntil( () => Runtime.Ended, CRuntime.Timeout ) );
+				Assert.Equal( 1L, CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM Sales.Customers" ) );
 			}
 		}
 
-		/// <summary>In the program's domain: the text of the question answered No by AnswerNo.</summary>
+		/// <summary>In the program's domain: the text of the first question answered by Answer.</summary>
 		private static string Question;
 
-		/// <summary>In the program's domain: the next message box shown is answered No, as a user answers it.</summary>
-		private static bool AnswerNo()
+		/// <summary>In the program's domain: the next message boxes shown are answered by these buttons in turn, as a user answers them.</summary>
+		private static bool Answer( string[] Buttons )
 		{
+			Question = null;
+			int Answered = 0;
 			var Answerer = new Timer { Interval = 1 };
 			Answerer.Tick += ( sender, e ) =>
 			{
 				foreach( Form Box in Application.OpenForms.Cast<Form>().Where( F => F.Visible && F.Modal && F.GetType().DeclaringType == typeof( MessageBox ) ).ToArray() )
 				{
-					Question = CSetupDatabases.GetText( Box );
-					Box.Controls.OfType<Button>().First( B => B.Text.Replace( "&", "" ) == "No" ).PerformClick();
-					Answerer.Dispose();
+					Question = Question ?? CSetupDatabases.GetText( Box );
+					Box.Controls.OfType<Button>().First( B => B.Text.Replace( "&", "" ) == Buttons[ Answered ] ).PerformClick();
+					if( ++Answered == Buttons.Length )
+						Answerer.Dispose();
 				}
 			};
 			Answerer.Start();

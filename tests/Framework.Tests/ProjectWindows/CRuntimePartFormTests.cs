@@ -98,6 +98,21 @@
 				Assert.Null( Runtime.ClickItem( "Customers", false, "New" ) );
 				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Single().LayoutControl.Controls.Find( "cntrlCustomerName", true ).Single().Text == string.Empty && !CPartForm.Forms.Single().ProgressViewer.Showing ) ), string.Join( "; ", Runtime.Messages ) + Runtime.Invoke( MainForm => CPartForm.Forms.Single().Text + " " + CPartForm.Forms.Single().Part.State + " " + CPartForm.Forms.Single().LayoutControl.Controls.Find( "cntrlCustomerName", true ).Single().Text + " " + CPartForm.Forms.Single().Part.MainTable.Table.Rows.Count ) );
 
+				// File > Copy from shows the customers to choose from (modally); the record its New opens is modal too, and
+				// closed changed by its Close item it asks as well; No closes it, and the chooser is cancelled.
+				Runtime.Invoke( ( MainForm, Buttons ) => Answer( Buttons ), new[] { "No" } );
+				Assert.Null( Runtime.ClickItem( "Customers", false, "Copy from" ) );
+				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => Application.OpenForms.OfType<CRecordListForm>().Any( F => F.Modal && F.Visible ) ) ) );
+				Runtime.Invoke( MainForm => Application.OpenForms.OfType<CRecordListForm>().Single( F => F.Modal ).BeginInvoke( new System.Action( Application.OpenForms.OfType<CRecordListForm>().Single( F => F.Modal ).BarManager.Items.Cast<DevExpress.XtraBars.BarItem>().Single( I => I.Caption == "New" ).PerformClick ) ) != null );
+				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Any( F => F.Modal && F.Visible && !F.ProgressViewer.Showing && F.Part.MainTable.Table.DefaultView.Count == 1 ) ) ) );
+				Runtime.Invoke( MainForm => CPartForm.Forms.Single( F => F.Modal ).LayoutControl.Controls.Find( "cntrlCustomerName", true ).Single().Focus() );
+				Runtime.Type( "Chosen Ltd" );
+				Assert.Null( Runtime.ClickItem( "Customers", false, "Close" ) );
+				Assert.True( System.Threading.SpinWait.SpinUntil( () => Runtime.OpenForms.Count( F => F == "CPartForm" ) == 1, CRuntime.Timeout ) );
+				Assert.Contains( "Want To Save Changes", Runtime.Invoke( MainForm => Question ) );
+				Runtime.Invoke( MainForm => Application.OpenForms.OfType<CRecordListForm>().Single( F => F.Modal ).BeginInvoke( new System.Action( Application.OpenForms.OfType<CRecordListForm>().Single( F => F.Modal ).CancelButton.PerformClick ) ) != null );
+				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => !Application.OpenForms.OfType<CRecordListForm>().Any( F => F.Modal ) && CPartForm.Forms.Count == 1 ) ) );
+
 				// A name typed into it and the main window closed by its File > Exit, the form asks to save before the exit's
 				// own question: No to it, then Yes to the exit, ends the program without the customer (answered in the
 				// program, in turn: without the form's question the exit's would take the No, and the program run on).

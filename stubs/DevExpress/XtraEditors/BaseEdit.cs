@@ -3,6 +3,7 @@
 namespace DevExpress.XtraEditors
 {
 	using System;
+	using System.Collections.Generic;
 	using System.ComponentModel;
 	using System.Windows.Forms;
 	using DevExpress.Utils.Menu;
@@ -19,9 +20,12 @@ namespace DevExpress.XtraEditors
 		bool tabStop = true;
 		bool settingByUser;
 		Control inner;
+		/// <summary>The value each binding last pushed (formatted) into this editor.</summary>
+		readonly Dictionary<Binding, object> pushedValues = new Dictionary<Binding, object>();
 
 		public BaseEdit()
 		{
+			DataBindings.CollectionChanging += ( s, e ) => { if( e.Element is Binding binding ) binding.Format += ( b, f ) => pushedValues[ binding ] = f.Value; };
 			properties = EditorRegistrationInfo.Default.CreateRepositoryItem( EditorTypeName ) ?? CreateRepositoryItem();
 			properties.SetOwnerEdit( this );
 			properties.PropertiesChanged += ( s, e ) => OnPropertiesChanged();
@@ -121,20 +125,19 @@ namespace DevExpress.XtraEditors
 			return true;
 		}
 
-		/// <summary>WinForms' binding writes the editor's value back at validation only when the value changed since it was
-		/// bound or last written; Mono's writes it at every validation, and an unchanged value written back marks the record
-		/// modified. A binding whose source holds the editor's value already writes nothing at this validation.</summary>
+		/// <summary>WinForms' binding writes the editor's value back at validation only when the value changed since the binding
+		/// last pushed (formatted) a value into the editor; Mono's writes it at every validation, and an unchanged value written
+		/// back marks the record modified. A binding whose editor still holds the value it last pushed writes nothing at this
+		/// validation (also when its row holds another value not yet pushed).</summary>
 		protected override void OnValidating( CancelEventArgs e )
 		{
-			var unchanged = new System.Collections.Generic.List<Binding>();
+			var unchanged = new List<Binding>();
 			foreach( Binding binding in DataBindings )
-				if( binding.DataSourceUpdateMode == DataSourceUpdateMode.OnValidation && binding.BindingManagerBase != null && binding.BindingManagerBase.Position >= 0 )
-				{
-					object source = binding.BindingManagerBase.GetItemProperties().Find( binding.BindingMemberInfo.BindingField, true )?.GetValue( binding.BindingManagerBase.Current );
-					object value = TypeDescriptor.GetProperties( this )[ binding.PropertyName ]?.GetValue( this );
-					if( Equals( source, value ) || ( value == null && source is DBNull ) )
-						unchanged.Add( binding );
-				}
+			{
+				object value = TypeDescriptor.GetProperties( this )[ binding.PropertyName ]?.GetValue( this ), pushed;
+				if( binding.DataSourceUpdateMode == DataSourceUpdateMode.OnValidation && pushedValues.TryGetValue( binding, out pushed ) && ( Equals( pushed, value ) || ( value == null && pushed is DBNull ) ) )
+					unchanged.Add( binding );
+			}
 			foreach( Binding binding in unchanged )
 				binding.DataSourceUpdateMode = DataSourceUpdateMode.Never;
 			try

@@ -20,12 +20,17 @@ namespace DevExpress.XtraEditors
 		bool tabStop = true;
 		bool settingByUser;
 		Control inner;
-		/// <summary>The value each binding last pushed (formatted) into this editor.</summary>
+		/// <summary>The value each binding last pushed (formatted) into this editor, or the editor's value when it was bound.</summary>
 		readonly Dictionary<Binding, object> pushedValues = new Dictionary<Binding, object>();
 
 		public BaseEdit()
 		{
-			DataBindings.CollectionChanging += ( s, e ) => { if( e.Element is Binding binding ) binding.Format += ( b, f ) => pushedValues[ binding ] = f.Value; };
+			DataBindings.CollectionChanging += ( s, e ) =>
+			{
+				if( !( e.Element is Binding binding ) ) return;
+				pushedValues[ binding ] = BoundValue( binding );
+				binding.Format += ( b, f ) => pushedValues[ binding ] = f.Value;
+			};
 			properties = EditorRegistrationInfo.Default.CreateRepositoryItem( EditorTypeName ) ?? CreateRepositoryItem();
 			properties.SetOwnerEdit( this );
 			properties.PropertiesChanged += ( s, e ) => OnPropertiesChanged();
@@ -126,15 +131,15 @@ namespace DevExpress.XtraEditors
 		}
 
 		/// <summary>WinForms' binding writes the editor's value back at validation only when the value changed since the binding
-		/// last pushed (formatted) a value into the editor; Mono's writes it at every validation, and an unchanged value written
-		/// back marks the record modified. A binding whose editor still holds the value it last pushed writes nothing at this
-		/// validation (also when its row holds another value not yet pushed).</summary>
+		/// was bound or last pushed (formatted) a value into the editor; Mono's writes it at every validation, and an unchanged value
+		/// written back marks the record modified. A binding whose editor still holds that value writes nothing at this validation
+		/// (also when its row holds another value not yet pushed).</summary>
 		protected override void OnValidating( CancelEventArgs e )
 		{
 			var unchanged = new List<Binding>();
 			foreach( Binding binding in DataBindings )
 			{
-				object value = TypeDescriptor.GetProperties( this )[ binding.PropertyName ]?.GetValue( this ), pushed;
+				object value = BoundValue( binding ), pushed;
 				if( binding.DataSourceUpdateMode == DataSourceUpdateMode.OnValidation && pushedValues.TryGetValue( binding, out pushed ) && ( Equals( pushed, value ) || ( value == null && pushed is DBNull ) ) )
 					unchanged.Add( binding );
 			}
@@ -150,6 +155,9 @@ namespace DevExpress.XtraEditors
 					binding.DataSourceUpdateMode = DataSourceUpdateMode.OnValidation;
 			}
 		}
+
+		/// <summary>The value of the editor's property that a binding binds.</summary>
+		object BoundValue( Binding binding ) { return TypeDescriptor.GetProperties( this )[ binding.PropertyName ]?.GetValue( this ); }
 
 		public virtual void Reset() { EditValue = null; }
 

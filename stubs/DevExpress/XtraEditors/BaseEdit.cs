@@ -3,7 +3,6 @@
 namespace DevExpress.XtraEditors
 {
 	using System;
-	using System.Collections.Generic;
 	using System.ComponentModel;
 	using System.Windows.Forms;
 	using DevExpress.Utils.Menu;
@@ -20,17 +19,9 @@ namespace DevExpress.XtraEditors
 		bool tabStop = true;
 		bool settingByUser;
 		Control inner;
-		/// <summary>The value each binding last pushed (formatted) into this editor, or the editor's value when it was bound.</summary>
-		readonly Dictionary<Binding, object> pushedValues = new Dictionary<Binding, object>();
 
 		public BaseEdit()
 		{
-			DataBindings.CollectionChanging += ( s, e ) =>
-			{
-				if( !( e.Element is Binding binding ) ) return;
-				pushedValues[ binding ] = BoundValue( binding );
-				binding.Format += ( b, f ) => pushedValues[ binding ] = f.Value;
-			};
 			properties = EditorRegistrationInfo.Default.CreateRepositoryItem( EditorTypeName ) ?? CreateRepositoryItem();
 			properties.SetOwnerEdit( this );
 			properties.PropertiesChanged += ( s, e ) => OnPropertiesChanged();
@@ -130,19 +121,20 @@ namespace DevExpress.XtraEditors
 			return true;
 		}
 
-		/// <summary>WinForms' binding writes the editor's value back at validation only when the value changed since the binding
-		/// was bound or last pushed (formatted) a value into the editor; Mono's writes it at every validation, and an unchanged value
-		/// written back marks the record modified. A binding whose editor still holds that value writes nothing at this validation
-		/// (also when its row holds another value not yet pushed).</summary>
+		/// <summary>WinForms' binding writes the editor's value back at validation only when the value changed since it was
+		/// bound or last written; Mono's writes it at every validation, and an unchanged value written back marks the record
+		/// modified. A binding whose source holds the editor's value already writes nothing at this validation.</summary>
 		protected override void OnValidating( CancelEventArgs e )
 		{
-			var unchanged = new List<Binding>();
+			var unchanged = new System.Collections.Generic.List<Binding>();
 			foreach( Binding binding in DataBindings )
-			{
-				object value = BoundValue( binding ), pushed;
-				if( binding.DataSourceUpdateMode == DataSourceUpdateMode.OnValidation && pushedValues.TryGetValue( binding, out pushed ) && ( Equals( pushed, value ) || ( value == null && pushed is DBNull ) ) )
-					unchanged.Add( binding );
-			}
+				if( binding.DataSourceUpdateMode == DataSourceUpdateMode.OnValidation && binding.BindingManagerBase != null && binding.BindingManagerBase.Position >= 0 )
+				{
+					object source = binding.BindingManagerBase.GetItemProperties().Find( binding.BindingMemberInfo.BindingField, true )?.GetValue( binding.BindingManagerBase.Current );
+					object value = TypeDescriptor.GetProperties( this )[ binding.PropertyName ]?.GetValue( this );
+					if( Equals( source, value ) || ( value == null && source is DBNull ) )
+						unchanged.Add( binding );
+				}
 			foreach( Binding binding in unchanged )
 				binding.DataSourceUpdateMode = DataSourceUpdateMode.Never;
 			try
@@ -155,9 +147,6 @@ namespace DevExpress.XtraEditors
 					binding.DataSourceUpdateMode = DataSourceUpdateMode.OnValidation;
 			}
 		}
-
-		/// <summary>The value of the editor's property that a binding binds.</summary>
-		object BoundValue( Binding binding ) { return TypeDescriptor.GetProperties( this )[ binding.PropertyName ]?.GetValue( this ); }
 
 		public virtual void Reset() { EditValue = null; }
 

@@ -137,9 +137,11 @@ namespace Framework.Tests.ProjectWindows
 				foreach( string[] Click in new[] { new[] { "Brook Ltd", "1" }, new[] { "Cole Inc", "2" } } )
 				{
 					Runtime.Invoke( ClickRow, Click );
-					Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( ( MainForm, Name ) => CPartForm.Forms.Count == 1 && CPartForm.Forms[ 0 ].Part.MainTable.Table.DefaultView.Count == 1 && Equals( CPartForm.Forms[ 0 ].Part.MainTable.Table.DefaultView[ 0 ][ "CustomerName" ], Name ), Click[ 0 ] ) ), Click[ 0 ] + ": " + string.Join( ", ", Runtime.OpenForms ) );
+					Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( ( MainForm, Name ) => CPartForm.Forms.Count == 1 && CPartForm.Forms[ 0 ].Part.MainTable.Table.DefaultView.Count == 1 && Equals( CPartForm.Forms[ 0 ].Part.MainTable.Table.DefaultView[ 0 ][ "CustomerName" ], Name )
+						&& Equals( ( (DevExpress.XtraEditors.BaseEdit)CPartForm.Forms[ 0 ].LayoutControl.Controls.Find( "cntrlCustomerName", true ).Single() ).EditValue, Name ), Click[ 0 ] ) ), Click[ 0 ] + ": " + string.Join( ", ", Runtime.OpenForms ) );
+					// Closed once the user sees the record (its name in the editor).
 					Runtime.Invoke( MainForm => { CPartForm.Forms[ 0 ].Close(); return true; } );
-					Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Count ) == 0 ) );
+					Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Count ) == 0 ), string.Join( Environment.NewLine, Runtime.Messages ) );
 				}
 
 				// Two clicks on the name's column header sort the list by name, descending; the filter form's Apply then

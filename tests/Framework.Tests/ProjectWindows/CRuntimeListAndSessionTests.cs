@@ -179,7 +179,9 @@ namespace Framework.Tests.ProjectWindows
 					return true;
 				} );
 				ClickListItem( Runtime, "bbiPrintPreview" );
-				Assert.True( WaitUntil( () => Runtime.OpenForms.Contains( "CGridReportForm" ) ), string.Join( ", ", Runtime.OpenForms ) + string.Join( Environment.NewLine, Runtime.Messages ) );
+				Assert.True( WaitUntil( () => Runtime.Invoke( MainForm => Application.OpenForms.OfType<CGridReportForm>().Any( Report => Report.Owner is CPartRecordListForm && Report.Visible ) ) ), string.Join( ", ", Runtime.OpenForms ) + string.Join( Environment.NewLine, Runtime.Messages ) );
+				// It opens on the screen, its bars within reach.
+				Assert.Null( Runtime.Invoke( MainForm => Application.OpenForms.OfType<CGridReportForm>().Where( Report => Report.Owner is CPartRecordListForm && !Screen.PrimaryScreen.WorkingArea.Contains( Report.Bounds ) ).Select( Report => Report.Bounds + " off " + Screen.PrimaryScreen.WorkingArea ).FirstOrDefault() ) );
 			}
 		}
 

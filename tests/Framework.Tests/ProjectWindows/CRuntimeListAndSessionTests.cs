@@ -176,6 +176,8 @@ namespace Framework.Tests.ProjectWindows
 				{
 					CPartRecordListForm Form = Application.OpenForms.OfType<CPartRecordListForm>().First();
 					Form.beiActiveReport.EditValue = Form.cmbActiveReport.Items.Cast<ImageComboBoxItem>().Select( I => I.Value ).OfType<CDataObjectReportInfo>().First( R => R.Name == "CustomerGrid" );
+					// Opened for the first time: no place kept from a grid report window closed before.
+					Framework.Windows.LayoutHandler.CFormLayoutHandler.DeleteLayoutFiles();
 					return true;
 				} );
 				ClickListItem( Runtime, "bbiPrintPreview" );

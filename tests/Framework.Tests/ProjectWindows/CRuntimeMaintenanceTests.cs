@@ -187,7 +187,7 @@ namespace Framework.Tests.ProjectWindows
 				} ) );
 				// Delete cache files asks, deletes and says so.
 				Runtime.Invoke( MainForm => { MainForm.bbiDeleteCacheFiles.PerformClick(); return true; } );
-				Assert.Contains( "Cache Files Successfully Deleted", Runtime.Messages );
+				Assert.Contains( "The cache files were deleted successfully.", Runtime.Messages );
 				// Help shows the help panel; its contents' entry, double-clicked where it shows, opens in the help viewer, whose
 				// text shows below its bars.
 				Assert.Equal( "Help - Sales: Sales keeps customers", Runtime.Invoke( MainForm =>

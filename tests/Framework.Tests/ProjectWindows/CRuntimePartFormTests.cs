@@ -85,7 +85,7 @@
 				Runtime.Invoke( ( MainForm, Buttons ) => Answer( Buttons ), new[] { "No" } );
 				Assert.Null( Runtime.ClickItem( "Customers", false, "Close" ) );
 				Assert.True( System.Threading.SpinWait.SpinUntil( () => !Runtime.OpenForms.Contains( "CPartForm" ), CRuntime.Timeout ) );
-				Assert.Contains( "Want To Save Changes", Runtime.Invoke( MainForm => Question ) );
+				Assert.Contains( "Do you want to save the changes?", Runtime.Invoke( MainForm => Question ) );
 				Runtime.Invoke( CRuntimeListAndSessionTests.ClickRow, new[] { "Saved Ltd", "2" } );
 				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Count == 1 && CPartForm.Forms.Single().Part.MainTable.Table.DefaultView.Count == 1 ) ) );
 				Assert.Equal( new object[] { "Saved Ltd", "Izmir West" }, Runtime.Invoke( MainForm =>
@@ -109,7 +109,7 @@
 				Runtime.Type( "Chosen Ltd" );
 				Assert.Null( Runtime.ClickItem( "Customers", false, "Close" ) );
 				Assert.True( System.Threading.SpinWait.SpinUntil( () => Runtime.OpenForms.Count( F => F == "CPartForm" ) == 1, CRuntime.Timeout ) );
-				Assert.Contains( "Want To Save Changes", Runtime.Invoke( MainForm => Question ) );
+				Assert.Contains( "Do you want to save the changes?", Runtime.Invoke( MainForm => Question ) );
 				Runtime.Invoke( MainForm => Application.OpenForms.OfType<CRecordListForm>().Single( F => F.Modal ).BeginInvoke( new System.Action( Application.OpenForms.OfType<CRecordListForm>().Single( F => F.Modal ).CancelButton.PerformClick ) ) != null );
 				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => !Application.OpenForms.OfType<CRecordListForm>().Any( F => F.Modal ) && CPartForm.Forms.Count == 1 ) ) );
 

@@ -116,7 +116,7 @@ namespace Framework.Tests.ProjectWindows
 					string[] Mails = Directory.GetFiles( Path.Combine( Folder, "new" ) );
 					Assert.Single( Mails );
 					Assert.Contains( "To: anna@localhost", File.ReadAllText( Mails[ 0 ] ) );
-					Assert.Contains( "User Name = anna", File.ReadAllText( Mails[ 0 ] ) );
+					Assert.Contains( "User name = anna", File.ReadAllText( Mails[ 0 ] ) );
 					Assert.Null( Runtime.LogIn( "admin", "admin" ) );
 
 					// With no mail server, the Users list's forgot password (anna's row clicked) shows the error report.

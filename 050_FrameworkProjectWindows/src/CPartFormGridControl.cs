@@ -45,6 +45,8 @@ namespace Framework.Project.Windows
 			if (TableInfo.IsTree)
 			{
 				tlTreeList = new CTreeList { Name = GridName, Parent = this, Dock = DockStyle.Fill };
+				// In front, so it is docked last: below the toolbar, its column headers in sight.
+				tlTreeList.BringToFront();
 				tlTreeList.KeyFieldName = TableInfo.KeyFieldInfo.Name;
 				tlTreeList.ParentFieldName = TableInfo.ParentKeyFieldInfo.Name;
 				if (Table != null)
@@ -55,6 +57,7 @@ namespace Framework.Project.Windows
 			else if (ControlInfo.GridInfo.ViewType == CGridViewType.Vertical)
 			{
 				vgcGridControl = new CVGridControl { Name = GridName, Parent = this, Dock = DockStyle.Fill };
+				vgcGridControl.BringToFront();
 				if (Table != null)
 					vgcGridControl.DataSource = Table.BindingSource;
 				CBaseForm.Helper.PrepareGrid(vgcGridControl, ControlInfo.GridInfo, TableInfo, EditorCreated);
@@ -63,6 +66,7 @@ namespace Framework.Project.Windows
 			else
 			{
 				gcGridControl = new CGridControl { Parent = this, Dock = DockStyle.Fill };
+				gcGridControl.BringToFront();
 				gvGridView = new GridView { Name = GridName, GridControl = gcGridControl };
 				// Columns come from the grid design only, not from the data source.
 				gvGridView.OptionsBehavior.AutoPopulateColumns = false;

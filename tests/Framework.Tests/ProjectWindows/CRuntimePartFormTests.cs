@@ -38,6 +38,8 @@
 				Runtime.OpenMenuItem( "Customers" );
 				Assert.Null( Runtime.ClickItem( "Customers", true, "New" ) );
 				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Count == 1 && CPartForm.Forms.Single().Part.MainTable.Table.DefaultView.Count == 1 && !CPartForm.Forms.Single().ProgressViewer.Showing ) ) );
+				// The orders grid stands below its toolbar, its column headers in sight.
+				Assert.Equal( new[] { "Orders" }, Runtime.Invoke( MainForm => CPartForm.Forms.Single().FormInfo.AllTableControls.SelectMany( CPartForm.Forms.Single().GetGridControls ).Where( G => G.gcGridControl.Top >= G.Controls.Cast<Control>().Where( C => C.Dock == DockStyle.Top ).Max( C => C.Bottom ) ).Select( G => G.ControlInfo.PartTableInfo.Name ).ToArray() ) );
 				// A click at each editor's place reaches that editor, not the form's bars.
 				Assert.Equal( new[] { "cntrlCustomerID", "cntrlCustomerName", "cntrlCity" }, Runtime.Invoke( MainForm => new[] { "cntrlCustomerID", "cntrlCustomerName", "cntrlCity" }.Select( Name => CRuntime.NameAt( CPartForm.Forms.Single().LayoutControl.Controls.Find( Name, true ).Single() ) ).ToArray() ) );
 				// Saved with an empty name, the customer is refused with a message naming the table and the field.

@@ -682,6 +682,11 @@ UPDATE "Parts" SET "Form_DisplayType" = 2,
   1, "Item_Find" = 1, "Item_TextFind" = 1, "Item_Filter" = 1, "Item_TextFilter" = 1, "Item_Filters" = 1, "Item_Order" = 1, "Item_Group" = 1,
   "Item_Position" = 1
 WHERE "ProjectID" = 1 OR ("ProjectID" = 2 AND "PartID" = 1);
+-- partdefaults: a part added on the Parts form starts with these form columns as their defaults (Fields' DefaultValue, read by
+-- CFieldInfo), so its list opens in the main window with its menu, toolbar and status bar, and Esc closes it.
+UPDATE "Fields" SET "DefaultValue" = CASE "FieldName" WHEN 'Form_DisplayType' THEN '2' ELSE 'True' END
+WHERE "ProjectID" = 1 AND ("FieldName" = 'Form_DisplayType' OR "FieldName" LIKE 'Form_Create%' OR "FieldName" LIKE 'Item_%')
+  AND "TableID" = (SELECT "TableID" FROM "Tables" WHERE "ProjectID" = 1 AND "TableName" = 'Parts');
 -- dtry33: a designer form's child table (a table's Fields, an e-mail's attachments, a part's part tables, a menu's items)
 -- gets its rows by the New of the toolbar above its grid (CPartFormToolbarControl shows that bar by CreateToolbar and its
 -- items by Item_*); the model writes the part tables without them, so no row could be added by hand. As the parts above:

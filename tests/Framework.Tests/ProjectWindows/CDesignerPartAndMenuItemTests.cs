@@ -76,6 +76,11 @@ namespace Framework.Tests.ProjectWindows
 					Assert.Null( Runtime.LogIn( "admin", "admin" ) );
 					Runtime.OpenMenuItem( "Orders" );
 					Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CRecordListForm.Forms.OfType<CPartRecordListForm>().Any( F => F.RecordList.PartInfo.Name == "Orders" && F.Visible ) ) ), string.Join( Environment.NewLine, Runtime.Messages ) );
+					// It opens as the example's list, with its menu, toolbar and status bar (the new part's defaults), and Esc pressed in its grid closes it.
+					Assert.True( Runtime.Invoke( MainForm => CRecordListForm.Forms.OfType<CPartRecordListForm>().First( F => F.RecordList.PartInfo.Name == "Orders" ) is CPartRecordListForm List &&
+						new[] { List.barMainMenu, List.barStandard, List.barStatus }.All( B => B.GetBarControl()?.Visible == true ) && List.gcGridControl.Controls.OfType<DataGridView>().Single().Focus() ) );
+					Runtime.Invoke( MainForm => { CRuntime.CDriver.PostKeys( ( (char)Keys.Escape ).ToString(), 0x100 ); return true; } );
+					Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => !CRecordListForm.Forms.OfType<CPartRecordListForm>().Any( F => F.RecordList.PartInfo.Name == "Orders" && F.Visible ) ) ) );
 				}
 			}
 			finally

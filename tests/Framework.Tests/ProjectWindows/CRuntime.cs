@@ -394,8 +394,9 @@ namespace Framework.Tests.ProjectWindows
 				return Target.EndInvoke( Result );
 			}
 
-			/// <summary>Posts the keys of the text to the focused window (Mono's X11 queue: without a window manager no form is active, so SendKeys has no window to send to) and lets the loop take them.</summary>
-			public static void PostKeys( string Text )
+			/// <summary>Posts the keys of the text to the focused window (Mono's X11 queue: without a window manager no form is active, so SendKeys has no window to send to) and lets the loop take them;
+			/// as character messages, or as key downs (WM_KEYDOWN, 0x100) for keys that type no character.</summary>
+			public static void PostKeys( string Text, int Message = 0x0102 )
 			{
 				Type XplatUI = typeof( Control ).Assembly.GetType( "System.Windows.Forms.XplatUI" );
 				System.Reflection.MethodInfo Post = XplatUI.GetMethods( System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public ).First( M => M.Name == "PostMessage" && M.GetParameters().Length == 4 );
@@ -403,7 +404,7 @@ namespace Framework.Tests.ProjectWindows
 				Type Msg = Post.GetParameters()[ 1 ].ParameterType;
 				foreach( char Key in Text )
 				{
-					Post.Invoke( null, new object[] { Focused, Enum.ToObject( Msg, 0x0102 ), (IntPtr)Key, IntPtr.Zero } ); // WM_CHAR, as the loop makes it of a key press
+					Post.Invoke( null, new object[] { Focused, Enum.ToObject( Msg, Message ), (IntPtr)Key, IntPtr.Zero } ); // WM_CHAR (or the key down asked for), as the loop makes it of a key press
 					Application.DoEvents();
 				}
 			}

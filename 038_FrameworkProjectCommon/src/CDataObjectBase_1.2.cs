@@ -1009,8 +1009,18 @@ namespace Framework.Project.Common
             }
         }
 
+        /// <summary>
+        /// The position of the binding source at its last PositionChanged.
+        /// </summary>
+        private int PositionChangedPosition = -1;
+
         protected void PositionChangedHandler(object sender, EventArgs e)
         {
+            // .NET raises PositionChanged only when the position changes; Mono raises it at every reset
+            // of the list too (each child list at a parent's key change), and each one made the form
+            // set all its editors' states again.
+            if (BindingSource.Position == PositionChangedPosition) return;
+            PositionChangedPosition = BindingSource.Position;
             if (!PositionChangeSuspended)
             {
                 OnPositionChanged(sender, e);

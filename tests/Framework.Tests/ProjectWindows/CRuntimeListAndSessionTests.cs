@@ -215,12 +215,12 @@ namespace Framework.Tests.ProjectWindows
 					string[] Editors = { "txtPassword", "txtNewPassword", "txtNewPasswordConfirmation" };
 					Assert.Equal( Editors.Concat( Editors ).Concat( new[] { "True" } ), Runtime.Invoke( MainForm => ChangePasswordEditorsAt ) );
 					Assert.Null( Runtime.LogIn( "admin", "admin-1", true ) );
-					// A wrong old password is refused with a box that names the fault; the form stays for the right one.
+					// A wrong old password is refused with a box that names the fault in a sentence; the form stays for the right one.
 					int Count = Runtime.Messages.Length;
 					Runtime.Invoke( AnswerDialog, new[] { "admin-x", "admin-2" } );
 					Runtime.Invoke( MainForm => { MainForm.BeginInvoke( new Action( () => MainForm.bbiChangePassword.PerformClick() ) ); return true; } );
 					Assert.True( Runtime.WaitUntil( () => Runtime.Messages.Length > Count ), string.Join( ", ", Runtime.OpenForms ) );
-					Assert.Equal( CProjectInfoHelper.GetChangePasswordResultText( Framework.Project.Info.Security.CChangePasswordResult.WrongPassword ), Runtime.Messages[ Count ] );
+					Assert.Equal( "The password is wrong.", Runtime.Messages[ Count ] );
 					Runtime.Invoke( AnswerDialog, new[] { "admin-1", "admin-2" } );
 					Assert.True( Runtime.WaitUntil( () => !Runtime.OpenForms.Contains( "CChangePasswordForm" ) ), string.Join( ", ", Runtime.OpenForms.Concat( Runtime.Messages ) ) );
 					// Exit asks first (answered yes), logs the user out (his session's row goes) and ends the program.

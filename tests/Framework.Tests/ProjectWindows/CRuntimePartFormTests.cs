@@ -95,6 +95,11 @@
 					DataRowView Row = CPartForm.Forms.Single().Part.MainTable.Table.DefaultView[ 0 ];
 					return new[] { Row[ "CustomerName" ], Row[ "City" ] };
 				} ) );
+				// Next past the only customer says so in a sentence.
+				int Count = Runtime.Messages.Length;
+				Assert.Null( Runtime.ClickItem( "Customers", false, "Next" ) );
+				Assert.True( Runtime.WaitUntil( () => Runtime.Messages.Length > Count ) );
+				Assert.Equal( "There is no next record.", Runtime.Messages[ Count ] );
 
 				// Edit > New gives an empty new record.
 				Assert.Null( Runtime.ClickItem( "Customers", false, "New" ) );

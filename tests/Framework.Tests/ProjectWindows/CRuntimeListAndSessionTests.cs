@@ -82,7 +82,7 @@ namespace Framework.Tests.ProjectWindows
 					Form.txtPassword.Text = Values[ 2 ];
 					Form.btnOk.PerformClick();
 				}
-				foreach( Form Question in Forms.Where( F => F.Modal && F.GetType().DeclaringType == typeof( MessageBox ) && CSetupDatabases.GetText( F ).Contains( "Restart" ) ) )
+				foreach( Form Question in Forms.Where( F => F.Modal && F.GetType().DeclaringType == typeof( MessageBox ) && CSetupDatabases.GetText( F ).Contains( "Are you sure to restart?" ) ) )
 				{
 					Question.Controls.OfType<Button>().First( B => B.Text.Replace( "&", "" ) == "No" ).PerformClick();
 					Answerer.Dispose();

@@ -687,6 +687,12 @@ WHERE "ProjectID" = 1 OR ("ProjectID" = 2 AND "PartID" = 1);
 UPDATE "Fields" SET "DefaultValue" = CASE "FieldName" WHEN 'Form_DisplayType' THEN '2' ELSE 'True' END
 WHERE "ProjectID" = 1 AND ("FieldName" = 'Form_DisplayType' OR "FieldName" LIKE 'Form_Create%' OR "FieldName" LIKE 'Item_%')
   AND "TableID" = (SELECT "TableID" FROM "Tables" WHERE "ProjectID" = 1 AND "TableName" = 'Parts');
+-- partformdefaults: a form added on the Parts form (PartForms) starts with the example's Customers form's columns as their defaults,
+-- so a part table whose FormID names it opens its records in a form in the main window with its bars and its editors (a form
+-- with no stored layout keeps the editors it makes, CreateEditors).
+UPDATE "Fields" SET "DefaultValue" = CASE "FieldName" WHEN 'DisplayType' THEN '2' ELSE 'True' END
+WHERE "ProjectID" = 1 AND ("FieldName" = 'DisplayType' OR "FieldName" LIKE 'Create%' OR "FieldName" LIKE 'Item_%')
+  AND "TableID" = (SELECT "TableID" FROM "Tables" WHERE "ProjectID" = 1 AND "TableName" = 'PartForms');
 -- dtry33: a designer form's child table (a table's Fields, an e-mail's attachments, a part's part tables, a menu's items)
 -- gets its rows by the New of the toolbar above its grid (CPartFormToolbarControl shows that bar by CreateToolbar and its
 -- items by Item_*); the model writes the part tables without them, so no row could be added by hand. As the parts above:

@@ -504,10 +504,11 @@ namespace Framework.Project.Windows
 		/// <param name="Name">컨트롤 이름</param>
 		public bool CanCreateControl(String Name)
 		{
-			// In design mode every control is created. Otherwise only controls listed in
-			// NotInCustomizationFormItems are created.
+			// In design mode every control is created, and so on a form with no stored layout (it keeps
+			// the layout its controls make). Otherwise only controls listed in NotInCustomizationFormItems
+			// are created.
 			return
-				LayoutDesignMode == CLayoutDesignMode.Design ||
+				LayoutDesignMode == CLayoutDesignMode.Design || FormInfo.Layout == null || FormInfo.Layout.Length == 0 ||
 				FormInfo.LayoutControlInfo.NotInCustomizationFormItems.GetByControlName(Name) != null;
 		}
 

@@ -23,7 +23,7 @@ namespace Framework.Tests.ProjectWindows
 		{
 			Designer.OpenMenuItem( PartName );
 			object[] Arguments = { PartName, FieldName, Value };
-			Assert.True( Designer.WaitUntil( () => Designer.Invoke( ( MainForm, Names ) => CRecordListForm.Forms.OfType<CPartRecordListForm>().Any( F => F.RecordList.PartInfo.Name == (string)Names[ 0 ] && F.RecordList.ActiveCount > 0 ), Arguments ) ) );
+			Assert.True( Designer.WaitUntil( () => Designer.Invoke( ( MainForm, Names ) => CRecordListForm.Forms.OfType<CPartRecordListForm>().Any( F => F.RecordList.PartInfo.Name == (string)Names[ 0 ] && ( Names[ 1 ] == null || F.RecordList.ActiveCount > 0 ) ), Arguments ) ) );
 			if( FieldName != null )
 				Assert.True( Designer.Invoke( ( MainForm, Names ) =>
 				{
@@ -60,7 +60,8 @@ namespace Framework.Tests.ProjectWindows
 					SaveRecord( Designer, "Parts", null, null, new object[] { "ProjectID", 2, "ProjectName", "Sales", "SeqID", 2, "PartID", 2, "PartName", "Orders", "Caption", "Orders",
 						"MainPartTableID", 1, "MainPartTableName", "Orders", "MainTableProjectID", 2, "MainTableID", 2 },
 						new object[] { "PartTables", "ProjectID", 2, "PartID", 2, "SeqID", 1, "PartTableID", 1, "PartTableName", "Orders", "TableProjectID", 2, "TableProjectName", "Sales",
-							"TableID", 2, "TableName", "Orders", "Caption", "Order", "AllFieldsVisible", 2, "AllFieldsRecordList", 2, "UseRealObjectRelations", true } );
+							"TableID", 2, "TableName", "Orders", "Caption", "Order", "AllFieldsVisible", 2, "AllFieldsRecordList", 2, "UseRealObjectRelations", true, "FormID", 1 },
+						new object[] { "PartForms", "ProjectID", 2, "PartID", 2, "SeqID", 1, "FormID", 1, "FormName", "Orders", "Caption", "Order", "PartTableID", 1, "PartTableName", "Orders" } );
 					Assert.True( Designer.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner.Parts P JOIN ProjectDesigner.PartTables T ON T.ProjectID = P.ProjectID AND T.PartID = P.PartID " +
 						"WHERE P.ProjectID = 2 AND P.PartID = 2 AND P.PartName = 'Orders' AND P.MainTableID = 2 AND T.TableName = 'Orders' AND T.UseRealObjectRelations = 1" ) == 1 ), string.Join( Environment.NewLine, Designer.Messages.Concat(
 						CProjectDesignerJobsTests.Query( "SELECT CONCAT_WS('|', P.PartID, P.PartName, P.MainTableID, T.PartTableID, T.TableID, T.TableName, T.UseRealObjectRelations) FROM ProjectDesigner.Parts P " +
@@ -81,6 +82,15 @@ namespace Framework.Tests.ProjectWindows
 						new[] { List.barMainMenu, List.barStandard, List.barStatus }.All( B => B.GetBarControl()?.Visible == true ) && List.gcGridControl.Controls.OfType<DataGridView>().Single().Focus() ) );
 					Runtime.Invoke( MainForm => { CRuntime.CDriver.PostKeys( ( (char)Keys.Escape ).ToString(), 0x100 ); return true; } );
 					Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => !CRecordListForm.Forms.OfType<CPartRecordListForm>().Any( F => F.RecordList.PartInfo.Name == "Orders" && F.Visible ) ) ) );
+					// Its list's New and Open make the part's form (the form added on the Parts form, its part table's FormID) with its editors and bars, and what is typed is saved.
+					SaveRecord( Runtime, "Orders", null, null, new object[] { "CustomerID", 1, "Amount", 45 } );
+					Assert.True( Runtime.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM Sales.Orders WHERE CustomerID = 1 AND Amount = 45" ) == 1 ), string.Join( Environment.NewLine, Runtime.Messages ) );
+					Assert.True( Runtime.Invoke( MainForm => Application.OpenForms.OfType<CPartForm>().Last( F => F.Part?.PartInfo.Name == "Orders" ) is CPartForm Form &&
+						new[] { Form.barMainMenu, Form.barStandard, Form.barStatus }.All( B => B.GetBarControl()?.Visible == true ) ) );
+					Assert.Null( Runtime.ClickItem( "Orders", false, "Close" ) );
+					Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => !Application.OpenForms.OfType<CPartForm>().Any( F => F.Part?.PartInfo.Name == "Orders" && F.Visible ) ) ) );
+					SaveRecord( Runtime, "Orders", "OrderID", (int)CSetupDatabases.QueryCount( "SELECT OrderID FROM Sales.Orders WHERE Amount = 45" ), new object[] { "Amount", 46 } );
+					Assert.True( Runtime.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM Sales.Orders WHERE CustomerID = 1 AND Amount = 46" ) == 1 ), string.Join( Environment.NewLine, Runtime.Messages ) );
 				}
 			}
 			finally
@@ -89,6 +99,7 @@ namespace Framework.Tests.ProjectWindows
 					"(SELECT TABLE_NAME FROM information_schema.COLUMNS C WHERE C.TABLE_SCHEMA = COLUMNS.TABLE_SCHEMA AND COLUMN_NAME = 'ProjectID')" ) )
 					CSetupDatabases.QueryCount( "DELETE FROM " + Table + " WHERE ProjectID = 2 AND PartID = 2" );
 				CSetupDatabases.QueryCount( "DELETE FROM ProjectDesigner.AccessTreeItems WHERE ProjectID = 2 AND TreeID = 1 AND ItemID = 8" );
+				CSetupDatabases.QueryCount( "DELETE FROM Sales.Orders WHERE Amount IN (45, 46)" );
 			}
 		}
 	}

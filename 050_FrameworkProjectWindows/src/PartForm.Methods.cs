@@ -153,6 +153,8 @@ namespace Framework.Project.Windows
 						return this.SynchronizedCallStandardCommand(TableInfo, ControlInfo, CPartFormStandardCommandType.Close, Data);
 					}
 					return false;
+				// Delete is what the toolbars' and the form's Delete call; Remove the same from a related table's buttons and a closing form.
+				case CPartFormStandardCommandType.Delete:
 				case CPartFormStandardCommandType.Remove:
 					// The unsuitable-expression check runs first; if it fails, nothing is deleted
 					// and no prompt is shown.

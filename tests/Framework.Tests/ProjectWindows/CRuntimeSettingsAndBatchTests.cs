@@ -78,6 +78,28 @@ namespace Framework.Tests.ProjectWindows
 					Runtime.Invoke( MainForm => { MainForm.bbiLocalSettings.PerformClick(); return true; } );
 					Assert.True( PartFormLoaded( Runtime, "LocalSettings" ), string.Join( Environment.NewLine, Runtime.Messages ) );
 					Assert.Equal( !Tips, Runtime.Invoke( MainForm => (bool)CPartForm.Forms[ 0 ].Part.MainTable.Table.DefaultView[ 0 ][ "ShowTips" ] ) );
+					// Its data directories grid: two rows made by the grid's New, the first clicked and the grid's Delete: it asks, and
+					// that row goes (the Delete reached no command); the other then goes the same way.
+					for( int Count = 1; Count <= 2; Count++ )
+					{
+						Assert.Null( Runtime.ClickItem( "LocalSettings", false, "New", "LocalSettingDataDirectories" ) );
+						Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( ( MainForm, Rows ) => CPartForm.Forms[ 0 ].Part.Tables[ "LocalSettingDataDirectories" ].ActiveCount == Rows, Count ) ), string.Join( Environment.NewLine, Runtime.Messages ) );
+					}
+					for( int Count = 1; Count >= 0; Count-- )
+					{
+						object Clicked = Runtime.Invoke( MainForm =>
+						{
+							CPartForm Form = CPartForm.Forms[ 0 ];
+							Form.GetGridControls( Form.FormInfo.AllTableControls.First( C => C.PartTableInfo.Name == "LocalSettingDataDirectories" ) ).Single().gvGridView.FocusedRowHandle = 0;
+							return Form.Part.Tables[ "LocalSettingDataDirectories" ].ActiveRowView[ "CompanyID" ];
+						} );
+						int Asked = Runtime.Messages.Length;
+						Assert.Null( Runtime.ClickItem( "LocalSettings", false, "Delete", "LocalSettingDataDirectories" ) );
+						Runtime.WaitUntil( () => Runtime.Invoke( ( MainForm, Rows ) => CPartForm.Forms[ 0 ].Part.Tables[ "LocalSettingDataDirectories" ].ActiveCount == Rows, Count ) );
+						Assert.Equal( Count, Runtime.Invoke( MainForm => CPartForm.Forms[ 0 ].Part.Tables[ "LocalSettingDataDirectories" ].ActiveCount ) );
+						Assert.Equal( Asked + 1, Runtime.Messages.Length );
+						Assert.DoesNotContain( Clicked, Runtime.Invoke( MainForm => CPartForm.Forms[ 0 ].Part.Tables[ "LocalSettingDataDirectories" ].ActiveView.Cast<DataRowView>().Select( Row => Row[ "CompanyID" ] ).ToArray() ) );
+					}
 					Runtime.Invoke( MainForm => { CPartForm.Forms[ 0 ].Close(); return true; } );
 					Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Count == 0 ) ) );
 

@@ -253,7 +253,9 @@ namespace DevExpress.XtraGrid
 		internal void SyncFocusToDisplay()
 		{
 			ColumnView v = DisplayedView;
-			if( v == null || grid.Columns.Count == 0 ) return;
+			// Not while the grid has no room for a row (its form not laid out yet): Mono's grid would scroll its rows out of sight
+			// to show the current one and keep them there once laid out (a chooser opened on a list's second row showed none).
+			if( v == null || grid.Columns.Count == 0 || grid.DisplayedRowCount( false ) == 0 ) return;
 			bool old = syncing;
 			syncing = true;
 			try

@@ -68,6 +68,7 @@ namespace Framework.Tests.ProjectWindows
 		/// <summary>
 		/// A new table of the example project with a field, made on the designer's Tables form (the list's New, the values typed,
 		/// the field by the New of the Fields grid's toolbar), is saved with its field by the form's Save; the new field is visible and updatable.
+		/// A second field typed before the save is taken away by the Fields grid's Delete all, chosen in its chooser.
 		/// </summary>
 		[Fact]
 		public void NewTableIsSavedFromTheDesignersTablesForm()
@@ -90,6 +91,31 @@ namespace Framework.Tests.ProjectWindows
 						.Select( "", "", System.Data.DataViewRowState.Added ).Length == 1 ) ) );
 					foreach( string[] Value in new[] { new[] { "FieldName", "SupplierID" }, new[] { "Caption", "Supplier" }, new[] { "DataType", "3" }, new[] { null, "" } } )
 						Designer.TypeIntoNewRow( "Tables", "Fields", Value[ 0 ], Value[ 1 ] );
+					// A second field, then the Fields grid's Delete all: Yes to choosing the rows opens the chooser, whose grid shows both rows
+					// (it showed none: the grid had scrolled to the current second row before its form was laid out); the second chosen and
+					// OK deletes it, the first stays.
+					Assert.Null( Designer.ClickItem( "Tables", false, "New", "Fields" ) );
+					Assert.True( Designer.WaitUntil( () => Designer.Invoke( MainForm => Application.OpenForms.OfType<CPartForm>().Last( F => F.Part?.PartInfo.Name == "Tables" ).Part.Tables[ "Fields" ].Table
+						.Select( "", "", System.Data.DataViewRowState.Added ).Length == 2 ) ) );
+					foreach( string[] Value in new[] { new[] { "FieldName", "Spare" }, new[] { null, "" } } )
+						Designer.TypeIntoNewRow( "Tables", "Fields", Value[ 0 ], Value[ 1 ] );
+					Assert.Null( Designer.ClickItem( "Tables", false, "Delete all", "Fields" ) );
+					Assert.True( Designer.WaitUntil( () => Designer.Invoke( MainForm => Application.OpenForms.OfType<CRecordListForm>().Any( F => F.Modal && F.Visible && F.Text == "Fields" ) ) ), string.Join( Environment.NewLine, Designer.Messages ) );
+					Assert.Equal( "SupplierID, Spare shown 2", Designer.Invoke( MainForm =>
+					{
+						CRecordListForm Chooser = Application.OpenForms.OfType<CRecordListForm>().Single( F => F.Modal && F.Visible );
+						return string.Join( ", ", Enumerable.Range( 0, Chooser.ColumnView.RowCount ).Select( Row => Chooser.ColumnView.GetRowCellValue( Row, "FieldName" ) ) ) + " shown " +
+							Chooser.gcGridControl.Controls.OfType<DataGridView>().Single().DisplayedRowCount( false );
+					} ) );
+					Assert.True( Designer.Invoke( MainForm =>
+					{
+						CRecordListForm Chooser = Application.OpenForms.OfType<CRecordListForm>().Single( F => F.Modal && F.Visible );
+						Chooser.ColumnView.FocusedRowHandle = 1;
+						Chooser.ColumnView.SelectRow( 1 );
+						return CRuntime.ClickAtItsPlace( Chooser.btnOk );
+					} ) );
+					Assert.True( Designer.WaitUntil( () => Designer.Invoke( MainForm => Application.OpenForms.OfType<CPartForm>().Last( F => F.Part?.PartInfo.Name == "Tables" ).Part.Tables[ "Fields" ].Table
+						.Select( "", "", System.Data.DataViewRowState.Added ).Select( Row => (string)Row[ "FieldName" ] ).SequenceEqual( new[] { "SupplierID" } ) ) ), string.Join( Environment.NewLine, Designer.Messages ) );
 					Assert.Null( Designer.ClickItem( "Tables", false, "Save" ) );
 					Assert.True( Designer.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner.Fields F JOIN ProjectDesigner.Tables T ON T.ProjectID = F.ProjectID AND T.TableID = F.TableID WHERE T.ProjectID = 2 AND T.TableName = 'Suppliers' AND F.FieldName = 'SupplierID' AND F.Visible = 1 AND F.Updatable = 1" ) == 1 ), string.Join( Environment.NewLine, Designer.Messages ) );
 					// Changed again and saved again, the record is taken (it was refused as modified by another user).
@@ -107,7 +133,7 @@ namespace Framework.Tests.ProjectWindows
 			}
 			finally
 			{
-				CSetupDatabases.QueryCount( "DELETE FROM ProjectDesigner.Fields WHERE ProjectID = 2 AND FieldName = 'SupplierID'" );
+				CSetupDatabases.QueryCount( "DELETE FROM ProjectDesigner.Fields WHERE ProjectID = 2 AND FieldName IN ('SupplierID', 'Spare')" );
 				CSetupDatabases.QueryCount( "DELETE FROM ProjectDesigner.Tables WHERE ProjectID = 2 AND TableName = 'Suppliers'" );
 			}
 		}

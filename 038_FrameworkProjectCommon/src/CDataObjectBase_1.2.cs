@@ -1010,17 +1010,19 @@ namespace Framework.Project.Common
         }
 
         /// <summary>
-        /// The position of the binding source at its last PositionChanged.
+        /// The position and count of the binding source at its last PositionChanged.
         /// </summary>
-        private int PositionChangedPosition = -1;
+        private int PositionChangedPosition = -1, PositionChangedCount = -1;
 
         protected void PositionChangedHandler(object sender, EventArgs e)
         {
             // .NET raises PositionChanged only when the position changes; Mono raises it at every reset
             // of the list too (each child list at a parent's key change), and each one made the form
-            // set all its editors' states again.
-            if (BindingSource.Position == PositionChangedPosition) return;
+            // set all its editors' states again. A reset that changed the count (a filter, a delete)
+            // is passed on: a record list's status bar shows "position / count" and follows this event.
+            if (BindingSource.Position == PositionChangedPosition && BindingSource.Count == PositionChangedCount) return;
             PositionChangedPosition = BindingSource.Position;
+            PositionChangedCount = BindingSource.Count;
             if (!PositionChangeSuspended)
             {
                 OnPositionChanged(sender, e);

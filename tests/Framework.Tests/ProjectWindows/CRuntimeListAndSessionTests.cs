@@ -99,7 +99,7 @@ namespace Framework.Tests.ProjectWindows
 
 		/// <summary>
 		/// In the program's domain: the mouse on the customer's row of the list's grid, pressed and released there as
-		/// the window system hands a click to the grid (twice, a double-click, when asked); for a click, then the list's Open.
+		/// the window system hands a click to the grid (twice, a double-click, when asked: "2"); for "1", then the list's Open.
 		/// </summary>
 		public static bool ClickRow( CMainForm MainForm, string[] Values )
 		{
@@ -117,21 +117,54 @@ namespace Framework.Tests.ProjectWindows
 			return true;
 		}
 
+		/// <summary>In the program's domain: the list's status bar count and its moves (First, Previous, Next, Last) enabled.</summary>
+		private static string StatusBar( CMainForm MainForm )
+		{
+			CPartRecordListForm Form = Application.OpenForms.OfType<CPartRecordListForm>().First();
+			return string.Join( " ", new[] { Form.bbiPosition.Caption }.Concat( new[] { Form.bbiFirst, Form.bbiPrevious, Form.bbiNext, Form.bbiLast }.Where( I => I.Enabled ).Select( I => I.Caption ) ) );
+		}
+
+		/// <summary>Types the text into the list's status bar filter box as a user does (the box clicked, its text selected, the
+		/// keys typed, Backspace for no text) and presses Enter.</summary>
+		private static void FilterList( CRuntime Runtime, string Text )
+		{
+			Runtime.Invoke( MainForm =>
+			{
+				CTextFilterEditor Box = CSetupDatabases.Descendants( Application.OpenForms.OfType<CPartRecordListForm>().First() ).OfType<CTextFilterEditor>().First( E => E.Properties.SearchType == CSearchType.ContainIgnoreCase && E.Visible );
+				Box.Focus();
+				Box.SelectAll();
+				return true;
+			} );
+			Runtime.Type( Text );
+			Runtime.Invoke( ( MainForm, Keys ) => { CRuntime.CDriver.PostKeys( Keys, 0x100 ); return true; }, ( Text == "" ? ( (char)System.Windows.Forms.Keys.Back ).ToString() : "" ) + (char)System.Windows.Forms.Keys.Enter );
+		}
+
 		[Fact]
-		public void CustomersListOpensTheClickedRowAndIsSortedFilteredExportedAsCsvAndXlsxAndPreviewedWithItsGridReport()
+		public void CustomersListCountsTheRowsLeftByItsFilterAndDeleteOpensTheClickedRowAndIsSortedFilteredExportedAsCsvAndXlsxAndPreviewedWithItsGridReport()
 		{
 			using( DbConnection Server = CMySqlTestServer.CreateConnectionInfo().CreateConnection() )
 			{
 				Server.Open();
 				CMySqlTestServer.Execute( Server, "DELETE FROM Sales.Customers" );
-				foreach( string[] Customer in new[] { new[] { "Ada Stores", "Leeds" }, new[] { "Brook Ltd", "York" }, new[] { "Cole Inc", "Leeds" } } )
+				foreach( string[] Customer in new[] { new[] { "Ada Stores", "Leeds" }, new[] { "Brook Ltd", "York" }, new[] { "Dale Ltd", "York" }, new[] { "Cole Inc", "Leeds" } } )
 					CMySqlTestServer.Execute( Server, "INSERT INTO Sales.Customers (CustomerName, City) VALUES (@p0, @p1)", Customer[ 0 ], Customer[ 1 ] );
 			}
 			using( var Runtime = new CRuntime() )
 			{
 				Assert.Null( Runtime.LogIn( "admin", "admin" ) );
 				Runtime.OpenMenuItem( "Customers" );
-				Assert.True( WaitUntil( () => Runtime.Invoke( MainForm => Application.OpenForms.OfType<CPartRecordListForm>().FirstOrDefault()?.RecordList.ActiveCount ) == 3 ), string.Join( ", ", Runtime.OpenForms ) );
+				Assert.True( WaitUntil( () => Runtime.Invoke( MainForm => Application.OpenForms.OfType<CPartRecordListForm>().FirstOrDefault()?.RecordList.ActiveCount ) == 4 ), string.Join( ", ", Runtime.OpenForms ) );
+
+				// The status bar counts the rows its filter box leaves ("York": two), and all four when it is emptied.
+				FilterList( Runtime, "York" );
+				Assert.Equal( "1 / 2 Next Last", Runtime.Invoke( StatusBar ) );
+				FilterList( Runtime, "" );
+				Assert.Equal( "1 / 4 Next Last", Runtime.Invoke( StatusBar ) );
+				// The list's Delete (and Yes) on the third row leaves three, the last one active.
+				Runtime.Invoke( ClickRow, new[] { "Dale Ltd", "0" } );
+				Assert.Null( Runtime.ClickItem( "Customers", true, "Delete" ) );
+				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => Application.OpenForms.OfType<CPartRecordListForm>().First() is CPartRecordListForm Form && Form.RecordList.ActiveCount == 3 && !Form.ProgressViewer.Showing ) ), string.Join( Environment.NewLine, Runtime.Messages ) );
+				Assert.Equal( "3 / 3 First Previous", Runtime.Invoke( StatusBar ) );
 
 				// A clicked row is the active record: Open opens Brook Ltd, a double-click on Cole Inc's row opens hers.
 				foreach( string[] Click in new[] { new[] { "Brook Ltd", "1" }, new[] { "Cole Inc", "2" } } )

@@ -47,10 +47,12 @@ namespace Framework.Project.Windows
         public void Show()
         {
             // The item is hidden while the duration is still MinValue, and the caption is only
-            // formatted when visible.
-            bsiDuration.Visibility = CDevExpressWindowsHelper.GetBarItemVisibility(ProcessDuration != TimeSpan.MinValue);
+            // formatted when visible. The duration is read once: another worker of the form (Save
+            // and new's new record) may Reset it meanwhile.
+            TimeSpan Duration = ProcessDuration;
+            bsiDuration.Visibility = CDevExpressWindowsHelper.GetBarItemVisibility(Duration != TimeSpan.MinValue);
             bsiDuration.Caption = bsiDuration.Visibility != BarItemVisibility.Never
-                ? CUtils.GetTimeText((long)ProcessDuration.TotalMilliseconds)
+                ? CUtils.GetTimeText((long)Duration.TotalMilliseconds)
                 : null;
         }
 

@@ -100,6 +100,16 @@
 				Assert.Null( Runtime.ClickItem( "Customers", false, "New" ) );
 				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Single().LayoutControl.Controls.Find( "cntrlCustomerName", true ).Single().Text == string.Empty && !CPartForm.Forms.Single().ProgressViewer.Showing ) ), string.Join( "; ", Runtime.Messages ) + Runtime.Invoke( MainForm => CPartForm.Forms.Single().Text + " " + CPartForm.Forms.Single().Part.State + " " + CPartForm.Forms.Single().LayoutControl.Controls.Find( "cntrlCustomerName", true ).Single().Text + " " + CPartForm.Forms.Single().Part.MainTable.Table.Rows.Count ) );
 
+				// A name typed and Save and new clicked, the customer is saved and an empty new record opens with its duration shown
+				// (the new record's worker reset the duration while the save's was shown: the program ended, here only the save's
+				// worker, its progress left shown); ten times, as it raced.
+				for( int Saved = 1; Saved <= 10; Saved++ )
+				{
+					Runtime.TypeIntoEditor( "Customers", "CustomerName", "Next Ltd " + Saved );
+					Assert.Null( Runtime.ClickItem( "Customers", false, "Save and new" ) );
+					Assert.True( Runtime.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM Sales.Customers WHERE CustomerName LIKE 'Next Ltd _%'" ) == Saved && Runtime.Invoke( MainForm => CPartForm.Forms.Single().LayoutControl.Controls.Find( "cntrlCustomerName", true ).Single().Text == string.Empty && CPartForm.Forms.Single().Part.MainTable.Table.Rows.Cast<DataRow>().Single().RowState == DataRowState.Added && !CPartForm.Forms.Single().ProgressViewer.Showing && CPartForm.Forms.Single().bsiDuration.Visibility == DevExpress.XtraBars.BarItemVisibility.Always ) ), Saved + Runtime.Invoke( MainForm => " saved, progress shown: " + CPartForm.Forms.Single().ProgressViewer.Showing ) );
+				}
+
 				// File > Copy from shows the customers to choose from (modally); the record its New opens is modal too, and
 				// closed changed by its Close item it asks as well; No closes it, and the chooser is cancelled.
 				Runtime.Invoke( ( MainForm, Buttons ) => Answer( Buttons ), new[] { "No" } );
@@ -123,7 +133,7 @@
 				Runtime.Invoke( ( MainForm, Buttons ) => Answer( Buttons ), new[] { "No", "Yes" } );
 				Runtime.Invoke( MainForm => MainForm.BeginInvoke( new System.Action( MainForm.BarManager.Items.Cast<DevExpress.XtraBars.BarItem>().Single( I => I.Caption == "Exit" ).PerformClick ) ) != null );
 				Assert.True( System.Threading.SpinWait.SpinUntil( () => Runtime.Ended, CRuntime.Timeout ) );
-				Assert.Equal( 1L, CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM Sales.Customers" ) );
+				Assert.Equal( 11L, CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM Sales.Customers" ) );
 			}
 		}
 

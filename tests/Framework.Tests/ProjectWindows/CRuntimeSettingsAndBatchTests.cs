@@ -67,13 +67,15 @@ namespace Framework.Tests.ProjectWindows
 							Form.bbiSave.PerformClick();
 							return CLocalSettings.Default.GetDefaultFileName();
 						}, Change );
-						Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => !CPartForm.Forms[ 0 ].Part.Modified && !CPartForm.Forms[ 0 ].ProgressViewer.Showing ) ), string.Join( Environment.NewLine, Runtime.Messages ) );
+						// The save has run when the settings hold the value (on a new record the form is not modified before it starts).
+						Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( ( MainForm, Value ) => ( Value.Item1 == "cntrlShowTips" ? CLocalSettings.Default.ShowTips : CLocalSettings.Default.ShowQuickHelp ) == Value.Item2 &&
+							!CPartForm.Forms[ 0 ].Part.Modified && !CPartForm.Forms[ 0 ].ProgressViewer.Showing, Change ) ), string.Join( Environment.NewLine, Runtime.Messages ) );
 					}
 					Assert.Equal( !Tips, Runtime.Invoke( MainForm => CLocalSettings.Default.ShowTips ) );
 					Assert.Equal( !QuickHelp, Runtime.Invoke( MainForm => CLocalSettings.Default.ShowQuickHelp ) );
 					Assert.Empty( Runtime.Messages );
 					Runtime.Invoke( MainForm => { CPartForm.Forms[ 0 ].Close(); return true; } );
-					Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Count == 0 ) ) );
+					Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Count == 0 ) ), string.Join( Environment.NewLine, Runtime.Messages ) );
 					// Opened again, the form reads the file back.
 					Runtime.Invoke( MainForm => { MainForm.bbiLocalSettings.PerformClick(); return true; } );
 					Assert.True( PartFormLoaded( Runtime, "LocalSettings" ), string.Join( Environment.NewLine, Runtime.Messages ) );

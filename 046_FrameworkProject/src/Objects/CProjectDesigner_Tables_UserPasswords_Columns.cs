@@ -3,8 +3,8 @@ using System.Data;
 namespace Framework.Project.Objects
 {
 	/// <summary>
-	/// Column accessors for UserPasswords. Rows are keyed by ProjectID and UserID, and the table
-	/// has no SeqID column.
+	/// Column accessors for UserPasswords. Rows are keyed by ProjectID, UserID and RowID (a row per
+	/// kept password), and the table has no SeqID column.
 	/// </summary>
 	public class CProjectDesigner_Tables_UserPasswords_Columns : Framework.Project.Info.CColumnObjectContainer
 	{

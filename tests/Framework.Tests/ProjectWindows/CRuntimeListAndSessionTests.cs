@@ -223,7 +223,7 @@ namespace Framework.Tests.ProjectWindows
 		[Fact]
 		public void PasswordChangedAtTheFirstLogOnAndFromTheMainFormLogsInAfterExitAndRememberMeFillsTheUserName()
 		{
-			const string Columns = "Password, PasswordConfirmation, PasswordExpireTime, WrongPasswordEntryCount, MustChangePasswordAtFirstLogon";
+			const string Columns = "Password, PasswordConfirmation, PasswordExpireTime, WrongPasswordEntryCount, MustChangePasswordAtFirstLogon, UnrepeatedPasswordCount";
 			object[] Saved;
 			using( DbConnection Server = CMySqlTestServer.CreateConnectionInfo().CreateConnection() )
 			{
@@ -234,7 +234,7 @@ namespace Framework.Tests.ProjectWindows
 					Reader.Read();
 					Saved = Enumerable.Range( 0, Reader.FieldCount ).Select( Reader.GetValue ).ToArray();
 				}
-				CMySqlTestServer.Execute( Server, "UPDATE ProjectDesigner_User.Users SET MustChangePasswordAtFirstLogon = 1 WHERE ProjectID = 2 AND UserName = 'admin'" );
+				CMySqlTestServer.Execute( Server, "UPDATE ProjectDesigner_User.Users SET MustChangePasswordAtFirstLogon = 1, UnrepeatedPasswordCount = 2 WHERE ProjectID = 2 AND UserName = 'admin'" );
 			}
 			try
 			{
@@ -254,8 +254,17 @@ namespace Framework.Tests.ProjectWindows
 					Runtime.Invoke( MainForm => { MainForm.BeginInvoke( new Action( () => MainForm.bbiChangePassword.PerformClick() ) ); return true; } );
 					Assert.True( Runtime.WaitUntil( () => Runtime.Messages.Length > Count ), string.Join( ", ", Runtime.OpenForms ) );
 					Assert.Equal( "The password is wrong.", Runtime.Messages[ Count ] );
+					// The password before is one of his last 2 (his history keeps them, a row each) and is refused.
+					Runtime.Invoke( AnswerDialog, new[] { "admin-1", "admin" } );
+					Assert.True( Runtime.WaitUntil( () => Runtime.Messages.Length > Count + 1 ), string.Join( ", ", Runtime.OpenForms ) );
+					Assert.Equal( "The new password can not be one of the last 2 passwords.", Runtime.Messages[ Count + 1 ] );
 					Runtime.Invoke( AnswerDialog, new[] { "admin-1", "admin-2" } );
 					Assert.True( Runtime.WaitUntil( () => !Runtime.OpenForms.Contains( "CChangePasswordForm" ) ), string.Join( ", ", Runtime.OpenForms.Concat( Runtime.Messages ) ) );
+					// Two changes on, the first password is no longer one of his last 2 (the history is read newest first) and is taken.
+					Runtime.Invoke( AnswerDialog, new[] { "admin-2", "admin" } );
+					Runtime.Invoke( MainForm => { MainForm.BeginInvoke( new Action( () => MainForm.bbiChangePassword.PerformClick() ) ); return true; } );
+					Assert.True( Runtime.WaitUntil( () => Runtime.Messages.Length > Count + 3 ), string.Join( ", ", Runtime.OpenForms ) );
+					Assert.Equal( "The password was changed.", Runtime.Messages[ Count + 3 ] );
 					// Exit asks first (answered yes), logs the user out (his session's row goes) and ends the program.
 					const string Sessions = "SELECT COUNT(*) FROM ProjectDesigner_User.ActiveUsers WHERE ProjectID = 2 AND UserID = 1";
 					long Before = CSetupDatabases.QueryCount( Sessions );
@@ -267,7 +276,7 @@ namespace Framework.Tests.ProjectWindows
 				{
 					Assert.Equal( "admin", Runtime.Invoke( MainForm => Application.OpenForms.OfType<CLogInForm>().First().txtUserName.Text ) );
 					Assert.NotNull( Runtime.LogIn( "admin", "admin-1" ) );
-					Assert.Null( Runtime.LogIn( "admin", "admin-2" ) );
+					Assert.Null( Runtime.LogIn( "admin", "admin" ) );
 				}
 			}
 			finally

@@ -1,7 +1,7 @@
 namespace Framework.Project.Objects.ProjectDesigner.ProjectDesigner_User.UserPasswords
 {
 	/// <summary>
-	/// Column names for the per-user password table. It keys rows by UserID.
+	/// Column names for the per-user password table. It keys rows by UserID and RowID, a row per kept password.
 	/// </summary>
 	public class FieldNames
 	{

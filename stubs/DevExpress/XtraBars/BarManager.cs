@@ -204,7 +204,7 @@ namespace DevExpress.XtraBars
 			foreach( BarItem item in Items )
 				if( item.ItemShortcut != null && item.ItemShortcut.IsExist && item.ItemShortcut.Key == key && item.Enabled && item.IsVisibleAtRuntime && item.Links.Count > 0 )
 				{
-					if( RaiseShortcutItemClick( item ) ) item.PerformClick();
+					if( RaiseShortcutItemClick( item ) ) { BarShortcutFilter.LeaveMenuBar(); item.PerformClick(); }
 					return true;
 				}
 			return false;
@@ -317,10 +317,13 @@ namespace DevExpress.XtraBars
 	}
 
 	/// <summary>Hands a key pressed in a manager's form (or container) to that manager's item shortcuts, the
-	/// innermost manager first, before the focused control sees the key.</summary>
+	/// innermost manager first, before the focused control sees the key; a key pressed while a menu is open is the menu's.</summary>
 	sealed class BarShortcutFilter : IMessageFilter
 	{
 		const int WM_KEYDOWN = 0x100, WM_SYSKEYDOWN = 0x104;
+		// Mono gives the keyboard to an open menu, and to its menu bar once Esc has closed it (until the bar is dismissed).
+		static readonly System.Reflection.PropertyInfo keyboardCapture = typeof( Application ).GetProperty( "KeyboardCapture", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic );
+		static readonly System.Reflection.MethodInfo dismiss = typeof( ToolStrip ).GetMethod( "Dismiss", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, Type.EmptyTypes, null );
 		static readonly List<BarManager> managers = new List<BarManager>();
 		[ThreadStatic] static BarShortcutFilter filter;
 
@@ -332,9 +335,12 @@ namespace DevExpress.XtraBars
 
 		internal static void Unregister( BarManager manager ) { lock( managers ) managers.Remove( manager ); }
 
+		/// <summary>Takes the keyboard back from a menu bar that holds it, before a shortcut (which may close the bar's form) runs.</summary>
+		internal static void LeaveMenuBar() { if( keyboardCapture?.GetValue( null ) is ToolStrip bar ) dismiss?.Invoke( bar, null ); }
+
 		public bool PreFilterMessage( ref Message m )
 		{
-			if( m.Msg != WM_KEYDOWN && m.Msg != WM_SYSKEYDOWN ) return false;
+			if( m.Msg != WM_KEYDOWN && m.Msg != WM_SYSKEYDOWN || keyboardCapture?.GetValue( null ) is ToolStripDropDown ) return false;
 			Control target = Control.FromChildHandle( m.HWnd );
 			if( target == null ) return false;
 			Keys key = ( (Keys)(int)(long)m.WParam & Keys.KeyCode ) | Control.ModifierKeys;

@@ -395,8 +395,9 @@ namespace Framework.Tests.ProjectWindows
 			}
 
 			/// <summary>Posts the keys of the text to the focused window (Mono's X11 queue: without a window manager no form is active, so SendKeys has no window to send to) and lets the loop take them;
-			/// as character messages, or as key downs (WM_KEYDOWN, 0x100) for keys that type no character.</summary>
-			public static void PostKeys( string Text, int Message = 0x0102 )
+			/// as character messages, or as key downs (WM_KEYDOWN, 0x100) for keys that type no character. Asked, the program's own loop takes them once
+			/// this call has returned, as it takes a key press (Mono's DoEvents hands a key to the focused window, past an open menu).</summary>
+			public static void PostKeys( string Text, int Message = 0x0102, bool ByLoop = false )
 			{
 				Type XplatUI = typeof( Control ).Assembly.GetType( "System.Windows.Forms.XplatUI" );
 				System.Reflection.MethodInfo Post = XplatUI.GetMethods( System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public ).First( M => M.Name == "PostMessage" && M.GetParameters().Length == 4 );
@@ -405,7 +406,8 @@ namespace Framework.Tests.ProjectWindows
 				foreach( char Key in Text )
 				{
 					Post.Invoke( null, new object[] { Focused, Enum.ToObject( Msg, Message ), (IntPtr)Key, IntPtr.Zero } ); // WM_CHAR (or the key down asked for), as the loop makes it of a key press
-					Application.DoEvents();
+					if( !ByLoop )
+						Application.DoEvents();
 				}
 			}
 

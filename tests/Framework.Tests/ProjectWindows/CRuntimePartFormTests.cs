@@ -79,13 +79,23 @@
 					Runtime.Invoke( ( MainForm, Editor ) => CPartForm.Forms.Single().LayoutControl.Controls.Find( Editor, true ).Single().Focus(), Name );
 				Assert.Equal( "False Customer", Runtime.Invoke( MainForm => CPartForm.Forms.Single().Part.Modified + " " + CPartForm.Forms.Single().Text ) );
 
-				// Its name changed and the form closed by its Close item, the form asks to save; the user's No closes it, and
-				// opened again from the list the customer comes back from the database as saved. (The wait answers nothing:
-				// the harness would answer Yes.)
+				// Its name changed, the form's Edit menu clicked open and Esc pressed, the menu closes and the form stays (the
+				// Esc ran the Close item under the open menu, and the program ended); Esc again closes it as its Close item does:
+				// the form asks to save; the user's No closes it, and opened again from the list the customer comes back from
+				// the database as saved. (The wait answers nothing: the harness would answer Yes.)
 				Runtime.Invoke( MainForm => CPartForm.Forms.Single().LayoutControl.Controls.Find( "cntrlCustomerName", true ).Single().Focus() );
 				Runtime.Type( " Co" );
 				Runtime.Invoke( ( MainForm, Buttons ) => Answer( Buttons ), new[] { "No" } );
-				Assert.Null( Runtime.ClickItem( "Customers", false, "Close" ) );
+				Assert.True( Runtime.Invoke( MainForm =>
+				{
+					var Edit = (ToolStripMenuItem)CSetupDatabases.Descendants( CPartForm.Forms.Single() ).OfType<MenuStrip>().Single().Items.Cast<ToolStripItem>().Single( I => I.Text == "Edit" );
+					foreach( int Msg in new[] { 0x200, 0x201, 0x202 } ) // the mouse moved onto the item, pressed and released there
+						typeof( Control ).GetMethod( "WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic ).Invoke( Edit.Owner, new object[] { Message.Create( Edit.Owner.Handle, Msg, (System.IntPtr)( Msg == 0x201 ? 1 : 0 ), (System.IntPtr)( ( Edit.Bounds.Y + 5 << 16 ) | Edit.Bounds.X + 5 ) ) } );
+					return Edit.DropDown.Visible;
+				} ) );
+				Runtime.Invoke( MainForm => { CRuntime.CDriver.PostKeys( ( (char)Keys.Escape ).ToString(), 0x100, true ); return true; } );
+				Assert.True( Runtime.Invoke( MainForm => CPartForm.Forms.Count( F => F.Visible ) == 1 ) );
+				Runtime.Invoke( MainForm => { CRuntime.CDriver.PostKeys( ( (char)Keys.Escape ).ToString(), 0x100, true ); return true; } );
 				Assert.True( System.Threading.SpinWait.SpinUntil( () => !Runtime.OpenForms.Contains( "CPartForm" ), CRuntime.Timeout ) );
 				Assert.Contains( "Do you want to save the changes?", Runtime.Invoke( MainForm => Question ) );
 				Runtime.Invoke( CRuntimeListAndSessionTests.ClickRow, new[] { "Saved Ltd", "2" } );

@@ -79,11 +79,12 @@ namespace DevExpress.XtraGrid
 			column.SortOrder = order;
 		}
 
-		/// <summary>Writes what the user typed into the row; text that does not fit the field type leaves the cell as it was.</summary>
+		/// <summary>Writes what the user typed into the row; text that does not fit the field type leaves the cell as it was. An edit
+		/// that ends while rows went from the list (its row deleted) writes nothing: its row number may name another row now.</summary>
 		void CellValuePushedHandler( object sender, DataGridViewCellValueEventArgs e )
 		{
 			ColumnView v = DisplayedView;
-			if( v == null ) return;
+			if( v == null || grid.RowCount > v.RowCount ) return;
 			try { v.SetRowCellValue( v.GetDisplayedRowHandle( e.RowIndex ), v.ColumnOfGridColumn( grid.Columns[ e.ColumnIndex ] ), e.Value ); }
 			catch( FormatException ) { grid.InvalidateCell( e.ColumnIndex, e.RowIndex ); }
 			catch( InvalidCastException ) { grid.InvalidateCell( e.ColumnIndex, e.RowIndex ); }

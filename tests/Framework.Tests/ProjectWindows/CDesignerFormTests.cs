@@ -91,14 +91,29 @@ namespace Framework.Tests.ProjectWindows
 						.Select( "", "", System.Data.DataViewRowState.Added ).Length == 1 ) ) );
 					foreach( string[] Value in new[] { new[] { "FieldName", "SupplierID" }, new[] { "Caption", "Supplier" }, new[] { "DataType", "3" }, new[] { null, "" } } )
 						Designer.TypeIntoNewRow( "Tables", "Fields", Value[ 0 ], Value[ 1 ] );
-					// A second field, then the Fields grid's Delete all: Yes to choosing the rows opens the chooser, whose grid shows both rows
-					// (it showed none: the grid had scrolled to the current second row before its form was laid out); the second chosen and
-					// OK deletes it, the first stays.
-					Assert.Null( Designer.ClickItem( "Tables", false, "New", "Fields" ) );
+					// Two more fields; the first of them deleted by the grid's Delete while its cell is edited (clicked a second time): it goes and
+					// the next keeps its values (the ended edit's value went into it, and each refresh ended the edit again until the stack overflowed).
+					foreach( string Name in new[] { "Gone", "Spare" } )
+					{
+						Assert.Null( Designer.ClickItem( "Tables", false, "New", "Fields" ) );
+						Assert.True( Designer.WaitUntil( () => Designer.Invoke( ( MainForm, Rows ) => Application.OpenForms.OfType<CPartForm>().Last( F => F.Part?.PartInfo.Name == "Tables" ).Part.Tables[ "Fields" ].Table
+							.Select( "", "", System.Data.DataViewRowState.Added ).Length == Rows, Name == "Gone" ? 2 : 3 ) ) );
+						foreach( string[] Value in new[] { new[] { "FieldName", Name }, new[] { null, "" } } )
+							Designer.TypeIntoNewRow( "Tables", "Fields", Value[ 0 ], Value[ 1 ] );
+					}
+					Assert.True( Designer.Invoke( MainForm =>
+					{
+						CPartForm Form = Application.OpenForms.OfType<CPartForm>().Last( F => F.Part?.PartInfo.Name == "Tables" );
+						DevExpress.XtraGrid.Views.Grid.GridView View = Form.GetGridControls( Form.FormInfo.AllTableControls.First( C => C.PartTableInfo.Name == "Fields" ) ).Single().gvGridView;
+						View.FocusedRowHandle = 1;
+						View.FocusedColumn = View.Columns[ "FieldName" ];
+						return View.GridControl.Controls.OfType<DataGridView>().Single().BeginEdit( true );
+					} ) );
+					Assert.Null( Designer.ClickItem( "Tables", false, "Delete", "Fields" ) );
 					Assert.True( Designer.WaitUntil( () => Designer.Invoke( MainForm => Application.OpenForms.OfType<CPartForm>().Last( F => F.Part?.PartInfo.Name == "Tables" ).Part.Tables[ "Fields" ].Table
-						.Select( "", "", System.Data.DataViewRowState.Added ).Length == 2 ) ) );
-					foreach( string[] Value in new[] { new[] { "FieldName", "Spare" }, new[] { null, "" } } )
-						Designer.TypeIntoNewRow( "Tables", "Fields", Value[ 0 ], Value[ 1 ] );
+						.Select( "", "", System.Data.DataViewRowState.Added ).Select( Row => (string)Row[ "FieldName" ] ).SequenceEqual( new[] { "SupplierID", "Spare" } ) ) ), string.Join( Environment.NewLine, Designer.Messages ) );
+					// Then the Fields grid's Delete all: Yes to choosing the rows opens the chooser, whose grid shows both rows (it showed none: the
+					// grid had scrolled to the current second row before its form was laid out); the second chosen and OK deletes it, the first stays.
 					Assert.Null( Designer.ClickItem( "Tables", false, "Delete all", "Fields" ) );
 					Assert.True( Designer.WaitUntil( () => Designer.Invoke( MainForm => Application.OpenForms.OfType<CRecordListForm>().Any( F => F.Modal && F.Visible && F.Text == "Fields" ) ) ), string.Join( Environment.NewLine, Designer.Messages ) );
 					Assert.Equal( "SupplierID, Spare shown 2", Designer.Invoke( MainForm =>

@@ -236,9 +236,11 @@ namespace DevExpress.XtraGrid
 			finally { syncing = false; }
 		}
 
-		/// <summary>Redraws the cells (values changed, row count unchanged or changed).</summary>
+		/// <summary>Redraws the cells (values changed, row count unchanged or changed). A change made while the grid syncs (the value of
+		/// an edit that its clearing or moving ended) is only redrawn: clearing the rows again would end the same edit again without end.</summary>
 		internal void RefreshRows()
 		{
+			if( syncing ) { grid.Invalidate(); return; }
 			ColumnView v = DisplayedView;
 			if( v == null || grid.Columns.Count == 0 ) { RefreshDisplay(); return; }
 			syncing = true;

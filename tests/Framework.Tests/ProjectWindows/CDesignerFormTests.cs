@@ -91,14 +91,16 @@ namespace Framework.Tests.ProjectWindows
 						.Select( "", "", System.Data.DataViewRowState.Added ).Length == 1 ) ) );
 					foreach( string[] Value in new[] { new[] { "FieldName", "SupplierID" }, new[] { "Caption", "Supplier" }, new[] { "DataType", "3" }, new[] { null, "" } } )
 						Designer.TypeIntoNewRow( "Tables", "Fields", Value[ 0 ], Value[ 1 ] );
-					// Two more fields; the first of them deleted by the grid's Delete while its cell is edited (clicked a second time): it goes and
-					// the next keeps its values (the ended edit's value went into it, and each refresh ended the edit again until the stack overflowed).
+					// Two more fields, the second's New clicked while the first's name is still in its cell's editor: the name stays in its row (the
+					// new row's refresh ended the edit, whose value refreshed again, until the stack overflowed). The first is then deleted by the
+					// grid's Delete while its cell is edited (clicked a second time): it goes and the next keeps its values (the ended edit's value
+					// went into it, and each refresh ended the edit again until the stack overflowed).
 					foreach( string Name in new[] { "Gone", "Spare" } )
 					{
 						Assert.Null( Designer.ClickItem( "Tables", false, "New", "Fields" ) );
 						Assert.True( Designer.WaitUntil( () => Designer.Invoke( ( MainForm, Rows ) => Application.OpenForms.OfType<CPartForm>().Last( F => F.Part?.PartInfo.Name == "Tables" ).Part.Tables[ "Fields" ].Table
 							.Select( "", "", System.Data.DataViewRowState.Added ).Length == Rows, Name == "Gone" ? 2 : 3 ) ) );
-						foreach( string[] Value in new[] { new[] { "FieldName", Name }, new[] { null, "" } } )
+						foreach( string[] Value in new[] { new[] { "FieldName", Name }, new[] { null, "" } }.Take( Name == "Gone" ? 1 : 2 ) )
 							Designer.TypeIntoNewRow( "Tables", "Fields", Value[ 0 ], Value[ 1 ] );
 					}
 					Assert.True( Designer.Invoke( MainForm =>
@@ -107,7 +109,7 @@ namespace Framework.Tests.ProjectWindows
 						DevExpress.XtraGrid.Views.Grid.GridView View = Form.GetGridControls( Form.FormInfo.AllTableControls.First( C => C.PartTableInfo.Name == "Fields" ) ).Single().gvGridView;
 						View.FocusedRowHandle = 1;
 						View.FocusedColumn = View.Columns[ "FieldName" ];
-						return View.GridControl.Controls.OfType<DataGridView>().Single().BeginEdit( true );
+						return "Gone".Equals( View.GetRowCellValue( 1, "FieldName" ) ) && View.GridControl.Controls.OfType<DataGridView>().Single().BeginEdit( true );
 					} ) );
 					Assert.Null( Designer.ClickItem( "Tables", false, "Delete", "Fields" ) );
 					Assert.True( Designer.WaitUntil( () => Designer.Invoke( MainForm => Application.OpenForms.OfType<CPartForm>().Last( F => F.Part?.PartInfo.Name == "Tables" ).Part.Tables[ "Fields" ].Table

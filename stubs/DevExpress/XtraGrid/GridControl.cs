@@ -79,11 +79,12 @@ namespace DevExpress.XtraGrid
 			column.SortOrder = order;
 		}
 
-		/// <summary>Writes what the user typed into the row; text that does not fit the field type leaves the cell as it was.</summary>
+		/// <summary>Writes what the user typed into the row; text that does not fit the field type leaves the cell as it was. An edit
+		/// that ends while rows went from the list (its row deleted) writes nothing: its row number may name another row now.</summary>
 		void CellValuePushedHandler( object sender, DataGridViewCellValueEventArgs e )
 		{
 			ColumnView v = DisplayedView;
-			if( v == null ) return;
+			if( v == null || grid.RowCount > v.RowCount ) return;
 			try { v.SetRowCellValue( v.GetDisplayedRowHandle( e.RowIndex ), v.ColumnOfGridColumn( grid.Columns[ e.ColumnIndex ] ), e.Value ); }
 			catch( FormatException ) { grid.InvalidateCell( e.ColumnIndex, e.RowIndex ); }
 			catch( InvalidCastException ) { grid.InvalidateCell( e.ColumnIndex, e.RowIndex ); }
@@ -235,9 +236,11 @@ namespace DevExpress.XtraGrid
 			finally { syncing = false; }
 		}
 
-		/// <summary>Redraws the cells (values changed, row count unchanged or changed).</summary>
+		/// <summary>Redraws the cells (values changed, row count unchanged or changed). A change made while the grid syncs (the value of
+		/// an edit that its clearing or moving ended) is only redrawn: clearing the rows again would end the same edit again without end.</summary>
 		internal void RefreshRows()
 		{
+			if( syncing ) { grid.Invalidate(); return; }
 			ColumnView v = DisplayedView;
 			if( v == null || grid.Columns.Count == 0 ) { RefreshDisplay(); return; }
 			syncing = true;

@@ -37,9 +37,10 @@ USER_GROUPS = ['Users', 'UserGroups', 'UserGroupUsers', 'Companies', 'CompanyRig
 # and the queued FTP processes (work waiting to be run, as the scheduled objects are).
 USER_GROUP_TABLES = {'Periods': 'Companies', 'EMailSettings': 'Settings', 'FtpSettings': 'Settings', 'ScheduledObjects': 'Schedules',
                      'FtpProcesses': 'Schedules'}
-# Tables that hold several rows per parent and have no ID of their own: the row's RowID ends their key, and
-# they are read newest first (UserPasswords: a user's last passwords, a row each, as ChangePassword reads them).
-ROW_KEYED = ['UserPasswords']
+# Tables that hold several rows per parent and have no ID of their own: the row's RowID ends their key. UserPasswords
+# is read newest first (a user's last passwords, a row each, as ChangePassword reads them); the access limits (a user's,
+# a user group's or the project's allowed and forbidden days, dates, times and addresses) are read as lists at log-in.
+ROW_KEYED = re.compile(r'UserPasswords|(User|UserGroup)?(Allowed|Forbidden)(Days|Dates|Times|IPAddresses|MACAddresses)')
 
 
 def constants(path):
@@ -156,7 +157,7 @@ class Table:
             key.append('SeqID')
         if not key and 'ID' in names:
             key = ['ID']
-        self.key = key + (['RowID'] if name in ROW_KEYED else [])
+        self.key = key + (['RowID'] if ROW_KEYED.fullmatch(name) else [])
         self.own_id = key[-1] if len(key) > 1 and key[-1] != 'SeqID' else None
 
 
@@ -283,7 +284,7 @@ def main(out):
             insert('Indexes', ProjectID=1, TableID=table_id, SeqID=index_id, IndexID=index_id, IndexName=index_name, IndexType=index_type)
             for seq, f in enumerate(index_fields, 1):
                 insert('IndexFields', ProjectID=1, TableID=table_id, IndexID=index_id, SeqID=seq, FieldID=field_ids[f], FieldName=f)
-        if table.name in ROW_KEYED:
+        if table.name == 'UserPasswords':
             insert('OrderedFields', ProjectID=1, TableID=table_id, SeqID=1, FieldID=1, FieldName='RowID', OrderType=1)  # COrderType.Descending
     # Parts: the first table listed is the main table; the others hang under it by the main table's
     # key fields that they hold (or, for a main table keyed by ID, by their ID field the main table

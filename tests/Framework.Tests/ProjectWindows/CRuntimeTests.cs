@@ -1,5 +1,6 @@
 namespace Framework.Tests.ProjectWindows
 {
+	using System;
 	using System.Data;
 	using System.Data.Common;
 	using System.Linq;
@@ -9,6 +10,7 @@ namespace Framework.Tests.ProjectWindows
 	using Framework.Project.Info;
 	using Framework.Project.Info.Security;
 	using Framework.Tests.Data;
+	using Framework.Tests.Setup;
 	using Xunit;
 
 	/// <summary>
@@ -42,6 +44,31 @@ namespace Framework.Tests.ProjectWindows
 
 				string[] Menu = Runtime.Invoke( MainForm => MainForm.barMainMenu.LinksPersistInfo.Cast<LinkPersistInfo>().Select( L => L.Item.Caption ).ToArray() );
 				Assert.Contains( "Sales", Menu );
+
+				// Two allowed days of anna's, neither today (CDay counts from Monday), entered in her Users form's grid, each
+				// with its New, and saved: she is refused.
+				Runtime.OpenMenuItem( "Users" );
+				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CRecordListForm.Forms.OfType<CPartRecordListForm>().Any( F => F.RecordList.PartInfo.Name == "Users" && F.RecordList.ActiveCount > 0 ) ) ) );
+				Runtime.Invoke( CRuntimeListAndSessionTests.ClickRow, new[] { "anna", "1" } );
+				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Any( F => F.Part.PartInfo.Name == "Users" && !F.ProgressViewer.Showing && Equals( F.Part.MainTable.ActiveRowView?[ "UserName" ], "anna" ) ) ) ) );
+				try
+				{
+					for( int Day = 2; Day <= 3; Day++ )
+					{
+						Assert.Null( Runtime.ClickItem( "Users", false, "New", "UserAllowedDays" ) );
+						Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( ( MainForm, Rows ) => CPartForm.Forms.Single().Part.Tables[ "UserAllowedDays" ].ActiveCount == Rows, Day - 1 ) ) );
+						Runtime.TypeIntoNewRow( "Users", "UserAllowedDays", "Day", ( ( (int)DateTime.Today.DayOfWeek + 6 + Day ) % 7 ).ToString() );
+					}
+					Runtime.TypeIntoNewRow( "Users", "UserAllowedDays", null );
+					Assert.Null( Runtime.ClickItem( "Users", false, "Save" ) );
+					Assert.True( Runtime.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner_User.UserAllowedDays WHERE ProjectID = 2 AND UserID = 2" ) == 2 ), string.Join( Environment.NewLine, Runtime.Messages ) );
+					using( var Anna = new CRuntime() )
+						Assert.Equal( "The time is not allowed.", Anna.LogIn( "anna", "anna" ) );
+				}
+				finally
+				{
+					CSetupDatabases.QueryCount( "DELETE FROM ProjectDesigner_User.UserAllowedDays WHERE ProjectID = 2" );
+				}
 			}
 		}
 

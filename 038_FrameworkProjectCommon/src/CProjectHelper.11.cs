@@ -187,6 +187,22 @@ namespace Framework.Project.Common
                 Settings.MessengerVisible = Item.MessengerVisible ?? false;
                 Settings.MessengerAdminUserVisible = Item.MessengerAdminUserVisible ?? false;
             }
+            // The project's access limits load through the adapter's user loader when the log-in
+            // checks them, as a user's and a group's do through their project info.
+            Settings.AccessLimits.OnGetLoader = () => ProjectAdapter.UserLoader;
+            Settings.AccessLimits.OnGetProjectID = () => ProjectAdapter.ProjectInfo.ID;
+            Settings.AccessLimits.OnLoadAllowedDays = (ProjectID, Dummy) => ProjectAdapter.UserLoader.LoadAllowedDays(ProjectID, Dummy);
+            Settings.AccessLimits.OnLoadForbiddenDays = (ProjectID, Dummy) => ProjectAdapter.UserLoader.LoadForbiddenDays(ProjectID, Dummy);
+            Settings.AccessLimits.OnLoadAllowedDates = (ProjectID, Dummy) => ProjectAdapter.UserLoader.LoadAllowedDates(ProjectID, Dummy);
+            Settings.AccessLimits.OnLoadForbiddenDates = (ProjectID, Dummy) => ProjectAdapter.UserLoader.LoadForbiddenDates(ProjectID, Dummy);
+            Settings.AccessLimits.OnLoadAllowedTimes = (ProjectID, Dummy) => ProjectAdapter.UserLoader.LoadAllowedTimes(ProjectID, Dummy);
+            Settings.AccessLimits.OnLoadForbiddenTimes = (ProjectID, Dummy) => ProjectAdapter.UserLoader.LoadForbiddenTimes(ProjectID, Dummy);
+            Settings.AccessLimits.OnLoadAllowedIPAddresses = (ProjectID, Dummy) => ProjectAdapter.UserLoader.LoadAllowedIPAddresses(ProjectID, Dummy);
+            Settings.AccessLimits.OnLoadForbiddenIPAddresses = (ProjectID, Dummy) => ProjectAdapter.UserLoader.LoadForbiddenIPAddresses(ProjectID, Dummy);
+            Settings.AccessLimits.OnLoadAllowedMACAddresses = (ProjectID, Dummy) => ProjectAdapter.UserLoader.LoadAllowedMACAddresses(ProjectID, Dummy);
+            Settings.AccessLimits.OnLoadForbiddenMACAddresses = (ProjectID, Dummy) => ProjectAdapter.UserLoader.LoadForbiddenMACAddresses(ProjectID, Dummy);
+            Settings.AccessLimits.OnLoadAllowedComputerIDs = (ProjectID, Dummy) => ProjectAdapter.UserLoader.LoadAllowedComputerIDs(ProjectID, Dummy);
+            Settings.AccessLimits.OnLoadForbiddenComputerIDs = (ProjectID, Dummy) => ProjectAdapter.UserLoader.LoadForbiddenComputerIDs(ProjectID, Dummy);
             // As with the e-mail and FTP settings, Loaded is set and AfterLoad raised also when
             // no row was found.
             Settings.Loaded = true;

@@ -66,6 +66,35 @@ namespace Framework.Tests.ProjectWindows
 		}
 
 		/// <summary>
+		/// The example project's allowed day, set to tomorrow on the designer's Settings form (the AllowedDays grid's New, the day typed,
+		/// the form's Save), refuses anna's log-in to the runtime today (the project's limits were never loaded).
+		/// </summary>
+		[Fact]
+		public void ProjectsAllowedDaySetOnTheDesignersSettingsFormRefusesTheLogInOnOtherDays()
+		{
+			try
+			{
+				using( var Designer = new CRuntime( true ) )
+				{
+					Assert.Null( Designer.LogIn( "admin", "admin" ) );
+					Assert.Equal( "CSettingsForm", OpenRecord( Designer, "Settings", "ProjectID", 2 ) );
+					Assert.Null( Designer.ClickItem( "Settings", false, "New", "AllowedDays" ) );
+					// CDay counts from Monday (0), so tomorrow's is today's DayOfWeek.
+					Designer.TypeIntoNewRow( "Settings", "AllowedDays", "Day", ( (int)DateTime.Today.DayOfWeek ).ToString() );
+					Designer.TypeIntoNewRow( "Settings", "AllowedDays", null );
+					Assert.Null( Designer.ClickItem( "Settings", false, "Save" ) );
+					Assert.True( Designer.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner_User.AllowedDays WHERE ProjectID = 2 AND Day = " + (int)DateTime.Today.DayOfWeek ) == 1 ), string.Join( Environment.NewLine, Designer.Messages ) );
+				}
+				using( var Runtime = new CRuntime() )
+					Assert.Equal( "The time is not allowed.", Runtime.LogIn( "anna", "anna" ) );
+			}
+			finally
+			{
+				CSetupDatabases.QueryCount( "DELETE FROM ProjectDesigner_User.AllowedDays WHERE ProjectID = 2" );
+			}
+		}
+
+		/// <summary>
 		/// A new table of the example project with a field, made on the designer's Tables form (the list's New, the values typed,
 		/// the field by the New of the Fields grid's toolbar), is saved with its field by the form's Save; the new field is visible and updatable.
 		/// A second field typed before the save is taken away by the Fields grid's Delete all, chosen in its chooser.

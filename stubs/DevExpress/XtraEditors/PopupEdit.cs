@@ -405,7 +405,8 @@ namespace DevExpress.XtraEditors
 		{
 			if( text.Length == 0 ) return null;
 			DateTime t;
-			return DateTime.TryParse( text, CultureInfo.CurrentCulture, DateTimeStyles.None, out t ) ? (object)t : EditValue;
+			// A text that is no date keeps the value the editor had before the typing, not one a prefix of the text read as.
+			return DateTime.TryParse( text, CultureInfo.CurrentCulture, DateTimeStyles.None, out t ) ? (object)t : OldEditValue;
 		}
 
 		internal override PopupBaseForm CreatePopupForm()

@@ -28,6 +28,7 @@ namespace DevExpress.XtraEditors
 	{
 		readonly MaskBox maskBox = new MaskBox();
 		bool updating;
+		object typedValue;
 
 		public TextEdit()
 		{
@@ -106,7 +107,8 @@ namespace DevExpress.XtraEditors
 		internal override void UpdateInner()
 		{
 			string text = GetEditText( EditValue );
-			if( maskBox.Text == text ) return;
+			// While the user types, the box keeps his text as long as the value is the one read from it.
+			if( maskBox.Text == text || ( updating && Equals( EditValue, typedValue ) ) ) return;
 			updating = true;
 			try { maskBox.Text = text; }
 			finally { updating = false; }
@@ -146,8 +148,16 @@ namespace DevExpress.XtraEditors
 			if( updating ) return;
 			object value = maskBox.Text.Length == 0 && Properties.AllowNullInput == Utils.DefaultBoolean.True ? null : ParseText( maskBox.Text );
 			updating = true;
+			typedValue = value;
 			try { SetEditValueByUser( value ); }
 			finally { updating = false; }
+		}
+
+		/// <summary>Once validated, the box shows the value's text (a typed text that was no value gives way to the value kept).</summary>
+		protected override void OnValidated( EventArgs e )
+		{
+			base.OnValidated( e );
+			UpdateInner();
 		}
 	}
 

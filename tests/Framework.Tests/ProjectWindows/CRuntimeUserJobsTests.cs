@@ -18,7 +18,7 @@ namespace Framework.Tests.ProjectWindows
 	/// The log-in form's forgot-password link and the user and session commands of the example's Users menu
 	/// folder, run in the runtime as a user runs them: forgot password mails a new password through the mail
 	/// server of the project's e-mail settings (Debian's aiosmtpd), and shows the error report form
-	/// when no server answers; end session marks the active user's session ended.
+	/// when no server answers; dates typed into anna's form are saved; end session marks the active user's session ended.
 	/// </summary>
 	[Collection( "Runtime" )]
 	public class CRuntimeUserJobsTests
@@ -66,7 +66,7 @@ namespace Framework.Tests.ProjectWindows
 		}
 
 		[Fact]
-		public void ForgotPasswordLinkOfTheLogInFormMailsAnnaTheUsersListsForgotPasswordReportsAnAbsentMailServerAndEndSessionEndsAdminsSession()
+		public void ForgotPasswordLinkOfTheLogInFormMailsAnnaDatesTypedIntoHerFormAreSavedTheUsersListsForgotPasswordReportsAnAbsentMailServerAndEndSessionEndsAdminsSession()
 		{
 			string Folder = Path.Combine( Path.GetTempPath(), "framework_mail_" + Guid.NewGuid().ToString( "N" ).Substring( 0, 12 ) );
 			TcpListener Free = new TcpListener( IPAddress.Loopback, 0 );
@@ -125,6 +125,27 @@ namespace Framework.Tests.ProjectWindows
 					Server = null;
 					Runtime.OpenMenuItem( "Users" );
 					Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CRecordListForm.Forms.OfType<CPartRecordListForm>().Any( F => F.RecordList.PartInfo.Name == "Users" && F.RecordList.ActiveCount > 0 ) ) ) );
+
+					// Dates typed key by key into anna's form, each left by Tab, and saved: a whole date is stored as typed and its
+					// box keeps the text; one that is no date (Feb 31) stores no other date, her password's expiry stays empty.
+					const string Anna = "SELECT COUNT(*) FROM ProjectDesigner_User.Users WHERE ProjectID = 2 AND UserName = 'anna' AND ";
+					Runtime.Invoke( CRuntimeListAndSessionTests.ClickRow, new[] { "anna", "2" } );
+					Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Count == 1 && CPartForm.Forms[ 0 ].Part.MainTable.Table.DefaultView.Count == 1 && !CPartForm.Forms[ 0 ].ProgressViewer.Showing ) ) );
+					foreach( string[] Typed in new[] { new[] { "ExpireTime", "12/31/2027 10:30:00" }, new[] { "PasswordExpireTime", "02/31/2027" } } )
+					{
+						Runtime.TypeIntoEditor( "Users", Typed[ 0 ], Typed[ 1 ] );
+						Runtime.Invoke( MainForm => { CRuntime.CDriver.PostKeys( "\t", 0x100 ); return true; } );
+					}
+					Assert.Equal( "12/31/2027 10:30:00", Runtime.Invoke( MainForm => CPartForm.Forms[ 0 ].LayoutControl.Controls.Find( "cntrlExpireTime", true ).Single().Text ) );
+					Assert.Null( Runtime.ClickItem( "Users", false, "Save" ) );
+					Assert.True( Runtime.WaitUntil( () => Query( Anna + "ExpireTime = '2027-12-31 10:30:00'" ) == 1 ), string.Join( Environment.NewLine, Runtime.Messages ) );
+					Assert.Equal( 1L, Query( Anna + "PasswordExpireTime IS NULL" ) );
+					Runtime.TypeIntoEditor( "Users", "PasswordExpireTime", "06/30/2027" );
+					Assert.Null( Runtime.ClickItem( "Users", false, "Save" ) );
+					Assert.True( Runtime.WaitUntil( () => Query( Anna + "PasswordExpireTime = '2027-06-30'" ) == 1 ), string.Join( Environment.NewLine, Runtime.Messages ) );
+					Runtime.Invoke( MainForm => { CPartForm.Forms[ 0 ].Close(); return true; } );
+					Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Count ) == 0 ), string.Join( Environment.NewLine, Runtime.Messages ) );
+
 					Runtime.Invoke( CRuntimeListAndSessionTests.ClickRow, new[] { "anna", "0" } );
 					Assert.Null( Runtime.ClickItem( "Users", true, "ForgotPassword" ) );
 					Assert.True( Runtime.WaitUntil( () => Runtime.Messages.Any( M => M.Contains( "System.Net.Mail.SmtpException" ) ) ), string.Join( Environment.NewLine, Runtime.Messages ) );
@@ -145,8 +166,8 @@ namespace Framework.Tests.ProjectWindows
 			}
 			finally
 			{
-				// Anna's password as the example gives it.
-				Query( "UPDATE ProjectDesigner_User.Users SET Password = @p0 WHERE ProjectID = 2 AND UserName = @p1", "uDsaQ/JAwB1cjT89Fa9EQQ==", "anna" );
+				// Anna's password and (no) expiry times as the example gives them.
+				Query( "UPDATE ProjectDesigner_User.Users SET Password = @p0, ExpireTime = NULL, PasswordExpireTime = NULL WHERE ProjectID = 2 AND UserName = @p1", "uDsaQ/JAwB1cjT89Fa9EQQ==", "anna" );
 				Query( "DELETE FROM ProjectDesigner_User.ActiveUsers WHERE ProjectID = 2" );
 				Query( "DELETE FROM ProjectDesigner_User.EMailSettings WHERE ProjectID = 2" );
 				if( Server != null )

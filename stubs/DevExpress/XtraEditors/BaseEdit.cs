@@ -148,6 +148,13 @@ namespace DevExpress.XtraEditors
 			}
 		}
 
+		/// <summary>A value validated as the user leaves the editor is the value before his next change.</summary>
+		protected override void OnValidated( EventArgs e )
+		{
+			base.OnValidated( e );
+			fOldEditValue = editValue;
+		}
+
 		public virtual void Reset() { EditValue = null; }
 
 		internal virtual RepositoryItem CreateRepositoryItem() { return new RepositoryItem(); }

@@ -126,23 +126,22 @@ namespace Framework.Tests.ProjectWindows
 					Runtime.OpenMenuItem( "Users" );
 					Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CRecordListForm.Forms.OfType<CPartRecordListForm>().Any( F => F.RecordList.PartInfo.Name == "Users" && F.RecordList.ActiveCount > 0 ) ) ) );
 
-					// Dates typed key by key into anna's form, each left by Tab, and saved: a whole date is stored as typed and its
-					// box keeps the text; one that is no date (Feb 31) stores no other date, her password's expiry stays empty.
-					const string Anna = "SELECT COUNT(*) FROM ProjectDesigner_User.Users WHERE ProjectID = 2 AND UserName = 'anna' AND ";
+					// Dates typed key by key into anna's form, each left by Tab, and saved: a whole date is stored as typed; one that
+					// is no date (Feb 31) stores no other date, the field keeps the value it had (none, then the saved one) and shows it.
+					const string Anna = "SELECT COUNT(*) FROM ProjectDesigner_User.Users WHERE ProjectID = 2 AND UserName = 'anna' AND ExpireTime = '2027-12-31 10:30:00' AND PasswordExpireTime ";
 					Runtime.Invoke( CRuntimeListAndSessionTests.ClickRow, new[] { "anna", "2" } );
 					Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Count == 1 && CPartForm.Forms[ 0 ].Part.MainTable.Table.DefaultView.Count == 1 && !CPartForm.Forms[ 0 ].ProgressViewer.Showing ) ) );
-					foreach( string[] Typed in new[] { new[] { "ExpireTime", "12/31/2027 10:30:00" }, new[] { "PasswordExpireTime", "02/31/2027" } } )
+					foreach( string[] Typed in new[] { new[] { "ExpireTime", "12/31/2027 10:30:00", "PasswordExpireTime", "02/31/2027", "IS NULL" }, new[] { "PasswordExpireTime", "06/30/2027", "ExpireTime", "02/31/2027", "= '2027-06-30'" } } )
 					{
-						Runtime.TypeIntoEditor( "Users", Typed[ 0 ], Typed[ 1 ] );
-						Runtime.Invoke( MainForm => { CRuntime.CDriver.PostKeys( "\t", 0x100 ); return true; } );
+						for( int Index = 0; Index < 4; Index += 2 )
+						{
+							Runtime.TypeIntoEditor( "Users", Typed[ Index ], Typed[ Index + 1 ] );
+							Runtime.Invoke( MainForm => { CRuntime.CDriver.PostKeys( "\t", 0x100 ); return true; } );
+						}
+						Assert.Null( Runtime.ClickItem( "Users", false, "Save" ) );
+						Assert.True( Runtime.WaitUntil( () => Query( Anna + Typed[ 4 ] ) == 1 ), string.Join( Environment.NewLine, Runtime.Messages ) );
 					}
 					Assert.Equal( "12/31/2027 10:30:00", Runtime.Invoke( MainForm => CPartForm.Forms[ 0 ].LayoutControl.Controls.Find( "cntrlExpireTime", true ).Single().Text ) );
-					Assert.Null( Runtime.ClickItem( "Users", false, "Save" ) );
-					Assert.True( Runtime.WaitUntil( () => Query( Anna + "ExpireTime = '2027-12-31 10:30:00'" ) == 1 ), string.Join( Environment.NewLine, Runtime.Messages ) );
-					Assert.Equal( 1L, Query( Anna + "PasswordExpireTime IS NULL" ) );
-					Runtime.TypeIntoEditor( "Users", "PasswordExpireTime", "06/30/2027" );
-					Assert.Null( Runtime.ClickItem( "Users", false, "Save" ) );
-					Assert.True( Runtime.WaitUntil( () => Query( Anna + "PasswordExpireTime = '2027-06-30'" ) == 1 ), string.Join( Environment.NewLine, Runtime.Messages ) );
 					Runtime.Invoke( MainForm => { CPartForm.Forms[ 0 ].Close(); return true; } );
 					Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Count ) == 0 ), string.Join( Environment.NewLine, Runtime.Messages ) );
 

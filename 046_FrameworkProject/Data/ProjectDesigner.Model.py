@@ -38,8 +38,9 @@ USER_GROUPS = ['Users', 'UserGroups', 'UserGroupUsers', 'Companies', 'CompanyRig
 USER_GROUP_TABLES = {'Periods': 'Companies', 'EMailSettings': 'Settings', 'FtpSettings': 'Settings', 'ScheduledObjects': 'Schedules',
                      'FtpProcesses': 'Schedules'}
 # Tables that hold several rows per parent and have no ID of their own: the row's RowID ends their key, and
-# they are read newest first (UserPasswords: a user's last passwords, a row each, as ChangePassword reads them).
-ROW_KEYED = ['UserPasswords']
+# they are read newest first (UserPasswords: a user's last passwords, a row each, as ChangePassword reads them;
+# ActiveRecords: a row for each record a user's sessions hold, as AddOrSetToActiveRecords adds them).
+ROW_KEYED = ['UserPasswords', 'ActiveRecords']
 
 
 def constants(path):

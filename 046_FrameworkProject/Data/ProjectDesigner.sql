@@ -741,3 +741,29 @@ WHERE "ProjectID" = 1 AND "PartTableName" = 'EMailAttachments' AND "PartID" = (S
 -- default; as an image its data type's default made a picture editor, which showed no way to choose a file.
 UPDATE "Fields" SET "WindowsDefaultEditor" = 0, "WindowsEditorType" = 23
 WHERE "ProjectID" = 1 AND "FieldName" = 'Document' AND "TableID" IN (SELECT "TableID" FROM "Tables" WHERE "ProjectID" = 1 AND "TableName" IN ('Documents', 'DocumentVersions'));
+-- rec37: the record owners (the managed view RecordOwners, over the active records, which GetRecordOwnerSelect filters by
+-- CompanyID and PeriodID and reads UserName and ComputerUserName of) take those four from the session that holds the
+-- record: an object relation of the view to the active users by SessionID selects them (they had no data source, so a
+-- held record's part could not open). A view's relation to a table goes by the fields of one of its indexes: the
+-- active users get a plain index on the session.
+INSERT INTO "Indexes" ("ProjectID", "TableID", "SeqID", "IndexID", "IndexName", "IndexType")
+SELECT 1, "TableID", 3, 3, 'IX_ActiveUsers_SessionID', 0 FROM "Tables" WHERE "ProjectID" = 1 AND "TableName" = 'ActiveUsers';
+INSERT INTO "IndexFields" ("ProjectID", "TableID", "IndexID", "SeqID", "FieldID", "FieldName")
+SELECT 1, "TableID", 3, 1, "FieldID", "FieldName" FROM "Fields" WHERE "ProjectID" = 1 AND "FieldName" = 'SessionID'
+  AND "TableID" = (SELECT "TableID" FROM "Tables" WHERE "ProjectID" = 1 AND "TableName" = 'ActiveUsers');
+INSERT INTO "ManagedViewObjectRelations" ("ProjectID", "ViewID", "SeqID", "ObjectRelationID", "RelationProjectID", "RelationProjectName",
+  "RelationObjectType", "RelationObjectID", "RelationObjectName", "RelationType")
+SELECT 1, V."ViewID", 1, 1, 1, 'ProjectDesigner', 0, U."TableID", 'ActiveUsers', 0
+FROM "ManagedViews" V, "Tables" U WHERE V."ProjectID" = 1 AND V."ViewName" = 'RecordOwners' AND U."ProjectID" = 1 AND U."TableName" = 'ActiveUsers';
+INSERT INTO "ManagedViewObjectRelationFieldRelations" ("ProjectID", "ViewID", "ObjectRelationID", "SeqID", "RelationID", "RelationProjectID",
+  "RelationObjectType", "RelationObjectID", "RelationObjectName", "RelationedFieldID", "RelationedFieldName", "RelationedFieldDataType", "RelationFieldID", "RelationFieldName")
+SELECT 1, V."ViewID", 1, 1, 1, 1, 0, U."TableID", 'ActiveUsers', W."FieldID", 'SessionID', W."DataType", F."FieldID", 'SessionID'
+FROM "ManagedViews" V, "ManagedViewFields" W, "Tables" U, "Fields" F WHERE V."ProjectID" = 1 AND V."ViewName" = 'RecordOwners'
+  AND W."ProjectID" = 1 AND W."ViewID" = V."ViewID" AND W."FieldName" = 'SessionID' AND U."ProjectID" = 1 AND U."TableName" = 'ActiveUsers'
+  AND F."ProjectID" = 1 AND F."TableID" = U."TableID" AND F."FieldName" = 'SessionID';
+INSERT INTO "ManagedViewObjectRelationFieldSelections" ("ProjectID", "ViewID", "ObjectRelationID", "SeqID", "RelationProjectID", "RelationObjectType",
+  "RelationObjectID", "RelationObjectName", "SourceFieldID", "SourceFieldName", "SourceFieldDataType", "TargetFieldID", "TargetFieldName")
+SELECT 1, V."ViewID", 1, W."FieldID", 1, 0, U."TableID", 'ActiveUsers', F."FieldID", F."FieldName", F."DataType", W."FieldID", W."FieldName"
+FROM "ManagedViews" V, "ManagedViewFields" W, "Tables" U, "Fields" F WHERE V."ProjectID" = 1 AND V."ViewName" = 'RecordOwners'
+  AND W."ProjectID" = 1 AND W."ViewID" = V."ViewID" AND W."FieldName" IN ('CompanyID', 'PeriodID', 'UserName', 'ComputerUserName')
+  AND U."ProjectID" = 1 AND U."TableName" = 'ActiveUsers' AND F."ProjectID" = 1 AND F."TableID" = U."TableID" AND F."FieldName" = W."FieldName";

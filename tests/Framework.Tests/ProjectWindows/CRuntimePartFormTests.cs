@@ -152,6 +152,43 @@
 			}
 		}
 
+		[Fact]
+		public void CustomerHeldByAdminOpensReadOnlyForAnnaWithWhoHoldsIt()
+		{
+			// The project's and the customers' part table's active records, as the designer switches them on.
+			const string Switch = "UPDATE ProjectDesigner.Projects P, ProjectDesigner.PartTables T SET P.ActiveRecordsEnabled = {0}, T.ActiveRecordsEnabled = {0} WHERE P.ProjectID = 2 AND T.ProjectID = 2 AND T.PartID = 1 AND T.PartTableID = 1";
+			CSetupDatabases.QueryCount( "INSERT INTO Sales.Customers (CustomerName, City) VALUES ('Held Ltd', 'Bursa'), ('Other Ltd', 'Bursa')" );
+			CSetupDatabases.QueryCount( string.Format( Switch, 1 ) );
+			try
+			{
+				using( var Admin = new CRuntime() )
+				using( var Anna = new CRuntime() )
+				{
+					Assert.Null( Admin.LogIn( "admin", "admin" ) );
+					Assert.Null( Anna.LogIn( "anna", "anna" ) );
+					// Admin holds both customers in two forms, then anna opens the first.
+					foreach( var Open in new[] { new { Runtime = Admin, Name = "Held Ltd", Forms = 1 }, new { Runtime = Admin, Name = "Other Ltd", Forms = 2 }, new { Runtime = Anna, Name = "Held Ltd", Forms = 1 } } )
+					{
+						if( Open.Forms == 1 )
+							Open.Runtime.OpenMenuItem( "Customers" );
+						Assert.True( Open.Runtime.WaitUntil( () => Open.Runtime.Invoke( MainForm => CRecordListForm.Forms.OfType<CModifiableRecordListForm>().Single().RecordList.ActiveCount == 2 ) ) );
+						Open.Runtime.Invoke( CRuntimeListAndSessionTests.ClickRow, new[] { Open.Name, "2" } );
+						Assert.True( Open.Runtime.WaitUntil( () => Open.Runtime.Invoke( ( MainForm, Count ) => CPartForm.Forms.Count == Count && CPartForm.Forms.All( F => F.Part.MainTable.Table.DefaultView.Count == 1 && !F.ProgressViewer.Showing ), Open.Forms ) ), string.Join( "; ", Open.Runtime.Messages ) );
+					}
+					Assert.Equal( 2L, CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner_User.ActiveRecords WHERE ReadOnly = 0" ) );
+					Assert.True( Anna.WaitUntil( () => Anna.Messages.Length > 0 ) );
+					Assert.StartsWith( "Loaded by another user: admin", Anna.Messages.Single() );
+					Assert.True( Anna.Invoke( MainForm => CPartForm.Forms.Single().Part.IsReadOnly ) );
+					Assert.Empty( Admin.Messages );
+				}
+			}
+			finally
+			{
+				CSetupDatabases.QueryCount( string.Format( Switch, 0 ) );
+				CSetupDatabases.QueryCount( "DELETE FROM ProjectDesigner_User.ActiveRecords" );
+			}
+		}
+
 		/// <summary>In the program's domain: the text of the first question answered by Answer.</summary>
 		private static string Question;
 

@@ -39,6 +39,9 @@ namespace Framework.Project.Objects.ProjectDesigner.ManagedViewObjectRelationFie
         public const string RelationFieldID = "RelationFieldID";
         public const string RelationFieldName = "RelationFieldName";
         public const string Operator = "Operator";
+        public const string UseForSelectionFilter = "UseForSelectionFilter";
+        public const string CanChoose = "CanChoose";
+        public const string CanCancel = "CanCancel";
         public const string CanOpen = "CanOpen";
         #endregion
     }

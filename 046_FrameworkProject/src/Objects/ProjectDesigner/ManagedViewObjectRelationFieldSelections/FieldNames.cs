@@ -37,7 +37,12 @@ namespace Framework.Project.Objects.ProjectDesigner.ManagedViewObjectRelationFie
         public const string SourceFieldDataType = "SourceFieldDataType";
         public const string TargetFieldID = "TargetFieldID";
         public const string TargetFieldName = "TargetFieldName";
+        public const string CanChoose = "CanChoose";
+        public const string CanCancel = "CanCancel";
         public const string CanOpen = "CanOpen";
+        public const string UseAsFieldRelation = "UseAsFieldRelation";
+        public const string UseAsSelectionFilter = "UseAsSelectionFilter";
+        public const string SetSourceFieldChange = "SetSourceFieldChange";
         #endregion
     }
 }

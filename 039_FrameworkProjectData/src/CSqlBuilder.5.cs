@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
@@ -507,7 +507,9 @@ namespace Framework.Project.Data
 				else
 				{
 					return new CSqlCompareCondition(LeftSqlField, SqlOperator,
-						(SqlOperator == CSqlCompareOperator.IsEmpty || SqlOperator == CSqlCompareOperator.IsNotEmpty) ? Item.FieldInfo.GetEmptyValue(false, false) : Value,
+						(SqlOperator == CSqlCompareOperator.IsEmpty || SqlOperator == CSqlCompareOperator.IsNotEmpty) ? Item.FieldInfo.GetEmptyValue(false, false) :
+						// A row filter reads a Guid in the DataTable's own form (MSAccess's {guid {...}} is no expression it reads).
+						ForRowFilter && Value is Guid ? new CSqlUnManagedValue("CONVERT('" + Value + "', 'System.Guid')") : Value,
 						!ForRowFilter);
 				}
 			}

@@ -744,13 +744,25 @@ WHERE "ProjectID" = 1 AND "FieldName" = 'Document' AND "TableID" IN (SELECT "Tab
 -- rec37: the record owners (the managed view RecordOwners, over the active records, which GetRecordOwnerSelect filters by
 -- CompanyID and PeriodID and reads UserName and ComputerUserName of) take those four from the session that holds the
 -- record: an object relation of the view to the active users by SessionID selects them (they had no data source, so a
--- held record's part could not open). A view's relation to a table goes by the fields of one of its indexes: the
--- active users get a plain index on the session.
+-- held record's part could not open). A view's relation to a table goes by the fields of one of its indexes: a session
+-- has one active user row (unique on SessionID). ActiveRecords keeps a row per held record now, so the ActiveUsers part
+-- shows a session's records by the session (by project and user neither side was unique, and the part did not load),
+-- which an index of them leads. The active users stay listed in the order they came (by RowID, which the unique index on
+-- SessionID would take over as the list's order).
+INSERT INTO "OrderedFields" ("ProjectID", "TableID", "SeqID", "FieldID", "FieldName", "OrderType")
+SELECT 1, "TableID", 1, 1, 'RowID', 0 FROM "Tables" WHERE "ProjectID" = 1 AND "TableName" = 'ActiveUsers';
 INSERT INTO "Indexes" ("ProjectID", "TableID", "SeqID", "IndexID", "IndexName", "IndexType")
-SELECT 1, "TableID", 3, 3, 'IX_ActiveUsers_SessionID', 0 FROM "Tables" WHERE "ProjectID" = 1 AND "TableName" = 'ActiveUsers';
+SELECT 1, "TableID", 3, 3, CASE "TableName" WHEN 'ActiveUsers' THEN 'UI_' ELSE 'IX_' END || "TableName" || '_SessionID', "TableName" = 'ActiveUsers'
+FROM "Tables" WHERE "ProjectID" = 1 AND "TableName" IN ('ActiveUsers', 'ActiveRecords');
 INSERT INTO "IndexFields" ("ProjectID", "TableID", "IndexID", "SeqID", "FieldID", "FieldName")
-SELECT 1, "TableID", 3, 1, "FieldID", "FieldName" FROM "Fields" WHERE "ProjectID" = 1 AND "FieldName" = 'SessionID'
-  AND "TableID" = (SELECT "TableID" FROM "Tables" WHERE "ProjectID" = 1 AND "TableName" = 'ActiveUsers');
+SELECT 1, T."TableID", 3, 1, F."FieldID", F."FieldName" FROM "Tables" T JOIN "Fields" F ON F."ProjectID" = 1 AND F."TableID" = T."TableID" AND F."FieldName" = 'SessionID'
+WHERE T."ProjectID" = 1 AND T."TableName" IN ('ActiveUsers', 'ActiveRecords');
+DELETE FROM "ParentPartTableFieldRelations" WHERE "ProjectID" = 1 AND "SeqID" > 1
+  AND "PartID" = (SELECT "PartID" FROM "Parts" WHERE "ProjectID" = 1 AND "PartName" = 'ActiveUsers');
+UPDATE "ParentPartTableFieldRelations" SET "RelationedFieldName" = 'SessionID', "RelationFieldName" = 'SessionID',
+  "RelationedFieldID" = (SELECT "FieldID" FROM "Fields" WHERE "ProjectID" = 1 AND "TableID" = "ParentPartTableFieldRelations"."TableID" AND "FieldName" = 'SessionID'),
+  "RelationFieldID" = (SELECT "FieldID" FROM "Fields" WHERE "ProjectID" = 1 AND "TableID" = "ParentPartTableFieldRelations"."ParentTableID" AND "FieldName" = 'SessionID')
+WHERE "ProjectID" = 1 AND "PartID" = (SELECT "PartID" FROM "Parts" WHERE "ProjectID" = 1 AND "PartName" = 'ActiveUsers');
 INSERT INTO "ManagedViewObjectRelations" ("ProjectID", "ViewID", "SeqID", "ObjectRelationID", "RelationProjectID", "RelationProjectName",
   "RelationObjectType", "RelationObjectID", "RelationObjectName", "RelationType")
 SELECT 1, V."ViewID", 1, 1, 1, 'ProjectDesigner', 0, U."TableID", 'ActiveUsers', 0

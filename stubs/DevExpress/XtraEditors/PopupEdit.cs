@@ -68,6 +68,8 @@ namespace DevExpress.XtraEditors
 			bool accept = closeMode != PopupCloseMode.Cancel;
 			popupForm.Dismissed -= PopupFormClosed;
 			popupForm.Hide();
+			// The editor keeps the focus after its drop-down, so a toolbar item pressed next writes the value into its row.
+			Focus();
 			CloseUpEventArgs e = new CloseUpEventArgs( value, accept );
 			Properties.RaiseCloseUpCore( e );
 			if( e.AcceptValue ) AcceptPopupValue( e.Value );
@@ -411,6 +413,10 @@ namespace DevExpress.XtraEditors
 		internal override PopupBaseForm CreatePopupForm()
 		{
 			calendar = new MonthCalendar { MaxSelectionCount = 1 };
+			// Mono's calendar makes a row of days as high as its Font.Height and draws no day whose line is taller, as DejaVu
+			// Sans's is at 8.25 pt: the font is made smaller until a line fits.
+			using( Graphics g = Graphics.FromImage( new Bitmap( 1, 1 ) ) )
+				while( g.MeasureString( "30", calendar.Font, 100, StringFormat.GenericTypographic ).Height > calendar.Font.Height ) calendar.Font = new Font( calendar.Font.FontFamily, calendar.Font.Size - 0.25f );
 			calendar.DateSelected += ( s, e ) => ClosePopup( PopupCloseMode.Normal );
 			return new PopupBaseForm( this, calendar );
 		}

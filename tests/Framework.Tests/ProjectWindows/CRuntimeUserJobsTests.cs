@@ -18,7 +18,8 @@ namespace Framework.Tests.ProjectWindows
 	/// The log-in form's forgot-password link and the user and session commands of the example's Users menu
 	/// folder, run in the runtime as a user runs them: forgot password mails a new password through the mail
 	/// server of the project's e-mail settings (Debian's aiosmtpd), and shows the error report form
-	/// when no server answers; end session marks the active user's session ended.
+	/// when no server answers; end session marks the active user's session ended; a day picked in the calendar of anna's
+	/// form and saved at once is stored.
 	/// </summary>
 	[Collection( "Runtime" )]
 	public class CRuntimeUserJobsTests
@@ -156,6 +157,47 @@ namespace Framework.Tests.ProjectWindows
 				}
 				if( Directory.Exists( Folder ) )
 					Directory.Delete( Folder, true );
+			}
+		}
+
+		[Fact]
+		public void DayClickedInTheCalendarOfAnnasExpireTimeAndSavedAtOnceIsStored()
+		{
+			const string Anna = " FROM ProjectDesigner_User.Users WHERE ProjectID = 2 AND UserName = 'anna'";
+			long Saved = Query( "SELECT COALESCE(UNIX_TIMESTAMP(ExpireTime), 0)" + Anna );
+			try
+			{
+				using( var Runtime = new CRuntime() )
+				{
+					Assert.Null( Runtime.LogIn( "admin", "admin" ) );
+					Runtime.OpenMenuItem( "Users" );
+					Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CRecordListForm.Forms.OfType<CPartRecordListForm>().Any( F => F.RecordList.PartInfo.Name == "Users" && F.RecordList.ActiveCount > 0 ) ) ) );
+					Runtime.Invoke( CRuntimeListAndSessionTests.ClickRow, new[] { "anna", "1" } );
+					Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Any( F => F.Part?.PartInfo.Name == "Users" && F.Part.MainTable.Table.DefaultView.Count == 1 && Equals( F.Part.MainTable.Table.DefaultView[ 0 ][ "UserName" ], "anna" ) ) ) ), string.Join( Environment.NewLine, Runtime.Messages ) );
+					// The drop-down button pressed, the 20th clicked where the calendar draws its number (a dark dot of it), then Save.
+					string Day = Runtime.Invoke( MainForm =>
+					{
+						var Editor = (DevExpress.XtraEditors.DateEdit)CPartForm.Forms.Single( F => F.Part?.PartInfo.Name == "Users" ).LayoutControl.Controls.Find( "cntrlExpireTime", true ).Single();
+						CSetupDatabases.Descendants( Editor ).OfType<Button>().Single( B => B.Tag is DevExpress.XtraEditors.Controls.EditorButton ).PerformClick();
+						var Calendar = (MonthCalendar)Application.OpenForms.OfType<DevExpress.XtraEditors.Popup.PopupBaseForm>().Single( F => F.OwnerEdit == Editor && F.Visible ).Content;
+						DateTime Twentieth = new DateTime( Calendar.SelectionStart.Year, Calendar.SelectionStart.Month, 20 );
+						var Drawn = new System.Drawing.Bitmap( Calendar.Width, Calendar.Height );
+						Calendar.DrawToBitmap( Drawn, new System.Drawing.Rectangle( System.Drawing.Point.Empty, Calendar.Size ) );
+						System.Drawing.Point At = Enumerable.Range( 0, Calendar.Width * Calendar.Height ).Select( I => new System.Drawing.Point( I % Calendar.Width, I / Calendar.Width ) )
+							.FirstOrDefault( P => Calendar.HitTest( P ).HitArea == MonthCalendar.HitArea.Date && Calendar.HitTest( P ).Time.Date == Twentieth && Drawn.GetPixel( P.X, P.Y ).GetBrightness() < 0.5f );
+						if( At.IsEmpty )
+							return "no day drawn";
+						foreach( int Msg in new[] { 0x201, 0x202 } )
+							typeof( Control ).GetMethod( "WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic ).Invoke( Calendar, new object[] { Message.Create( Calendar.Handle, Msg, (IntPtr)( Msg == 0x202 ? 0 : 1 ), (IntPtr)( ( At.Y << 16 ) | At.X ) ) } );
+						return Twentieth.ToString( "yyyy-MM-dd" );
+					} );
+					Assert.Null( Runtime.ClickItem( "Users", false, "Save" ) );
+					Assert.True( Runtime.WaitUntil( () => Query( "SELECT COUNT(*)" + Anna + " AND DATE(ExpireTime) = @p0", Day ) == 1 && Runtime.Invoke( MainForm => !CPartForm.Forms.Single().ProgressViewer.Showing ) ), Day + string.Join( Environment.NewLine, Runtime.Messages ) );
+				}
+			}
+			finally
+			{
+				Query( "UPDATE ProjectDesigner_User.Users SET ExpireTime = FROM_UNIXTIME(NULLIF(@p0, 0)) WHERE ProjectID = 2 AND UserName = 'anna'", Saved );
 			}
 		}
 	}

@@ -474,6 +474,11 @@ namespace DevExpress.XtraLayout
 			LayoutUpdate?.Invoke( this, EventArgs.Empty );
 		}
 
+		/// <summary>A form's activation selects its first tab stop, and Mono scrolls the layout to its active control then and at
+		/// each layout after: a record's form opened scrolled to its first grid (its editors wait read-only for the record). The
+		/// layout makes no control active as the form's selection enters it (it opens at its top), only as the focus moves in it.</summary>
+		protected override void Select( bool directed, bool forward ) { if( ContainsFocus || !directed ) base.Select( directed, forward ); }
+
 		protected override void OnResize( EventArgs e )
 		{
 			base.OnResize( e );

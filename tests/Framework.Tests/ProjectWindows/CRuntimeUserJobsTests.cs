@@ -174,11 +174,16 @@ namespace Framework.Tests.ProjectWindows
 					Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CRecordListForm.Forms.OfType<CPartRecordListForm>().Any( F => F.RecordList.PartInfo.Name == "Users" && F.RecordList.ActiveCount > 0 ) ) ) );
 					Runtime.Invoke( CRuntimeListAndSessionTests.ClickRow, new[] { "anna", "1" } );
 					Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Any( F => F.Part?.PartInfo.Name == "Users" && F.Part.MainTable.Table.DefaultView.Count == 1 && Equals( F.Part.MainTable.Table.DefaultView[ 0 ][ "UserName" ], "anna" ) ) ) ), string.Join( Environment.NewLine, Runtime.Messages ) );
-					// The drop-down button pressed, the 20th clicked where the calendar draws its number (a dark dot of it), then Save.
+					// The form, open at its top, wheeled down until the editor shows, its drop-down button clicked, the 20th clicked
+					// where the calendar draws its number (a dark dot of it), then Save.
 					string Day = Runtime.Invoke( MainForm =>
 					{
-						var Editor = (DevExpress.XtraEditors.DateEdit)CPartForm.Forms.Single( F => F.Part?.PartInfo.Name == "Users" ).LayoutControl.Controls.Find( "cntrlExpireTime", true ).Single();
-						CSetupDatabases.Descendants( Editor ).OfType<Button>().Single( B => B.Tag is DevExpress.XtraEditors.Controls.EditorButton ).PerformClick();
+						var Layout = CPartForm.Forms.Single( F => F.Part?.PartInfo.Name == "Users" ).LayoutControl;
+						var Editor = (DevExpress.XtraEditors.DateEdit)Layout.Controls.Find( "cntrlExpireTime", true ).Single();
+						for( int Turn = 0; Turn < 20 && !Layout.ClientRectangle.Contains( Editor.Bounds ); Turn++ )
+							typeof( Control ).GetMethod( "WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic ).Invoke( Layout, new object[] { Message.Create( Layout.Handle, 0x20A, (IntPtr)( -120 << 16 ), IntPtr.Zero ) } );
+						if( !CRuntime.ClickAtItsPlace( CSetupDatabases.Descendants( Editor ).OfType<Button>().Single( B => B.Tag is DevExpress.XtraEditors.Controls.EditorButton ) ) )
+							return "drop-down button not at its place";
 						var Calendar = (MonthCalendar)Application.OpenForms.OfType<DevExpress.XtraEditors.Popup.PopupBaseForm>().Single( F => F.OwnerEdit == Editor && F.Visible ).Content;
 						DateTime Twentieth = new DateTime( Calendar.SelectionStart.Year, Calendar.SelectionStart.Month, 20 );
 						var Drawn = new System.Drawing.Bitmap( Calendar.Width, Calendar.Height );

@@ -78,7 +78,8 @@ namespace Framework.Tests.ProjectWindows
 				{
 					Assert.Null( Designer.LogIn( "admin", "admin" ) );
 					Assert.Equal( "CSettingsForm", OpenRecord( Designer, "Settings", "ProjectID", 2 ) );
-					Assert.Null( Designer.ClickItem( "Settings", false, "New", "AllowedDays" ) );
+					// The grid's New is enabled once the record has loaded.
+					Assert.True( Designer.WaitUntil( () => Designer.ClickItem( "Settings", false, "New", "AllowedDays" ) == null ) );
 					// CDay counts from Monday (0), so tomorrow's is today's DayOfWeek.
 					Designer.TypeIntoNewRow( "Settings", "AllowedDays", "Day", ( (int)DateTime.Today.DayOfWeek ).ToString() );
 					Designer.TypeIntoNewRow( "Settings", "AllowedDays", null );

@@ -79,9 +79,17 @@ namespace Framework.Tests.ProjectWindows
 					Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CRecordListForm.Forms.OfType<CPartRecordListForm>().Any( F => F.RecordList.PartInfo.Name == "Orders" && F.Visible ) ) ), string.Join( Environment.NewLine, Runtime.Messages ) );
 					// It opens as the example's list, with its menu, toolbar and status bar (the new part's defaults), and Esc pressed in its grid closes it.
 					Assert.True( Runtime.Invoke( MainForm => CRecordListForm.Forms.OfType<CPartRecordListForm>().First( F => F.RecordList.PartInfo.Name == "Orders" ) is CPartRecordListForm List &&
-						new[] { List.barMainMenu, List.barStandard, List.barStatus }.All( B => B.GetBarControl()?.Visible == true ) && List.gcGridControl.Controls.OfType<DataGridView>().Single().Focus() ) );
-					Runtime.Invoke( MainForm => { CRuntime.CDriver.PostKeys( ( (char)Keys.Escape ).ToString(), 0x100 ); return true; } );
-					Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => !CRecordListForm.Forms.OfType<CPartRecordListForm>().Any( F => F.RecordList.PartInfo.Name == "Orders" && F.Visible ) ) ) );
+						new[] { List.barMainMenu, List.barStandard, List.barStatus }.All( B => B.GetBarControl()?.Visible == true ) ) );
+					// Esc is pressed again while the list stays open: a window the log-in opens may take the focus from its grid first.
+					Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm =>
+					{
+						CPartRecordListForm List = CRecordListForm.Forms.OfType<CPartRecordListForm>().FirstOrDefault( F => F.RecordList.PartInfo.Name == "Orders" && F.Visible );
+						if( List == null )
+							return true;
+						if( List.gcGridControl.Controls.OfType<DataGridView>().Single().Focus() )
+							CRuntime.CDriver.PostKeys( ( (char)Keys.Escape ).ToString(), 0x100 );
+						return false;
+					} ) ), string.Join( Environment.NewLine, Runtime.Messages ) );
 					// Its list's New and Open make the part's form (the form added on the Parts form, its part table's FormID) with its editors and bars, and what is typed is saved.
 					SaveRecord( Runtime, "Orders", null, null, new object[] { "CustomerID", 1, "Amount", 45 } );
 					Assert.True( Runtime.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM Sales.Orders WHERE CustomerID = 1 AND Amount = 45" ) == 1 ), string.Join( Environment.NewLine, Runtime.Messages ) );

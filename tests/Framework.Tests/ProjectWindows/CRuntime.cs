@@ -371,6 +371,9 @@ namespace Framework.Tests.ProjectWindows
 			public string LogIn( string UserName, string Password, bool RememberMe )
 			{
 				CLogInForm LogInForm = Find<CLogInForm>();
+				// Filled before the form's Shown, the fields would read there as remembered ones, and its countdown would sign in again 3 s later.
+				System.Reflection.FieldInfo Shown = typeof( Form ).GetField( "shown_raised", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic );
+				WaitUntil( () => (bool)Shown.GetValue( LogInForm ) );
 				int Count = Messages.Count;
 				LogInForm.Invoke( new Action( () =>
 				{

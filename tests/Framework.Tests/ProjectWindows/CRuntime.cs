@@ -201,7 +201,8 @@ namespace Framework.Tests.ProjectWindows
 
 		/// <summary>
 		/// Waits until the condition (checked on the test's thread) holds, answering the program's message boxes
-		/// meanwhile, as long as Timeout; gives whether it held.
+		/// meanwhile, as long as Timeout; gives whether it held. When the time is up, the threads' stacks are printed into the
+		/// run's output (Mono prints them on SIGQUIT), so a wait that ran out on CI can be read from its log.
 		/// </summary>
 		public bool WaitUntil( Func<bool> Condition )
 		{
@@ -209,7 +210,10 @@ namespace Framework.Tests.ProjectWindows
 			while( !Condition() )
 			{
 				if( Watch.Elapsed > Timeout )
+				{
+					Process.Start( "kill", "-QUIT " + Process.GetCurrentProcess().Id ).WaitForExit();
 					return false;
+				}
 				Driver.AnswerDialogs();
 				Thread.Sleep( 100 );
 			}

@@ -163,7 +163,8 @@ namespace Framework.Tests.ProjectWindows
 				// The list's Delete (and Yes) on the third row leaves three, the last one active.
 				Runtime.Invoke( ClickRow, new[] { "Dale Ltd", "0" } );
 				Assert.Null( Runtime.ClickItem( "Customers", true, "Delete" ) );
-				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => Application.OpenForms.OfType<CPartRecordListForm>().First() is CPartRecordListForm Form && Form.RecordList.ActiveCount == 3 && !Form.ProgressViewer.Showing ) ), string.Join( Environment.NewLine, Runtime.Messages ) );
+				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => Application.OpenForms.OfType<CPartRecordListForm>().First() is CPartRecordListForm Form && Form.RecordList.ActiveCount == 3 && !Form.ProgressViewer.Showing ) ), string.Join( Environment.NewLine, Runtime.Messages )
+					+ Runtime.Invoke( MainForm => Application.OpenForms.OfType<CPartRecordListForm>().Select( Form => Environment.NewLine + "Rows " + Form.RecordList.ActiveCount + ", progress " + Form.ProgressViewer.Count ).FirstOrDefault() ) );
 				Assert.Equal( "3 / 3 First Previous", Runtime.Invoke( StatusBar ) );
 
 				// A clicked row is the active record: Open opens Brook Ltd, a double-click on Cole Inc's row opens hers.

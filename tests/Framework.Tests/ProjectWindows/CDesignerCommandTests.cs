@@ -119,9 +119,11 @@ namespace Framework.Tests.ProjectWindows
 					Assert.True( WaitForForm( Designer, "CTextEditorForm", Design ), string.Join( Environment.NewLine, Designer.Messages ) );
 					foreach( string[] Step in new[] { new[] { "Save report to file", "Saved.repx" }, new[] { "Save report resource to file", "Resources.txt" }, new[] { "Load report from file", "Loaded.repx" }, new[] { "Save report to file", "SavedAgain.repx" } } )
 					{
+						int Count = Designer.Messages.Length;
 						Designer.Invoke( CRuntimeReportAndDataJobsTests.AnswerFileDialog, Path.Combine( Folder, Step[ 1 ] ) );
 						Assert.Null( RunPartCommand( Designer, "Reports", Step[ 0 ], "ReportName", "CustomerReport" ) );
-						Assert.True( Designer.WaitUntil( () => File.Exists( Path.Combine( Folder, Step[ 1 ] ) ) && !Designer.OpenForms.Contains( "DialogForm" ) ), string.Join( Environment.NewLine, Designer.Messages ) );
+						// The file to load is there before: the load has ended when its "Successfully loaded" is answered.
+						Assert.True( Designer.WaitUntil( () => File.Exists( Path.Combine( Folder, Step[ 1 ] ) ) && !Designer.OpenForms.Contains( "DialogForm" ) && ( !Step[ 0 ].StartsWith( "Load" ) || Designer.Messages.Length > Count ) ), string.Join( Environment.NewLine, Designer.Messages ) );
 					}
 					Assert.True( Designer.WaitUntil( () => File.Exists( Path.Combine( Folder, "SavedAgain.repx" ) ) ), string.Join( Environment.NewLine, Designer.Messages ) );
 					Assert.Equal( Design, File.ReadAllText( Path.Combine( Folder, "Saved.repx" ) ) );

@@ -180,6 +180,24 @@
 					Assert.StartsWith( "Loaded by another user: admin", Anna.Messages.Single() );
 					Assert.True( Anna.Invoke( MainForm => CPartForm.Forms.Single().Part.IsReadOnly ) );
 					Assert.Empty( Admin.Messages );
+
+					// Anna's Save on it changes nothing of the customer, and her row (written anew) stays read-only: admin, his form
+					// of it closed by its Close item and opened again, gets it editable with no warning.
+					long Last = CSetupDatabases.QueryCount( "SELECT MAX(RowID) FROM ProjectDesigner_User.ActiveRecords" );
+					Assert.Null( Anna.ClickItem( "Customers", false, "Save" ) );
+					Assert.True( Anna.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner_User.ActiveRecords WHERE RowID > " + Last ) == 1 && Anna.Invoke( MainForm => !CPartForm.Forms.Single().ProgressViewer.Showing ) ), string.Join( "; ", Anna.Messages ) );
+					Assert.Equal( 1L, CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner_User.ActiveRecords WHERE RowID > " + Last + " AND ReadOnly = 1" ) );
+					Assert.Equal( 1L, CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM Sales.Customers WHERE CustomerName = 'Held Ltd' AND City = 'Bursa'" ) );
+					Admin.Invoke( MainForm =>
+					{
+						CPartForm Held = CPartForm.Forms.Single( F => Equals( F.Part.MainTable.Table.DefaultView[ 0 ][ "CustomerName" ], "Held Ltd" ) );
+						return Held.BeginInvoke( new System.Action( Held.BarManager.Items.Cast<DevExpress.XtraBars.BarItem>().Single( I => I.Caption == "Close" ).PerformClick ) ) != null;
+					} );
+					Assert.True( Admin.WaitUntil( () => Admin.Invoke( MainForm => CPartForm.Forms.Count == 1 ) ) );
+					Admin.Invoke( CRuntimeListAndSessionTests.ClickRow, new[] { "Held Ltd", "2" } );
+					Assert.True( Admin.WaitUntil( () => Admin.Invoke( MainForm => CPartForm.Forms.Count == 2 && CPartForm.Forms.All( F => F.Part.MainTable.Table.DefaultView.Count == 1 && !F.ProgressViewer.Showing ) ) ), string.Join( "; ", Admin.Messages ) );
+					Assert.False( Admin.Invoke( MainForm => CPartForm.Forms.Single( F => Equals( F.Part.MainTable.Table.DefaultView[ 0 ][ "CustomerName" ], "Held Ltd" ) ).Part.IsReadOnly ) );
+					Assert.Empty( Admin.Messages );
 				}
 			}
 			finally

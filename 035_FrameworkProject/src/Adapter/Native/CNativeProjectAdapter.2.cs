@@ -2241,8 +2241,9 @@ namespace Framework.Project.Adapter.Native
 
         /// <summary>
         /// Replaces the part's rows in the active records with one row per loaded record of the
-        /// tables GetRecordOwnerSelect looks at. When another user (UserName) holds the record, the
-        /// rows are marked read-only.
+        /// tables GetRecordOwnerSelect looks at. When another user holds the record (UserName on a load;
+        /// on a save UserName is null and the part's RecordOwnerUserName, which the saved data carries
+        /// from the load, tells it), the rows are marked read-only.
         /// </summary>
         public void AddOrSetToActiveRecords(CServerPart Part, string UserName)
         {
@@ -2258,7 +2259,7 @@ namespace Framework.Project.Adapter.Native
                         ExecuteNonQuery(SqlBuilder.GetInsert(ActiveRecords.Object, Fields, ProjectInfo.ID, UserInfo.ID, ID, Time,
                             Part.PartInfo.ProjectInfo.ID, Part.PartInfo.ID, Part.ID, TableObject.ObjectInfo.TableInfo.ProjectInfo.ID,
                             TableObject.ObjectInfo.TableInfo.ID, System.Convert.ToString(TableObject.GetKeyValue(RowView)),
-                            !string.IsNullOrEmpty(UserName)), true, false);
+                            !string.IsNullOrEmpty(UserName ?? Part.RecordOwnerUserName)), true, false);
         }
 
         /// <summary>

@@ -71,11 +71,12 @@ INSERT INTO "AccessTreeItems" ("ProjectID", "TreeID", "SeqID", "UID", "ItemID", 
 (2, 1, 2, X'8d2f6a1c0b3e4f5a9c7d2e1f0a4b6c82', 2, 'Customers', 'Customers', 1, 'Sales', 0, 6, 2, 'Sales', 1, 'Customers', 0),
 (2, 1, 3, X'8d2f6a1c0b3e4f5a9c7d2e1f0a4b6c83', 3, 'CustomerList', 'Customer list', 1, 'Sales', 0, 8, 2, 'Sales', 1, 'CustomerList', 0);
 
--- The user data (database ProjectDesigner_User): the settings of both projects, a user group and a system
--- user of the example project. UserType 0 system, Status 0 active; the password "admin" is hashed as the
+-- The user data (database ProjectDesigner_User): the settings of both projects, a user group that never expires (one
+-- without NeverExpires or an ExpireTime counts as expired, CProjectInfoHelper.IsExpired, and its rules are skipped) and a
+-- system user of the example project. UserType 0 system, Status 0 active; the password "admin" is hashed as the
 -- native adapter checks it: Base64(MD5("2:admin:admin")), salted with the project ID.
 INSERT INTO "Settings" ("ProjectID", "LoginDisabled", "LogEnabled") VALUES (1, 0, 0), (2, 0, 0);
-INSERT INTO "UserGroups" ("ProjectID", "SeqID", "GroupID", "GroupName", "Status") VALUES (2, 1, 1, 'Sales staff', 0);
+INSERT INTO "UserGroups" ("ProjectID", "SeqID", "GroupID", "GroupName", "NeverExpires", "Status") VALUES (2, 1, 1, 'Sales staff', 1, 0);
 INSERT INTO "Users" ("ProjectID", "SeqID", "UserID", "UserName", "Password", "Name", "FullName", "UserType", "Status", "NeverExpires", "PasswordNeverExpires",
   "LastAuthenticationTime") VALUES
 (2, 1, 1, 'admin', 'rHjIjwcXhBOggEP0HUX86Q==', 'Administrator', 'Administrator', 0, 0, 1, 1, '2000-01-01 00:00:00');

@@ -46,28 +46,35 @@ namespace Framework.Tests.ProjectWindows
 				Assert.Contains( "Sales", Menu );
 
 				// Two allowed days of anna's, neither today (CDay counts from Monday), entered in her Users form's grid, each
-				// with its New, and saved: she is refused.
-				Runtime.OpenMenuItem( "Users" );
-				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CRecordListForm.Forms.OfType<CPartRecordListForm>().Any( F => F.RecordList.PartInfo.Name == "Users" && F.RecordList.ActiveCount > 0 ) ) ) );
-				Runtime.Invoke( CRuntimeListAndSessionTests.ClickRow, new[] { "anna", "1" } );
-				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Any( F => F.Part.PartInfo.Name == "Users" && !F.ProgressViewer.Showing && Equals( F.Part.MainTable.ActiveRowView?[ "UserName" ], "anna" ) ) ) ) );
-				try
+				// with its New, and saved: she is refused. Then the same for her group, the example's Sales staff as imported
+				// (it never expires, so its limits apply), in its User groups form.
+				foreach( string[] Case in new[] { new[] { "Users", "UserName", "anna", "UserAllowedDays", "UserID = 2" },
+					new[] { "UserGroups", "GroupName", "Sales staff", "UserGroupAllowedDays", "GroupID = 1" } } )
 				{
-					for( int Day = 2; Day <= 3; Day++ )
+					Runtime.OpenMenuItem( Case[ 0 ] );
+					Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( ( MainForm, Part ) => CRecordListForm.Forms.OfType<CPartRecordListForm>().Any( F => F.RecordList.PartInfo.Name == Part && F.RecordList.ActiveCount > 0 ), Case[ 0 ] ) ) );
+					Runtime.Invoke( CRuntimeListAndSessionTests.ClickRow, new[] { Case[ 2 ], "1" } );
+					Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( ( MainForm, Names ) => CPartForm.Forms.Any( F => F.Part.PartInfo.Name == Names[ 0 ] && !F.ProgressViewer.Showing && Equals( F.Part.MainTable.ActiveRowView?[ Names[ 1 ] ], Names[ 2 ] ) ), Case ) ) );
+					try
 					{
-						Assert.Null( Runtime.ClickItem( "Users", false, "New", "UserAllowedDays" ) );
-						Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( ( MainForm, Rows ) => CPartForm.Forms.Single().Part.Tables[ "UserAllowedDays" ].ActiveCount == Rows, Day - 1 ) ) );
-						Runtime.TypeIntoNewRow( "Users", "UserAllowedDays", "Day", ( ( (int)DateTime.Today.DayOfWeek + 6 + Day ) % 7 ).ToString() );
+						for( int Day = 2; Day <= 3; Day++ )
+						{
+							Assert.Null( Runtime.ClickItem( Case[ 0 ], false, "New", Case[ 3 ] ) );
+							Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( ( MainForm, Rows ) => CPartForm.Forms.Single().Part.Tables[ Rows[ 0 ] ].ActiveCount.ToString() == Rows[ 1 ], new[] { Case[ 3 ], ( Day - 1 ).ToString() } ) ) );
+							Runtime.TypeIntoNewRow( Case[ 0 ], Case[ 3 ], "Day", ( ( (int)DateTime.Today.DayOfWeek + 6 + Day ) % 7 ).ToString() );
+						}
+						Runtime.TypeIntoNewRow( Case[ 0 ], Case[ 3 ], null );
+						Assert.Null( Runtime.ClickItem( Case[ 0 ], false, "Save" ) );
+						Assert.True( Runtime.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner_User." + Case[ 3 ] + " WHERE ProjectID = 2 AND " + Case[ 4 ] ) == 2 ), string.Join( Environment.NewLine, Runtime.Messages ) );
+						using( var Anna = new CRuntime() )
+							Assert.Equal( "The time is not allowed.", Anna.LogIn( "anna", "anna" ) );
 					}
-					Runtime.TypeIntoNewRow( "Users", "UserAllowedDays", null );
-					Assert.Null( Runtime.ClickItem( "Users", false, "Save" ) );
-					Assert.True( Runtime.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner_User.UserAllowedDays WHERE ProjectID = 2 AND UserID = 2" ) == 2 ), string.Join( Environment.NewLine, Runtime.Messages ) );
-					using( var Anna = new CRuntime() )
-						Assert.Equal( "The time is not allowed.", Anna.LogIn( "anna", "anna" ) );
-				}
-				finally
-				{
-					CSetupDatabases.QueryCount( "DELETE FROM ProjectDesigner_User.UserAllowedDays WHERE ProjectID = 2" );
+					finally
+					{
+						CSetupDatabases.QueryCount( "DELETE FROM ProjectDesigner_User." + Case[ 3 ] + " WHERE ProjectID = 2" );
+					}
+					Runtime.Invoke( MainForm => { CPartForm.Forms.ToList().ForEach( F => F.Close() ); CRecordListForm.Forms.ToList().ForEach( F => F.Close() ); return true; } );
+					Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Count + CRecordListForm.Forms.Count ) == 0 ), string.Join( Environment.NewLine, Runtime.Messages ) );
 				}
 			}
 		}

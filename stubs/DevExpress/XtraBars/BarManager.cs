@@ -187,7 +187,20 @@ namespace DevExpress.XtraBars
 
 		internal void RaiseItemClick( ItemClickEventArgs e ) { ItemClick?.Invoke( this, e ); }
 
-		internal void RaiseItemPress( ItemClickEventArgs e ) { ItemPress?.Invoke( this, e ); }
+		/// <summary>Raises ItemPress. Its handlers validate the form, which posts the value being edited in the focused grid's cell
+		/// into its row; Mono's ContainerControl.Validate does nothing, so that value is posted here first.</summary>
+		internal void RaiseItemPress( ItemClickEventArgs e )
+		{
+			if( ItemPress != null ) PostFocusedGridEditor( form );
+			ItemPress?.Invoke( this, e );
+		}
+
+		static void PostFocusedGridEditor( Control control )
+		{
+			if( control == null || !control.ContainsFocus ) return;
+			if( control is DevExpress.XtraGrid.GridControl grid ) ( grid.MainView as DevExpress.XtraGrid.Views.Base.ColumnView )?.PostEditor();
+			else foreach( Control child in control.Controls ) PostFocusedGridEditor( child );
+		}
 
 		/// <summary>Raises ShortcutItemClick; false when a handler cancelled the item's click.</summary>
 		internal bool RaiseShortcutItemClick( BarItem item )

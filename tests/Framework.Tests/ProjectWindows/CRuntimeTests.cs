@@ -46,22 +46,23 @@ namespace Framework.Tests.ProjectWindows
 				Assert.Contains( "Sales", Menu );
 
 				// Two allowed days of anna's, neither today (CDay counts from Monday), entered in her Users form's grid, each
-				// with its New, and saved: she is refused.
+				// with its New, the greater (never a new row's 0) still in its cell's editor when the toolbar's Save is
+				// pressed: both are stored and she is refused.
+				int[] Days = new[] { 2, 3 }.Select( Day => ( (int)DateTime.Today.DayOfWeek + 6 + Day ) % 7 ).OrderBy( Day => Day ).ToArray();
 				Runtime.OpenMenuItem( "Users" );
 				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CRecordListForm.Forms.OfType<CPartRecordListForm>().Any( F => F.RecordList.PartInfo.Name == "Users" && F.RecordList.ActiveCount > 0 ) ) ) );
 				Runtime.Invoke( CRuntimeListAndSessionTests.ClickRow, new[] { "anna", "1" } );
 				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Any( F => F.Part.PartInfo.Name == "Users" && !F.ProgressViewer.Showing && Equals( F.Part.MainTable.ActiveRowView?[ "UserName" ], "anna" ) ) ) ) );
 				try
 				{
-					for( int Day = 2; Day <= 3; Day++ )
+					for( int Row = 0; Row < 2; Row++ )
 					{
 						Assert.Null( Runtime.ClickItem( "Users", false, "New", "UserAllowedDays" ) );
-						Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( ( MainForm, Rows ) => CPartForm.Forms.Single().Part.Tables[ "UserAllowedDays" ].ActiveCount == Rows, Day - 1 ) ) );
-						Runtime.TypeIntoNewRow( "Users", "UserAllowedDays", "Day", ( ( (int)DateTime.Today.DayOfWeek + 6 + Day ) % 7 ).ToString() );
+						Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( ( MainForm, Rows ) => CPartForm.Forms.Single().Part.Tables[ "UserAllowedDays" ].ActiveCount == Rows, Row + 1 ) ) );
+						Runtime.TypeIntoNewRow( "Users", "UserAllowedDays", "Day", Days[ Row ].ToString() );
 					}
-					Runtime.TypeIntoNewRow( "Users", "UserAllowedDays", null );
 					Assert.Null( Runtime.ClickItem( "Users", false, "Save" ) );
-					Assert.True( Runtime.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner_User.UserAllowedDays WHERE ProjectID = 2 AND UserID = 2" ) == 2 ), string.Join( Environment.NewLine, Runtime.Messages ) );
+					Assert.True( Runtime.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(DISTINCT Day) FROM ProjectDesigner_User.UserAllowedDays WHERE ProjectID = 2 AND UserID = 2 AND Day IN (" + string.Join( ", ", Days ) + ")" ) == 2 ), string.Join( Environment.NewLine, Runtime.Messages ) );
 					using( var Anna = new CRuntime() )
 						Assert.Equal( "The time is not allowed.", Anna.LogIn( "anna", "anna" ) );
 				}

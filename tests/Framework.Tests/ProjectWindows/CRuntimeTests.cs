@@ -46,8 +46,10 @@ namespace Framework.Tests.ProjectWindows
 				Assert.Contains( "Sales", Menu );
 
 				// Two allowed days of anna's, neither today (CDay counts from Monday), entered in her Users form's grid, each
-				// with its New, and saved: she is refused. Then the same for her group, the example's Sales staff as imported
-				// (it never expires, so its limits apply), in its User groups form.
+				// with its New, the greater (never a new row's 0) still in its cell's editor when the toolbar's Save is pressed:
+				// both are stored and she is refused. Then the same for her group, the example's Sales staff as imported (it
+				// never expires, so its limits apply), in its User groups form.
+				int[] Days = new[] { 2, 3 }.Select( Day => ( (int)DateTime.Today.DayOfWeek + 6 + Day ) % 7 ).OrderBy( Day => Day ).ToArray();
 				foreach( string[] Case in new[] { new[] { "Users", "UserName", "anna", "UserAllowedDays", "UserID = 2" },
 					new[] { "UserGroups", "GroupName", "Sales staff", "UserGroupAllowedDays", "GroupID = 1" } } )
 				{
@@ -57,15 +59,14 @@ namespace Framework.Tests.ProjectWindows
 					Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( ( MainForm, Names ) => CPartForm.Forms.Any( F => F.Part.PartInfo.Name == Names[ 0 ] && !F.ProgressViewer.Showing && Equals( F.Part.MainTable.ActiveRowView?[ Names[ 1 ] ], Names[ 2 ] ) ), Case ) ) );
 					try
 					{
-						for( int Day = 2; Day <= 3; Day++ )
+						for( int Row = 0; Row < 2; Row++ )
 						{
 							Assert.Null( Runtime.ClickItem( Case[ 0 ], false, "New", Case[ 3 ] ) );
-							Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( ( MainForm, Rows ) => CPartForm.Forms.Single().Part.Tables[ Rows[ 0 ] ].ActiveCount.ToString() == Rows[ 1 ], new[] { Case[ 3 ], ( Day - 1 ).ToString() } ) ) );
-							Runtime.TypeIntoNewRow( Case[ 0 ], Case[ 3 ], "Day", ( ( (int)DateTime.Today.DayOfWeek + 6 + Day ) % 7 ).ToString() );
+							Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( ( MainForm, Rows ) => CPartForm.Forms.Single().Part.Tables[ Rows[ 0 ] ].ActiveCount.ToString() == Rows[ 1 ], new[] { Case[ 3 ], ( Row + 1 ).ToString() } ) ) );
+							Runtime.TypeIntoNewRow( Case[ 0 ], Case[ 3 ], "Day", Days[ Row ].ToString() );
 						}
-						Runtime.TypeIntoNewRow( Case[ 0 ], Case[ 3 ], null );
 						Assert.Null( Runtime.ClickItem( Case[ 0 ], false, "Save" ) );
-						Assert.True( Runtime.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner_User." + Case[ 3 ] + " WHERE ProjectID = 2 AND " + Case[ 4 ] ) == 2 ), string.Join( Environment.NewLine, Runtime.Messages ) );
+						Assert.True( Runtime.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(DISTINCT Day) FROM ProjectDesigner_User." + Case[ 3 ] + " WHERE ProjectID = 2 AND " + Case[ 4 ] + " AND Day IN (" + string.Join( ", ", Days ) + ")" ) == 2 ), string.Join( Environment.NewLine, Runtime.Messages ) );
 						using( var Anna = new CRuntime() )
 							Assert.Equal( "The time is not allowed.", Anna.LogIn( "anna", "anna" ) );
 					}

@@ -46,7 +46,19 @@ namespace DevExpress.XtraGrid
 			grid.CellValueNeeded += ( s, e ) => { ColumnView v = DisplayedView; if( v != null ) e.Value = v.GetDisplayCellValue( v.GetDisplayedRowHandle( e.RowIndex ), v.ColumnOfGridColumn( grid.Columns[ e.ColumnIndex ] ) ); };
 			grid.CellValuePushed += CellValuePushedHandler;
 			grid.RowHeightInfoNeeded += ( s, e ) => { GridView v = mainView as GridView; if( v != null ) e.Height = v.GetCustomRowHeight( v.GetDisplayedRowHandle( e.RowIndex ), v.RowHeight > 0 ? v.RowHeight : e.Height ); };
+			grid.CurrentCellChanged += ( s, e ) => ShowCurrentColumn();
 			grid.CurrentCellChanged += ( s, e ) => { if( !syncing && DisplayedView != null && grid.CurrentCell != null ) DisplayedView.FocusFromDisplay( DisplayedView.GetDisplayedRowHandle( grid.CurrentCell.RowIndex ), DisplayedView.ColumnOfGridColumn( grid.Columns[ grid.CurrentCell.ColumnIndex ] ) ); };
+			// Mono places a cell's editor once, when its edit begins, and a click on the grid's scroll bars takes the keyboard: a scroll moves
+			// the editor with its cell and gives the keyboard back to it (or to the grid), its caret kept (Mono's editor selects all when focused again).
+			grid.Scroll += ( s, e ) =>
+			{
+				DataGridViewCell cell = grid.CurrentCell;
+				TextBoxBase box = grid.EditingControl as TextBoxBase;
+				int start = box?.SelectionStart ?? 0, length = box?.SelectionLength ?? 0;
+				if( grid.IsCurrentCellInEditMode ) cell.PositionEditingControl( true, true, grid.GetCellDisplayRectangle( cell.ColumnIndex, cell.RowIndex, false ), grid.Bounds, cell.InheritedStyle, false, false, false, false );
+				if( grid.ContainsFocus ) ( grid.EditingControl ?? grid ).Focus();
+				box?.Select( start, length );
+			};
 			grid.CellBeginEdit += ( s, e ) => { ColumnView v = DisplayedView; if( v != null ) e.Cancel = !v.IsDataRow( v.GetDisplayedRowHandle( e.RowIndex ) ) || !v.CanShowEditor( v.ColumnOfGridColumn( grid.Columns[ e.ColumnIndex ] ) ); };
 			grid.SelectionChanged += ( s, e ) => { if( !syncing && !Disposing ) DisplayedView?.SelectionFromDisplay(); };
 			grid.KeyDown += ( s, e ) => { OnKeyDown( e ); DisplayedView?.RaiseKeyDown( e ); };
@@ -67,6 +79,23 @@ namespace DevExpress.XtraGrid
 			Controls.Add( grid );
 			ViewCollection = new ViewRepositoryCollection( this );
 			LevelTree = new GridLevelTree( this );
+		}
+
+		// Mono's grid shows whole columns from its first shown one, and its sideways scroll to the current cell moves by the widths of the
+		// columns passed, which leaves that first column in place when they are narrower than it: a Tab into a column right of the shown
+		// ones left it out of sight, and its editor off the grid.
+		static readonly System.Reflection.FieldInfo firstColumn = typeof( DataGridView ).GetField( "first_col_index", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic );
+
+		/// <summary>Moves the first shown column until the current one is shown whole, and the scroll bar with it.</summary>
+		void ShowCurrentColumn()
+		{
+			if( grid.CurrentCell == null || firstColumn == null || grid.DisplayedRowCount( false ) == 0 ) return;
+			int column = grid.CurrentCell.ColumnIndex, first = (int)firstColumn.GetValue( grid ), offset = 0;
+			if( column >= first && column < first + grid.DisplayedColumnCount( false ) ) return;
+			for( firstColumn.SetValue( grid, first = Math.Min( first, column ) ); first < column && column >= first + grid.DisplayedColumnCount( false ); ) firstColumn.SetValue( grid, ++first );
+			for( int i = 0; i < first; i++ ) offset += grid.Columns[ i ].Width;
+			foreach( Control c in grid.Controls ) if( c is HScrollBar bar ) bar.Value = Math.Min( offset, bar.Maximum );
+			grid.Invalidate();
 		}
 
 		/// <summary>A click on a column header sorts the rows by that column alone: ascending, on a second click descending.</summary>

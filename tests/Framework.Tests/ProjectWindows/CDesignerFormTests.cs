@@ -98,7 +98,8 @@ namespace Framework.Tests.ProjectWindows
 		/// <summary>
 		/// A new table of the example project with a field, made on the designer's Tables form (the list's New, the values typed,
 		/// the field by the New of the Fields grid's toolbar), is saved with its field by the form's Save; the new field is visible and updatable.
-		/// A second field typed before the save is taken away by the Fields grid's Delete all, chosen in its chooser.
+		/// A second field typed before the save is taken away by the Fields grid's Delete all, chosen in its chooser. An index field typed into
+		/// the IndexFields grid by Tab alone, into the columns right of the shown ones, is saved with every value typed.
 		/// </summary>
 		[Fact]
 		public void NewTableIsSavedFromTheDesignersTablesForm()
@@ -163,8 +164,24 @@ namespace Framework.Tests.ProjectWindows
 					} ) );
 					Assert.True( Designer.WaitUntil( () => Designer.Invoke( MainForm => Application.OpenForms.OfType<CPartForm>().Last( F => F.Part?.PartInfo.Name == "Tables" ).Part.Tables[ "Fields" ].Table
 						.Select( "", "", System.Data.DataViewRowState.Added ).Select( Row => (string)Row[ "FieldName" ] ).SequenceEqual( new[] { "SupplierID" } ) ) ), string.Join( Environment.NewLine, Designer.Messages ) );
+					// The IndexFields grid's new row typed from IndexID on, each value followed by Tab: the grid follows the current cell into the columns
+					// right of the shown ones, and each value's editor is on the grid (Mono's grid left FieldName out of sight, its editor off the grid).
+					Assert.Null( Designer.ClickItem( "Tables", false, "New", "IndexFields" ) );
+					Assert.True( Designer.WaitUntil( () => Designer.Invoke( MainForm => Application.OpenForms.OfType<CPartForm>().Last( F => F.Part?.PartInfo.Name == "Tables" ).Part.Tables[ "IndexFields" ].Table
+						.Select( "", "", System.Data.DataViewRowState.Added ).Length == 1 ) ) );
+					Designer.TypeIntoNewRow( "Tables", "IndexFields", "IndexID" );
+					foreach( string[] Value in new[] { new[] { "IndexID", "1" }, new[] { "SeqID", "2" }, new[] { "FieldID", "3" }, new[] { "FieldName", "Alpha" } } )
+					{
+						Assert.True( Designer.WaitUntil( () => Designer.Invoke( ( MainForm, Name ) => IndexFieldsView().FocusedColumn?.FieldName == Name, Value[ 0 ] ) ) );
+						Designer.Type( Value[ 1 ] );
+						Assert.True( Designer.Invoke( MainForm => IndexFieldsView().GridControl.Controls.OfType<DataGridView>().Single() is DataGridView Grid && Grid.EditingControl != null &&
+							Grid.ClientRectangle.Contains( Grid.EditingControl.Bounds ) ), Value[ 0 ] + "'s editor is off the grid" );
+						Designer.Invoke( MainForm => { CRuntime.CDriver.PostKeys( "\t", 0x100, true ); return true; } );
+					}
+					Assert.True( Designer.WaitUntil( () => Designer.Invoke( MainForm => IndexFieldsView().FocusedColumn?.FieldName == "OrderType" ) ) );
 					Assert.Null( Designer.ClickItem( "Tables", false, "Save" ) );
 					Assert.True( Designer.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner.Fields F JOIN ProjectDesigner.Tables T ON T.ProjectID = F.ProjectID AND T.TableID = F.TableID WHERE T.ProjectID = 2 AND T.TableName = 'Suppliers' AND F.FieldName = 'SupplierID' AND F.Visible = 1 AND F.Updatable = 1" ) == 1 ), string.Join( Environment.NewLine, Designer.Messages ) );
+					Assert.Equal( 1L, CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner.IndexFields I JOIN ProjectDesigner.Tables T ON T.ProjectID = I.ProjectID AND T.TableID = I.TableID WHERE T.ProjectID = 2 AND T.TableName = 'Suppliers' AND I.IndexID = 1 AND I.SeqID = 2 AND I.FieldID = 3 AND I.FieldName = 'Alpha'" ) );
 					// Changed again and saved again, the record is taken (it was refused as modified by another user).
 					Assert.True( Designer.WaitUntil( () => Designer.Invoke( MainForm => Application.OpenForms.OfType<CPartForm>().Last( F => F.Part?.PartInfo.Name == "Tables" ) is CPartForm Form && !Form.Part.Modified && !Form.ProgressViewer.Showing ) ) );
 					Designer.Invoke( MainForm =>
@@ -181,8 +198,16 @@ namespace Framework.Tests.ProjectWindows
 			finally
 			{
 				CSetupDatabases.QueryCount( "DELETE FROM ProjectDesigner.Fields WHERE ProjectID = 2 AND FieldName IN ('SupplierID', 'Spare')" );
+				CSetupDatabases.QueryCount( "DELETE FROM ProjectDesigner.IndexFields WHERE ProjectID = 2 AND FieldName = 'Alpha'" );
 				CSetupDatabases.QueryCount( "DELETE FROM ProjectDesigner.Tables WHERE ProjectID = 2 AND TableName = 'Suppliers'" );
 			}
+		}
+
+		/// <summary>The IndexFields grid of the last open Tables form (in the program's domain).</summary>
+		private static DevExpress.XtraGrid.Views.Grid.GridView IndexFieldsView()
+		{
+			CPartForm Form = Application.OpenForms.OfType<CPartForm>().Last( F => F.Part?.PartInfo.Name == "Tables" );
+			return Form.GetGridControls( Form.FormInfo.AllTableControls.First( C => C.PartTableInfo.Name == "IndexFields" ) ).Single().gvGridView;
 		}
 
 		/// <summary>The designer's database creator (041) makes the example project's database, here as a file database.</summary>

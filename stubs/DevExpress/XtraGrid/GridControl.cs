@@ -64,6 +64,9 @@ namespace DevExpress.XtraGrid
 			grid.KeyDown += ( s, e ) => { OnKeyDown( e ); DisplayedView?.RaiseKeyDown( e ); };
 			grid.KeyPress += ( s, e ) => { OnKeyPress( e ); DisplayedView?.RaiseKeyPress( e ); };
 			grid.MouseDown += ( s, e ) => { OnMouseDown( e ); DisplayedView?.RaiseMouseDown( e ); };
+			// Mono's click on a row's header only selects the row: the row clicked becomes the current one (its column kept), as a click on its cells
+			// makes it; not for a Ctrl or Shift click of a multi-select view (the move would select that row alone).
+			grid.MouseDown += ( s, e ) => { DataGridView.HitTestInfo hit = grid.HitTest( e.X, e.Y ); if( e.Button == MouseButtons.Left && hit.Type == DataGridViewHitTestType.RowHeader && ( DisplayedView?.IsMultiSelect != true || ModifierKeys == Keys.None ) ) grid.CurrentCell = grid.Rows[ hit.RowIndex ].Cells[ grid.CurrentCell?.ColumnIndex ?? 0 ]; };
 			grid.MouseUp += ( s, e ) =>
 			{
 				OnMouseUp( e );

@@ -67,7 +67,8 @@ namespace Framework.Tests.ProjectWindows
 
 		/// <summary>
 		/// The example project's allowed day, set to tomorrow on the designer's Settings form (the AllowedDays grid's New, the day typed,
-		/// the form's Save), refuses anna's log-in to the runtime today (the project's limits were never loaded).
+		/// the form's Save), refuses anna's log-in to the runtime today (the project's limits were never loaded). A spare day typed in the row
+		/// above it goes by a click on that row's header and the grid's Delete (the Delete took the current row, which the click left below).
 		/// </summary>
 		[Fact]
 		public void ProjectsAllowedDaySetOnTheDesignersSettingsFormRefusesTheLogInOnOtherDays()
@@ -80,11 +81,29 @@ namespace Framework.Tests.ProjectWindows
 					Assert.Equal( "CSettingsForm", OpenRecord( Designer, "Settings", "ProjectID", 2 ) );
 					// The grid's New is enabled once the record has loaded.
 					Assert.True( Designer.WaitUntil( () => Designer.ClickItem( "Settings", false, "New", "AllowedDays" ) == null ) );
-					// CDay counts from Monday (0), so tomorrow's is today's DayOfWeek.
+					// CDay counts from Monday (0), so tomorrow's is today's DayOfWeek. A spare day first, by a second New tomorrow's below it: a
+					// click on the spare row's header makes it the current one (the current row stayed the second), and the grid's Delete, Yes, removes it.
+					Designer.TypeIntoNewRow( "Settings", "AllowedDays", "Day", ( ( (int)DateTime.Today.DayOfWeek + 1 ) % 7 ).ToString() );
+					Assert.Null( Designer.ClickItem( "Settings", false, "New", "AllowedDays" ) );
+					Assert.True( Designer.WaitUntil( () => Designer.Invoke( MainForm => Application.OpenForms.OfType<CPartForm>().Last( F => F.Part?.PartInfo.Name == "Settings" ).Part.Tables[ "AllowedDays" ].ActiveCount == 2 ) ) );
 					Designer.TypeIntoNewRow( "Settings", "AllowedDays", "Day", ( (int)DateTime.Today.DayOfWeek ).ToString() );
 					Designer.TypeIntoNewRow( "Settings", "AllowedDays", null );
+					Designer.Invoke( MainForm =>
+					{
+						CPartForm Form = Application.OpenForms.OfType<CPartForm>().Last( F => F.Part?.PartInfo.Name == "Settings" );
+						DataGridView Grid = Form.GetGridControls( Form.FormInfo.AllTableControls.First( C => C.PartTableInfo.Name == "AllowedDays" ) ).Single().gvGridView.GridControl.Controls.OfType<DataGridView>().Single();
+						System.Drawing.Rectangle Header = Grid.GetCellDisplayRectangle( -1, 0, false );
+						foreach( int Msg in new[] { 0x201, 0x202 } ) // the left button pressed and released at the header's middle
+							typeof( Control ).GetMethod( "WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic ).Invoke( Grid, new object[] { Message.Create( Grid.Handle, Msg, (IntPtr)( Msg == 0x201 ? 1 : 0 ), (IntPtr)( ( Header.Y + Header.Height / 2 << 16 ) | Header.X + Header.Width / 2 ) ) } );
+						return true;
+					} );
+					Assert.Null( Designer.ClickItem( "Settings", false, "Delete", "AllowedDays" ) );
+					Assert.True( Designer.WaitUntil( () => Designer.Invoke( MainForm => Application.OpenForms.OfType<CPartForm>().Last( F => F.Part?.PartInfo.Name == "Settings" ).Part.Tables[ "AllowedDays" ].ActiveCount == 1 ) ) );
+					Assert.Equal( (int)DateTime.Today.DayOfWeek, Designer.Invoke( MainForm => Convert.ToInt32( Application.OpenForms.OfType<CPartForm>().Last( F => F.Part?.PartInfo.Name == "Settings" ).Part.Tables[ "AllowedDays" ].Table
+						.Select( "", "", System.Data.DataViewRowState.CurrentRows ).Single()[ "Day" ] ) ) );
 					Assert.Null( Designer.ClickItem( "Settings", false, "Save" ) );
 					Assert.True( Designer.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner_User.AllowedDays WHERE ProjectID = 2 AND Day = " + (int)DateTime.Today.DayOfWeek ) == 1 ), string.Join( Environment.NewLine, Designer.Messages ) );
+					Assert.Equal( 1, CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner_User.AllowedDays WHERE ProjectID = 2" ) );
 				}
 				using( var Runtime = new CRuntime() )
 					Assert.Equal( "The time is not allowed.", Runtime.LogIn( "anna", "anna" ) );

@@ -263,7 +263,8 @@ namespace Framework.Project.Windows
 				return ActivateParentTabPage(LayoutItem);
 			return false;
 		}
-		// Focuses the first editable editor of the table, in the order of its fields.
+		// Focuses the first editable editor of the table, in the order of its fields; a table with none (shown in a grid) gets its
+		// grid, on its current row.
 		public void FocusToFirstControl(CPartTableInfo TableInfo)
 		{
 			foreach (CFieldInfo FieldInfo in TableInfo.Fields)
@@ -273,6 +274,8 @@ namespace Framework.Project.Windows
 						FocusControl(Editor);
 						return;
 					}
+			foreach (CPartFormGridControl GridControl in GetGridControls(TableInfo.ControlInfo))
+				if (FocusControl(GridControl)) return;
 		}
 		// Получить контролы, связанные с определёнными объектом
 		public TControl[] GetControls<TControl, TObject>(TObject Object)

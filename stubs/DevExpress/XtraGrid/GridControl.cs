@@ -350,6 +350,13 @@ namespace DevExpress.XtraGrid
 			finally { syncing = old; }
 		}
 
+		/// <summary>The keyboard given to the grid goes on to the WinForms grid, on its current cell (the focused row's).</summary>
+		protected override void OnGotFocus( EventArgs e )
+		{
+			base.OnGotFocus( e );
+			if( !grid.Focused && grid.CanFocus ) grid.Focus();
+		}
+
 		protected override void Dispose( bool disposing )
 		{
 			if( disposing ) foreach( BaseView v in ViewCollection.ToArray() ) v.Dispose();

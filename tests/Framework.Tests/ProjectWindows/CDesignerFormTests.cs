@@ -115,14 +115,17 @@ namespace Framework.Tests.ProjectWindows
 					Assert.True( Designer.WaitUntil( () => Designer.Invoke( MainForm => Application.OpenForms.OfType<CPartForm>().Any( F => F.Part?.PartInfo.Name == "Tables" && F.Part.Tables[ 0 ].ActiveRowView != null ) ) ) );
 					// The values are typed into the form's editors, the field into the cells of the row the Fields grid's New makes.
 					foreach( string[] Value in new[] { new[] { "ProjectID", "2" }, new[] { "ProjectName", "Sales" }, new[] { "TableName", "Suppliers" }, new[] { "Caption", "Suppliers" },
-						new[] { "DatabaseID", "1" }, new[] { "DatabaseName", "Sales" } } )
+						new[] { "DatabaseID", "1" } } )
 						Designer.TypeIntoEditor( "Tables", Value[ 0 ], Value[ 1 ] );
 					Assert.Null( Designer.ClickItem( "Tables", false, "New", "Fields" ) );
 					Assert.True( Designer.WaitUntil( () => Designer.Invoke( MainForm => Application.OpenForms.OfType<CPartForm>().Last( F => F.Part?.PartInfo.Name == "Tables" ).Part.Tables[ "Fields" ].Table
 						.Select( "", "", System.Data.DataViewRowState.Added ).Length == 1 ) ) );
-					foreach( string[] Value in new[] { new[] { "FieldName", "SupplierID" }, new[] { "Caption", "Supplier" }, new[] { "DataType", "3" }, new[] { null, "" } } )
+					foreach( string[] Value in new[] { new[] { "FieldName", "SupplierID" }, new[] { "Caption", "Supplier" }, new[] { "DataType", "3" }, new[] { "FieldName", "" } } )
 						Designer.TypeIntoNewRow( "Tables", "Fields", Value[ 0 ], Value[ 1 ] );
-					// Two more fields, the second's New clicked while the first's name is still in its cell's editor: the name stays in its row (the
+					Designer.TypeIntoEditor( "Tables", "DatabaseName", "Sales" );
+					// Two more fields. The first's name is typed at once after its New, with DatabaseName typed last: the New gives the grid the keyboard,
+					// on the new row's cell in the column the grid was left in (FieldName), and the name goes there (it went into DatabaseName). The
+					// second's New clicked while the first's name is still in its cell's editor: the name stays in its row (the
 					// new row's refresh ended the edit, whose value refreshed again, until the stack overflowed). The first is then deleted by the
 					// grid's Delete while its cell is edited (clicked a second time): it goes and the next keeps its values (the ended edit's value
 					// went into it, and each refresh ended the edit again until the stack overflowed).
@@ -131,8 +134,11 @@ namespace Framework.Tests.ProjectWindows
 						Assert.Null( Designer.ClickItem( "Tables", false, "New", "Fields" ) );
 						Assert.True( Designer.WaitUntil( () => Designer.Invoke( ( MainForm, Rows ) => Application.OpenForms.OfType<CPartForm>().Last( F => F.Part?.PartInfo.Name == "Tables" ).Part.Tables[ "Fields" ].Table
 							.Select( "", "", System.Data.DataViewRowState.Added ).Length == Rows, Name == "Gone" ? 2 : 3 ) ) );
-						foreach( string[] Value in new[] { new[] { "FieldName", Name }, new[] { null, "" } }.Take( Name == "Gone" ? 1 : 2 ) )
-							Designer.TypeIntoNewRow( "Tables", "Fields", Value[ 0 ], Value[ 1 ] );
+						if( Name == "Gone" )
+							Designer.Type( Name );
+						else
+							foreach( string[] Value in new[] { new[] { "FieldName", Name }, new[] { null, "" } } )
+								Designer.TypeIntoNewRow( "Tables", "Fields", Value[ 0 ], Value[ 1 ] );
 					}
 					Assert.True( Designer.Invoke( MainForm =>
 					{
@@ -180,7 +186,7 @@ namespace Framework.Tests.ProjectWindows
 					}
 					Assert.True( Designer.WaitUntil( () => Designer.Invoke( MainForm => IndexFieldsView().FocusedColumn?.FieldName == "OrderType" ) ) );
 					Assert.Null( Designer.ClickItem( "Tables", false, "Save" ) );
-					Assert.True( Designer.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner.Fields F JOIN ProjectDesigner.Tables T ON T.ProjectID = F.ProjectID AND T.TableID = F.TableID WHERE T.ProjectID = 2 AND T.TableName = 'Suppliers' AND F.FieldName = 'SupplierID' AND F.Visible = 1 AND F.Updatable = 1" ) == 1 ), string.Join( Environment.NewLine, Designer.Messages ) );
+					Assert.True( Designer.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner.Fields F JOIN ProjectDesigner.Tables T ON T.ProjectID = F.ProjectID AND T.TableID = F.TableID WHERE T.ProjectID = 2 AND T.TableName = 'Suppliers' AND T.DatabaseName = 'Sales' AND F.FieldName = 'SupplierID' AND F.Visible = 1 AND F.Updatable = 1" ) == 1 ), string.Join( Environment.NewLine, Designer.Messages ) );
 					Assert.Equal( 1L, CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner.IndexFields I JOIN ProjectDesigner.Tables T ON T.ProjectID = I.ProjectID AND T.TableID = I.TableID WHERE T.ProjectID = 2 AND T.TableName = 'Suppliers' AND I.IndexID = 1 AND I.SeqID = 2 AND I.FieldID = 3 AND I.FieldName = 'Alpha'" ) );
 					// Changed again and saved again, the record is taken (it was refused as modified by another user).
 					Assert.True( Designer.WaitUntil( () => Designer.Invoke( MainForm => Application.OpenForms.OfType<CPartForm>().Last( F => F.Part?.PartInfo.Name == "Tables" ) is CPartForm Form && !Form.Part.Modified && !Form.ProgressViewer.Showing ) ) );

@@ -28,7 +28,7 @@ namespace DevExpress.XtraGrid
 		object dataSource;
 		string dataMember = string.Empty;
 		BaseView mainView, focusedView;
-		bool initializing, syncing, moving;
+		bool initializing, syncing, moving, pushing;
 
 		public GridControl()
 		{
@@ -114,10 +114,13 @@ namespace DevExpress.XtraGrid
 		{
 			ColumnView v = DisplayedView;
 			if( v == null || grid.RowCount > v.RowCount ) return;
+			bool old = pushing;
+			pushing = true;
 			try { v.SetRowCellValue( v.GetDisplayedRowHandle( e.RowIndex ), v.ColumnOfGridColumn( grid.Columns[ e.ColumnIndex ] ), e.Value ); }
 			catch( FormatException ) { grid.InvalidateCell( e.ColumnIndex, e.RowIndex ); }
 			catch( InvalidCastException ) { grid.InvalidateCell( e.ColumnIndex, e.RowIndex ); }
 			catch( OverflowException ) { grid.InvalidateCell( e.ColumnIndex, e.RowIndex ); }
+			finally { pushing = old; }
 		}
 
 		/// <summary>Lets the view's CustomDrawCell handlers change a cell's colours or draw it themselves.</summary>
@@ -266,12 +269,15 @@ namespace DevExpress.XtraGrid
 		}
 
 		/// <summary>Redraws the cells (values changed, row count unchanged or changed). A change made while the grid syncs (the value of
-		/// an edit that its clearing or moving ended) is only redrawn: clearing the rows again would end the same edit again without end.</summary>
+		/// an edit that its clearing or moving ended) is only redrawn: clearing the rows again would end the same edit again without end.
+		/// A row count changed by a pushed value (a child row's key typed goes into its parent row, whose rows leave the list and come
+		/// back) is shown once the grid's move that ended the edit is done: cleared under it, the move entered a row number that was gone.</summary>
 		internal void RefreshRows()
 		{
 			if( syncing ) { grid.Invalidate(); return; }
 			ColumnView v = DisplayedView;
 			if( v == null || grid.Columns.Count == 0 ) { RefreshDisplay(); return; }
+			if( pushing && grid.RowCount != v.RowCount ) { grid.Invalidate(); BeginInvoke( new Action( RefreshRows ) ); return; }
 			syncing = true;
 			try
 			{

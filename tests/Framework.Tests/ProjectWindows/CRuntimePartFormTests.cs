@@ -211,7 +211,7 @@
 		private static string Question;
 
 		/// <summary>In the program's domain: the next message boxes shown are answered by these buttons in turn, as a user answers them.</summary>
-		private static bool Answer( string[] Buttons )
+		internal static bool Answer( string[] Buttons )
 		{
 			Question = null;
 			int Answered = 0;

@@ -81,6 +81,33 @@ namespace Framework.Tests.ProjectWindows
 		}
 
 		[Fact]
+		public void KeyTypedIntoAChildRowAndTabLeaveTheFormAndItsGridGoingOn()
+		{
+			using( var Runtime = new CRuntime() )
+			{
+				Assert.Null( Runtime.LogIn( "admin", "admin" ) );
+				Runtime.OpenMenuItem( "Users" );
+				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CRecordListForm.Forms.OfType<CPartRecordListForm>().Any( F => F.RecordList.PartInfo.Name == "Users" && F.RecordList.ActiveCount > 0 ) ) ) );
+				Runtime.Invoke( CRuntimeListAndSessionTests.ClickRow, new[] { "anna", "1" } );
+				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Any( F => F.Part.PartInfo.Name == "Users" && !F.ProgressViewer.Showing && Equals( F.Part.MainTable.ActiveRowView?[ "UserName" ], "anna" ) ) ) ) );
+				// Another user's ID typed into a new allowed day's UserID cell, then Tab: the part writes it into her record too (its rows follow
+				// it), and the form and its grid go on, showing the rows its list holds (Mono's move entered a row that was gone for a while, and
+				// the program ended); closed, No to saving leaves her record and days stored as they were.
+				Assert.Null( Runtime.ClickItem( "Users", false, "New", "UserAllowedDays" ) );
+				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Single().Part.Tables[ "UserAllowedDays" ].ActiveCount == 1 ) ) );
+				Runtime.TypeIntoNewRow( "Users", "UserAllowedDays", "UserID", "5" );
+				Runtime.Invoke( MainForm => { CRuntime.CDriver.PostKeys( "\t", 0x100, true ); return true; } );
+				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Single() is CPartForm Form && Form.Part.Tables[ "UserAllowedDays" ].Table.Select( "", "", DataViewRowState.Added ).Single()[ "UserID" ].ToString() == "5" &&
+					Form.GetGridControls( Form.FormInfo.AllTableControls.First( C => C.PartTableInfo.Name == "UserAllowedDays" ) ).Single().gvGridView.GridControl.Controls.OfType<DataGridView>().Single().RowCount == Form.Part.Tables[ "UserAllowedDays" ].ActiveCount ) ) );
+				Runtime.Invoke( ( MainForm, Buttons ) => CRuntimePartFormTests.Answer( Buttons ), new[] { "No" } );
+				Assert.Null( Runtime.ClickItem( "Users", false, "Close" ) );
+				Assert.True( System.Threading.SpinWait.SpinUntil( () => !Runtime.OpenForms.Contains( "CPartForm" ), CRuntime.Timeout ) );
+				Assert.Equal( 0L, CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner_User.UserAllowedDays WHERE ProjectID = 2" ) );
+				Assert.Equal( 1L, CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner_User.Users WHERE ProjectID = 2 AND UserName = 'anna' AND UserID = 2" ) );
+			}
+		}
+
+		[Fact]
 		public void CustomersMenuItemListsTheCustomersAndNewOpensThePartFormWithItsEditors()
 		{
 			using( var Runtime = new CRuntime() )

@@ -349,13 +349,14 @@ namespace DevExpress.XtraGrid
 		string[] TextLines() { return DisplayedView != null ? DisplayedView.GetTextLines( "\t" ) : new string[ 0 ]; }
 
 		/// <summary>A new binding context (the grid's form moved to another parent or owner, as a closing form does
-		/// before it is disposed) makes the WinForms grid drop its current cell and selection: no focus or selection
-		/// change of the view, so the view raises no event for it.</summary>
+		/// before it is disposed, or the first record form of a run opening) makes the WinForms grid drop its current cell
+		/// and selection, or move them to the first row: no focus or selection change of the view, so the view raises no
+		/// event for it, and the grid shows the view's focused row again.</summary>
 		protected override void OnBindingContextChanged( EventArgs e )
 		{
 			bool old = syncing;
 			syncing = true;
-			try { base.OnBindingContextChanged( e ); }
+			try { base.OnBindingContextChanged( e ); SyncFocusToDisplay(); }
 			finally { syncing = old; }
 		}
 

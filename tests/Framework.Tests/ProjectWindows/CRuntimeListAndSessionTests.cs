@@ -176,6 +176,13 @@ namespace Framework.Tests.ProjectWindows
 					// Closed once the user sees the record (its name in the editor).
 					Runtime.Invoke( MainForm => { CPartForm.Forms[ 0 ].Close(); return true; } );
 					Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Count ) == 0 ), string.Join( Environment.NewLine, Runtime.Messages ) );
+					// The list marks the row it opened, its focused one (the run's first form closed left the mark on the first row).
+					Assert.Equal( Click[ 0 ] + " " + Click[ 0 ], Runtime.Invoke( MainForm =>
+					{
+						CPartRecordListForm Form = Application.OpenForms.OfType<CPartRecordListForm>().First();
+						DataGridView Grid = Form.gcGridControl.Controls.OfType<DataGridView>().First();
+						return string.Join( ",", Grid.SelectedRows.Cast<DataGridViewRow>().Where( R => R == Grid.CurrentRow ).Select( R => R.Cells[ Grid.Columns.Cast<DataGridViewColumn>().First( C => C.HeaderText == "Name" ).Index ].Value ) ) + " " + Form.gvGridView.GetFocusedDataRow()[ "CustomerName" ];
+					} ) );
 				}
 
 				// Two clicks on the name's column header sort the list by name, descending; the filter form's Apply then

@@ -267,7 +267,12 @@ namespace Framework.Project.Windows
 						}
 						else
 						{
-							rowsToRemove.AddRange(CDataHelper.GetDataViewDataRows(table.ActiveView));
+							DataRow[] rows = CDataHelper.GetDataViewDataRows(table.ActiveView);
+							if (CUtils.IsNullOrEmpty(rows))
+							{
+								return false;
+							}
+							rowsToRemove.AddRange(rows);
 						}
 
 						// Every row is checked before any row is deleted, so a single failing row

@@ -90,6 +90,17 @@ namespace Framework.Tests.ProjectWindows
 				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CRecordListForm.Forms.OfType<CPartRecordListForm>().Any( F => F.RecordList.PartInfo.Name == "Users" && F.RecordList.ActiveCount > 0 ) ) ) );
 				Runtime.Invoke( CRuntimeListAndSessionTests.ClickRow, new[] { "anna", "1" } );
 				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Any( F => F.Part.PartInfo.Name == "Users" && !F.ProgressViewer.Showing && Equals( F.Part.MainTable.ActiveRowView?[ "UserName" ], "anna" ) ) ) ) );
+				// Delete all clicked on her empty allowed days grid's toolbar does nothing: the form goes on with her record, unchanged (the grid's
+				// rows came as null, and the program ended).
+				Runtime.Invoke( MainForm =>
+				{
+					CPartForm Form = CPartForm.Forms.Single();
+					BarItem DeleteAll = Form.GetGridControls( Form.FormInfo.AllTableControls.First( C => C.PartTableInfo.Name == "UserAllowedDays" ) ).Single().bbiDeleteAll;
+					ToolStripItem Item = CSetupDatabases.Descendants( Form ).OfType<ToolStrip>().SelectMany( S => S.Items.Cast<ToolStripItem>() ).Single( I => ( I.Tag as BarItemLink )?.Item == DeleteAll && I.Enabled && I.Visible );
+					CRuntime.CDriver.PostClick( Item.Owner, new System.Drawing.Point( Item.Bounds.X + Item.Width / 2, Item.Bounds.Y + Item.Height / 2 ) );
+					return true;
+				} );
+				Assert.True( !Runtime.Ended && Runtime.Invoke( MainForm => CPartForm.Forms.Single() is CPartForm Form && Equals( Form.Part.MainTable.ActiveRowView?[ "UserName" ], "anna" ) && Form.Part.Tables[ "UserAllowedDays" ].ActiveCount == 0 && !Form.Part.Modified ) );
 				// Another user's ID typed into a new allowed day's UserID cell, then Tab: the part writes it into her record too (its rows follow
 				// it), and the form and its grid go on, showing the rows its list holds (Mono's move entered a row that was gone for a while, and
 				// the program ended); closed, No to saving leaves her record and days stored as they were.

@@ -31,16 +31,34 @@ PRIMARY_KEY, UNIQUE = 3, 1  # CIndexType
 # the rights of each data object type, made like DataObjectRights, and all of them in the UserGroups part.
 RIGHTS_TABLES = ['TableRights', 'ViewRights', 'ManagedViewRights', 'UnManagedViewRights', 'UnitedViewRights', 'ProcedureRights']
 EXTRA_PART_TABLES = {'UserGroups': ['DataObjectRights'] + RIGHTS_TABLES}
-# The groups the user-data transfer picks the user database's tables by (CTableInfo.CanTransferData).
-USER_GROUPS = ['Users', 'UserGroups', 'UserGroupUsers', 'Companies', 'CompanyRights', 'Settings', 'Schedules']
-# The user database's other tables that belong to a group: a company's periods, the mail and FTP settings, the schedules
-# and the queued FTP processes (work waiting to be run, as the scheduled objects are).
-USER_GROUP_TABLES = {'Periods': 'Companies', 'EMailSettings': 'Settings', 'FtpSettings': 'Settings', 'ScheduledObjects': 'Schedules',
-                     'FtpProcesses': 'Schedules'}
-# Tables that hold several rows per parent and have no ID of their own: the row's RowID ends their key. UserPasswords
-# and ActiveRecords are read newest first (a user's last passwords, a row each, as ChangePassword reads them; a row for
-# each record a user's sessions hold, as AddOrSetToActiveRecords adds them); the access limits (a user's, a user group's
-# or the project's allowed and forbidden days, dates, times and addresses) are read as lists at log-in.
+# The groups the user-data transfer picks the user database's tables by: all that CTableInfo.CanTransferData names.
+USER_GROUPS = ['Users', 'UserGroups', 'UserGroupUsers', 'Companies', 'CompanyRights', 'Settings', 'Schedules', 'UserReports',
+               'DataObjectUserReports', 'Customization', 'Currencies', 'CurrencyPrices', 'DataObjectUserFilters']
+# Each table of the user database goes with the group of the kind whose data it holds: a table named like a group is in
+# it, one a part named like a group shows is in the part's group (a user's roles, passwords and access limits; a user
+# group's sub-groups, roles, access limits and rights; the project's access limits in Settings; the user reports' tables;
+# the currencies' prices), and these are in the group named: a company's periods, and a group's rights on them with its
+# rights on the companies; the mail and FTP settings; the schedules' own data (the scheduled objects, the queued FTP
+# processes, work waiting to be run as they are, and the appointments, resources and dependencies a schedule's fields
+# show); the data objects' rights the group's rights are read from; the user report groups; the data objects' related
+# user reports; and what the user loader lays over the project (its user constants, data objects and their filters,
+# object relation filters, files, part process notifications and data exports). What a session or a machine keeps
+# (active users and records, messages, e-mails, local settings) is in none.
+USER_GROUP_TABLES = {table: group for group, tables in {
+    'Companies': 'Periods', 'CompanyRights': 'PeriodRights', 'Settings': 'EMailSettings FtpSettings',
+    'Schedules': 'ScheduledObjects FtpProcesses ScheduleAppointments ScheduleResources ScheduleAppointmentDependencies',
+    'UserGroups': 'DataObjectFieldRights DataObjectReportRights DataObjectRelationedReportRights DataObjectUserReportRights '
+                  'DataObjectRelationedUserReportRights',
+    'UserReports': 'UserReportGroups', 'DataObjectUserReports': 'DataObjectRelationedUserReports DataObjectRelationedUserReportFieldRelations',
+    'Customization': 'UserConstants UserConstantValues UserDataObjects UserDataObjectFields UserDataObjectFilters UserObjectRelationFilters '
+                     'UserFiles PartProcessNotifications PartProcessNotificationEMails DataExportParts DataExportFields'}.items()
+    for table in tables.split()}
+# Tables that hold several rows per parent and have no ID of their own. UserPasswords and ActiveRecords are read newest
+# first (a user's last passwords, a row each, as ChangePassword reads them; a row for each record a user's sessions hold,
+# as AddOrSetToActiveRecords adds them); the access limits (a user's, a user group's or the project's allowed and
+# forbidden days, dates, times and addresses) are read as lists at log-in. The row's own values end their key (a day, a
+# date or time range, an address, a password: the user-data transfer finds a row by a unique key without the
+# auto-increment RowID, and these travel with the user data), ActiveRecords' RowID.
 ROW_KEYED = re.compile(r'UserPasswords|ActiveRecords|(User|UserGroup)?(Allowed|Forbidden)(Days|Dates|Times|IPAddresses|MACAddresses)')
 
 
@@ -158,7 +176,11 @@ class Table:
             key.append('SeqID')
         if not key and 'ID' in names:
             key = ['ID']
-        self.key = key + (['RowID'] if ROW_KEYED.fullmatch(name) else [])
+        row_key = ['RowID'] if name == 'ActiveRecords' else [f for f in names if f not in key and not f.startswith('Row') and f != 'Status']
+        self.key = key + (row_key if ROW_KEYED.fullmatch(name) else [])
+        # A long text can't be a key field (CTableInfo: "Blob field can not be index field"): an address or a hashed
+        # password in a key is a short one.
+        self.fields = [(f, TEXT if t == MEMO and f in self.key else t) for f, t in self.fields]
         self.own_id = key[-1] if len(key) > 1 and key[-1] != 'SeqID' else None
 
 
@@ -260,11 +282,16 @@ def main(out):
         w('INSERT INTO "_Version_" (ID, ProjectID, DatabaseID, Major, Minor, Build, Revision) VALUES (randomblob(16), 1, %d, 1, 0, 0, 0);' % i)
     for group_id, group in enumerate(USER_GROUPS, 1):
         insert('TableGroups', ProjectID=1, SeqID=group_id, GroupID=group_id, GroupName=group, Caption=group)
+    part_groups = {}
+    for path in sorted(glob.glob(os.path.join(PD, 'Parts', '*', 'TableNames.cs'))):
+        part = os.path.basename(os.path.dirname(path))
+        if part in USER_GROUPS:
+            part_groups.update((v, part) for v in [v for _, v in constants(path)] + EXTRA_PART_TABLES.get(part, []))
     # The code adds the version table to every database itself (CProjectInfoHelper.CreateVersionTable).
     for table_id, table in enumerate([t for t in tables if t.name != '_Version_'], 1):
         table.id = table_id
         database_id = DATABASES.index(table.database) + 1
-        group = (table.name if table.name in USER_GROUPS else USER_GROUP_TABLES.get(table.name, '')) if table.database == 'ProjectDesigner_User' else ''
+        group = (table.name if table.name in USER_GROUPS else USER_GROUP_TABLES.get(table.name, part_groups.get(table.name, ''))) if table.database == 'ProjectDesigner_User' else ''
         insert('Tables', ProjectID=1, ProjectName='ProjectDesigner', SeqID=table_id, TableID=table_id, TableName=table.name, Caption=table.name,
                  DatabaseID=database_id, DatabaseName=table.database, GroupID=USER_GROUPS.index(group) + 1 if group else 0, GroupName=group, KeyFieldID=1 if table.fields[0][0] in ('RowID', 'ID') else 0,
                  KeyFieldName=table.fields[0][0] if table.fields[0][0] in ('RowID', 'ID') else '')

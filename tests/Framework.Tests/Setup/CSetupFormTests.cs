@@ -151,7 +151,16 @@ namespace Framework.Tests.Setup
 				Assert.Equal( Columns, CSetupDatabases.QueryCount( ColumnCount ) );
 				Assert.Equal( Indexes, CSetupDatabases.QueryCount( IndexCount ) );
 
-				// The user data is exported; log-in disabled (/LoginDisabled) refuses, enabled (/LoginEnabled) accepts again.
+				// The user data is exported (with an allowed day of sa, today, and a right of the group Sales staff, rows as the Users and
+				// User groups forms save them); log-in disabled (/LoginDisabled) refuses, enabled (/LoginEnabled) accepts again.
+				string Limits = "SELECT (SELECT COUNT(*) FROM ProjectDesigner_User.UserAllowedDays WHERE ProjectID = 2 AND UserID = 1) + (SELECT COUNT(*) FROM ProjectDesigner_User.PartRights WHERE ProjectID = 2 AND PartID = 1)";
+				using( DbConnection Server = CMySqlTestServer.CreateConnectionInfo().CreateConnection( "ProjectDesigner_User" ) )
+				{
+					Server.Open();
+					CMySqlTestServer.Execute( Server, "INSERT INTO UserAllowedDays (ProjectID, UserID, Day) VALUES (2, 1, @p0)", ( (int)DateTime.Today.DayOfWeek + 6 ) % 7 );
+					CMySqlTestServer.Execute( Server, "INSERT INTO PartRights (ProjectID, GroupID, SeqID, PartProjectID, PartID, PartName) SELECT 2, GroupID, 1, 2, 1, 'Customers' FROM UserGroups WHERE ProjectID = 2 AND GroupName = 'Sales staff'" );
+				}
+				Assert.Equal( 2L, CSetupDatabases.QueryCount( Limits ) );
 				Setup.OpenFileName = Path.Combine( Folder, "Sales_User.db" );
 				// Export User Data's button, clicked (the form is not shown), opens its menu; the menu's first item writes all of
 				// it to the file named in the save dialog.
@@ -171,10 +180,17 @@ namespace Framework.Tests.Setup
 				Assert.True( RunProgram( out Output, "/LoginEnabled", "/ConnectionFileName=" + SetupForm.ConnectionFileName ) == 0, Output );
 				Assert.Equal( CAuthenticationResult.MustChangePasswordAtFirstLogon, LogIn( "sa", "sa" ).Result );
 
-				// Importing the exported user data (chosen in the open file dialog) brings its settings back.
+				// Importing the exported user data (chosen in the open file dialog) brings its settings, the day and the right back.
 				Assert.True( RunProgram( out Output, "/LoginDisabled", "/ConnectionFileName=" + SetupForm.ConnectionFileName ) == 0, Output );
+				using( DbConnection Server = CMySqlTestServer.CreateConnectionInfo().CreateConnection( "ProjectDesigner_User" ) )
+				{
+					Server.Open();
+					CMySqlTestServer.Execute( Server, "DELETE FROM UserAllowedDays" );
+					CMySqlTestServer.Execute( Server, "DELETE FROM PartRights" );
+				}
 				Assert.True( Setup.Run( () => SetupForm.ImportUserDatas( false ) ), string.Join( Environment.NewLine, Messages ) );
 				Assert.Equal( CAuthenticationResult.MustChangePasswordAtFirstLogon, LogIn( "sa", "sa" ).Result );
+				Assert.Equal( 2L, CSetupDatabases.QueryCount( Limits ) );
 			}
 			finally
 			{

@@ -418,15 +418,6 @@ namespace Framework.Tests.ProjectWindows
 				}
 			}
 
-			/// <summary>Posts a click of the left button at the place (in the target's client coordinates) to the target's window, as the window
-			/// system queues a user's: the mouse moved there, pressed and released; the program's own loop takes them once this call has returned.</summary>
-			public static void PostClick( Control Target, System.Drawing.Point At )
-			{
-				System.Reflection.MethodInfo Post = typeof( Control ).Assembly.GetType( "System.Windows.Forms.XplatUI" ).GetMethods( System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public ).First( M => M.Name == "PostMessage" && M.GetParameters().Length == 4 );
-				foreach( int Msg in new[] { 0x200, 0x201, 0x202 } )
-					Post.Invoke( null, new object[] { Target.Handle, Enum.ToObject( Post.GetParameters()[ 1 ].ParameterType, Msg ), (IntPtr)( Msg == 0x201 ? 1 : 0 ), (IntPtr)( ( At.Y << 16 ) | At.X ) } );
-			}
-
 			public void Exit()
 			{
 				Form Target = GetForms().FirstOrDefault( F => F.IsHandleCreated );

@@ -97,7 +97,10 @@ namespace Framework.Tests.ProjectWindows
 					CPartForm Form = CPartForm.Forms.Single();
 					BarItem DeleteAll = Form.GetGridControls( Form.FormInfo.AllTableControls.First( C => C.PartTableInfo.Name == "UserAllowedDays" ) ).Single().bbiDeleteAll;
 					ToolStripItem Item = CSetupDatabases.Descendants( Form ).OfType<ToolStrip>().SelectMany( S => S.Items.Cast<ToolStripItem>() ).Single( I => ( I.Tag as BarItemLink )?.Item == DeleteAll && I.Enabled && I.Visible );
-					CRuntime.CDriver.PostClick( Item.Owner, new System.Drawing.Point( Item.Bounds.X + Item.Width / 2, Item.Bounds.Y + Item.Height / 2 ) );
+					// The mouse moved onto the item, pressed and released there, queued as a user's click: the program's own loop takes it.
+					System.Reflection.MethodInfo Post = typeof( Control ).Assembly.GetType( "System.Windows.Forms.XplatUI" ).GetMethods( System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public ).First( M => M.Name == "PostMessage" && M.GetParameters().Length == 4 );
+					foreach( int Msg in new[] { 0x200, 0x201, 0x202 } )
+						Post.Invoke( null, new object[] { Item.Owner.Handle, Enum.ToObject( Post.GetParameters()[ 1 ].ParameterType, Msg ), (IntPtr)( Msg == 0x201 ? 1 : 0 ), (IntPtr)( ( Item.Bounds.Y + Item.Height / 2 << 16 ) | Item.Bounds.X + Item.Width / 2 ) } );
 					return true;
 				} );
 				Assert.True( !Runtime.Ended && Runtime.Invoke( MainForm => CPartForm.Forms.Single() is CPartForm Form && Equals( Form.Part.MainTable.ActiveRowView?[ "UserName" ], "anna" ) && Form.Part.Tables[ "UserAllowedDays" ].ActiveCount == 0 && !Form.Part.Modified ) );

@@ -79,6 +79,7 @@ namespace Framework.Net.Sockets
                     Byte[] AddressBytes = AddressTransferClientSocket.Address.GetAddressBytes();
                     AddressBytes[3] = 255;
                     AddressTransferClientSocket.Address = new IPAddress(AddressBytes);
+                    AddressTransferClientSocket.Socket.EnableBroadcast = true;
                 }
                 AddressTransferClientSocket.SendGetAddressMessage(Address: Address);
                 AddressTransferClientSocket.Listen();
@@ -149,7 +150,7 @@ namespace Framework.Net.Sockets
                 if (Address == null) throw new System.Exception("Host entry not found with this address family !" + Environment.NewLine + "Address Family = " + Socket.AddressFamily + Environment.NewLine + "Host = " + Host);
             }
 
-            EP = new IPEndPoint(Address, Port);
+            if (EP == null) EP = new IPEndPoint(Address, Port);
             return Socket.SendTo(Data, EP);
         }
 

@@ -171,7 +171,7 @@ namespace Framework.Net.Sockets.Packet
             }
 
             Int32 Length = BitConverter.ToInt32(DataQueue[0], HeaderLength);
-            if (Length <= 0 || Length > 65536)
+            if (Length < 0 || Length > 65536)
             {
                 DataQueue.Clear();
                 return null;
@@ -277,7 +277,16 @@ namespace Framework.Net.Sockets.Packet
                 DataLength = Data.Length;
             }
 
-            if (Secure) Encode(Data);
+            if (Secure)
+            {
+                if (!Compressed)
+                {
+                    Byte[] Plain = new Byte[DataLength];
+                    Buffer.BlockCopy(Data, 0, Plain, 0, DataLength);
+                    Data = Plain;
+                }
+                Encode(Data);
+            }
 
             var Frame = new Byte[Header.Length + 4 + DataLength];
             Buffer.BlockCopy(Header, 0, Frame, 0, Header.Length);

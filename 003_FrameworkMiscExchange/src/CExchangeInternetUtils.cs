@@ -70,6 +70,7 @@ namespace Framework.Misc.Exchange
                 // this gives at most 11 attempts before the last exception is rethrown.
                 if (Time == null || x >= 10)
                     throw;                
+                oResult.Rows.Clear();
                 Time = Time.Value.AddDays(-1);
                 ++x;
                 goto LBLOOP;

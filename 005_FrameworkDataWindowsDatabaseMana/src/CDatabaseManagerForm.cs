@@ -42,6 +42,7 @@ public class CDatabaseManagerForm : CBaseLayoutHandlerForm {
     public DbDataAdapter DataAdapter;
     public DbCommandBuilder CommandBuilder;
     public DataTable Table;
+    private string FetchedSql;
     public DbCommand Command;
     public CDatabaseType DatabaseType;
     public ConnectionState PreviousConnectionState;
@@ -233,6 +234,7 @@ public class CDatabaseManagerForm : CBaseLayoutHandlerForm {
             try {
                 this.OpenConnection();
                 this.DataAdapter.SelectCommand.CommandText = this.SqlEditor.Text;
+                this.FetchedSql = this.SqlEditor.Text;
                 this.Table = new DataTable();
                 var Time = DateTime.Now;
                 this.DataAdapter.Fill(this.Table);
@@ -272,10 +274,10 @@ public class CDatabaseManagerForm : CBaseLayoutHandlerForm {
             this.bsiStatus.Caption = "";
             this.OpenConnection();
             try {
-                // If the editor text changed since the fetch, the builder is rebuilt from the
-                // current text before updating.
-                if (this.SqlEditor.Text != this.DataAdapter.SelectCommand.CommandText) {
-                    this.DataAdapter.SelectCommand.CommandText = this.SqlEditor.Text;
+                // If the adapter's select changed since the fetch, the builder is rebuilt from the
+                // select that filled the table before updating.
+                if (this.FetchedSql != this.DataAdapter.SelectCommand.CommandText) {
+                    this.DataAdapter.SelectCommand.CommandText = this.FetchedSql;
                     this.CommandBuilder.RefreshSchema();
                 }
                 // Changes are captured before Update because Update accepts them. GetChanges

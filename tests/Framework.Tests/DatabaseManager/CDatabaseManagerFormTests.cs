@@ -117,6 +117,21 @@ namespace Framework.Tests.DatabaseManager
 		}
 
 		[Fact]
+		public void GridEditIsSavedToTheSelectedTableAfterTheEditorTextChanged()
+		{
+			CMySqlTestServer.Execute( Connection, "CREATE TABLE Others (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(50))" );
+			CMySqlTestServer.Execute( Connection, "INSERT INTO Others (Name) VALUES ('Apple'), ('Pear')" );
+			Execute( "SELECT * FROM Items ORDER BY ID" );
+			Form.gvGrid.SetRowCellValue( 1, "Name", "Plum" );
+			// A new select is typed but not executed; the grid still shows Items.
+			Form.SqlEditor.Text = "SELECT * FROM Others ORDER BY ID";
+
+			Form.bbiUpdate.PerformClick();
+
+			Assert.Equal( "Plum", NameOf( 2 ) );
+		}
+
+		[Fact]
 		public void UpdateWithoutSelectAsksForRecords()
 		{
 			Form.bbiUpdate.PerformClick();

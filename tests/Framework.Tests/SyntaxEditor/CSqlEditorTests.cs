@@ -53,5 +53,27 @@ namespace Framework.Tests.SyntaxEditor
 				Assert.Equal( "\uFFFC" + Sql, Editor.EditValue );
 			} );
 		}
+
+		[Fact]
+		public void TextEditedInThePopupIsKeptOnlyWhenThePopupIsAccepted()
+		{
+			using ( var Form = new Form() )
+			{
+				var Popup = new CPopupSyntaxEditor { Dock = DockStyle.Top };
+				Form.Controls.Add( Popup );
+				Form.Show();
+				Popup.EditValue = Sql;
+
+				Popup.ShowPopup();
+				Popup.Editor.Editor.Document.Text = "SELECT 1";
+				Popup.CancelPopup();
+				Assert.Equal( Sql, Popup.EditValue );
+
+				Popup.ShowPopup();
+				Popup.Editor.Editor.Document.Text = "SELECT 2";
+				Popup.ClosePopup();
+				Assert.Equal( "SELECT 2", Popup.EditValue );
+			}
+		}
 	}
 }

@@ -283,8 +283,7 @@ namespace Framework.Windows.SyntaxEditor
                 Editor = new CSyntaxEditor();
                 Editor.Dock = DockStyle.Fill;
                 Editor.Language = Language;
-                // StandAlone is not copied here, so only its setter passes it to the editor once
-                // the editor exists.
+                Editor.StandAlone = StandAlone;
                 Editor.ShowTypeMemberList = ShowTypeMemberList;
                 Editor.Properties.Data = Data;
                 PopupContainer.Controls.Add(Editor);
@@ -303,10 +302,6 @@ namespace Framework.Windows.SyntaxEditor
         protected override void RaiseQueryCloseUp(CancelEventArgs e)
         {
             base.RaiseQueryCloseUp(e);
-            // Writes the edited text back before the close completes; OwnerEdit may be null if the
-            // item is not bound.
-            if (Editor != null && OwnerEdit != null)
-                OwnerEdit.EditValue = Editor.EditValue;
         }
         #endregion
 
@@ -317,6 +312,10 @@ namespace Framework.Windows.SyntaxEditor
             base.RaiseCloseUp(e);
             if (Editor != null)
                 e.Value = Editor.EditValue;
+            // Writes the edited text back only when the close accepts the value; OwnerEdit may be
+            // null if the item is not bound.
+            if (Editor != null && OwnerEdit != null && e.AcceptValue)
+                OwnerEdit.EditValue = Editor.EditValue;
         }
         #endregion
 

@@ -151,14 +151,14 @@ namespace Framework.Net.Downloader
         /// <returns>Returns True if the download has been cancelled; or else False.</returns>
         private static bool CheckAndRaiseDownloadCancel(object sender, string Url, string FileName, long Position, long Length, CDownloadEventHandler DownloadCancel, CDownloader Downloader, Stream LocalStream)
         {
-            // Cancellation is reported only when a DownloadCancel handler is attached; without one
-            // this returns false and the download carries on even after Cancel was called.
-            if (IsDownloaderCanceled(Downloader) && DownloadCancel != null)
+            // A cancelled download stops here whether or not a DownloadCancel handler is attached;
+            // the handler, if any, is raised to report it.
+            if (IsDownloaderCanceled(Downloader))
             {
                 // The local file is closed before the handler runs, so the handler can open, move
                 // or delete the partial file.
                 if(LocalStream != null) LocalStream.Close();
-                DownloadCancel(sender, new CDownloadEventArgs(Url, FileName, Position, Length));
+                if (DownloadCancel != null) DownloadCancel(sender, new CDownloadEventArgs(Url, FileName, Position, Length));
                 return true;
             }
 
@@ -183,9 +183,9 @@ namespace Framework.Net.Downloader
             if (myReq != null)
             {
                 if(Proxy != null) myReq.Proxy = Proxy;
-                // This performs a full request rather than a header-only one, and the response is
-                // never closed here.
-                WebResponse myResponse = myReq.GetResponse();  //GetResponse() returns the response from the internet resource
+                // This performs a full request rather than a header-only one; the response is
+                // disposed when this block ends.
+                using (WebResponse myResponse = myReq.GetResponse())  //GetResponse() returns the response from the internet resource
                 if(myResponse != null)
                 {
                     string ContentLengthString = myResponse.Headers["Content-Length"];
@@ -266,9 +266,8 @@ namespace Framework.Net.Downloader
                         int Size = 0;
                         do
                         {
-                            // ReadDone is set to false only when the read should be retried; after
-                            // an error with no DownloadError handler it stays true and the loop
-                            // continues with the old Size.
+                            // ReadDone is set to false only when the read should be retried; an
+                            // error with no DownloadError handler is passed on to the outer catch.
                             bool ReadDone = true;
                             do
                             {
@@ -279,6 +278,7 @@ namespace Framework.Net.Downloader
                                 }
                                 catch (Exception ee)
                                 {
+                                    if (DownloadError == null) throw;
                                     if (DownloadError != null)
                                     {
                                         // CanContinue is true only when the request is an
@@ -327,12 +327,16 @@ namespace Framework.Net.Downloader
                                                 // A failed retry raises DownloadError again with the
                                                 // original read exception; setting Continue repeats
                                                 // the read on the old stream, and leaving it unset
-                                                // exits the inner loop.
+                                                // ends the download.
                                                 e = new CDownloadExceptionEventArgs(Url, FileName, Position, ContentLength, myReq is HttpWebRequest, ee);
                                                 DownloadError(sender, e);
                                                 if (e.Continue)
                                                 {
                                                     ReadDone = false;
+                                                }
+                                                else
+                                                {
+                                                    return Position;
                                                 }
                                                 continue;
                                             }
@@ -359,7 +363,7 @@ namespace Framework.Net.Downloader
                             // comes before any cancel event.
                             if (CheckAndRaiseDownloadCancel(sender, Url, FileName, Position, ContentLength, DownloadCancel, Downloader, LocalStream)) return Position;
 
-                        } while (Size > 0 || ContentLength > 0 && Position != ContentLength);
+                        } while (Size > 0);
                     }
                 }                
             }

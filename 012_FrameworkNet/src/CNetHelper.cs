@@ -147,11 +147,11 @@ namespace Framework.Net
         {
             try
             {
-                // Existence is probed with MDTM; the result is true only when the server replies
-                // with FileStatus.
-                using (var response = GetWebResponse(Credentials, Url, WebRequestMethods.Ftp.GetDateTimestamp) as FtpWebResponse)
+                // Existence is probed with a directory listing; the result is true when the server
+                // accepts the listing request.
+                using (var response = GetWebResponse(Credentials, Url, WebRequestMethods.Ftp.ListDirectory) as FtpWebResponse)
                 {
-                    return response != null && response.StatusCode == FtpStatusCode.FileStatus;
+                    return response != null;
                 }
             }
             catch
@@ -207,9 +207,8 @@ namespace Framework.Net
                 }
                 catch 
                 {
-                    // An exception from Ping (for example PingException) ends the whole check with
-                    // false and skips the DNS tests.
-                    return false;
+                    // An exception from Ping (for example PingException) falls through to the DNS
+                    // tests.
                 }
             }
 

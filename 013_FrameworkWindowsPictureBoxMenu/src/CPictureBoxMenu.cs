@@ -4,6 +4,7 @@ using Framework.Windows.PictureBox.Menu.Properties;
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.IO;
 using System.Windows.Forms;
 
 namespace Framework.Windows.PictureBox.Menu
@@ -212,9 +213,9 @@ namespace Framework.Windows.PictureBox.Menu
             {
                 try
                 {
-                    // Image.FromFile keeps the file open while the image lives. FileName and
-                    // Changed are updated only after the load succeeds.
-                    Picture.Image = Image.FromFile(FFileNameTemp);
+                    // The image is read from an in-memory copy, so the file is not kept open.
+                    // FileName and Changed are updated only after the load succeeds.
+                    Picture.Image = Image.FromStream(new MemoryStream(File.ReadAllBytes(FFileNameTemp)));
 
                     FileName = FFileNameTemp;
 

@@ -136,7 +136,7 @@ namespace Framework.Exception.Windows
 
         /// <summary>
         /// With no send handler assigned, this falls back to a MAPI e-mail to ProducerEMail, with
-        /// the screenshot attached from a temporary directory.
+        /// the screenshot, when one was captured, attached from a temporary directory.
         /// </summary>
         private void lblSendToProducer_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
@@ -148,7 +148,8 @@ namespace Framework.Exception.Windows
                 string LTempDirectory = CIOHelper.GetTempFileName();
                 string LFileName = Path.Combine(LTempDirectory, CWindowsHelper.ScreenShotFileName);
                 CIOHelper.CreateFileDirectory(LFileName);
-                File.WriteAllBytes(LFileName, ScreenShot);
+                if (ScreenShot != null)
+                    File.WriteAllBytes(LFileName, ScreenShot);
 
                 // The attachment only has to exist during MapiSendMail. finally removes the
                 // directory whether mailing succeeds, fails or throws.
@@ -157,7 +158,7 @@ namespace Framework.Exception.Windows
                     //Send mail
                     lblSendToProducer.Enabled = !CMail.MapiSendMail(CExceptionHelper.ProducerEMail, Resources.strError + @" : " + Application.ProductName,
                                                                     CExceptionHelper.GetExceptionMessage(Exception, CallStack, Message),
-                                                                    new string[] {LFileName});
+                                                                    ScreenShot != null ? new string[] {LFileName} : new string[0]);
                 }
                 catch (System.Exception E)
                 {

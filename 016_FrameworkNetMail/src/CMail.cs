@@ -99,8 +99,8 @@ namespace Framework.Net.Mail
             string Body,
             string Attachment = null)
         {
-            // None of the values are URL-escaped. A subject or body that contains "&", "?", "#" or
-            // a line break ends its field early or changes the other fields. Separators are only
+            // The subject and body are URL-escaped, so "&", "?", "#" or a line break in them stays
+            // within their field. The other values are not escaped. Separators are only
             // added between fields that are present, so with only a body the result is
             // "mailto:a@b?body=text".
             string mailTo = "mailto:" + To;
@@ -114,12 +114,12 @@ namespace Framework.Net.Mail
             if (!String.IsNullOrEmpty(Subject))
             {
                 if (!String.IsNullOrEmpty(s)) s += "&";
-                s += "subject=" + Subject;
+                s += "subject=" + Uri.EscapeDataString(Subject);
             }
             if (!String.IsNullOrEmpty(Body))
             {
                 if (!String.IsNullOrEmpty(s)) s += "&";
-                s += "body=" + Body;
+                s += "body=" + Uri.EscapeDataString(Body);
             }
             if (!String.IsNullOrEmpty(Attachment))
             {

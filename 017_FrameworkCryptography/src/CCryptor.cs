@@ -959,7 +959,7 @@ namespace Framework.Cryptography
                     while (Iteration < IterationCount)
                     {
                         Iteration++;
-                        ReadBytes = Input.Read(Buffer, 0, Buffer.Length);
+                        ReadBytes = Input.Read(Buffer, 0, (int)Math.Min(Buffer.Length, SourceSize - ProcessedBytes));
                         Target.Write(Buffer, 0, ReadBytes);
                         if (Hasher2Cryptor != null)
                             Hasher2Cryptor.Write(Buffer, 0, ReadBytes);

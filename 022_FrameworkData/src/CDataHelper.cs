@@ -30,8 +30,8 @@ namespace Framework.Data
         /// </summary>
         public static bool OpenConnection(DbConnection Connection)
         {
-            // An open failure is wrapped with the connection string as its message, so any
-            // credentials in the string appear in the exception text.
+            // An open failure is wrapped with the message of the original exception, so the
+            // connection string does not appear in the exception text.
             try
             {
                 // Returns true only when this call opened the connection, so the caller knows
@@ -49,7 +49,7 @@ namespace Framework.Data
             }
             catch (Exception Exc)
             {
-                throw new Exception(Connection.ConnectionString, Exc);
+                throw new Exception(Exc.Message, Exc);
             }
         }
 
@@ -952,8 +952,8 @@ namespace Framework.Data
             for (int i = 0; i < Count; i++)
             {
                 int CurrentPosition = Position + i * (Down ? 1 : -1);
-                if (!ReplaceRowValues(View, CurrentPosition, Down, Fields) ||
-                    !MoveRow(View, CurrentPosition, Down))
+                ReplaceRowValues(View, CurrentPosition, Down, Fields);
+                if (!MoveRow(View, CurrentPosition, Down))
                     return false;
             }
             return true;
@@ -1443,9 +1443,9 @@ namespace Framework.Data
                 string[] Names = FieldName.Split(Separator);
                 if (Names.Length == 2)
                 {
-                    Table = Table.DataSet.Tables[Names[0]];
-                    if (Table != null)
-                        return Table.Columns[Names[1]];
+                    DataTable NamedTable = Table.DataSet.Tables[Names[0]];
+                    if (NamedTable != null)
+                        return NamedTable.Columns[Names[1]];
                 }
             }
             return Table.Columns[FieldName];
@@ -1770,7 +1770,7 @@ namespace Framework.Data
         #region CompareDataSetData
         /// <summary>
         /// Checks each stored value against the column rules of the matching table in DataSet:
-        /// nulls are rejected where AllowDBNull is false, and values must convert to the column
+        /// nulls are rejected where AllowDBNull is false, and other values must convert to the column
         /// type using the invariant culture. Tables and columns that have no match are skipped.
         /// Throws at the first value that fails.
         /// </summary>
@@ -1797,7 +1797,8 @@ namespace Framework.Data
                                             "Table Name = " + Table.TableName + Environment.NewLine + "Column Name = " + Field.ColumnName);
                                     try
                                     {
-                                        Convert.ChangeType(Value, Field.DataType, CultureInfo.InvariantCulture);
+                                        if (!CUtils.IsNull(Value))
+                                            Convert.ChangeType(Value, Field.DataType, CultureInfo.InvariantCulture);
                                     }
                                     catch (Exception Exc)
                                     {
@@ -1977,13 +1978,13 @@ namespace Framework.Data
 
 
                 // GetData is called with Column.Ordinal, so every item in View must have the
-                // columns of Table in the same order. CurrentCulture is not passed on to
+                // columns of Table in the same order. CurrentCulture is passed on to
                 // CorrectExcelValue here.
                 foreach (object Data in View)
                 {
                     CSqlValueList Values = new CSqlValueList();
                     foreach (DataColumn Column in Columns)
-                        Values.Add(new CSqlValue(CorrectExcelValue(GetData(Data, Column.Ordinal), Column.DataType)));
+                        Values.Add(new CSqlValue(CorrectExcelValue(GetData(Data, Column.Ordinal), Column.DataType, CurrentCulture)));
 
                     Command.CommandText = (new CSqlInsertCommand(SqlSheetTable, InsertFields, Values)).ToSql(CDatabaseType.MSAccess);
                     Command.ExecuteNonQuery();

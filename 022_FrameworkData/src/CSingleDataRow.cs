@@ -45,7 +45,7 @@ namespace Framework.Data
         {
             // Position follows the dictionary's enumeration order, which after a single Fill
             // matches column order.
-            get => this.ElementAt(Index);
+            get => this.ElementAt(Index).Value;
             set => this[Keys.ElementAt(Index)] = value;
         }
 

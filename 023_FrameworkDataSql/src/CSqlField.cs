@@ -399,9 +399,9 @@ namespace Framework.Data.Sql
         foreach (CSqlBaseConditionedFieldCondition Condition in this)
           if (Condition is CSqlConditionedFieldElseCondition)
             NotElseCount++;
-        Result.Append(new string(')', Count - NotElseCount));
         if (ElseValue != null)
-          Result.Insert(0, "IIF(").Append("," + ElseValue.ToSql(Parameters, DatabaseType) + ")");
+          Result.Append("," + ElseValue.ToSql(Parameters, DatabaseType));
+        Result.Append(new string(')', Count - NotElseCount));
       }
       else
       {

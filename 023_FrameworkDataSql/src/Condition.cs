@@ -347,12 +347,12 @@ namespace Framework.Data.Sql
         }
 
         /// <summary>
-        /// Each element becomes its own value, and a nested array becomes a nested list.
+        /// Each element becomes its own value; without RawData a nested array becomes a nested list.
         /// </summary>
         public void AddValues(bool RawData, System.Array Values)
         {
             foreach (object i in Values)
-                Add(new CSqlValue(i));
+                Add(new CSqlValue(RawData, i));
         }
     }
     public class CSqlUpdateValue : CSqlCommand
@@ -693,12 +693,14 @@ namespace Framework.Data.Sql
                     Filter = new CSqlConditionList();
                 CSqlConditionList FilterList = Filter;
                 // The row cap must be ANDed with the whole filter. If the existing list joins with
-                // another operator, the cap goes into a new group appended to it, and that group
-                // renders as "(ROWNUM<=n)".
+                // another operator, it is wrapped as a group inside a new AND list that replaces
+                // Filter.
                 if (Filter.LogicOperator != CSqlLogicOperator.And)
                 {
-                    FilterList = new CSqlConditionGroup();
-                    Filter.Add(FilterList);
+                    FilterList = new CSqlConditionList();
+                    if (Filter.Count != 0)
+                        FilterList.Add(new CSqlConditionGroup(Filter.LogicOperator, Filter.ToArray()));
+                    Filter = FilterList;
                 }
                 // This condition is added to the command's own Filter list, not to a copy.
                 FilterList.Add(new CSqlCompareCondition(new CSqlUnmanagedField(RowNumOperator), CSqlCompareOperator.LessEqual, SelectionAmount));

@@ -262,9 +262,15 @@ namespace Framework.Messenger
         protected void TcpServer_OnClientConnect(object sender, EventArgs e)
         {
             var Client = sender as CTcpClient;
-            if (Client.Address != Client.Address)
-                if (!IPFilter.IsAllowed(BitConverter.ToInt64(((System.Net.IPEndPoint)Client.Socket.RemoteEndPoint).Address.GetAddressBytes(), 0)))
+            var EndPoint = Client.Socket.RemoteEndPoint as System.Net.IPEndPoint;
+            if (EndPoint != null)
+            {
+                var AddressBytes = EndPoint.Address.GetAddressBytes();
+                var Bytes = new byte[8];
+                Array.Copy(AddressBytes, Bytes, Math.Min(AddressBytes.Length, Bytes.Length));
+                if (!IPFilter.IsAllowed(BitConverter.ToInt64(Bytes, 0)))
                     Client.Close();
+            }
         }
 
         protected void UserManager_AuthenticateRequest(object sender, CAuthenticateRequest e)

@@ -307,7 +307,7 @@ namespace Framework.Messenger
                 }
 
                 // Timeout check uses local time, so PingTime must also be in local time.
-                foreach (CUser LUser in Items)
+                foreach (CUser LUser in Items.ToArray())
                     if (LUser.PingTime < (DateTime.Now - PingTimeout))
                         OnLogOutRequest(this, new CLogOutRequest(LUser.ID, CLogOutReason.PingTimeout));
             }

@@ -129,6 +129,11 @@ namespace Framework.Project.Adapter.Native
                     {
                         this.UserLoaderConfiguration = UserLoaderConfiguration;
                     }
+
+                    if (HelpLoaderConfiguration != null)
+                    {
+                        this.HelpLoaderConfiguration = HelpLoaderConfiguration;
+                    }
                 }
             }
         }

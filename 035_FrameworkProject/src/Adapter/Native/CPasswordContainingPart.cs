@@ -108,7 +108,7 @@ namespace Framework.Project.Adapter.Native
       {
          System.Data.DataRowView ActiveRowView = Tables[TableName, false].ActiveRowView;
 
-         string Password = (string)ActiveRowView[PasswordFieldName];
+         string Password = ActiveRowView[PasswordFieldName] as string;
 
          // An empty or null password is saved unchanged.
          if (String.IsNullOrEmpty(Password) == false)

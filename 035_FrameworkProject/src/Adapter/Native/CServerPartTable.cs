@@ -61,9 +61,8 @@ public class CServerPartTable : CServerTable
     {
       get
       {
-        // Unlike Modified, this does not check for a null Part, so it requires the table to belong
-        // to a part.
-        if(this != Part.MainTable)
+        // Like Modified, a table with no part keeps its own flag.
+        if(Part != null && this != Part.MainTable)
           return Part.MainTable.RowsModified;
 
         return base.RowsModified;
@@ -71,7 +70,7 @@ public class CServerPartTable : CServerTable
 
       set
       {
-        if(this == Part.MainTable)
+        if(Part == null || this == Part.MainTable)
           base.RowsModified = value;
         else 
           Part.MainTable.RowsModified = value; 

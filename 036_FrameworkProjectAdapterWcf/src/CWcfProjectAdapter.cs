@@ -364,9 +364,9 @@ namespace Framework.Project.Adapter.Wcf {
 						for (Int32 I = 0; I < Fields.Count; I++)
 							FieldIDs[I] = Fields[I].ID;
 					}
-					// In this branch the caching flag is always false, since the cache branch
-					// above already handled the true case.
-					var Table = Client.LoadDataObject(ObjectInfo.ProjectInfo.ID, FieldOwnerObjectType, FieldOwnerObjectID, DesignerFieldOwnerObjectID, FieldIDs, (Filter != null) ? Filter.GetAsString() : null, (OrderedFields != null) ? OrderedFields.ToOrderedFields() : null, (Parameters != null) ? Parameters.GetAsString() : null, From, To, ProjectInfo.CachingEnabled && CachingDuration != 0, HashCode, SelectionType, SelectionAmount);
+					// In this branch the caching flag is taken from the caller and sent together
+					// with the hash code.
+					var Table = Client.LoadDataObject(ObjectInfo.ProjectInfo.ID, FieldOwnerObjectType, FieldOwnerObjectID, DesignerFieldOwnerObjectID, FieldIDs, (Filter != null) ? Filter.GetAsString() : null, (OrderedFields != null) ? OrderedFields.ToOrderedFields() : null, (Parameters != null) ? Parameters.GetAsString() : null, From, To, ForCaching, HashCode, SelectionType, SelectionAmount);
 					// The returned table gets its properties from the object info because they are
 					// not carried across the service call.
 					CProjectDataHelper.SetTableProperties(ObjectInfo, Table);

@@ -85,10 +85,10 @@ namespace Framework.Project.Client
 				// background stays null.
 				try
 				{
-					using (IO::MemoryStream memoryStream = new IO::MemoryStream(localSettingsData.BackgroundImage))
+					IO::MemoryStream memoryStream = new IO::MemoryStream(localSettingsData.BackgroundImage);
 					{
-						// The image is created inside the using block and the stream is then
-						// disposed.
+						// The stream is kept open for the life of the image, as GDI+ reads
+						// from it later.
 						CLocalSettings.Default.BackgroundImage = System.Drawing.Image.FromStream(memoryStream);
 					}
 				}

@@ -160,7 +160,7 @@ namespace Framework.Project.Common
             {
                 e.CommandInfo.CheckParameterCount(1, 2);
 
-                return CSqlCommand.AddParameterAndGetParameterNameOrGetSqlValue(e.Parameters, DatabaseType, CDefaultInstanceObject<CScriptHelper>.Default.FieldExists(this, Data, e.CommandInfo.Parameters.Count == 1 ? CUtils.RemoveNail(e.CommandInfo.Parameters[0]) : null));
+                return CSqlCommand.AddParameterAndGetParameterNameOrGetSqlValue(e.Parameters, DatabaseType, CDefaultInstanceObject<CScriptHelper>.Default.FieldExists(this, Data, CUtils.RemoveNail(e.CommandInfo.Parameters[e.CommandInfo.Parameters.Count == 2 ? 1 : 0]), e.CommandInfo.Parameters.Count == 2 ? CUtils.RemoveNail(e.CommandInfo.Parameters[0]) : null));
             }
             else if (e.CommandInfo.IsGetValueCommand() || (isOriginalValueCommand = e.CommandInfo.IsGetOriginalValueCommand()) || e.CommandInfo.IsGetCompareValueCommand())
             {

@@ -813,7 +813,7 @@ namespace Framework.Project.Common
             }
             ControlObjectRelationSelectionFilterDependency(ChangedField, e.Row, ChangedObjectRelations);
             ControlExpressionDependency(ChangedField, e.Row);
-            CalculateReadOnly();
+            CalculateReadOnly(ChangedField);
             CallDataColumnChangedEvent(sender, e);
 
             // The manual-change mark is cleared only after dependents and subscribers have run, so

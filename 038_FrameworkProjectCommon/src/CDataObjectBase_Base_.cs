@@ -370,9 +370,9 @@ namespace Framework.Project.Common
 					{
 						dataTable.WriteXml(stream);
 						stream.Position = 0;
-						// Level is passed on here, so the re-import of the Excel data takes the
-						// decrypting branch whenever Level is set and not None.
-						Import(stream, CDataTransferFileType.Xml, Level);
+						// No level is passed on here, so the re-import of the Excel data reads
+						// the plain XML without decrypting it.
+						Import(stream, CDataTransferFileType.Xml);
 					}
 			}
 		}

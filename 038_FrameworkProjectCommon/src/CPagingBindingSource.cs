@@ -133,14 +133,14 @@ namespace Framework.Project.Common
             }
             if (FPositions != null)
             {
-                // Searches DefaultView by row to find the grid index of the row being deleted,
+                // Searches DefaultView by row to find the table index of the row being deleted,
                 // then shrinks the cached page that contains it. The DataFrom offsets of later
                 // pages are left unchanged.
                 for (int i = 0; i < DataObject.DefaultView.Count; i++)
                 {
                     if (DataObject.DefaultView[i].Row == e.Row)
                     {
-                        var aPosition = GetPosition(i);
+                        var aPosition = GetPositionByDataPosition(i);
                         if (aPosition != null)
                             aPosition.To -= 1;
                         break;
@@ -466,7 +466,9 @@ namespace Framework.Project.Common
                 return -1;
             // Searches only the rows already loaded in DefaultView, and assumes the expression is
             // a plain property operand.
-            return CDataSearch.Search(DataObject.DefaultView, ((OperandProperty)expression).PropertyName, value, startIndex, searchUp ? CSearchDirection.Backward : CSearchDirection.Forward);
+            var aStartPosition = GetPosition(startIndex);
+            var aDataIndex = CDataSearch.Search(DataObject.DefaultView, ((OperandProperty)expression).PropertyName, value, aStartPosition != null ? aStartPosition.GetDataPosition(startIndex) : startIndex, searchUp ? CSearchDirection.Backward : CSearchDirection.Forward);
+            return aDataIndex >= 0 ? DataPositionToPosition(aDataIndex) : -1;
         }
 
         public int LocateByExpression(CriteriaOperator expression, int startIndex, bool searchUp)

@@ -300,12 +300,14 @@ namespace Framework.Project.Common
                 DataTable[] InternalTables = this.GetInternalTablesUsedInObjectRelation(RelationInfo, Row, DataViewRowState.Unchanged | DataViewRowState.Added | DataViewRowState.Deleted |
                     DataViewRowState.ModifiedCurrent | DataViewRowState.ModifiedOriginal, true);
                 DataView FirstView = null;
+                bool FirstViewIsInternal = false;
                 if (InternalTables != null && InternalTables.Length != 0)
                 {
                     // With no condition the filter is the empty string, so every current row of
                     // the first in-memory table is a candidate. The sort follows the relation's
-                    // ordered fields, so row 0 is the first value.
+                    // ordered fields, so row 0 is the first value and the last row is the last value.
                     FirstView = new DataView(InternalTables[0], Info != null ? SqlBuilder.GetConditionSql(Info) : "", SqlBuilder.GetOrdersSql(RelationInfo.RelationObjectInfo.OrderedFields), DataViewRowState.CurrentRows);
+                    FirstViewIsInternal = true;
                 }
 
                 if (FirstView == null)
@@ -332,7 +334,7 @@ namespace Framework.Project.Common
                     }
                     try
                     {
-                        DataRow TargetRow = FirstView[0].Row;
+                        DataRow TargetRow = FirstView[FirstViewIsInternal && FirstValueSelectionType == CFirstValueSelectionType.LastValue ? FirstView.Count - 1 : 0].Row;
                         CProjectDataHelper.SetObjectRelationRelationFieldValues(RelationInfo, TargetRow, Row);
                         if (Suspend)
                         {

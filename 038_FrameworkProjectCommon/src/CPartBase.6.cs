@@ -372,11 +372,10 @@ public abstract partial class CPartBase<TTable, TDataObject> : CPartBase where T
                         }
                         else if (SummaryInfo.SummaryType == CSummaryItemType.Min || SummaryInfo.SummaryType == CSummaryItemType.Max)
                         {
-                            // Index counts every row in the array, not only rows that pass the
-                            // condition, so if the first row is filtered out the starting value
-                            // stays 0 and Minimum or Maximum can stay 0. Example: rows 5 (filtered
-                            // out), 7, 9 with Maximum give 9, but with Minimum give 0.
-                            if (Index == 0)
+                            // The first row that passes the condition sets the starting value.
+                            // Example: rows 5 (filtered out), 7, 9 with Maximum give 9, and with
+                            // Minimum give 7.
+                            if (Count == 1)
                             {
                                 SummaryValue = Value;
                             }

@@ -216,8 +216,8 @@ namespace Framework.Project.Common
                 // With no related parent row, the parent table's active row is used instead. If
                 // that row is still detached, it is committed first, so the child links to a row
                 // that is in the table.
-                parentRow = Tables[TableInfo.ParentTableInfo.TableIndex].ActiveRowView.Row;
-                if (parentRow.RowState == DataRowState.Detached)
+                parentRow = Tables[TableInfo.ParentTableInfo.TableIndex].ActiveRowView?.Row;
+                if (parentRow != null && parentRow.RowState == DataRowState.Detached)
                     Tables[TableInfo.ParentTableInfo.TableIndex].EndEdit();
             }
             if (parentRow != null)
@@ -318,8 +318,8 @@ namespace Framework.Project.Common
                 // The XML is first written in plain form to memory, then encrypted into the target
                 // stream after the header.
                 base.Export(plainStream, FileType, null);
-                // The header is written only when the main table has a key field. Without one, the
-                // stream holds only the encrypted payload.
+                // The header text is written only when the main table has a key field. Without one,
+                // only the 0 byte precedes the encrypted payload.
                 if (PartInfo.MainTableInfo.KeyFieldInfo != null)
                 {
                     byte[] header = Encoding.UTF8.GetBytes(
@@ -331,8 +331,8 @@ namespace Framework.Project.Common
                         CUtils.GetXmlNodeNameSuffix(PartInfo.Name) +
                         CUtils.GetXmlNodeNameSuffix(PartInfo.Name));
                     Stream.Write(header, 0, header.Length);
-                    Stream.WriteByte(0);
                 }
+                Stream.WriteByte(0);
                 // The plaintext header is the part and key-field node names wrapped around the
                 // active key value, followed by a single 0 byte. Import scans for that 0 byte to
                 // find where the encrypted payload begins, so the header text must never contain a

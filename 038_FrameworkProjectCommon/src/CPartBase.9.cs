@@ -94,7 +94,7 @@ namespace Framework.Project.Common
         {
             // The data set is copied first, so the part's own tables can be cleared and refilled
             // from that copy. Identity checking is on for this overload.
-            CopyData(Data.Copy(), Calculate, true);
+            CopyData(Data.Copy(), true, Calculate);
         }
 
         public virtual void CopyData(DataSet Data, bool ControlIdentityUniqueIndex, bool Calculate = true)
@@ -974,8 +974,10 @@ namespace Framework.Project.Common
             {
                 // A missing property gets a new row with its name set before the value is
                 // assigned.
-                oPropertyRow = oTable.DefaultView.AddNew().Row;
+                DataRowView oPropertyView = oTable.DefaultView.AddNew();
+                oPropertyRow = oPropertyView.Row;
                 oPropertyRow[PropertyTableNameColumnName] = Name;
+                oPropertyView.EndEdit();
             }
             else
                 oPropertyRow = oValues[0];

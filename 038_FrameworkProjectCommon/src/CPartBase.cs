@@ -427,7 +427,7 @@ namespace Framework.Project.Common
 			get => CUtils.GetNotNullBoolValue(Properties[RecordOwnerDisabledPropertyName], true);
 			set
 			{
-				if (!value)
+				if (value)
 				{
 					Properties.Remove(RecordOwnerDisabledPropertyName);
 				}

@@ -1656,7 +1656,9 @@ namespace Framework.Project.Common
 		/// </summary>
 		public void RemoveFromCache(CDataObjectInfo ObjectInfo, CFieldInfoList Fields = null, int CachingDuration = -1)
 		{
-			Cache.Remove(GetCacheItemKey(ObjectInfo, Fields, CachingDuration));
+			MemoryCache CurrentCache = Cache;
+			if (CurrentCache != null)
+				CurrentCache.Remove(GetCacheItemKey(ObjectInfo, Fields, CachingDuration));
 		}
 
 		/// <summary>

@@ -71,7 +71,7 @@ namespace Framework.Project.Common
 						}
 						else
 						{
-							Condition = new CConditionInfo(RelationInfo.SelectionObjectInfo.Fields, CLogicOperator.And);
+							Condition = new CConditionInfo(RelationInfo.SelectionObjectInfo.Fields, CLogicOperator.Or);
 							foreach (object Value in Values)
 							{
 								CConditionItemInfo.Create(Condition, RelationInfo.SelectionObjectInfo.KeyFieldInfo, Convert.ChangeType(Value, RelationInfo.SelectionObjectInfo.KeyFieldInfo.SystemType));

@@ -80,10 +80,10 @@ namespace Framework.Project.Common
 		public static CPartInfo GetPartInfoFromXml(CProjectInfo ProjectInfo, XmlReader Reader, ref object KeyValue, bool GetKeyValue = false)
 		{
 			// Returns null when the reader can't move past the first node or when the root element
-			// has no name. An XML declaration counts as the first node here, so one extra read is
-			// done to reach the root element. The name of the root element is the part name that
+			// has no name. A declaration, whitespace or comments before the root element are
+			// skipped to reach it. The name of the root element is the part name that
 			// is searched for.
-			if(!Reader.Read() || (Reader.NodeType == XmlNodeType.XmlDeclaration && !Reader.Read() || string.IsNullOrEmpty(Reader.Name))) return (null);
+			if(!Reader.Read() || (Reader.MoveToContent() == XmlNodeType.None || string.IsNullOrEmpty(Reader.Name))) return (null);
 			CPartInfo Result = null;
 			string PartName = Reader.Name;
 			// The reader is always closed here, even on an early return, so callers can't read any

@@ -143,8 +143,10 @@ namespace Framework.Tests.ProjectAdapter
 			Assert.Equal( new object[] { CAuthenticationResult.Successfull, 7 }, new object[] { Right.Result, Right.UserID } );
 		}
 
-		[Fact]
-		public void NewPartRecordIsSavedAndLoadedAgain()
+		/// <summary>
+		/// Designs the part CustomerList (main table Customers, key CustomerID) and logs in as "anna".
+		/// </summary>
+		private void CreateCustomersAdapter()
 		{
 			CApplicationSettings.Default.LicenseEnabled = false;
 			CMySqlTestServer.Execute( Connection, "INSERT INTO Fields (ProjectID, TableID, FieldID, SeqID, FieldName, Caption, DataType, DataSize, Updatable) " +
@@ -157,6 +159,12 @@ namespace Framework.Tests.ProjectAdapter
 				"INSERT INTO PartTables (ProjectID, PartID, PartTableID, SeqID, PartTableName, Caption, TableProjectID, TableID) VALUES (1, 1, 1, 1, 'Customers', 'Customers', 1, 3)",
 				"CREATE TABLE Customers (CustomerID INT PRIMARY KEY, CustomerName VARCHAR(50))" );
 			Adapter.Authenticate( "anna", "secret", false, true );
+		}
+
+		[Fact]
+		public void NewPartRecordIsSavedAndLoadedAgain()
+		{
+			CreateCustomersAdapter();
 			Guid ID = Adapter.CreatePart( Adapter.ProjectInfo.Parts[ "CustomerList" ], null );
 			DataSet Data = Adapter.LoadPart( ID, null, CRecordDirection.None );
 			DataRow Row = Data.Tables[ "Customers" ].NewRow();
@@ -168,6 +176,20 @@ namespace Framework.Tests.ProjectAdapter
 
 			DataTable Loaded = Adapter.LoadPart( ID, null, CRecordDirection.None ).Tables[ "Customers" ];
 			Assert.Equal( new object[] { 1, 5, "Alpha" }, new[] { Loaded.Rows.Count, Loaded.Rows[ 0 ][ "CustomerID" ], Loaded.Rows[ 0 ][ "CustomerName" ] } );
+		}
+
+		/// <summary>
+		/// A record inserted from part XML as a data set writes it (a declaration, then a line break before the root).
+		/// </summary>
+		[Fact]
+		public void PartXmlWithADeclarationIsInserted()
+		{
+			CreateCustomersAdapter();
+
+			object Key = Adapter.InsertPart( "<?xml version=\"1.0\" standalone=\"yes\"?>\r\n<CustomerList>\r\n  <Customers>\r\n    <CustomerID>6</CustomerID>\r\n    <CustomerName>Beta</CustomerName>\r\n  </Customers>\r\n</CustomerList>" );
+
+			using( DbCommand Command = CDbHelper.CreateCommand( Connection, "SELECT CustomerName FROM Customers WHERE CustomerID = 6" ) )
+				Assert.Equal( new object[] { 6, "Beta" }, new[] { Key, Command.ExecuteScalar() } );
 		}
 	}
 }

@@ -160,7 +160,7 @@ namespace Framework.Project.Common
                     CConditionItemInfo ConditionItem = ObjectInfo.Filter[i] as CConditionItemInfo;
                     if (ConditionItem != null)
                     {
-                        object Value = Row[ObjectInfo.FieldRelations[i].RelationedFieldInfo.Name];
+                        object Value = ConditionItem.Value;
                         DefaultValues.Add(new CFieldValue(ConditionItem.FieldInfo, ConditionItem.Value));
                     }
                 }
@@ -205,6 +205,8 @@ namespace Framework.Project.Common
                     else
                         if (FieldInfo.DataType == CDataType.Time)
                             Result += ((DateTime)Value).ToShortTimeString();
+                        else
+                            Result += ((DateTime)Value).ToString();
                 }
                 if (!ValueSet)
                 {

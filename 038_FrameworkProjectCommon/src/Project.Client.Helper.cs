@@ -344,8 +344,8 @@ namespace Framework.Project.Common
 
             while (true)
             {
-                // The search resumes after the last match. Children are deleted depth-first, so
-                // grandchildren go before the row that refers to them.
+                // The search restarts from the top, as deleted rows leave the view. Children are
+                // deleted depth-first, so grandchildren go before the row that refers to them.
                 RowIndex = CDataSearch.Search(DataObject.ActiveView, new CConditionInfo(
                     DataObject.ObjectInfo.Fields,
                     new CConditionItemInfo(DataObject.ObjectInfo.ParentKeyFieldInfo, KeyValue)), RowIndex + 1);
@@ -355,9 +355,13 @@ namespace Framework.Project.Common
                     break;
                 }
 
-                DeleteChildRows(DataObject, DataObject.GetKeyValue(DataObject.ActiveView[RowIndex]));
+                DataRowView ChildRowView = DataObject.ActiveView[RowIndex];
 
-                DataObject.ActiveView[RowIndex].Delete();
+                DeleteChildRows(DataObject, DataObject.GetKeyValue(ChildRowView));
+
+                ChildRowView.Delete();
+
+                RowIndex = -1;
             }
         }
 

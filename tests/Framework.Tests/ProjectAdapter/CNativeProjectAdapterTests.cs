@@ -3,6 +3,7 @@ namespace Framework.Tests.ProjectAdapter
 	using System;
 	using System.Data;
 	using System.Data.Common;
+	using System.Linq;
 	using Framework.Cryptography;
 	using Framework.Data;
 	using Framework.Data.Sql;
@@ -190,6 +191,31 @@ namespace Framework.Tests.ProjectAdapter
 
 			using( DbCommand Command = CDbHelper.CreateCommand( Connection, "SELECT CustomerName FROM Customers WHERE CustomerID = 6" ) )
 				Assert.Equal( new object[] { 6, "Beta" }, new[] { Key, Command.ExecuteScalar() } );
+		}
+
+		/// <summary>
+		/// Deleting the child rows of a tree table's row (two children, one with a child of its own) deletes them all.
+		/// </summary>
+		[Fact]
+		public void EveryChildRowOfATreeRowIsDeleted()
+		{
+			CApplicationSettings.Default.LicenseEnabled = false;
+			CMySqlTestServer.Execute( Connection, "INSERT INTO Fields (ProjectID, TableID, FieldID, SeqID, FieldName, Caption, DataType, DataSize, Updatable) " +
+				"VALUES (1, 3, 1, 1, 'NodeID', 'ID', @p0, 0, 1), (1, 3, 2, 2, 'ParentID', 'Parent', @p0, 0, 1)", (byte)CDataType.Int );
+			CMySqlTestServer.Execute( Connection, "INSERT INTO Indexes (ProjectID, TableID, SeqID, IndexID, IndexName, IndexType) VALUES (1, 3, 1, 1, 'PK_Nodes', @p0)", (byte)CIndexType.PrimaryKey );
+			CreateAdapter(
+				"INSERT INTO Tables (ProjectID, TableID, SeqID, TableName, Caption, DatabaseID, KeyFieldID, ParentKeyFieldID) VALUES (1, 3, 3, 'Nodes', 'Nodes', 1, 1, 2)",
+				"INSERT INTO IndexFields (ProjectID, TableID, IndexID, SeqID, FieldID, FieldName) VALUES (1, 3, 1, 1, 1, 'NodeID')",
+				"CREATE TABLE Nodes (NodeID INT PRIMARY KEY, ParentID INT NOT NULL DEFAULT 0)",
+				"INSERT INTO Nodes (NodeID, ParentID) VALUES (1, 0), (2, 1), (3, 1), (4, 2)" );
+			Adapter.Authenticate( "anna", "secret", false, true );
+			CDataObjectInfo ObjectInfo = Adapter.ProjectInfo.Tables[ "Nodes" ];
+			CServerDataObject Nodes = Adapter.CreateServerDataObject( ObjectInfo, ObjectInfo.Fields, null, null, null );
+			Nodes.LoadRecords();
+
+			CProjectHelper.DeleteChildRows( Nodes, 1 );
+
+			Assert.Equal( new object[] { 1 }, Nodes.ActiveView.Cast<DataRowView>().Select( RowView => RowView[ "NodeID" ] ).ToArray() );
 		}
 	}
 }

@@ -542,7 +542,7 @@ namespace Framework.Project.Common.SupporterService {
     public partial class TranslateTextsResponse {
         
         [MessageBodyMemberAttribute(Name="TranslateTextsResult", Namespace="http://supporter.example/")]
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
         [System.Xml.Serialization.XmlArrayItemAttribute("string", IsNullable=true)]
         public string[] TranslateTextsResult;
         

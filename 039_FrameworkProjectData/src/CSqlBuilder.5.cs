@@ -471,7 +471,7 @@ namespace Framework.Project.Data
 					{
 						if (Value is Array)
 						{
-							var Items = Value as Array;
+							var Items = (Value as Array).Clone() as Array;
 
 							for (Int32 I = 0; I < Items.Length; I++)
 							{
@@ -486,10 +486,12 @@ namespace Framework.Project.Data
 									TempCustomSql = CSqlCommand.SetParameterValues(TempCustomSql, Item.Parameters, DatabaseType);
 								}
 
-								// The array elements are overwritten in place, so the caller's
-								// value array ends up holding the processed SQL text.
+								// The elements of a copy are replaced, so the caller's value
+								// array keeps its original text.
 								Items.SetValue(TempCustomSql, I);
 							}
+
+							Value = Items;
 						}
 						else
 						{

@@ -78,7 +78,7 @@ namespace Framework.Project.Data
 						// midnight plus LessThanDaySpan, so any time on that day matches.
 						bool xDateTime = (xValue is DateTime) && Fields[i].IsDateTime;
 						if (xDateTime)
-							xValue = new object[] { ((DateTime)xValue).Date, (DateTime)xValue + CUtils.LessThanDaySpan};
+							xValue = new object[] { ((DateTime)xValue).Date, ((DateTime)xValue).Date + CUtils.LessThanDaySpan};
 						xResult.Add(new CConditionItemInfo(xResult, Fields[i], xDateTime ? CCompareOperator.Between : CCompareOperator.Equal, xValue));
 						}
 					}

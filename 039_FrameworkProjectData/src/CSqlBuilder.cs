@@ -555,7 +555,7 @@ namespace Framework.Project.Data
             }
             else if (FieldValuesCommand)
             {
-                if (e.CommandInfo.Parameters.Count == 2) View = Table.DefaultView;
+                if (e.CommandInfo.Parameters.Count == 2 || View == null) View = Table.DefaultView;
                 // An empty view would yield an empty list such as "IN ()", so a single empty value
                 // of the column type is emitted instead.
                 return View.Count == 0 ? CSqlCommand.AddParameterAndGetParameterNameOrGetSqlValue(e.Parameters, this.DatabaseType, CUtils.GetEmptyValue(View.Table.Columns[FieldName].DataType), View.Table.Columns[FieldName].DataType) : GetFieldValues(View, FieldName, e.Parameters, this.DatabaseType);

@@ -39,8 +39,8 @@ namespace Framework.Project.Data.Schema
 		public static string GetCreateMSSqlServerDatabaseSql(string DatabaseName, string DatabaseDirectory)
 		{
 			string Result = "";
-			// The name is quoted for the statements, but the raw name is used in file names and in
-			// the logical _DATA/_LOG names.
+			// The name is quoted for the statements and the logical _DATA/_LOG names, but the raw
+			// name is used in file names.
 			string iDatabaseName = CSqlCommand.GetQuotedName(DatabaseName);
 			if (!string.IsNullOrEmpty(DatabaseDirectory))
 			{
@@ -48,7 +48,7 @@ namespace Framework.Project.Data.Schema
 				// D:\Db\Sales.LDF.
 				string DataFileName = Path.Combine(DatabaseDirectory, DatabaseName + ".MDF");
 				string LogFileName = Path.Combine(DatabaseDirectory, DatabaseName + ".LDF");
-				Result = string.Concat("CREATE DATABASE ", iDatabaseName, Environment.NewLine, "ON (NAME = ", DatabaseName, "_DATA, FILENAME = '", EscapeLiteral(DataFileName), "')", Environment.NewLine, "LOG ON (NAME = ", DatabaseName, "_LOG, FILENAME = '", EscapeLiteral(LogFileName), "')");
+				Result = string.Concat("CREATE DATABASE ", iDatabaseName, Environment.NewLine, "ON (NAME = ", CSqlCommand.GetQuotedName(DatabaseName + "_DATA"), ", FILENAME = '", EscapeLiteral(DataFileName), "')", Environment.NewLine, "LOG ON (NAME = ", CSqlCommand.GetQuotedName(DatabaseName + "_LOG"), ", FILENAME = '", EscapeLiteral(LogFileName), "')");
 			}
 			else Result = "CREATE DATABASE " + iDatabaseName;
 			// The collation must follow the file clauses in CREATE DATABASE, so it is appended
@@ -102,6 +102,8 @@ namespace Framework.Project.Data.Schema
 
 		public static string GetCreateOracleUserSql(string DatabaseName, string SchemaName, string SchemaPassword)
 		{
+			// Oracle has no escape for a double quote inside a quoted password.
+			if (SchemaPassword != null && SchemaPassword.Contains("\"")) throw new ArgumentException("The password cannot contain a double quote character.", "SchemaPassword");
 			return "CREATE USER " + CSqlCommand.GetQuotedName(SchemaName, CDatabaseType.Oracle) + " PROFILE \"DEFAULT\" IDENTIFIED BY \"" + SchemaPassword + "\"" +
 				" DEFAULT TABLESPACE " + CSqlCommand.GetQuotedName(DatabaseName, CDatabaseType.Oracle);
 		}

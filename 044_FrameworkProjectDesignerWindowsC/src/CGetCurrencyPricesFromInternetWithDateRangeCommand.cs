@@ -40,9 +40,9 @@ namespace Framework.Project.Designer.Windows.Common.Library
             {
                 CUtils.Swap(ref startDate, ref endDate);
             }
-            // Counts whole days with the end day excluded: 1 to 31 March gives 30 passes, and
-            // equal dates give none.
-            int count = (int)(endDate - startDate).TotalDays;
+            // Counts whole days with the end day included: 1 to 31 March gives 31 passes, and
+            // equal dates give one.
+            int count = (int)(endDate - startDate).TotalDays + 1;
             CProgressForm.Show(Framework.Project.Windows.Properties.Resources.strProcessingPleaseWait, count, false, true);
             try
             {

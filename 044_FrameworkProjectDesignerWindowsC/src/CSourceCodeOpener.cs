@@ -175,9 +175,9 @@ namespace Framework.Project.Designer.Windows.Common.Library
 									if (GenerateItemGroup)
 									{
 										Tag = Environment.NewLine + @"  <ItemGroup>" + Environment.NewLine + Tag + @"  </ItemGroup>";
-										// Moves the insert point onto the closing tag's '>' so the
+										// Moves the insert point just past the closing tag's '>' so the
 										// new group follows that element.
-										Position = S.IndexOf(">", Position);
+										Position = S.IndexOf(">", Position) + 1;
 									}
 									// The project is written before the source file, both as
 									// UTF-8.

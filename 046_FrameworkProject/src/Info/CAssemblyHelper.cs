@@ -388,7 +388,7 @@ namespace Framework.Project.Info
                     {
                         // Read without an instance, so only a static property is honoured here.
                         System.Reflection.PropertyInfo PropertyInfo = Result.GetProperty(CheckBaseTypePropertyName,
-                            System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Static |
+                            System.Reflection.BindingFlags.Static |
                             System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
                             System.Reflection.BindingFlags.GetProperty);
                         if ((PropertyInfo != null) && (PropertyInfo.PropertyType == typeof(bool)) &&

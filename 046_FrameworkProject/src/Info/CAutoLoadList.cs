@@ -99,15 +99,16 @@ namespace Framework.Project.Info
 		}
 
 		/// <summary>
-		/// The CanLoad check outside the lock is repeated nowhere inside it, so two threads passing
-		/// it together can both run the callback.
+		/// The CanLoad check is repeated inside the lock, so only one thread runs the callback
+		/// and other threads wait until it has finished.
 		/// </summary>
 		public void CallOnLoadItemsEvent()
 		{
 			// Loaded is set only when the callback returns normally; after an exception the next
 			// access tries the load again.
-			if (!CanLoad) return;
+			if (Suspended || Loaded) return;
 			lock (SyncRoot) {
+				if (!CanLoad) return;
 				if (OwnerCallOnLoadItems != null) {
 					Loading = true;
 					try {

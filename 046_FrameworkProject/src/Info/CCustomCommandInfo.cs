@@ -902,10 +902,11 @@ public class CCustomCommandInfo : CObjectBase
 						// example, "$Methods.Count(T)" starting at 0 with its ")" at 16 gives
 						// Length 17.
 						CustomCommand.Length = CommandStartIndex - OperatorIndex + 1;
-						string parameters = Value.Substring(CommandIndex + 1, CommandStartIndex - (CommandIndex + 1)).Trim();
-						if (!String.IsNullOrEmpty(parameters))
+						string parameters = Value.Substring(CommandIndex + 1, CommandStartIndex - (CommandIndex + 1));
+						if (!String.IsNullOrEmpty(parameters.Trim()))
 						{
 							List<CCustomCommandInfo> subcommands = GetCommands(parameters);
+							List<int> substartindexes = subcommands.ConvertAll(c => c.StartIndex);
 							foreach (CCustomCommandInfo subcommand in subcommands)
 							{
 								foreach (CCustomCommandInfo customcommand in CustomCommands)
@@ -915,7 +916,7 @@ public class CCustomCommandInfo : CObjectBase
 									// added above (measured from the start of Value). The two
 									// positions differ by CommandIndex + 1, the offset of the
 									// first character after the opening bracket.
-									if (subcommand.StartIndex + CommandIndex + 1 == customcommand.StartIndex)
+									if (substartindexes[subcommands.FindIndex(c => ReferenceEquals(c, subcommand))] + CommandIndex + 1 == customcommand.StartIndex)
 									{
 										// Each nested command in the parameter text is replaced by
 										// a token built from the matching outer-list command's
@@ -932,7 +933,7 @@ public class CCustomCommandInfo : CObjectBase
 							// because the code they carry can hold commas of its own. Every other
 							// command is split on commas, and each piece is trimmed.
 							if (CustomCommand.IsEvaluateCommand())
-								CustomCommand.Parameters.Add(parameters);
+								CustomCommand.Parameters.Add(parameters.Trim());
 							else
 							{
 								// Split keeps empty pieces, so "(a,,b)" yields three parameters,

@@ -20,8 +20,8 @@ public abstract class CBaseDbAccessInfo
     public CBaseDbAccessInfo(CDatabaseInfo DatabaseInfo, string ProjectDesignName, string DatabaseDesignName) : this()
     {
         this.DatabaseInfo = DatabaseInfo;
-        this.ProjectDesignName = ProjectDesignName;
-        this.DatabaseDesignName = DatabaseDesignName;
+        this.ProjectDesignName = ProjectDesignName ?? this.ProjectDesignName;
+        this.DatabaseDesignName = DatabaseDesignName ?? this.DatabaseDesignName;
     }
     
     public CBaseDbAccessInfo(string ProjectDesignName, string DatabaseDesignName = null) : this(null, ProjectDesignName, DatabaseDesignName) { }

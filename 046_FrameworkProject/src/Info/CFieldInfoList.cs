@@ -393,9 +393,12 @@ namespace Framework.Project.Info {
 				VisibleEditorFields.Clear();
 				VisibleRecordListEditorFields.Clear();
 				// SuitableRecordListEditorFields returns one of the lists already cleared above,
-				// or this list itself when both are empty; in that case this whole list is
+				// or this list itself when both are empty; in that case nothing more is
 				// cleared.
-				SuitableRecordListEditorFields.Clear();
+				CFieldInfoList suitableFields = SuitableRecordListEditorFields;
+				if (suitableFields != this) {
+					suitableFields.Clear();
+				}
 			}
 		}
 

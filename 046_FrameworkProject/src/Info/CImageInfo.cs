@@ -58,8 +58,7 @@ namespace Framework.Project.Info
         // Decoding replaces the bytes with the Image, so later reads skip decoding and ImageData
         // becomes null. Null or empty data leaves ImageObject as it is.
         if (!CUtils.IsNullOrEmpty(ImageData))
-          using (MemoryStream MemoryStream = new MemoryStream(ImageData))
-            ImageObject = Image.FromStream(MemoryStream);
+          ImageObject = Image.FromStream(new MemoryStream(ImageData));
 
         return ImageObject as Image;
       }

@@ -221,7 +221,7 @@ namespace Framework.Project.Info
                     Result.Append(GetClassStartScript("C" + ProjectInfo.Name + "_Views", typeof(CObjectContainer<CDataObjectInfoList<CViewInfo>>))); // +7
                     foreach (CViewInfo ViewInfo in ProjectInfo.Views)
                     {
-                        Result.Append(GetPropertyScript("C" + ProjectInfo.Name + "_Views_" + ViewInfo.Name, ViewInfo.Name, "Object[\"" + ViewInfo.Name + "\", " + ThrowExceptionIfNotFoundScript + "]", true)); // +7
+                        Result.Append(GetPropertyScript("C" + ProjectInfo.Name + "_Views_" + ViewInfo.ProjectUniqueName, ViewInfo.Name, "Object[\"" + ViewInfo.Name + "\", " + ThrowExceptionIfNotFoundScript + "]", true)); // +7
                     }
                     Result.Append(GetEndScript() + Environment.NewLine);
                 }
@@ -261,7 +261,7 @@ namespace Framework.Project.Info
                     Result.Append(GetClassStartScript("C" + ProjectInfo.Name + "_Procedures", typeof(CObjectContainer<CDataObjectInfoList<CProcedureInfo>>))); // +7
                     foreach (CProcedureInfo ProcedureInfo in ProjectInfo.Procedures)
                     {
-                        Result.Append(GetPropertyScript("C" + ProjectInfo.Name + "_Procedures_" + ProcedureInfo.Name, ProcedureInfo.Name, "Object[\"" + ProcedureInfo.Name + "\", " + ThrowExceptionIfNotFoundScript + "]", true)); // +7
+                        Result.Append(GetPropertyScript("C" + ProjectInfo.Name + "_Procedures_" + ProcedureInfo.ProjectUniqueName, ProcedureInfo.Name, "Object[\"" + ProcedureInfo.Name + "\", " + ThrowExceptionIfNotFoundScript + "]", true)); // +7
                     }
                     Result.Append(GetEndScript() + Environment.NewLine);
                 }
@@ -424,8 +424,8 @@ namespace Framework.Project.Info
                 {
                     foreach (CViewInfo ViewInfo in ProjectInfo.Views)
                     {
-                        // Views are keyed by ProjectUniqueName here but by Name in the views
-                        // container property, so the two agree only when these names match.
+                        // Views are keyed by ProjectUniqueName here and in the type of the views
+                        // container property, so the two always agree.
                         Result.Append(GetClassStartScript("C" + ProjectInfo.Name + "_Views_" + ViewInfo.ProjectUniqueName, typeof(CObjectContainer<CViewInfo>)));
                         Result.Append(GetContainerNamePropertyScript(ViewInfo.ProjectUniqueName));
                         foreach (CFieldInfo FieldInfo in ViewInfo.Fields)

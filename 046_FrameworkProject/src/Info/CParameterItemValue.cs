@@ -101,14 +101,19 @@ namespace Framework.Project.Info
                     if (this.Value is Array)
                     {
                         Array values = this.Value as Array;
-                        // There is no return after SetEmptyValue, so execution goes on with the
-                        // old array in values even though Value now holds the empty value.
+                        // An array whose elements fail the type check is replaced by the empty value.
                         if (!this.Item.IsSimilarTypeAndCorrectValues(values))
                         {
                             this.SetEmptyValue();
+                            return;
                         }
                         if ((this.Item.ValueType != CParameterValueType.Range) || (values.Length == 2))
                         {
+                            return;
+                        }
+                        if (values.Length == 0)
+                        {
+                            this.SetEmptyValue();
                             return;
                         }
                         object[] range = new object[2];

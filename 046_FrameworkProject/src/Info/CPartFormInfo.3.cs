@@ -876,7 +876,7 @@ namespace Framework.Project.Info {
    // toolbars instead of appending to them.
    Value.Toolbars.Clear(true);
    foreach (CPartFormToolbarInfo FToolbar in Toolbars) {
-    Value.Toolbars.Add(FToolbar.Copy(Value.PartInfo.AccessTrees, this));
+    Value.Toolbars.Add(FToolbar.Copy(Value.PartInfo.AccessTrees, Value));
    }
    return Value;
   }

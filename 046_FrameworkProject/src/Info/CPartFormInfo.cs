@@ -104,7 +104,7 @@ namespace Framework.Project.Info
             CopyTo((CExplanationedObject)Value);
             Value.FormInfo = FormInfo;
             if (ObjectInfo != null)
-                Value.ObjectInfo = Objects.GetByID(ObjectInfo.ID, false);
+                Value.ObjectInfo = Value.Objects.GetByID(ObjectInfo.ID, false);
             Value.EnabledExpression = CExpressionInfo.CopyIfNotNullOrEmpty(EnabledExpression);
             Value.VisibleExpression = CExpressionInfo.CopyIfNotNullOrEmpty(VisibleExpression);
             return Value;

@@ -50,6 +50,9 @@ namespace Framework.Project.Info
 			{
 				Value.Add(Item.Copy(PartInfo));
 			}
+			// Child forms are copied again once every form is in Value, so each finds its form there.
+			for (int I = 0; I < Count; I++)
+				this[I].ChildForms.CopyTo(Value[I], Value[I].ChildForms);
 		}
 
 		public TObject ToObject<TObject>(bool CheckName = true)

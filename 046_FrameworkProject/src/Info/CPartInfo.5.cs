@@ -478,7 +478,7 @@ namespace Framework.Project.Info
                 // A menu or toolbar with navigation on the part's main table needs at least one
                 // ordered field, because the movement buttons step through records in that order.
                 if (form.CreateMenu || form.CreateToolbar)
-                    if (form.PartTableInfo.IsMainTable && form.BarManagerItems.Navigation &&
+                    if (form.PartTableInfo != null && form.PartTableInfo.IsMainTable && form.BarManagerItems.Navigation &&
                         form.PartTableInfo.OrderedFields.Count == 0)
                         throw new CProjectException(Properties.Resources.strMainTablesOrderedFieldShouldBeSelectedForVisibilityOfMovementButtonsInPartMainTableForm
                             + Environment.NewLine + form.GetIdentifierMessage());

@@ -142,6 +142,17 @@ namespace Framework.Tests.Project
 		}
 
 		[Fact]
+		public void FormWithoutTableLoadsWithItsMenu()
+		{
+			Execute( "INSERT INTO Parts (ProjectID, PartID, SeqID, PartName, Caption) VALUES (1, 1, 1, 'CustomerList', 'Customers')",
+				"INSERT INTO PartForms (ProjectID, PartID, SeqID, FormID, FormName, Caption, CreateMenu) VALUES (1, 1, 1, 1, 'Search', 'Search', 1)" );
+
+			CPartFormInfoList Forms = LoadProject().Parts[ "CustomerList" ].Forms;
+
+			Assert.Null( Forms[ "Search" ].PartTableInfo );
+		}
+
+		[Fact]
 		public void CircularParentItemsAreRejected()
 		{
 			ExecuteWithValues( "INSERT INTO AccessTreeItems (ProjectID, TreeID, SeqID, UID, ItemID, ItemName, ParentItemID) VALUES " +

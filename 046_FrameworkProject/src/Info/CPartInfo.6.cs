@@ -303,12 +303,21 @@ namespace Framework.Project.Info
 		/// </summary>
 		public bool		IsUsedInChildForms(CPartFormInfo FormInfo, CPartFormInfo ChildFormInfo)
 		{
+			return	IsUsedInChildForms(FormInfo, ChildFormInfo, new HashSet<CPartFormInfo>());
+		}
+
+		private bool	IsUsedInChildForms(CPartFormInfo FormInfo, CPartFormInfo ChildFormInfo, HashSet<CPartFormInfo> VisitedForms)
+		{
 			if	(FormInfo == ChildFormInfo)
 				return	true;
 
+			// A form already followed in this walk is not followed again.
+			if	(! VisitedForms.Add(ChildFormInfo))
+				return	false;
+
 			foreach	(CPartFormChildFormInfo LPartFormChildFormInfo in ChildFormInfo.ChildForms)
 			{
-				if	(IsUsedInChildForms(FormInfo, LPartFormChildFormInfo.ObjectInfo))
+				if	(IsUsedInChildForms(FormInfo, LPartFormChildFormInfo.ObjectInfo, VisitedForms))
 					return	true;
 			}
 

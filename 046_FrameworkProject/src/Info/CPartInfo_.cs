@@ -201,7 +201,7 @@ namespace Framework.Project.Info
 						if (RecordUpdateInfo == null) throw new CProjectException(Properties.Resources.strCouldntFindRecordUpdateOfThePartRecordUpdateFieldAssignment + Environment.NewLine + PartTableInfo.GetIdentifierMessage() + Environment.NewLine + "UpdateID = " + Row["UpdateID"]);
 
 						CRecordUpdateFieldAssignmentInfo RecordUpdateFieldAssignmentInfo = new CRecordUpdateFieldAssignmentInfo(RecordUpdateInfo);
-						RecordUpdateFieldAssignmentInfo.ID = (int)Row["UpdateID"];
+						RecordUpdateFieldAssignmentInfo.ID = (int)Row["SeqID"];
 						RecordUpdateFieldAssignmentInfo.TargetFieldInfo = RecordUpdateInfo.UpdateTableInfo.GetByID((int)Row["TargetFieldID"], false);
 						if (RecordUpdateFieldAssignmentInfo.TargetFieldInfo == null) throw new CProjectException(Properties.Resources.strPartRecordUpdateFieldAssignmentsTargetFieldNotFound + Environment.NewLine + PartTableInfo.GetIdentifierMessage() + Environment.NewLine + "UpdateID = " + RecordUpdateInfo.ID + Environment.NewLine + "TargetFieldID = " + Row["TargetFieldID"]);
 						// Assignments cannot target virtual fields, because the update writes real

@@ -189,7 +189,7 @@ namespace Framework.Project.Info {
                     return this.ProjectInfo.ManagedViews.GetByID(ObjectID);
                 }
                 case CPartManagerAccessTreeItemObjectType.UnManagedView: { 
-                    return this.ProjectInfo.ManagedViews.GetByID(ObjectID);
+                    return this.ProjectInfo.GetObjectInfo(CRelationedObjectType.UnManagedView, ObjectID);
                 }
                 case CPartManagerAccessTreeItemObjectType.UnitedView: { 
                     return this.ProjectInfo.UnitedViews.GetByID(ObjectID);

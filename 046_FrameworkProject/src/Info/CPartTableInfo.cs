@@ -747,10 +747,11 @@ namespace Framework.Project.Info
             // pass runs only when the part has more entries than the real table.
             if (UseRealObjectRelations && ObjectRelations.Count > TableInfo.ObjectRelations.Count)
             {
-                for (int I = 0; I < TableInfo.ObjectRelations.Count; I++)
+                int RealCount = TableInfo.ObjectRelations.Count;
+                for (int I = 0; I < RealCount; I++)
                 {
                     CObjectRelationInfo RealTableObjectRelationInfo = ObjectRelations[I];
-                    for (int J = TableInfo.ObjectRelations.Count; J < ObjectRelations.Count; J++)
+                    for (int J = RealCount; J < ObjectRelations.Count; J++)
                     {
                         CObjectRelationInfo PartTableObjectRelationInfo = ObjectRelations[J];
                         // Two relations count as the same when they target the same objects and
@@ -780,6 +781,7 @@ namespace Framework.Project.Info
 
                             ObjectRelations.Remove(RealTableObjectRelationInfo);
 
+                            RealCount--;
                             I--;
                             break;
                         }
@@ -1233,11 +1235,6 @@ namespace Framework.Project.Info
             Value.UseRealExpressions = UseRealExpressions;
             Value.ActiveRecordsEnabled = ActiveRecordsEnabled;
 
-            if (RecordTypeFieldInfo != null)
-            {
-                Value.RecordTypeFieldInfo = Value[RecordTypeFieldInfo.Name];
-            }
-
             Value.RecordTypeConstantInfo = RecordTypeConstantInfo;
 
             Value.FilterText = FilterText;
@@ -1262,6 +1259,12 @@ namespace Framework.Project.Info
             // Fields must be prepared on Value before the ordered and grouped field lists are
             // copied, because those lists are resolved against Value.Fields.
             Value.PrepareFields();
+
+            if (RecordTypeFieldInfo != null)
+            {
+                Value.RecordTypeFieldInfo = Value[RecordTypeFieldInfo.Name];
+            }
+
             OrderedFields.CopyTo(Value.Fields, Value.OrderedFields);
             GridGroupedFields.CopyTo(Value.Fields, Value.GridGroupedFields);
             ConditionalAppearanceStyles.CopyTo(Value, Value.ConditionalAppearanceStyles);

@@ -507,8 +507,8 @@ namespace Framework.Project.Info
 
 						if ((int)DataRowView["CaptionStyleID"] != 0)
 						{
-							UserFieldInfo.FocusedStyleInfo = AppearanceStyles.GetByID((int)DataRowView["CaptionStyleID"], false);
-							if (UserFieldInfo.FocusedStyleInfo == null)
+							UserFieldInfo.CaptionStyleInfo = AppearanceStyles.GetByID((int)DataRowView["CaptionStyleID"], false);
+							if (UserFieldInfo.CaptionStyleInfo == null)
 								throw new CProjectException(Properties.Resources.strFieldsFocusedAppearanceStyleNotFound + Environment.NewLine + this.GetIdentifierMessage() + Environment.NewLine + "CaptionStyleID = " + DataRowView["CaptionStyleID"]);
 						}
 

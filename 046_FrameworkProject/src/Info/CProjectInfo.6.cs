@@ -484,7 +484,7 @@ namespace Framework.Project.Info
 						// unset. Any other value must resolve, or the load fails.
 						if ((int)LRow["GroupID"] != 0)
 						{
-                            LProcedureInfo.GroupInfo = TableGroups.GetByID((int)LRow["GroupID"], false);
+                            LProcedureInfo.GroupInfo = ProcedureGroups.GetByID((int)LRow["GroupID"], false);
                             if (LProcedureInfo.GroupInfo == null)
                                 throw new CProjectException
                                     (

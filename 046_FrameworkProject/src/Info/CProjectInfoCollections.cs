@@ -1069,6 +1069,7 @@ namespace Framework.Project.Info
 			Value.ParameterInfo = ParameterInfo;
 			Value.GroupInfo = GroupInfo;
 			Value.DataType = DataType;
+			Value.DataSize = DataSize;
 			Value.ValueType = ValueType;
 			Value.RangeType = RangeType;
 			Value.DefaultValue = DefaultValue;

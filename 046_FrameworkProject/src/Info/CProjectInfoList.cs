@@ -1559,9 +1559,10 @@ namespace Framework.Project.Info
     /// </summary>
     public List< CUserProjectInfo > CreateIndependentUserProjects( int[] ProjectIDs, CProjectInfoState State = CProjectInfoState.Normal )
     {
-      CreateIndependentProjects( State ).ProjectIDs = ProjectIDs;
+      var Projects = CreateIndependentProjects( State );
+      Projects.ProjectIDs = ProjectIDs;
 
-      var UserProjects = CreateIndependentUserProjects();
+      var UserProjects = Projects.CreateIndependentUserProjects();
       var List = new List< CUserProjectInfo >();
       foreach( var ProjectID in ProjectIDs )
         List.Add( UserProjects.GetByID( ProjectID, false ) );

@@ -62,6 +62,7 @@ namespace Framework.Project.Info
                 Result.Name = GroupInfo.Name;
                 Result.CulturalCaptions.Value = GroupInfo.CulturalCaptions.Value;
                 Result.CulturalExplanations.Value = GroupInfo.CulturalExplanations.Value;
+                Result.ObjectType = CAccessTreeItemObjectType.Group;
                 Result.ObjectInfo = GroupInfo;
                 // A top-level group gets a parent ID of zero.
                 Result.ParentItemID = ParentItemInfo != null ? ParentItemInfo.ID : 0;

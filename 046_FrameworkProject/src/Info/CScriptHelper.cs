@@ -1295,14 +1295,14 @@ namespace Framework.Project.Info
                 e.CommandInfo.CheckParameterCount(Object, 1, 2);
                 Result += ObjectParamName + AddParameter(e.CommandInfo.Parameters[0]) + (e.CommandInfo.Parameters.Count == 2 ? AddStringParameter(ProjectInfo, e.CommandInfo.Parameters[1]) : "");
                 if (UsedObjects != null)
-                    UsedObjects.AddIfNotContains(GetObjectInfo(Object, ScriptType, Script, Fields, e.CommandInfo.Parameters.Count == 1 ? CUtils.RemoveNail(e.CommandInfo.Parameters[0]) : null, e));
+                    UsedObjects.AddIfNotContains(GetObjectInfo(Object, ScriptType, Script, Fields, e.CommandInfo.Parameters.Count == 2 ? CUtils.RemoveNail(e.CommandInfo.Parameters[1]) : null, e));
             }
             else if (e.CommandInfo.IsDeleteActiveRowCommand())
             {
                 e.CommandInfo.CheckParameterCount(Object, 0, 1, 2);
                 Result += ObjectParamName + (e.CommandInfo.Parameters.Count >= 1 ? AddStringParameter(ProjectInfo, e.CommandInfo.Parameters[0]) : "") + (e.CommandInfo.Parameters.Count == 2 ? AddParameter(e.CommandInfo.Parameters[1]) : "");
                 if (UsedObjects != null)
-                    UsedObjects.AddIfNotContains(GetObjectInfo(Object, ScriptType, Script, Fields, e.CommandInfo.Parameters.Count == 1 ? CUtils.RemoveNail(e.CommandInfo.Parameters[0]) : null, e));
+                    UsedObjects.AddIfNotContains(GetObjectInfo(Object, ScriptType, Script, Fields, e.CommandInfo.Parameters.Count >= 1 ? CUtils.RemoveNail(e.CommandInfo.Parameters[0]) : null, e));
             }
             // Every translated command is a call on the helper parameter. Each branch leaves
             // Result open so the closing parenthesis is added here.

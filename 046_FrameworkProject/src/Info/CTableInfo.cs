@@ -834,8 +834,8 @@ namespace Framework.Project.Info
 
             if(Result == CProjectVersionType.Project)
             {
-                if(!CUtils.InvariantCompare(RowView.Row.Table.TableName, "Tables") || !(bool)RowView["Virtual"]
-                    || !CUtils.InvariantCompare(RowView.Row.Table.TableName, "Fields") || !(bool)RowView["Virtual"]
+                if(CUtils.InvariantCompare(RowView.Row.Table.TableName, "Tables") && !(bool)RowView["Virtual"]
+                    || CUtils.InvariantCompare(RowView.Row.Table.TableName, "Fields") && !(bool)RowView["Virtual"]
                     || CUtils.InvariantCompare(RowView.Row.Table.TableName, "Indexes")
                     || CUtils.InvariantCompare(RowView.Row.Table.TableName, "Triggers")
                     || (this["DatabaseID", false] != null && !this["DatabaseID", false].Virtual)
@@ -847,7 +847,7 @@ namespace Framework.Project.Info
 
             // Help versioning applies only to Helps rows in the project designer help database,
             // and only when no other type was chosen.
-            if(Result == CProjectVersionType.None && DatabaseInfo.IsProjectDesignerHelpDatabase() && CUtils.InvariantCompare(RowView.Row.Table.TableName, "Helps"))
+            if(Result == CProjectVersionType.None && RowView != null && DatabaseInfo.IsProjectDesignerHelpDatabase() && CUtils.InvariantCompare(RowView.Row.Table.TableName, "Helps"))
             {
                 Result = CProjectVersionType.Help;
             }

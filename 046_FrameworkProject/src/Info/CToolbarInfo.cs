@@ -97,12 +97,16 @@ namespace Framework.Project.Info
         }
 
         /// <summary>
-        /// Only the base definition, the given FormInfo and the access tree found by ID in
+        /// The base definition, the dock and visibility settings, the given FormInfo and the access tree found by ID in
         /// AccessTrees are set on Value.
         /// </summary>
         public CPartFormToolbarInfo CopyTo(CObjectAccessTreeInfoList<CPartInfo, CPartAccessTreeItemObjectType> AccessTrees, CPartFormInfo FormInfo, CPartFormToolbarInfo Value)
         {
             CopyTo(Value);
+            Value.DockStyle = DockStyle;
+            Value.NewRow = NewRow;
+            Value.WholeRow = WholeRow;
+            Value.Visible = Visible;
             Value.FormInfo = FormInfo;
 
             if (AccessTreeInfo != null)

@@ -181,6 +181,7 @@ namespace Framework.Project.Info
       // flag the field already has.
       if (EnableReadOnly && ReadOnly) FieldInfo.ReadOnly = ReadOnly;
       if (EnableRequired && Required) FieldInfo.Required = Required;
+      if (EnableRecordList) FieldInfo.RecordList = RecordList;
       if (EnableCopyable) FieldInfo.Copyable = Copyable;
       if (EnableBatchChangeable) FieldInfo.BatchChangeable = BatchChangeable;
       if (EnableSaveableAsDefault) FieldInfo.SaveableAsDefault = SaveableAsDefault;

@@ -79,6 +79,7 @@ namespace Framework.Project.Info
 				);
 			}
 			// A null display field stays null in the copy; a named one must also exist in Fields.
+			Value.DisplayFieldInfo = null;
 			if (DisplayFieldInfo != null) {
 				Value.DisplayFieldInfo = Fields[DisplayFieldInfo.Name, false];
 				if (Value.DisplayFieldInfo == null) {

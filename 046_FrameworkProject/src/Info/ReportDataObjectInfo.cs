@@ -52,7 +52,7 @@ namespace Framework.Project.Info
             // as meaning visible fields follow the selection.
             SelectedFields = VisibleFields = new CFieldInfoList();
             OrderedFields = new COrderedFieldInfoList();
-            ParentDataObjectFieldRelations = new CParentReportDataObjectFieldRelationInfoList();
+            ParentDataObjectFieldRelations = new CParentReportDataObjectFieldRelationInfoList(this);
         }
 
         #endregion

@@ -133,8 +133,11 @@ namespace Framework.Project.Info.Security
 
 			if (Found)
 				foreach (CRightDependencyInfo TargetInfo in TargetLst)
-					if (TargetInfo.GetAccessible(UserInfo, CompanyInfo, PeriodInfo, DefaultAccessible, ForUserAccess, Assignments) == CObjectAccessible.Accessible)
-						return CObjectAccessible.Accessible;
+				{
+					CObjectAccessible Accessible = TargetInfo.GetAccessible(UserInfo, CompanyInfo, PeriodInfo, DefaultAccessible, ForUserAccess, Assignments);
+					if (Accessible != CObjectAccessible.Accessible)
+						return Accessible;
+				}
 
 			return DefaultAccessible;
 		}

@@ -416,9 +416,8 @@ namespace Framework.Project.Info.Security
                     // The manager is loaded without its own manager and without throwing, so a
                     // missing manager leaves a cleared user object here.
                     ManagerUserInfo.LoadUser((int)RowView["ManagerUserID"], false, false);
-                    // The throw depends only on the project mode and not on whether the manager
-                    // was found.
-                    if (!UserProjectInfo.ProjectInfo.Projects.IsNormal)
+                    // A manager that was not found throws in any mode other than normal.
+                    if (ManagerUserInfo.ID == 0 && !UserProjectInfo.ProjectInfo.Projects.IsNormal)
                     {
                         throw new CProjectException(Resources.strUsersManagerUserNotFound + Environment.NewLine + GetIdentifierMessage() + Environment.NewLine + "ManagerUserID = " + RowView["ManagerUserID"]);
                     }

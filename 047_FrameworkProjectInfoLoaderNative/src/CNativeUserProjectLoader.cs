@@ -417,9 +417,11 @@ namespace Framework.Project.Info.Loader.Native
 				delegate(object sender, CSqlSelectCommand e)
 				{
 					CSqlSelectCommand UserTables = Objects.GetSelect("UserDataObjects", new string[] { "Status" }, new string[] { "ProjectID", "ObjectProjectID" }, new object[] { ProjectID, ObjectProjectID }, null);
-					// The correlation is on ObjectID alone, in addition to the ProjectID and
+					// The correlation is on ObjectType, ObjectID and ObjectID2, in addition to the ProjectID and
 					// ObjectProjectID filters passed to GetSelect.
+					UserTables.Filter.Add(new CSqlUnManagedCondition("ObjectType = UserDataObjectFields.ObjectType"));
 					UserTables.Filter.Add(new CSqlUnManagedCondition("ObjectID = UserDataObjectFields.ObjectID"));
+					UserTables.Filter.Add(new CSqlUnManagedCondition("ObjectID2 = UserDataObjectFields.ObjectID2"));
 
 					e.Filter.Add(new CSqlUnManagedCondition("(" + UserTables.ToSql(Objects.DatabaseType) + ") = 0"));
 				};

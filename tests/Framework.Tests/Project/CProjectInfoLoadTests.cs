@@ -2,6 +2,7 @@ namespace Framework.Tests.Project
 {
 	using System;
 	using System.Collections.Generic;
+	using System.Data;
 	using System.Data.Common;
 	using System.Linq;
 	using System.Reflection;
@@ -161,6 +162,36 @@ namespace Framework.Tests.Project
 			CAccessTreeInfo<CAccessTreeItemObjectType> Tree = LoadProject().AccessTrees.GetByID( 1 );
 
 			Assert.Throws<CProjectException>( () => Tree.Items.Load() );
+		}
+
+		/// <summary>
+		/// A user's fields are read for the data objects whose user row is in use, the rows told apart by object type and
+		/// sub-object: of a table and a view with the same ID, and of two tables of one part, only the one in use each.
+		/// </summary>
+		[Fact]
+		public void UserFieldsAreReadForTheDataObjectsInUse()
+		{
+			Execute( "DROP TABLE IF EXISTS UserDataObjects", "DROP TABLE IF EXISTS UserDataObjectFields",
+				"CREATE TABLE UserDataObjects (ProjectID INT, SeqID INT, ObjectType TINYINT, ObjectProjectID INT, ObjectID INT, ObjectID2 INT, Status TINYINT)",
+				"CREATE TABLE UserDataObjectFields (ProjectID INT, ObjectType TINYINT, ObjectProjectID INT, ObjectID INT, ObjectID2 INT, SeqID INT, FieldID INT, FieldName VARCHAR(100), Status TINYINT)" );
+			// Status 0 is in use, 1 is not.
+			ExecuteWithValues( "INSERT INTO UserDataObjects (ProjectID, SeqID, ObjectType, ObjectProjectID, ObjectID, ObjectID2, Status) VALUES " +
+				"(1, 1, @p0, 1, 1, 0, 0), (1, 2, @p1, 1, 1, 0, 1), (1, 3, @p2, 1, 1, 1, 0), (1, 4, @p2, 1, 1, 2, 1)",
+				(byte)CFieldOwnerObjectType.Table, (byte)CFieldOwnerObjectType.View, (byte)CFieldOwnerObjectType.PartTable );
+			ExecuteWithValues( "INSERT INTO UserDataObjectFields (ProjectID, ObjectType, ObjectProjectID, ObjectID, ObjectID2, SeqID, FieldID, FieldName, Status) VALUES " +
+				"(1, @p0, 1, 1, 0, 1, 1, 'TableField', 0), (1, @p1, 1, 1, 0, 1, 2, 'ViewField', 0), (1, @p2, 1, 1, 1, 1, 3, 'FirstPartTableField', 0), (1, @p2, 1, 1, 2, 1, 4, 'SecondPartTableField', 0)",
+				(byte)CFieldOwnerObjectType.Table, (byte)CFieldOwnerObjectType.View, (byte)CFieldOwnerObjectType.PartTable );
+			var UserLoader = new CNativeUserProjectLoader( new CNativeProjectLoaderConfiguration( 1, CMySqlTestServer.CreateConnectionInfo(), new CDbAccessInfo( DatabaseName ) ) );
+			UserLoader.Initialize();
+			try
+			{
+				using( DataTable Fields = UserLoader.LoadUserDataObjectFields( 1, 1 ) )
+					Assert.Equal( new[] { "TableField", "FirstPartTableField" }, Fields.Rows.Cast<DataRow>().Select( Row => (string)Row[ "FieldName" ] ).ToArray() );
+			}
+			finally
+			{
+				UserLoader.UnInitialize();
+			}
 		}
 	}
 }

@@ -623,12 +623,12 @@ namespace Framework.Project.Setup
             }
 
             // ItemCount is the number of grid cells. It is rounded down to a multiple of
-            // ColumnCount and rounded up only when more than one button is left over. Example with
+            // ColumnCount and rounded up when any button is left over. Example with
             // 26 buttons and 3 columns: 26 / 3 * 3 = 24, two are left over, so ItemCount = 27 and
             // there are 9 rows.
             int ItemCount = (Buttons.Count / ColumnCount) * ColumnCount;
 
-            if (Buttons.Count - ItemCount > 1)
+            if (Buttons.Count - ItemCount > 0)
             {
                 ItemCount += ColumnCount;
             }

@@ -64,10 +64,10 @@ namespace Framework.Project.Windows
 		{
 			base.Prepare(Extended);
 
-			// The extended form shrinks to the close button plus 16 pixels; a 23-pixel button
-			// gives a height of 39.
+			// The extended form grows by the close button plus 16 pixels; a 23-pixel button
+			// adds 39 pixels.
 			if (Extended)
-				Height = btnClose.Height + 16;
+				Height += btnClose.Height + 16;
 		}
 
 		private void peLogo_Click(object sender, EventArgs e)

@@ -175,14 +175,6 @@ namespace Framework.Project.Windows
 					TreeListNode Node = GetNode(Group);
 					if (Node != null)
 					{
-						// A group that received no batch-changeable field is dropped from the tree
-						// rather than shown empty.
-						if (!Node.HasChildren)
-						{
-							Node.Remove();
-							continue;
-						}
-
 						if (Group.ParentGroupInfo != null)
 						{
 							TreeListNode ParentNode = GetNode(Group.ParentGroupInfo);
@@ -190,6 +182,15 @@ namespace Framework.Project.Windows
 								tlObjects.MoveNode(Node, ParentNode);
 						}
 					}
+				}
+
+				foreach (CGroupInfo Group in Groups)
+				{
+					TreeListNode Node = GetNode(Group);
+					// A group that received no batch-changeable field is dropped from the tree
+					// rather than shown empty.
+					if (Node != null && !Node.HasChildren)
+						Node.Remove();
 				}
 
 				//Перенесем вложенные таблицы
@@ -234,7 +235,7 @@ namespace Framework.Project.Windows
 		public static CNamedObject Show(CPartFormInfo FormInfo, CNamedObject SelectedObject)
 		{
 			CNamedObject[] Result = Show(FormInfo.PartInfo, FormInfo,
-				SelectedObject != null ? new[] { SelectedObject } : null, CChooseObjectFormType.AssignObject);
+				SelectedObject != null ? new[] { SelectedObject } : null, CChooseObjectFormType.BatchSelect);
 
 			// Only the first object is returned. Null is returned on cancel or an empty result.
 			if (!CUtils.IsNullOrEmpty(Result))

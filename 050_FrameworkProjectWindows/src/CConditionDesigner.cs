@@ -105,6 +105,9 @@ namespace Framework.Project.Windows
             // Old controls are removed without touching the info, and new controls are then built
             // from the new ConditionInfo.
             Clear(false);
+            cmFields.MenuItems.Clear();
+            cmComparisonFields.MenuItems.Clear();
+            cmDataObjects.MenuItems.Clear();
             Root.Prepare();
             btnAddItem.Enabled = CanAddItem;
             CreateControls();

@@ -178,7 +178,10 @@ namespace Framework.Project.Windows
         private void btnLoad_Click(object sender, EventArgs e)
         {
             if (OnLoad_ != null)
+            {
                 OnLoad_(sender, new CSearchEventArgs(ConditionInfo));
+                this.Designer.ConditionInfo = this.ConditionInfo;
+            }
             else
             {
                 String sFileName = "";

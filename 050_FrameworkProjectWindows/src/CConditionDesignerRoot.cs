@@ -86,13 +86,14 @@ public class CConditionDesignerRoot : CUserControl {
 	}
 
 	public void PrepareControls() {
-		// The operator text is guarded against a null ConditionInfo, but the Active line below
-		// reads it unguarded.
+		// The operator text and the Active switch are both guarded against a null ConditionInfo.
 		if (this.Designer.ConditionInfo != null) {
 			this.lblLogicOperator.Text = CConditionInfo.LogicOperatorTexts[(int)this.Designer.ConditionInfo.LogicOperator];
 		}
 
-		this.chkActive.Checked = this.Designer.ConditionInfo.Active;
+		if (this.Designer.ConditionInfo != null) {
+			this.chkActive.Checked = this.Designer.ConditionInfo.Active;
+		}
 		// Called directly because assigning an unchanged Checked value raises no CheckedChanged,
 		// and the link's enabled state must still match the switch.
 		this.chkActive_CheckedChanged(null, null);

@@ -139,6 +139,7 @@ namespace Framework.Project.Windows
         {
             base.EndInit();
             Prepare();
+            CDevExpressWindowsHelper.EnableEditorButtons(Buttons, !ReadOnly);
         }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]

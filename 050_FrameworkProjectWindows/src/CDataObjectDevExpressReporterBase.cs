@@ -17,7 +17,7 @@ namespace Framework.Project.Windows
 
 		public override bool Design()
 		{
-			if (ReportInfo.ObjectType == CReportableObjectType.PartList)
+			if (ReportInfo.ObjectType == CReportableObjectType.DataObjectPartTable)
 			{
 				CClientPart ClientPart = CClientPart.Create(null, (ReportInfo.ObjectInfo as CPartTableInfo).PartInfo, null, null, null, null);
 				DataSet ds = ClientPart.Data.Copy();

@@ -41,9 +41,9 @@ namespace Framework.Project.Windows
             Framework.Windows.DevExpressHelper.CMarqueForm.Show(this, Framework.Project.Windows.Properties.Resources.strProcessingPleaseWait, false, false);
             try
             {
-                // An absent log leaves the grid without a data source, and the finally still hides
+                // An absent source leaves the grid without a data source, and the finally still hides
                 // the wait form.
-                if (!System.Diagnostics.EventLog.Exists(SourceName))
+                if (!System.Diagnostics.EventLog.SourceExists(SourceName))
                     return;
 
                 EventLog EventLog = new EventLog("", ".", SourceName);

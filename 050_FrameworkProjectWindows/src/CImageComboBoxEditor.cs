@@ -151,7 +151,8 @@ namespace Framework.Project.Windows
 			{
 				if (this.Items.Count > this.MaximumDropDownRows)
 				{
-					this.HiddenItems = new ImageComboBoxItemCollection(this);
+					if (this.HiddenItems == null)
+						this.HiddenItems = new ImageComboBoxItemCollection(this);
 					int Total = this.Items.Count;
 					int Differrent = 0;
 					// Items past the limit are moved to HiddenItems. The selected item is kept and

@@ -616,10 +616,9 @@ namespace Framework.Project.Windows
 						AfterProc();
 					}
 				}
-				if(Result != DialogResult.Cancel)
+				if(Result == DialogResult.No)
 				{
-					// Yes has already moved every loaded or rejected file, so these moves only
-					// take effect after No: the user declined recovery and the files are
+					// These moves run only after No: the user declined recovery and the files are
 					// discarded. Cancel leaves every file in place, so the same question is asked
 					// again on the next start.
 					foreach(string AutomaticSavedFile in AutomaticSavedFiles)

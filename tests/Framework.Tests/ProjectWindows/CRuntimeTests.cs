@@ -134,5 +134,34 @@ namespace Framework.Tests.ProjectWindows
 				Assert.Contains( "cntrlCity", Editors );
 			}
 		}
+
+		/// <summary>
+		/// An automatically saved part file that fails to load at the start (its recovery answered Yes) is kept where it
+		/// is, to be offered again, not moved to the discarded files.
+		/// </summary>
+		[Fact]
+		public void AutomaticallySavedFileThatFailsToLoadIsKeptForTheNextStart()
+		{
+			using( var Runtime = new CRuntime() )
+			{
+				string FileName = Runtime.Invoke( ( MainForm, Name ) => System.IO.Path.Combine( Framework.Project.Common.CPartBase.GetAutomaticSaveDirectory(), Name ), "Broken" + Guid.NewGuid().ToString( "N" ) + ".xml" );
+				string Discarded = Runtime.Invoke( ( MainForm, Name ) => Framework.Project.Common.CPartBase.GetAutomaticSaveDiscardedFileName( Name ), FileName );
+				System.IO.Directory.CreateDirectory( System.IO.Path.GetDirectoryName( FileName ) );
+				System.IO.File.WriteAllText( FileName, "not a part" );
+				try
+				{
+					Runtime.LogIn( "admin", "admin" );
+					Assert.True( Runtime.WaitUntil( () => Runtime.Messages.Any( M => M.Contains( System.IO.Path.GetFileName( FileName ) ) ) ), string.Join( Environment.NewLine, Runtime.Messages ) );
+					// A job run once the start has gone on past the message sees the files as the start left them.
+					Runtime.Invoke( MainForm => true );
+					Assert.True( Runtime.Invoke( ( MainForm, Name ) => System.IO.File.Exists( Name ), FileName ) );
+				}
+				finally
+				{
+					System.IO.File.Delete( FileName );
+					System.IO.File.Delete( Discarded );
+				}
+			}
+		}
 	}
 }

@@ -924,8 +924,7 @@ namespace Framework.Project.Windows
                 return;
             }
 
-            // Note that color is worked out below but never assigned to the document in this
-            // method.
+            // The colour is worked out below and assigned to the document header.
             Color color = Helper.MDITabsRandomColored ? GetDocumentColor() : Color.Empty;
 
             if (document.Form is CPartForm)
@@ -952,6 +951,8 @@ namespace Framework.Project.Windows
                     }
                 }
             }
+
+            document.Appearance.Header.BackColor = color;
 
             if (document.Form is CStartForm)
             {

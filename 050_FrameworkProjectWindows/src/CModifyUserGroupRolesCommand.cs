@@ -33,7 +33,7 @@ namespace Framework.Project.Windows
             CProjectDesigner_Tables_Roles roles = projectInfo.Tables.Roles;
             CProjectDesigner_Tables_UserGroups userGroups = projectInfo.Tables.UserGroups;
             CProjectDesigner_Tables_UserGroupRoles userGroupRoles = projectInfo.Tables.UserGroupRoles;
-            // Copy loads the source group's role IDs so the roles left out of it can be found.
+            // Copy loads the source group's role IDs so the same roles can be found.
             int[] currentRoleIDs = ModificationType == CBatchRightModificationType.Copy
                 ? CDataHelper.GetDatas<int>(ProjectAdapter.LoadDataObject(userGroupRoles.Object, new CConditionInfo(userGroupRoles.Object.Fields,
                     new CConditionItemInfo(userGroupRoles.ProjectID, userGroup.ProjectID),
@@ -42,9 +42,8 @@ namespace Framework.Project.Windows
             CConditionInfo condition = new CConditionInfo(roles.Object.Fields, new CConditionItemInfo(roles.ProjectID, userGroup.ProjectID));
             if (ModificationType == CBatchRightModificationType.Copy)
             {
-                // For Copy, the roles to add are the project's roles the source group does not
-                // have.
-                CConditionItemInfo.Create(condition, roles.RoleID, CCompareOperator.NotInList, currentRoleIDs);
+                // For Copy, the roles to add are the project's roles the source group has.
+                CConditionItemInfo.Create(condition, roles.RoleID, CCompareOperator.InList, currentRoleIDs);
             }
             // Copy takes these roles without a prompt; other modes let the user pick roles and
             // stop on an empty choice.

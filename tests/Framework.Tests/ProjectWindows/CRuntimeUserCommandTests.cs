@@ -118,6 +118,36 @@ namespace Framework.Tests.ProjectWindows
 			}
 		}
 
+		/// <summary>
+		/// Copy user group roles from Sales staff (holding the example's role) to a second group chosen in the chooser: the
+		/// second group gets the role Sales staff has.
+		/// </summary>
+		[Fact]
+		public void CopyUserGroupRolesGivesTheChosenGroupTheRolesOfTheGroup()
+		{
+			Query( "INSERT INTO ProjectDesigner_User.UserGroups (ProjectID, SeqID, GroupID, GroupName, NeverExpires, Status) VALUES (2, 2, 2, 'Office', 1, 0)" );
+			Query( "INSERT INTO ProjectDesigner_User.UserGroupRoles (ProjectID, GroupID, SeqID, RoleID) VALUES (2, 1, 1, 1)" );
+			try
+			{
+				using( var Runtime = new CRuntime() )
+				{
+					Assert.Null( Runtime.LogIn( "admin", "admin" ) );
+					Runtime.OpenMenuItem( "UserGroups" );
+					int Count = Runtime.Messages.Length;
+					StartPartCommand( Runtime, "UserGroups", "CopyUserGroupRoles", "GroupName", "Sales staff" );
+					Choose( Runtime, "GroupName", "Office" );
+					Assert.True( Runtime.WaitUntil( () => Runtime.Messages.Length > Count ) );
+					Assert.Equal( 1L, Query( "SELECT COUNT(*) FROM ProjectDesigner_User.UserGroupRoles WHERE ProjectID = 2 AND GroupID = 2 AND RoleID = 1" ) );
+					Assert.Equal( 1L, Query( "SELECT COUNT(*) FROM ProjectDesigner_User.UserGroupRoles WHERE ProjectID = 2 AND GroupID = 2" ) );
+				}
+			}
+			finally
+			{
+				Query( "DELETE FROM ProjectDesigner_User.UserGroupRoles WHERE ProjectID = 2" );
+				Query( "DELETE FROM ProjectDesigner_User.UserGroups WHERE ProjectID = 2 AND GroupID = 2" );
+			}
+		}
+
 		[Fact]
 		public void CompanyAndPeriodAreChosenAtLogInAndFromTheFileMenu()
 		{

@@ -22,9 +22,9 @@ namespace Framework.Project.Windows {
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public new CRepositoryItemObjectRelationComboBoxEditor Properties { get { return base.Properties as CRepositoryItemObjectRelationComboBoxEditor; } }
         /// <summary>
-        /// SelectedItem is kept in a plain auto-property, apart from the base selection logic.
+        /// SelectedItem is passed through to the base selection logic.
         /// </summary>
-        public override object SelectedItem { get; set; }
+        public override object SelectedItem { get { return base.SelectedItem; } set { base.SelectedItem = value; } }
 
         /// <summary>
         /// Forwards to the settings, which the painter reads.

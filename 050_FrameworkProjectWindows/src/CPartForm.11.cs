@@ -451,7 +451,10 @@ namespace Framework.Project.Windows {
 							// Adds the required-field mark unless the item's caption is marked
 							// customizable. The mark is added after the button text is taken from
 							// Caption, so buttons never show it.
-							if (IsNotCustomizableFieldInfo(NamedObject) && Extension.CaptionCustomizable != CDefaultBoolean.True) CaptionExpressionItem.Text += CProjectDevExpressWindowsHelper.GetRequiredSignWithHtmlTags(NamedObject as CFieldInfo);
+							if (IsNotCustomizableFieldInfo(NamedObject) && Extension.CaptionCustomizable != CDefaultBoolean.True) {
+								string RequiredSign = CProjectDevExpressWindowsHelper.GetRequiredSignWithHtmlTags(NamedObject as CFieldInfo);
+								if (!String.IsNullOrEmpty(RequiredSign) && !CaptionExpressionItem.Text.EndsWith(RequiredSign, StringComparison.Ordinal)) CaptionExpressionItem.Text += RequiredSign;
+							}
 
 							// Update text of buttons too
 							if ((ActiveRowView != null) && (CaptionExpressionItem is LayoutControlItem)) {

@@ -119,7 +119,7 @@ namespace Framework.Project.Windows {
 				// When the controller row is null the change covers many rows: all rows in the
 				// default view are sent, selected only if any row is still selected. Otherwise
 				// only the controller row is sent with its own selected state.
-				CProjectHelper.SelectRows(Form.Part, Table, Table.ObjectInfo, CurrentRow != null ? View.IsRowSelected(e.ControllerRow) : !CUtils.IsNullOrEmpty(SelectedRows), CurrentRow == null, false, true, CurrentRow == null ? (DataSource != null && !CUtils.IsNullOrEmpty(SelectedRows) ? new ArrayList(DataSource.DefaultView).ToArray() : null) : new object[] {
+				CProjectHelper.SelectRows(Form.Part, Table, Table.ObjectInfo, CurrentRow != null ? View.IsRowSelected(e.ControllerRow) : !CUtils.IsNullOrEmpty(SelectedRows), CurrentRow == null, false, true, CurrentRow == null ? (DataSource != null ? new ArrayList(DataSource.DefaultView).ToArray() : null) : new object[] {
 					CurrentRow
 				});
 			}

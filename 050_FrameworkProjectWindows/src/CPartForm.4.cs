@@ -386,8 +386,8 @@ namespace Framework.Project.Windows
             e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("&Layout Items", LayoutControl_LayoutItems, Framework.Project.Windows.Properties.Resources.Tree_View));
             if (SelectedLayoutItem != null)
             {
-                // This assumes every item reaching here carries a CLayoutItemExtension in Tag; the
-                // submenus below read it without a null check.
+                // Items without a CLayoutItemExtension in Tag, such as fixed items, get no setting
+                // or expression submenus below.
                 CLayoutItemExtension LayoutItemInfo = SelectedLayoutItem.Tag as CLayoutItemExtension;
 
 
@@ -414,28 +414,31 @@ namespace Framework.Project.Windows
 
                 // The current value is shown in the caption only when it differs from Default, for
                 // example "Enabled = <False>".
-                var enabled = new DevExpress.Utils.Menu.DXSubMenuItem("Enabled" + (LayoutItemInfo.Enabled != CDefaultBoolean.Default ? " = <" + LayoutItemInfo.Enabled + ">" : "")) { BeginGroup = true };
-                e.Menu.Items.Add(enabled);
-                enabled.Items.Add(new DevExpress.Utils.Menu.DXMenuCheckItem(CDefaultBoolean.Default.ToString(), LayoutItemInfo.Enabled == CDefaultBoolean.Default, null, LayoutControl_EnabledDefault));
-                enabled.Items.Add(new DevExpress.Utils.Menu.DXMenuCheckItem(CDefaultBoolean.True.ToString(), LayoutItemInfo.Enabled == CDefaultBoolean.True, null, LayoutControl_EnabledTrue));
-                enabled.Items.Add(new DevExpress.Utils.Menu.DXMenuCheckItem(CDefaultBoolean.False.ToString(), LayoutItemInfo.Enabled == CDefaultBoolean.False, null, LayoutControl_EnabledFalse));
-                var captionCustomizable = new DevExpress.Utils.Menu.DXSubMenuItem("Caption Customizable" + (LayoutItemInfo.CaptionCustomizable != CDefaultBoolean.Default ? " = <" + LayoutItemInfo.CaptionCustomizable + ">" : ""));
-                e.Menu.Items.Add(captionCustomizable);
-                captionCustomizable.Items.Add(new DevExpress.Utils.Menu.DXMenuCheckItem(CDefaultBoolean.Default.ToString(), LayoutItemInfo.CaptionCustomizable == CDefaultBoolean.Default, null, LayoutControl_CaptionCustomizableDefault));
-                captionCustomizable.Items.Add(new DevExpress.Utils.Menu.DXMenuCheckItem(CDefaultBoolean.True.ToString(), LayoutItemInfo.CaptionCustomizable == CDefaultBoolean.True, null, LayoutControl_CaptionCustomizableTrue));
-                captionCustomizable.Items.Add(new DevExpress.Utils.Menu.DXMenuCheckItem(CDefaultBoolean.False.ToString(), LayoutItemInfo.CaptionCustomizable == CDefaultBoolean.False, null, LayoutControl_CaptionCustomizableFalse));
-
-
-                // The check mark reflects the expression on the bound object. The image reflects
-                // the layout item's own expression and its breakpoint.
-                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuCheckItem("E&nabled Expression" + (HasEnabledExpression ? AlreadyExistsInPostfix : ""), HasEnabledExpression, CProjectHelper.GetSyntaxImage(FormInfo.ProjectInfo.ScriptLanguage, !LayoutItemInfo.HasEnabledExpression, CUtils.GetBreakpoint(LayoutItemInfo.EnabledExpression.Expression)), LayoutControl_SetEnabledExpression));
-                e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuCheckItem("&Visible Expression" + (HasVisibleExpression ? AlreadyExistsInPostfix : ""), HasVisibleExpression, CProjectHelper.GetSyntaxImage(FormInfo.ProjectInfo.ScriptLanguage, !LayoutItemInfo.HasVisibleExpression, CUtils.GetBreakpoint(LayoutItemInfo.VisibleExpression.Expression)), LayoutControl_SetVisibleExpression));
-                // Plain empty space gets no caption expressions, but label items still do; the
-                // second test keeps them.
-                if (!(SelectedLayoutItem is EmptySpaceItem) || SelectedLayoutItem is SimpleLabelItem)
+                if (LayoutItemInfo != null)
                 {
-                    e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuCheckItem("Caption &Expression", false, CProjectHelper.GetSyntaxImage(FormInfo.ProjectInfo.ScriptLanguage, !LayoutItemInfo.HasCaptionExpression, CUtils.GetBreakpoint(LayoutItemInfo.CaptionExpression.Expression)), LayoutControl_SetCaptionExpression));
-                    e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuCheckItem("&Caption Visible Expression", false, CProjectHelper.GetSyntaxImage(FormInfo.ProjectInfo.ScriptLanguage, !LayoutItemInfo.HasCaptionVisibleExpression, CUtils.GetBreakpoint(LayoutItemInfo.CaptionVisibleExpression.Expression)), LayoutControl_SetCaptionVisibleExpression));
+                    var enabled = new DevExpress.Utils.Menu.DXSubMenuItem("Enabled" + (LayoutItemInfo.Enabled != CDefaultBoolean.Default ? " = <" + LayoutItemInfo.Enabled + ">" : "")) { BeginGroup = true };
+                    e.Menu.Items.Add(enabled);
+                    enabled.Items.Add(new DevExpress.Utils.Menu.DXMenuCheckItem(CDefaultBoolean.Default.ToString(), LayoutItemInfo.Enabled == CDefaultBoolean.Default, null, LayoutControl_EnabledDefault));
+                    enabled.Items.Add(new DevExpress.Utils.Menu.DXMenuCheckItem(CDefaultBoolean.True.ToString(), LayoutItemInfo.Enabled == CDefaultBoolean.True, null, LayoutControl_EnabledTrue));
+                    enabled.Items.Add(new DevExpress.Utils.Menu.DXMenuCheckItem(CDefaultBoolean.False.ToString(), LayoutItemInfo.Enabled == CDefaultBoolean.False, null, LayoutControl_EnabledFalse));
+                    var captionCustomizable = new DevExpress.Utils.Menu.DXSubMenuItem("Caption Customizable" + (LayoutItemInfo.CaptionCustomizable != CDefaultBoolean.Default ? " = <" + LayoutItemInfo.CaptionCustomizable + ">" : ""));
+                    e.Menu.Items.Add(captionCustomizable);
+                    captionCustomizable.Items.Add(new DevExpress.Utils.Menu.DXMenuCheckItem(CDefaultBoolean.Default.ToString(), LayoutItemInfo.CaptionCustomizable == CDefaultBoolean.Default, null, LayoutControl_CaptionCustomizableDefault));
+                    captionCustomizable.Items.Add(new DevExpress.Utils.Menu.DXMenuCheckItem(CDefaultBoolean.True.ToString(), LayoutItemInfo.CaptionCustomizable == CDefaultBoolean.True, null, LayoutControl_CaptionCustomizableTrue));
+                    captionCustomizable.Items.Add(new DevExpress.Utils.Menu.DXMenuCheckItem(CDefaultBoolean.False.ToString(), LayoutItemInfo.CaptionCustomizable == CDefaultBoolean.False, null, LayoutControl_CaptionCustomizableFalse));
+
+
+                    // The check mark reflects the expression on the bound object. The image reflects
+                    // the layout item's own expression and its breakpoint.
+                    e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuCheckItem("E&nabled Expression" + (HasEnabledExpression ? AlreadyExistsInPostfix : ""), HasEnabledExpression, CProjectHelper.GetSyntaxImage(FormInfo.ProjectInfo.ScriptLanguage, !LayoutItemInfo.HasEnabledExpression, CUtils.GetBreakpoint(LayoutItemInfo.EnabledExpression.Expression)), LayoutControl_SetEnabledExpression));
+                    e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuCheckItem("&Visible Expression" + (HasVisibleExpression ? AlreadyExistsInPostfix : ""), HasVisibleExpression, CProjectHelper.GetSyntaxImage(FormInfo.ProjectInfo.ScriptLanguage, !LayoutItemInfo.HasVisibleExpression, CUtils.GetBreakpoint(LayoutItemInfo.VisibleExpression.Expression)), LayoutControl_SetVisibleExpression));
+                    // Plain empty space gets no caption expressions, but label items still do; the
+                    // second test keeps them.
+                    if (!(SelectedLayoutItem is EmptySpaceItem) || SelectedLayoutItem is SimpleLabelItem)
+                    {
+                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuCheckItem("Caption &Expression", false, CProjectHelper.GetSyntaxImage(FormInfo.ProjectInfo.ScriptLanguage, !LayoutItemInfo.HasCaptionExpression, CUtils.GetBreakpoint(LayoutItemInfo.CaptionExpression.Expression)), LayoutControl_SetCaptionExpression));
+                        e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuCheckItem("&Caption Visible Expression", false, CProjectHelper.GetSyntaxImage(FormInfo.ProjectInfo.ScriptLanguage, !LayoutItemInfo.HasCaptionVisibleExpression, CUtils.GetBreakpoint(LayoutItemInfo.CaptionVisibleExpression.Expression)), LayoutControl_SetCaptionVisibleExpression));
+                    }
                 }
 
 

@@ -130,12 +130,12 @@ namespace Framework.Project.Windows
           {
             // Index 1 and 2 follow the order of the command arrays above: Save or SaveChild
             // becomes the accept button, Cancel becomes the cancel button. In the child-table case
-            // Delete sits at index 2, so Delete becomes the cancel button there.
+            // Delete sits at index 2, so no cancel button is set there.
             if (Index == 1)
             {
               AcceptButton = Item.Control as IButtonControl;
             }
-            else if (Index == 2)
+            else if (Index == 2 && CommandTypes[Index] == CPartFormStandardCommandType.Cancel)
             {
               CancelButton = Item.Control as IButtonControl;
             }

@@ -589,7 +589,7 @@ namespace Framework.Project.Windows {
       resources.ApplyResources(this.bbiCancel, "bbiCancel");
       this.bbiCancel.ImageOptions.Image = global::Framework.Project.Windows.Properties.Resources.Undo;
       this.bbiCancel.Id = 8;
-      this.bbiCancel.ItemShortcut = new DevExpress.XtraBars.BarShortcut(System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.R);
+      this.bbiCancel.ItemShortcut = new DevExpress.XtraBars.BarShortcut(System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Z);
       this.bbiCancel.Name = "bbiCancel";
       // 
       // bbiRefresh

@@ -477,6 +477,8 @@ namespace Framework.Project.Windows
 							Part.Modified = true;
 						}
 				}
+				else if (EditorContainer is VGridControl)
+					Part.Modified = true;
 			}
 			else
 				Part.Modified = true;

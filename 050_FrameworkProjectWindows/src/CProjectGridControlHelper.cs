@@ -51,10 +51,9 @@ namespace Framework.Project.Windows {
             // level or directly beneath one uses it.
             if (Bands[Name] != null) return GetUniqueBandName(Bands.View.Bands, Name + "_");
             foreach (GridBand Band in Bands) {
-                // A clash with a child band restarts the search from the top-level collection with
-                // the same name, so the name is only lengthened when the top-level check finds a
-                // clash.
-                if (Band.Children[Name] != null) return GetUniqueBandName(Bands.View.Bands, Name);
+                // A clash with a child band also appends an underscore and restarts the search from
+                // the top-level collection.
+                if (Band.Children[Name] != null) return GetUniqueBandName(Bands.View.Bands, Name + "_");
             }
             return Name;
         }

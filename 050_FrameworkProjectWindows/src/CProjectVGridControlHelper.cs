@@ -140,17 +140,31 @@ public static class CProjectVGridControlHelper
     public static EditorRow? GetRowByEditor(VGridControl Grid, RepositoryItem Editor)
     {
         // The editor currently open belongs to the focused row, so the row list is not searched.
-        // Otherwise only top-level rows are scanned.
+        // Otherwise the rows are scanned, including those beneath category rows.
         if (Grid.ActiveEditor != null && Grid.ActiveEditor.Properties == Editor)
         {
             return Grid.FocusedRow as EditorRow;
         }
 
-        foreach (BaseRow Row in Grid.Rows)
+        return GetRowByEditor(Grid.Rows, Editor);
+    }
+
+    public static EditorRow? GetRowByEditor(VGridRows Rows, RepositoryItem Editor)
+    {
+        foreach (BaseRow Row in Rows)
         {
             if (Row is EditorRow && (Row as EditorRow).Properties.RowEdit == Editor)
             {
                 return Row as EditorRow;
+            }
+            else if (Row.ChildRows.Count > 0)
+            {
+                EditorRow? Result = GetRowByEditor(Row.ChildRows, Editor);
+
+                if (Result != null)
+                {
+                    return Result;
+                }
             }
         }
 
@@ -520,8 +534,8 @@ public static class CProjectVGridControlHelper
     {
         foreach (BaseRow Row in Rows)
         {
-            // Only EditorRow instances are collected, so categories and multi-editor rows,
-            // including their children, are skipped.
+            // Only EditorRow instances are collected, so multi-editor rows, including their
+            // children, are skipped; category rows are searched for the rows beneath them.
             if (Row is EditorRow)
             {
                 CFieldInfo? Field = GetFieldInfoByRow(Row);
@@ -535,6 +549,10 @@ public static class CProjectVGridControlHelper
                         GetRowsFields(Row.ChildRows, Fields);
                     }
                 }
+            }
+            else if (Row is CategoryRow && Row.ChildRows.Count > 0)
+            {
+                GetRowsFields(Row.ChildRows, Fields);
             }
         }
 

@@ -598,7 +598,7 @@ namespace Framework.Project.Windows
                     // A container whose visibility is not driven by its own expression follows its
                     // content. It is hidden when no visible useful child is left and shown again
                     // when one reappears.
-                    if (ItemInfo == null || !ItemInfo.HasVisibleExpression)
+                    if (ItemInfo == null || !(ItemInfo.HasEnabledExpression || ItemInfo.HasVisibleExpression))
                     {
                         Node.Visible = !IsEmptyAccessTreeListNode(Node);
                     }

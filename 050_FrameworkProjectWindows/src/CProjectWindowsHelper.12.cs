@@ -103,17 +103,19 @@ public partial class CProjectWindowsHelper : CDefaultInstanceObject<CProjectWind
 
 		foreach (CAccessTreeItemInfo itemInfo in TreeInfo.ItemArray)
 		{
-			// The ParentGroup parameter is overwritten here, so later sibling items that have no
-			// parent of their own also fall into the nested tree's group.
+			// A nested tree's links go into the group of its item's parent when it has one,
+			// otherwise into ParentGroup.
 			CAccessTreeInfo tree = itemInfo.GetObjectAsAccessTree(ProjectAdapter.UserProjectInfo);
 
 			if (tree != null)
 			{
 				// Search ParentGroup
-				if (itemInfo.ParentItemInfo != null)
-					ParentGroup = CDevExpressWindowsHelper.GetNavBarGroup(NavBar, itemInfo.ParentItemInfo); 
+				NavBarGroup treeParentGroup = ParentGroup;
 
-				itemLinks.AddRange(CreateAccessTreeNavBarGroupLinks(tree, ImageType, NavBar, ParentGroup));
+				if (itemInfo.ParentItemInfo != null)
+					treeParentGroup = CDevExpressWindowsHelper.GetNavBarGroup(NavBar, itemInfo.ParentItemInfo); 
+
+				itemLinks.AddRange(CreateAccessTreeNavBarGroupLinks(tree, ImageType, NavBar, treeParentGroup));
 			}
 			else
 			{
@@ -206,8 +208,8 @@ public partial class CProjectWindowsHelper : CDefaultInstanceObject<CProjectWind
 		CreateAccessTreeNavBarGroupLinks(TreeInfo, ImageType, NavBar);
 		ClearEmptyAccessTreeNavBarGroups(TreeInfo, NavBar);
 		
-		// Must run before images are added to the list, since changing ImageSize on a WinForms
-		// ImageList clears the images it already holds.
+		// Runs after the images are added, since adding the first image to an empty list sets the
+		// list's size; a list whose handle is not yet made keeps its images when resized.
 		PrepareAccessTreeImageListSize(TreeInfo, NavBar.SmallImages as ImageList);
 		
 		// Select first item of each group

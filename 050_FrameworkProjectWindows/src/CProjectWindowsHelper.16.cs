@@ -243,9 +243,9 @@ namespace Framework.Project.Windows
                     // The CSV is built in memory first, so a failure leaves no partial file.
                     CProjectHelper.ExportTableAsCSV(DataObject.ObjectInfo, DataObject.BindingSource, StringWriter, AllFields);
 
-                    // The file is written with the writer's own encoding so that the text matches
-                    // what was produced.
-                    File.WriteAllText(FileName, StringWriter.ToString(), StringWriter.Encoding);
+                    // The file is written as UTF-8 with a byte-order mark so that spreadsheet and
+                    // text tools read the text correctly.
+                    File.WriteAllText(FileName, StringWriter.ToString(), Encoding.UTF8);
 
                     CWindowsHelper.OpenFileWithAssiciatedProgram(FileName);
                 }

@@ -212,6 +212,13 @@ namespace Framework.Tests.ProjectWindows
 				Assert.DoesNotContain( "Brook Ltd", Csv );
 				Assert.True( Csv.IndexOf( "Cole Inc" ) >= 0 && Csv.IndexOf( "Cole Inc" ) < Csv.IndexOf( "Ada Stores" ), Csv );
 
+				// The table's export to CSV writes UTF-8 text, as spreadsheet and text tools read it.
+				string TableCsv = Path.Combine( Folder, "CustomersTable.csv" );
+				Runtime.Invoke( CRuntimeReportAndDataJobsTests.AnswerFileDialog, TableCsv );
+				ClickListItem( Runtime, "bbiTableCsvExport" );
+				Assert.True( WaitUntil( () => File.Exists( TableCsv ) ), string.Join( Environment.NewLine, Runtime.Messages ) );
+				Assert.Contains( "Cole Inc", System.Text.Encoding.UTF8.GetString( File.ReadAllBytes( TableCsv ) ), StringComparison.Ordinal );
+
 				// Print preview of the report chosen in the list's report box.
 				Runtime.Invoke( MainForm =>
 				{

@@ -508,7 +508,7 @@ namespace Framework.Project.Windows
                     foreach (DataRowView row in dataTable.DefaultView)
                     {
                         bool transactionCommit = false;
-                        ProjectAdapter.BeginTransaction();
+                        Adapter.BeginTransaction();
                         try
                         {
                             clientPart.LoadRecord(new CFieldInfoList(new CFieldInfo[] { PartInfo.MainTableInfo.SynchronizationIDField }), row);
@@ -532,13 +532,13 @@ namespace Framework.Project.Windows
                             if (OnIncreasePosition != null)
                                 OnIncreasePosition();
 
-                            ProjectAdapter.CommitTransaction();
+                            Adapter.CommitTransaction();
                             transactionCommit = true;
                         }
                         finally
                         {
                             if (!transactionCommit)
-                                ProjectAdapter.RollbackTransaction();
+                                Adapter.RollbackTransaction();
                         }
                     }
                 }

@@ -64,12 +64,14 @@ namespace Framework.Project.Windows {
 							// related table's UsedPart.
 							if (objectRelationInfo.ProcessPartInfo != null && !objectRelationInfo.ProcessPartInfo.ProjectInfo.IsProjectDesigner) {
 								if (objectRelationInfo.ProcessPartInfo != PartInfo)
-									SynchronizePart(SourceAdapter, TargetAdapter, SynchronizedParts, objectRelationInfo.ProcessPartInfo, null, OnSetMessage, OnSetMaximum, OnIncreasePosition, OnCheckCancelled);
+									if (!SynchronizePart(SourceAdapter, TargetAdapter, SynchronizedParts, objectRelationInfo.ProcessPartInfo, null, OnSetMessage, OnSetMaximum, OnIncreasePosition, OnCheckCancelled))
+										return false;
 							}
 							else if (objectRelationInfo.RelationObjectInfo is CTableInfo && (objectRelationInfo.RelationObjectInfo as CTableInfo).UsedPart != null)
 								if (!(objectRelationInfo.RelationObjectInfo as CTableInfo).UsedPart.ProjectInfo.IsProjectDesigner)
 									if ((objectRelationInfo.RelationObjectInfo as CTableInfo).UsedPart != PartInfo)
-										SynchronizePart(SourceAdapter, TargetAdapter, SynchronizedParts, (objectRelationInfo.RelationObjectInfo as CTableInfo).UsedPart, null, OnSetMessage, OnSetMaximum, OnIncreasePosition, OnCheckCancelled);
+										if (!SynchronizePart(SourceAdapter, TargetAdapter, SynchronizedParts, (objectRelationInfo.RelationObjectInfo as CTableInfo).UsedPart, null, OnSetMessage, OnSetMaximum, OnIncreasePosition, OnCheckCancelled))
+											return false;
 						}
 					if (OnSetMessage != null)
 						OnSetMessage(this, PartInfo);

@@ -193,12 +193,12 @@ namespace Framework.Project.Windows
 									ProcessingUserChanged = false;
 								}
 							}
-							ApplicationEndTimerTickCounter = 0;
 							// ProcessingUserChanged is reset in the finally above, so here it is
 							// true only when a notification arrives while the prompt is still
 							// open. In that case no countdown is started.
 							if (!ProcessingUserChanged)
 							{
+								ApplicationEndTimerTickCounter = 0;
 								ApplicationEndReason = CApplicationEndReason.None;
 								if (e.Result == CNotifyResult.UnSuccessful)
 								{
@@ -325,6 +325,7 @@ namespace Framework.Project.Windows
 						// linked column.
 						CopiedDataField = fieldInfo;
 						CopiedData = editor.EditValue;
+						CopiedDataObjectRelation = objectRelation;
 						if (objectRelation != null)
 						{
 							CopiedDataObjectRelation = objectRelation;
@@ -386,7 +387,7 @@ namespace Framework.Project.Windows
 									}
 									else if (rows.Count > 1)
 									{
-										row.SetData(CopiedDataField.Name, CopiedData);
+										row.SetData(fieldInfo.Name, CopiedData);
 									}
 									else if (!(editor is TextEdit) || string.IsNullOrEmpty(text) || !editor.EditorContainsFocus || textEditStyle != TextEditStyles.Standard)
 									{

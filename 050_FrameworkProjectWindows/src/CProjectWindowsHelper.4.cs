@@ -61,13 +61,13 @@ namespace Framework.Project.Windows
 		public bool OpenRelationProcessPart(GridControl Grid, VGridControl VGrid, TreeList Tree)
 		{
 			RepositoryItem editor = null;
+			EditorContainer container = null;
 			// The first control under the mouse that has a relation editor value wins; grid is
 			// checked before vertical grid, then tree.
-			if (((Grid != null) && IsMouseOnObjectRelationEditorValue(Grid, Grid.PointToClient(Control.MousePosition), out editor)) || ((VGrid != null) && IsMouseOnObjectRelationEditorValue(VGrid, VGrid.PointToClient(Control.MousePosition), out editor)) || ((Tree != null) && IsMouseOnObjectRelationEditorValue(Tree, Tree.PointToClient(Control.MousePosition), out editor)))
+			if (((Grid != null) && IsMouseOnObjectRelationEditorValue(Grid, Grid.PointToClient(Control.MousePosition), out editor) && ((container = Grid) != null)) || ((VGrid != null) && IsMouseOnObjectRelationEditorValue(VGrid, VGrid.PointToClient(Control.MousePosition), out editor) && ((container = VGrid) != null)) || ((Tree != null) && IsMouseOnObjectRelationEditorValue(Tree, Tree.PointToClient(Control.MousePosition), out editor) && ((container = Tree) != null)))
 			{
-				// The container passed on follows the same priority, grid, vertical grid, tree,
-				// whichever is non-null.
-				ObjectRelationEditorCommandHandler(Grid != null ? (EditorContainer)Grid : VGrid != null ? (EditorContainer)VGrid : (EditorContainer)Tree, editor, "Open");
+				// The container passed on is the control whose editor was found under the mouse.
+				ObjectRelationEditorCommandHandler(container, editor, "Open");
 				return true;
 			}
 			return false;
@@ -395,6 +395,7 @@ namespace Framework.Project.Windows
 		private void CopyAfterProcessRecordHandler(object sender, EventArgs e)
 		{
 			CClientPart clientpart = (sender as CClientPart);
+			clientpart.AfterLoadRecord -= CopyAfterProcessRecordHandler;
 			clientpart.CopyData(false);
 		}
 		#endregion

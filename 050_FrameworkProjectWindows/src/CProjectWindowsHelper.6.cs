@@ -1012,14 +1012,14 @@ namespace Framework.Project.Windows
                     }
                     else if (TypeName == CScriptHelper.GetTypeName(typeof(CFormInfo<CRecordListFormBarManagerItems>)))
                     {
-                        CProjectDesigner_Tables_Tables Table = ProjectDesigner.Tables.Tables;
+                        CProjectDesigner_Tables_Parts Table = ProjectDesigner.Tables.Parts;
 
                         TableName = Table.Name;
-                        // Unlike the other form branches, this one queries the Tables design table
-                        // and filters TableID by the part's ID.
+                        // Like the other form branches, this one queries the part's own design
+                        // table and filters PartID by the part's ID.
                         PropertyName = GetFormPropertiesFieldName(NamePieces[0]);
 
-                        DataTable Data = ProjectAdapter.LoadDataObject(Table.Object, new CFieldInfoList(Table.Object.RealKeyFieldInfo), new CConditionInfo(Table.Object.Fields, new CConditionItemInfo(Table.ProjectID, _CompileableObject.ProjectInfo.ID), new CConditionItemInfo(Table.TableID, _CompileableObject.ID)));
+                        DataTable Data = ProjectAdapter.LoadDataObject(Table.Object, new CFieldInfoList(Table.Object.RealKeyFieldInfo), new CConditionInfo(Table.Object.Fields, new CConditionItemInfo(Table.ProjectID, _CompileableObject.ProjectInfo.ID), new CConditionItemInfo(Table.PartID, _CompileableObject.ID)));
                         if (Data != null && Data.DefaultView.Count > 0)
                         {
                             PartID = Data.DefaultView[0][Table.Object.RealKeyFieldInfo.Name];

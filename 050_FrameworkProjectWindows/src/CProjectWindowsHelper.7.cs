@@ -34,7 +34,7 @@ namespace Framework.Project.Windows
 
         /// <summary>
         /// Opens the first part whose tables include the named table and that can show the record;
-        /// the inner loop stops on success but the outer loop continues over later parts.
+        /// the search stops at the first part that succeeds.
         /// </summary>
         public void OpenPart(object KeyValue, string TableName, string FieldName, string FieldValue, bool OpenDesigner)
         {
@@ -50,7 +50,7 @@ namespace Framework.Project.Windows
                 {
                     if (LoopPartTableInfo.TableInfo == TableInfo && OpenPart(KeyValue, PartInfo, LoopPartTableInfo, FieldName, FieldValue, OpenDesigner))
                     {
-                        break;
+                        return;
                     }
                 }
             }
@@ -110,7 +110,7 @@ namespace Framework.Project.Windows
             DialogResult CheckAndWarnAndActivateOpenedWindowDialogResult = CheckAndWarnAndActivateOpenedWindow(FormsToBeCheck);
 
             // Any result other than Yes means an existing form was activated or the user declined;
-            // no new part is created and false is returned so the caller keeps searching other
+            // no new part is created and true is returned so the caller stops searching other
             // parts.
             if (CheckAndWarnAndActivateOpenedWindowDialogResult != DialogResult.Yes)
             {
@@ -132,7 +132,7 @@ namespace Framework.Project.Windows
                         FocusEditor(LoopOpenedPartForms[0], PartInfo, LoopFieldInfo);
                     }
                 }
-                return false;
+                return true;
             }
             using (CMarqueForm f = new CMarqueForm(Resources.strProcessingPleaseWait))
             {

@@ -724,7 +724,7 @@ namespace Framework.Project.Windows
 
             if (!HitBox.Contains(e.Location))
             {
-                Tree.DoDragDrop(HitInfo, DragDropEffects.All);
+                Tree.DoDragDrop(HitInfo.Node, DragDropEffects.All);
                 HitInfo = null;
             }
         }
@@ -798,14 +798,16 @@ namespace Framework.Project.Windows
             if (DropHitInfo.Node == null || DragNode == DropHitInfo.Node || DragNode.ParentNode != DropHitInfo.Node.ParentNode)
                 return;
 
-            bool Down = DragNode.Id < DropHitInfo.Node.Id;
+            int DragIndex = Tree.GetNodeIndex(DragNode);
+            int DropIndex = Tree.GetNodeIndex(DropHitInfo.Node);
+            bool Down = DragIndex < DropIndex;
 
             CWindowsHelper.SetWaitCursor();
             try
             {
-                // The number of single-step moves equals the difference in node Ids, and the
-                // direction comes from comparing the Ids.
-                for (int Count = 0; Count < Math.Abs(DragNode.Id - DropHitInfo.Node.Id); Count++)
+                // The number of single-step moves equals the difference in sibling indexes, and
+                // the direction comes from comparing the indexes.
+                for (int Count = 0; Count < Math.Abs(DragIndex - DropIndex); Count++)
                     Move(sender, Down);
             }
             finally

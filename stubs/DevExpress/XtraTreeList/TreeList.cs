@@ -543,6 +543,8 @@ namespace DevExpress.XtraTreeList
 
 		public TreeListNode FindNodeByID( int nodeID ) { return FindNode( Nodes, n => n.Id == nodeID ); }
 
+		public int GetNodeIndex( TreeListNode node ) { return node.Index; }
+
 		static TreeListNode FindNode( TreeListNodes nodes, Predicate<TreeListNode> match )
 		{
 			foreach( TreeListNode n in nodes )

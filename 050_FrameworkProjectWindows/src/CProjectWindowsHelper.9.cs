@@ -82,8 +82,11 @@ namespace Framework.Project.Windows
                             {
                                 FieldName = SeparatedFieldName;
                             }
-                            // Row[FieldName] throws if the row has no such column.
-                            EditorHelper.ActiveEditor.EditValue = Row[FieldName];
+                            // Row[FieldName] throws if the row has no such column, so such fields are skipped.
+                            if (Row.Table.Columns.Contains(FieldName))
+                            {
+                                EditorHelper.ActiveEditor.EditValue = Row[FieldName];
+                            }
                         }
                     }
                 }
@@ -108,7 +111,7 @@ namespace Framework.Project.Windows
         }
 
         /// <summary>
-        /// Moves focus off a group row onto the first data row that is expanded. Returns false when
+        /// Moves focus off a group row onto the first data row whose group is expanded. Returns false when
         /// the view is empty, when focus is already on a data row, or when no such row is found.
         /// </summary>
         public Boolean FocusToFirstNotGroupRow(GridView View)
@@ -119,7 +122,7 @@ namespace Framework.Project.Windows
                 {
                     if (!View.IsGroupRow(iRowHandle))
                     {
-                        if (View.GetRowExpanded(iRowHandle))
+                        if (View.GetRowExpanded(View.GetParentRowHandle(iRowHandle)))
                         {
                             View.FocusedRowHandle = iRowHandle;
                             return true;

@@ -695,8 +695,8 @@ namespace Framework.Project.Windows
 		public IList GetSelectedRowsView(bool ClearColumnsFilter = true)
 		{
 			DataRow[] DataRecord = GetSelectedRows(ClearColumnsFilter);
-			// Returns a list only for two or more rows; a single row or none gives null.
-			if (DataRecord != null && DataRecord.Length > 1)
+			// Returns a list for one or more rows; no rows gives null.
+			if (DataRecord != null && DataRecord.Length > 0)
 				return new List<DataRow>(DataRecord);
 			return null;
 		}

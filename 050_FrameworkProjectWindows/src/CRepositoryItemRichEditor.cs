@@ -131,6 +131,7 @@ namespace Framework.Project.Windows
 				}
 				EditorType = Source.EditorType;
 				CompressValue = Source.CompressValue;
+				AllowToGetRichTextWithEmptyPlainText = Source.AllowToGetRichTextWithEmptyPlainText;
 			}
 			finally
 			{

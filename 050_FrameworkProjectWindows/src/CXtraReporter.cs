@@ -29,7 +29,7 @@ namespace Framework.Project.Windows
                 // The designer validates the source with ControlDataSet, while preview uses
                 // ControlDataSource.
                 CXtraReportsHelper.ControlDataSet(DataSource);
-                Helper.CreateAndShowXtraReportDesigner(ReportInfo, DataSource, DataMember, Values.ToDictionary(),
+                Helper.CreateAndShowXtraReportDesigner(ReportInfo, DataSource, DataMember, Values?.ToDictionary(),
                     new CXtraReportInfo(ProjectAdapter, ReportInfo), ReportInfo.ProjectInfo.CultureInfo,
                     ReportInfo.ProjectInfo.GetDefaultCultures(), OnSaveReport, DesignPrintPreview, Owner);
             }
@@ -39,8 +39,7 @@ namespace Framework.Project.Windows
         protected override void SynchronizedAfterLoadRecordsProc()
         {
             CXtraReportsHelper.ControlDataSource(DataSource);
-            // Values may be null at preview time, but Design calls ToDictionary on it without a
-            // null check.
+            // Values may be null at preview time, and Design also allows for a null value.
             CXtraReportsWindowsHelper.Preview(ReportInfo.Report, ReportInfo.Caption, DataSource, Values?.ToDictionary(),
                 new CXtraReportInfo(ProjectAdapter, ReportInfo), DefaultDirectory, DefaultFileName,
                 OnBeforePreview, OnPreview, OnAfterPreview, CommandHandler);

@@ -152,6 +152,8 @@ namespace Framework.Project.Windows
         else if (wbBrowser != null)
           wbBrowser.Navigate(Url);
       }
+      else if (wbBrowser != null && !string.IsNullOrEmpty(Content))
+        wbBrowser.DocumentText = Content;
 		}
 		
     #endregion

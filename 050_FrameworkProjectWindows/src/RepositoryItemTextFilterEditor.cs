@@ -78,9 +78,8 @@ namespace Framework.Project.Windows
         {
             Buttons.Clear();
             Buttons.Add(new EditorButton(ButtonPredefines.Glyph) { IsLeft = true, ToolTip = Properties.Resources.strOrder, Visible = SortButtonVisible });
-            // The delete button always starts hidden here, whatever DeleteButtonVisible holds;
-            // only a later set of that property shows it.
-            Buttons.Add(new EditorButton(ButtonPredefines.Delete) { Visible = false });
+            // The delete button starts with the visibility that DeleteButtonVisible holds.
+            Buttons.Add(new EditorButton(ButtonPredefines.Delete) { Visible = DeleteButtonVisible });
             Buttons.Add(new EditorButton(ButtonPredefines.Combo) { Visible = ComboButtonVisible });
             // Setting SortOrder also sets the sort glyph, so it must come after the sort button
             // exists at index 0.

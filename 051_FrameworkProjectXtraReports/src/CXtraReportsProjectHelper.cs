@@ -200,11 +200,10 @@ namespace Framework.Project.XtraReports {
 							Value = (MainParameter.Value is Array ? MainParameter.Value : Convert.ChangeType(MainParameter.Value, MainParameter.Type)),
 							Visible = MainParameter.Visible
 						};
+						XtraSubReport.ReportSource.Parameters.Add(SubParameter);
 					} else {
 						SubParameter.Value = (MainParameter.Value is Array ? MainParameter.Value : Convert.ChangeType(MainParameter.Value, MainParameter.Type));
 					}
-					// This also runs when SubParameter came from the sub-report's own collection.
-					XtraSubReport.ReportSource.Parameters.Add(SubParameter);
 				}
 				Object ReportDataSource = ContainerReport.DataSource;
 				// Only sub-reports with their own data source have their SQL connections adjusted.

@@ -557,8 +557,9 @@ namespace Framework.Utils {
             Type Type = typeof(T);
 
             // ChangeType rejects Nullable<T> targets, so conversion goes to the underlying type
-            // and is boxed back. A null Value is not special-cased here.
+            // and is boxed back. A null Value gives null.
             if (Type.IsGenericType && Type.GetGenericTypeDefinition().Equals(typeof(Nullable<>))) {
+                if (Value == null) return default(T);
                 return (T)Convert.ChangeType(Value, new NullableConverter(Type).UnderlyingType);
             }
             else {
@@ -612,7 +613,8 @@ namespace Framework.Utils {
                                 : "yyyy-MM-dd HH:mm:ss"
                             : DateTimeWithoutSeperator
                                 ? "yyyyMMdd HH:mm:ss.fff"
-                                : "yyyy-MM-dd HH:mm:ss.fff");
+                                : "yyyy-MM-dd HH:mm:ss.fff",
+                        CultureInfo.InvariantCulture);
                 }
                 else {
                     return CConverter.ToNotNullInvariantValue(Value, Type)?.ToString() ?? "";

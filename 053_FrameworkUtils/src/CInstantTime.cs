@@ -31,7 +31,7 @@ namespace Framework.Utils {
             get {
                 // TickCount is 32-bit and wraps about every 24.9 days. The unchecked subtraction
                 // still gives the right elapsed time across one wrap.
-                DateTime Now = this.Time + TimeSpan.FromMilliseconds(Environment.TickCount - this.TickCount);
+                DateTime Now = this.Time + TimeSpan.FromMilliseconds(unchecked((UInt32)(Environment.TickCount - this.TickCount)));
 
                 if (this.UseTimeZone && TimeZone != null) {
                     // Only base offsets are compared, so daylight saving is ignored. For example,

@@ -387,7 +387,7 @@ public class CInputDialog : CBaseForm
                         return;
                     }
                     //------------------------------------------------------
-                    if (!AllowEmptyValue && Value2.Equals(0))
+                    if (!AllowEmptyValue && Type.GetTypeCode(Value2.GetType()) >= TypeCode.SByte && Type.GetTypeCode(Value2.GetType()) <= TypeCode.Decimal && Value2.Equals(Convert.ChangeType(0, Value2.GetType())))
                     {
                         MessageBox.Show(this,
                                         Properties.Resources.strMustEnterValue,

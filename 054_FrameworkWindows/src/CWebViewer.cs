@@ -44,9 +44,9 @@ namespace Framework.Windows {
 		/// Initializes a new instance of the <see cref="CWebViewer"/> class.
 		/// </summary>
 		public CWebViewer() : base() {
-			// Wait covers only environment creation; EnsureCoreWebView2Async inside is not
-			// awaited, so CoreWebView2 may still be null when the constructor returns.
-			InitializeAsync().Wait();
+			// Initialization is not waited on, since blocking the UI thread would stall its
+			// continuation, so CoreWebView2 may still be null when the constructor returns.
+			_ = InitializeAsync();
 		}
 		#endregion
 

@@ -921,10 +921,9 @@ namespace Framework.Windows
 
         public static void ShowContextMenu(ContextMenu Menu, Control Control)
         {
-            // The Y position uses Control.Top, which is relative to its parent, while the point
-            // passed to Show is relative to Control itself. The result is below Control only when
-            // Control's Top is 0.
-            Menu.Show(Control, new Point(0, Control.Top + Control.Height));
+            // The point passed to Show is relative to Control itself, so a Y of Control.Height
+            // places the menu directly below Control.
+            Menu.Show(Control, new Point(0, Control.Height));
         }
 
         #endregion
@@ -1710,7 +1709,10 @@ namespace Framework.Windows
                 // Descends into a child's controls even when that child was excluded itself.
                 if (InnerControls && Cntrl.Controls.Count > 0)
                 {
-                    EnableContainedControls(Cntrl, InnerControls, ExcludedControls, ExcludedTypes, Types, Enabled);
+                    foreach (KeyValuePair<Control, bool> Inner in EnableContainedControls(Cntrl, InnerControls, ExcludedControls, ExcludedTypes, Types, Enabled))
+                    {
+                        Result[Inner.Key] = Inner.Value;
+                    }
                 }
             }
             return Result;
@@ -1847,7 +1849,10 @@ namespace Framework.Windows
                     {
                         try
                         {
-                            (Control as PictureBox).Image = Image.FromStream(Stm);
+                            using (Image Img = Image.FromStream(Stm))
+                            {
+                                (Control as PictureBox).Image = new Bitmap(Img);
+                            }
                         }
                         catch
                         {

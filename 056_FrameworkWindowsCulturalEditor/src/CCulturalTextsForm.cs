@@ -88,7 +88,7 @@ namespace Framework.Windows.CulturalEditor
                     {
                         CultureInfo FCulture = GetNodeCulture(lstValues.FocusedNode);
                         string FValue = lstValues.FocusedNode.GetValue(colValue.FieldName) as string;
-                        FValue = e.KeyCode == Keys.U ? FValue.ToUpper(FCulture) : FValue.ToLower(FCulture);
+                        FValue = FValue == null ? null : e.KeyCode == Keys.U ? FValue.ToUpper(FCulture) : FValue.ToLower(FCulture);
                         SetNodeValue(lstValues.FocusedNode, FValue);
                     }
                     else if (e.KeyCode == Keys.S)

@@ -44,6 +44,7 @@ namespace Framework.Windows.CulturalEditor
 
         protected string FindValue = "";
         protected string ReplaceValue = "";
+        private bool FindWrapped;
         public bool AskSave;
         public bool? Assigned;
 
@@ -488,9 +489,11 @@ namespace Framework.Windows.CulturalEditor
             if (string.IsNullOrEmpty(FindValue))
                 return;
             int StartPosition = BindingContext[dtValues].Position;
+            bool Wrapped = FindWrapped;
+            FindWrapped = false;
             // The search starts after the focused row, so pressing F3 again moves on to the next
             // match.
-            for (int Index = StartPosition + 1; Index < dtValues.DefaultView.Count; Index++)
+            for (int Index = Wrapped ? 0 : StartPosition + 1; Index < dtValues.DefaultView.Count; Index++)
             {
                 DataRowView RowView = dtValues.DefaultView[Index];
                 CMultiCulturalText Values = new CMultiCulturalText(RowView[ValueFieldName].ToString());
@@ -514,6 +517,7 @@ namespace Framework.Windows.CulturalEditor
             if (StartPosition > 0)
             {
                 BindingContext[dtValues].Position = 0;
+                FindWrapped = true;
                 bbiFindNext.PerformClick();
                 return;
             }

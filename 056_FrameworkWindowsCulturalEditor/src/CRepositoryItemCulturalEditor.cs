@@ -115,9 +115,9 @@ namespace Framework.Windows.CulturalEditor
                 OwnerEdit.DoValidate();
                 if (e.Button.Kind == ButtonPredefines.Glyph)
                 {
-                    // A null EditValue would throw here, so the glyph button assumes a value is
-                    // set.
-                    Globalization.CMultiCulturalText Value = new Globalization.CMultiCulturalText(OwnerEdit.EditValue.ToString());
+                    // A null EditValue is read as an empty string, so the dialog opens on an empty
+                    // text.
+                    Globalization.CMultiCulturalText Value = new Globalization.CMultiCulturalText(Convert.ToString(OwnerEdit.EditValue));
                     System.Globalization.CultureInfo[] Cultures = null;
                     if (this.CultureListType == CCultureListType.All)
                         Cultures = Globalization.CGlobalization.AllCultures;

@@ -14,7 +14,7 @@ namespace Framework.Windows.DevExpressHelper {
         /// </summary>
         public static CConsoleForm Default { get; protected set; }
         public static void Show(string Text = null) {
-            if(Default == null)
+            if(Default == null || Default.IsDisposed)
                 Default = new CConsoleForm();
             if(!string.IsNullOrEmpty(Text))
                 Default.Text = Text;

@@ -179,10 +179,9 @@ namespace Framework.Windows.DevExpressHelper
     {
       LinkPersistInfo Link = GetBarItemLink(LinksHolder, Item);
 
-      // The index is taken from ItemLinks, not from the persist info the link came from, so it is
-      // only correct while both lists share the same order.
+      // The index is taken from the persist info the link came from.
       if (Link != null)
-        return CUtils.IndexOf(LinksHolder.ItemLinks, Link);
+        return CUtils.IndexOf(GetLinksPersistInfo(LinksHolder), Link);
       else
         return -1;
     }

@@ -30,7 +30,7 @@ namespace Framework.Windows.FileEditor
   public enum CFileEditorButtonType { Load, Save, View, Delete, EMail, FileType }
   public delegate void CFileEditorButtonPressedEventHandler(object sender, CFileEditorButtonPressedEventArgs e);
 
-  public enum CFileEditorFileType { None, Unknown, Image, Text, Word, Excel, PowerPoint, Pdf, Html, Audio, Video }
+  public enum CFileEditorFileType { None, Unknown, Image, Text, Word, Excel, PowerPoint, Pdf, Html, Xml, Audio, Video }
 
   [UserRepositoryItem("RegisterEditor")]
   public class CRepositoryItemFileEditor : RepositoryItemButtonEdit
@@ -85,7 +85,7 @@ namespace Framework.Windows.FileEditor
     }
 
     /// <summary>
-    /// The name ends at the first separator byte. A null result means the value is not a byte array
+    /// The name ends at the first separator character. A null result means the value is not a byte array
     /// or has no separator.
     /// </summary>
     public static byte[] GetFileNameBytes(object EditValue)
@@ -93,7 +93,10 @@ namespace Framework.Windows.FileEditor
       byte[] v = EditValue as byte[];
       if (v != null)
       {
-        int i = CUtils.IndexOf(v, (byte)FileNameSeparator);
+        int i = -1;
+        for (int j = 0; i == -1 && j + FileNameSeparatorBytes.Length <= v.Length; j += FileNameSeparatorBytes.Length)
+          if (new ArraySegment<byte>(v, j, FileNameSeparatorBytes.Length).SequenceEqual(FileNameSeparatorBytes))
+            i = j;
         if (i != -1)
         {
           byte[] Result = new byte[i];

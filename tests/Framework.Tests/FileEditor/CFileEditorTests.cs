@@ -41,5 +41,28 @@ namespace Framework.Tests.FileEditor
 				System.IO.Directory.Delete( Directory, true );
 			}
 		}
+
+		[Fact]
+		public void FileWithCyrillicNameKeepsItsNameAndContent()
+		{
+			var Directory = Path.Combine( Path.GetTempPath(), "CFileEditorTests-" + System.Guid.NewGuid().ToString( "N" ) );
+			System.IO.Directory.CreateDirectory( Directory );
+			try
+			{
+				// "Я" is U+042F: one of its UTF-16 bytes equals the '/' separator byte.
+				var FileName = Path.Combine( Directory, "Январь.txt" );
+				var Content = Encoding.UTF8.GetBytes( "monthly figures" );
+				File.WriteAllBytes( FileName, Content );
+
+				byte[] Value = CRepositoryItemFileEditor.GetEditValue( FileName, true, true );
+
+				Assert.Equal( "Январь.txt", CRepositoryItemFileEditor.GetFileName( new CRepositoryItemFileEditor { FileNameExistsInData = true }, Value ) );
+				Assert.Equal( Content, CRepositoryItemFileEditor.GetValue( Value, true, true ) );
+			}
+			finally
+			{
+				System.IO.Directory.Delete( Directory, true );
+			}
+		}
 	}
 }

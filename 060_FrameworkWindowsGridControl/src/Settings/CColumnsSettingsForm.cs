@@ -291,7 +291,7 @@ namespace Framework.Windows.GridControl.Settings
 				cmbForeColor.Color = SelectedColumn.AppearanceCell.ForeColor;
 				cmbBackColor.Color = SelectedColumn.AppearanceCell.BackColor;
 				cmbBackColor2.Color = SelectedColumn.AppearanceCell.BackColor2;
-				cmbHAlignment.EditValue = SelectedColumn.AppearanceCell.HAlignment;
+				cmbHAlignment.EditValue = SelectedColumn.AppearanceCell.TextOptions.HAlignment;
 				// Pinning is disabled for banded columns. Their value is still shown.
 				cmbFixed.Enabled = lblFixed.Enabled = !(SelectedColumn is BandedGridColumn);
 				cmbFixed.EditValue = SelectedColumn.Fixed;

@@ -395,15 +395,23 @@ namespace Framework.Windows.LayoutHandler
     }
 
     /// <summary>
-    /// Only checks that LayoutFolder is set, then removes the file through DeleteFile with a plain
-    /// relative path.
+    /// Only checks that LayoutFolder is set, then removes the file from the isolated store that
+    /// IsolatedStorageScope selects.
     /// </summary>
     public bool DeleteFromDefaultIsolatedStorage()
     {
       if (string.IsNullOrEmpty(LayoutFolder))
         return false;
 
-      return DeleteFile(Path.Combine(LayoutFolder, GetDefaultFileName()));
+      using (IsolatedStorageFile Store = CIsolatedStorageHelper.GetIsolatedStore(IsolatedStorageScope))
+      {
+        string FileName = Path.Combine(LayoutFolder, GetDefaultFileName());
+        if (!Store.FileExists(FileName))
+          return false;
+
+        Store.DeleteFile(FileName);
+        return true;
+      }
     }
 
     public bool SaveToRegistry(RegistryKey Key, string SubKey, string Name)

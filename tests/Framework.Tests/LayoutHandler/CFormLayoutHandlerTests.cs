@@ -4,7 +4,6 @@ namespace Framework.Tests.LayoutHandler
 	using System.Drawing;
 	using System.IO;
 	using System.Windows.Forms;
-	using Framework.IO.IsolatedStorage;
 	using Framework.Utils;
 	using Framework.Windows.LayoutHandler;
 	using Xunit;
@@ -60,14 +59,7 @@ namespace Framework.Tests.LayoutHandler
 				finally
 				{
 					Form.Close();
-					// DeleteLayout does not reach into isolated storage (it deletes a plain relative path).
-					if ( StoreType == CStoreType.IsolatedStorage )
-					{
-						using ( var Store = CIsolatedStorageHelper.GetIsolatedStore( Form.LayoutHandler.IsolatedStorageScope ) )
-							Store.DeleteFile( Path.Combine( Form.LayoutHandler.LayoutFolder, Form.LayoutHandler.GetDefaultFileName() ) );
-					}
-					else
-						Assert.True( Form.LayoutHandler.DeleteLayout() );
+					Assert.True( Form.LayoutHandler.DeleteLayout() );
 				}
 			}
 		}

@@ -177,6 +177,7 @@ namespace Framework.Windows.LayoutHandler
 				var Left = this.Form.Left + this.Offset.X;
 				var Top = this.Form.Top + this.Offset.Y;
 				SetLocation(Left, Top);
+				this.OffsetApplied = true;
 			}
 		}
 

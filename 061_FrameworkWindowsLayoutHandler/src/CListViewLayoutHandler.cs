@@ -115,11 +115,12 @@ namespace Framework.Windows.LayoutHandler
 			LayoutInfo.Columns = new CListColumnLayoutInfo[ListView.Columns.Count];
 			for (int i = 0; i < LayoutInfo.Columns.Length; i++)
 			{
-				LayoutInfo.Columns[i] = new CListColumnLayoutInfo();
+				int Position = ListView.Columns[i].DisplayIndex;
+				LayoutInfo.Columns[Position] = new CListColumnLayoutInfo();
 				// Saves the header text as the key and the width; column position is the array
 				// index.
-				LayoutInfo.Columns[i].Name = ListView.Columns[i].Text;
-				LayoutInfo.Columns[i].Width = ListView.Columns[i].Width;
+				LayoutInfo.Columns[Position].Name = ListView.Columns[i].Text;
+				LayoutInfo.Columns[Position].Width = ListView.Columns[i].Width;
 			}
 			return LayoutInfo;
 		}
@@ -134,10 +135,9 @@ namespace Framework.Windows.LayoutHandler
 					Column.Width = LayoutInfo.Columns[i].Width;
 					// The array index is the saved position. The column is moved only when
 					// HandleColumnOrders is set and the index fits the current column count.
-					if (HandleColumnOrders && (i != Column.Index) && (i < ListView.Columns.Count))
+					if (HandleColumnOrders && (i != Column.DisplayIndex) && (i < ListView.Columns.Count))
 					{
-						ListView.Columns.Remove(Column);
-						ListView.Columns.Insert(i, Column);
+						Column.DisplayIndex = i;
 					}
 				}
 			}

@@ -134,10 +134,10 @@ namespace Framework.Windows.LayoutHandler.DevExpress
 				if (fColumns != null)
 				{
 					// Runs backwards so that RemoveAt does not shift the indexes of columns not
-					// yet visited. After a layout restore, only columns that carry an in-place
-					// editor are kept.
+					// yet visited. After a layout restore, columns whose field is not in the data
+					// table and that carry no in-place editor are removed.
 					for (int i = fColumns.Count - 1; i >= 0; i--)
-						if (fColumns[i].ColumnEdit == null)
+						if (!fTable.Columns.Contains(fColumns[i].FieldName) && (fColumns[i].ColumnEdit == null))
 							fColumns.RemoveAt(i);
 				}
 			}

@@ -94,6 +94,10 @@ public class CNavBarControlLayoutHandler : CBaseLayoutHandler {
             List<string> Buff = CXmlSerializer.DeSerialize(new List<string>(), Stream) as List<string>;
             if (CUtils.IsNullOrEmpty(Buff))
                 return false;
+            foreach (NavBarGroup Group in NavBar.Groups) {
+                if (Group.Visible && !Buff.Contains(Group.Name))
+                    Group.Expanded = false;
+            }
             foreach (string Name in Buff) {
                 NavBarGroup Group = NavBar.Groups[Name];
                 if (Group != null)

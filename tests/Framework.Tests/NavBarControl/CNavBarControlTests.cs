@@ -47,6 +47,7 @@ namespace Framework.Tests.NavBarControl
 					Assert.Equal( 1, Form.OpenClicks );
 
 					Form.ToolsGroup.Expanded = true;
+					Form.FilesGroup.Expanded = false;
 					Form.Close();
 				}
 
@@ -54,6 +55,7 @@ namespace Framework.Tests.NavBarControl
 				{
 					Form.Show();
 					Assert.True( Form.ToolsGroup.Expanded );
+					Assert.False( Form.FilesGroup.Expanded );
 					Form.NavBar.Handler.LayoutHandler.Auto = false;
 					Form.Close();
 				}

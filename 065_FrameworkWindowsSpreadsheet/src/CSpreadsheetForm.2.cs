@@ -15,7 +15,7 @@ namespace Framework.Windows.Spreadsheet
         /// </summary>
         public static readonly string[] Extensions = new string[] { ".csv", ".txt", ".xml", ".txt", ".xls", ".xlsm", ".xlsx", ".xlt", ".xltm", ".xltx" };
 
-        public static readonly DocumentFormat[] Formats = new DocumentFormat[] { DocumentFormat.Csv, DocumentFormat.Text, DocumentFormat.OpenXml, DocumentFormat.Text, DocumentFormat.Xls, DocumentFormat.Xlsm, DocumentFormat.Xlsx, DocumentFormat.Xlt, DocumentFormat.Xltm, DocumentFormat.Xltx };
+        public static readonly DocumentFormat[] Formats = new DocumentFormat[] { DocumentFormat.Csv, DocumentFormat.Text, DocumentFormat.XmlSpreadsheet2003, DocumentFormat.Text, DocumentFormat.Xls, DocumentFormat.Xlsm, DocumentFormat.Xlsx, DocumentFormat.Xlt, DocumentFormat.Xltm, DocumentFormat.Xltx };
 
         #endregion
     }

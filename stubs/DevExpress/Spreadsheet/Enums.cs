@@ -4,7 +4,7 @@ namespace DevExpress.Spreadsheet
 {
 	using System;
 
-	public enum DocumentFormat { Undefined, Xlsx, Xls, Xlsm, Xlt, Xltm, Xltx, Csv, Text, OpenXml }
+	public enum DocumentFormat { Undefined, Xlsx, Xls, Xlsm, Xlt, Xltm, Xltx, Csv, Text, OpenXml, XmlSpreadsheet2003 }
 
 	public enum EncryptionType { Compatible, Strong }
 

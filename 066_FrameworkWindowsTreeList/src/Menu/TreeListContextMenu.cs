@@ -203,10 +203,13 @@ namespace Framework.Windows.TreeList.Menu
         }
 
         // Refreshed on every popup because blending can be toggled elsewhere. Items[1] is the
-        // blending settings entry, enabled only while blending is on. These lines require
-        // TreeListBlending to be set.
-        UsingAlphaBlendingMenuItem.Checked = TreeListBlending.Enabled;
-        AlphaBlendingMenu.Items[1].Enabled = (TreeListBlending.Enabled);
+        // blending settings entry, enabled only while blending is on. These lines are skipped when
+        // TreeListBlending is not set.
+        if (TreeListBlending != null)
+        {
+          UsingAlphaBlendingMenuItem.Checked = TreeListBlending.Enabled;
+          AlphaBlendingMenu.Items[1].Enabled = (TreeListBlending.Enabled);
+        }
 
         // Adds a separator before the first item only when the grid already put its own items in
         // the menu.

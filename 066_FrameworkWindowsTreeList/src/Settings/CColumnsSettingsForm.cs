@@ -250,9 +250,9 @@ namespace Framework.Windows.TreeList.Settings
         this.cmbForeColor.Color = this.SelectedColumn.AppearanceCell.ForeColor;
         this.cmbBackColor.Color = this.SelectedColumn.AppearanceCell.BackColor;
         this.cmbBackColor2.Color = this.SelectedColumn.AppearanceCell.BackColor2;
-        // The value is read from AppearanceCell.HAlignment but written to
+        // The value is read from AppearanceCell.TextOptions.HAlignment and written to
         // AppearanceCell.TextOptions.HAlignment in cmbHAlignment_Validated.
-        this.cmbHAlignment.EditValue = this.SelectedColumn.AppearanceCell.HAlignment;
+        this.cmbHAlignment.EditValue = this.SelectedColumn.AppearanceCell.TextOptions.HAlignment;
         this.cmbFixed.EditValue = this.SelectedColumn.Fixed;
         this.cmbSortOrder.EditValue = this.SelectedColumn.SortOrder;
         this.cmbSummaryType.EditValue = this.SelectedColumn.SummaryFooter;

@@ -154,6 +154,7 @@ namespace Framework.Windows.TreeList.Settings
             TreeList.OptionsSelection.InvertSelection = chkInvertSelection.Checked;
             TreeList.OptionsMenu.EnableColumnMenu = chkEnableColumnMenu.Checked;
             TreeList.OptionsMenu.EnableFooterMenu = chkEnableFooterMenu.Checked;
+            TreeList.OptionsBehavior.ShowToolTips = chkShowCellHints.Checked;
             // Disabling both buttons again means OK closes without reapplying, until another edit
             // is made.
             btnApply.Enabled = false;

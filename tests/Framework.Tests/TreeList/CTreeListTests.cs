@@ -92,6 +92,7 @@ namespace Framework.Tests.TreeList
 					var Ok = Find<SimpleButton>( Settings, "btnOk" );
 					OkEnabledBeforeChange = Ok.Enabled;
 					Find<CheckEdit>( Settings, "chkShowIndicator" ).Checked = false;
+					Find<CheckEdit>( Settings, "chkShowCellHints" ).Checked = false;
 					Ok.PerformClick();
 				} ) )
 					Item( Form.Tree, DxResources.strSettings ).GenerateClickEvent();
@@ -99,6 +100,7 @@ namespace Framework.Tests.TreeList
 				// OK stays disabled until an editor changes; then it applies the options.
 				Assert.False( OkEnabledBeforeChange );
 				Assert.False( Form.Tree.OptionsView.ShowIndicator );
+				Assert.False( Form.Tree.OptionsBehavior.ShowToolTips );
 			}
 		}
 

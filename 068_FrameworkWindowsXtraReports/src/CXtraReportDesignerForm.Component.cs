@@ -234,7 +234,7 @@ namespace Framework.Windows.XtraReports
 				// it at the end.
 				XRTableRow rowUp = row.Table.Rows[row.Index - 1];
 				row.Cells.Remove(Cell);
-				if (index < rowUp.Cells.Count - 1)
+				if (index < rowUp.Cells.Count)
 					rowUp.InsertCell(Cell, index);
 				else
 					rowUp.Cells.Add(Cell);
@@ -247,7 +247,7 @@ namespace Framework.Windows.XtraReports
 				XRTableRow row = Cell.Row;
 				XRTableRow rowDown = row.Table.Rows[row.Index + 1];
 				row.Cells.Remove(Cell);
-				if (index < rowDown.Cells.Count - 1)
+				if (index < rowDown.Cells.Count)
 					rowDown.InsertCell(Cell, index);
 				else
 					rowDown.Cells.Add(Cell);

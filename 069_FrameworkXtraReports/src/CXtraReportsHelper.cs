@@ -135,7 +135,7 @@ namespace Framework.XtraReports
 					Report.Tag = vTag;
 				}
 				SetCaptions(Report, true);
-				return CCompression.Compress(vMemoryStream.GetBuffer(), 1);
+				return CCompression.Compress(vMemoryStream.ToArray(), 1);
 			}
 		}
 
@@ -876,6 +876,7 @@ namespace Framework.XtraReports
 		public static XtraReport MergeReports(List<Stream> Reports, Stream ExportOptions, bool Dispose = false)
 		{
 			XtraReport vResult = null;
+			long vExportOptionsPosition = (ExportOptions != null && ExportOptions.CanSeek) ? ExportOptions.Position : 0;
 			foreach (Stream vReport in Reports)
 			{
 				if (vReport == null)
@@ -883,7 +884,11 @@ namespace Framework.XtraReports
 				XtraReport vTempReport = new XtraReport();
 				vTempReport.PrintingSystem.LoadDocument(vReport);
 				if (ExportOptions != null)
+				{
+					if (ExportOptions.CanSeek)
+						ExportOptions.Position = vExportOptionsPosition;
 					vTempReport.ExportOptions.RestoreFromStream(ExportOptions);
+				}
 				if (vResult == null)
 					vResult = vTempReport;
 				else

@@ -1963,7 +1963,7 @@ namespace Framework.Project.Info
                         }
 
                         CRecordUpdateFieldAssignmentInfo RecordUpdateFieldAssignmentInfo = new CRecordUpdateFieldAssignmentInfo(RecordUpdateInfo);
-                        RecordUpdateFieldAssignmentInfo.ID = (int)RowView["UpdateID"];
+                        RecordUpdateFieldAssignmentInfo.ID = (int)RowView["SeqID"];
 
                         // Target fields belong to the update table and must be stored, not
                         // virtual, fields.

@@ -475,8 +475,14 @@ public class CBarManagerLayoutHandler: CBaseLayoutHandler {
     public bool DeleteRibbonFromDefaultIsolatedStorage() {
         if (Ribbon == null)
             return false;
-        // Built from LayoutFolder and the file name, with no isolated-storage root.
-        return DeleteFile(Path.Combine(LayoutFolder, GetDefaultRibbonFileName()));
+        // Removed from the isolated store that IsolatedStorageScope selects.
+        using (IsolatedStorageFile ISF = CIsolatedStorageHelper.GetIsolatedStore(IsolatedStorageScope)) {
+            string FileName = Path.Combine(LayoutFolder, GetDefaultRibbonFileName());
+            if (!ISF.FileExists(FileName))
+                return false;
+            ISF.DeleteFile(FileName);
+            return true;
+        }
     }
     public bool DeleteRibbonFromApplicationRegistry() { return CRegistryHelper.Delete(RegistryRoot, GetRegistrySubKey(), GetRibbonKeyName()); }
     // Ribbon

@@ -197,7 +197,7 @@ namespace Framework.DevExpressHelper
                         // Values are read by the column's ordinal in the table, not by its
                         // position in the output, so a reordered column list still reads the right
                         // field.
-                        Sheet.Cells[Row, Col].SetValue(CDataHelper.CorrectExcelValue(CDataHelper.GetData(Item, Column.Ordinal, DataRowVersion.Default, null, true), Column.DataType, false));
+                        Sheet.Cells[Row, Col].SetValue(CDataHelper.CorrectExcelValue(CDataHelper.GetData(Item, Column.Ordinal, DataRowVersion.Default, null, true), Column.DataType, CurrentCulture));
                         Col++;
                     }
                 }

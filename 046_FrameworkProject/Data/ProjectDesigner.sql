@@ -337,7 +337,7 @@ COMMIT;
 --    CPartInfo.2): 1 hid every field. Both are Yes.
 -- 2. Fields.CreateEditor / CreateRecordListEditor 0 made no editors; WindowsDefaultEditor / WindowsRecordListDefaultEditor 1
 --    take the data type's editor (CFieldInfo's own default).
--- 3. The part's form (CFormInfo reads the Form_* columns): every create flag and item on, shown as CFormDisplayType.MdiChild (2); set with the designer's parts (dl33, below).
+-- 3. The part's form (CFormInfo reads the Form_* columns): every create flag and item on, shown as CFormDisplayType.MdiChild (2); set with the designer's parts, below.
 -- 4. The part had no form, so Open said "Part Main Table Form Not Assigned": form 1 on the main part table, which points at it.
 -- 5. The designer's UserGroupUsers hangs under the UserGroups part by (ProjectID, GroupID) and under the Users part by
 --    (ProjectID, UserID); CPartTableInfo wants each set to lead an index (CIndexInfoList.AreIndexFirstFields), and its one
@@ -405,7 +405,7 @@ UPDATE "Fields" SET "VirtualAutoIncrement" = 0 WHERE "ProjectID" = 1 AND ("Table
   JOIN "Fields" F ON F."ProjectID" = 1 AND F."TableID" = R."ParentTableID" AND F."FieldName" = R."RelationFieldName" AND F."VirtualAutoIncrement" = 1 WHERE T."ProjectID" = 1);
 UPDATE "Fields" SET "DefaultValue" = 'True'
 WHERE "ProjectID" = 1 AND "FieldName" IN ('NeverExpires', 'PasswordNeverExpires') AND "TableID" = (SELECT "TableID" FROM "Tables" WHERE "ProjectID" = 1 AND "TableName" = 'Users');
--- newrow: a field added on a table's form is visible and updatable, as the example's fields are.
+-- A field added on a table's form is visible and updatable, as the example's fields are.
 UPDATE "Fields" SET "DefaultValue" = 'True'
 WHERE "ProjectID" = 1 AND "FieldName" IN ('Visible', 'Updatable') AND "TableID" = (SELECT "TableID" FROM "Tables" WHERE "ProjectID" = 1 AND "TableName" = 'Fields');
 UPDATE "ManagedViewFields" SET "AggregateFunction" = 7, "DataType" = 3
@@ -469,13 +469,13 @@ COMMIT;
 --     </property>
 --   </Layout>
 UPDATE "PartForms" SET "Layout" = X'c596dd4ac4301085ef7d8a121f60f1efae16740559905564d9fbee366a20ed94648ae6ed4d9a563669d944e9d6cb3267e64ce74ba64d9f72050d66674992d6026a2a5025555ed25b726e435b2a24838a64e9a2178ca957484b494c6458c9c42ebad830ba51355d6b479259c347014ded9a8d15b529af0018d6bee482566833c2ea25542880c7ca37f40bfde98c356c745b26d98eeb577dcbb9a4e1565a3de30c15c9eef867ae6438a79ddf3d8842833beee7d7f24f80e17619cdad1b9b49f20b0fa1dbe172850ccbbd1e375f3612a1a462f5104e3ec41977001ca4bff6b384fb0e9335845b7460a3682661eddb8ef1ba9a999701e9f735c43d25b13847cb2c5efb7353e684753d172cbd40668214e5d45da868edbfc0b9393d9c7751b4cb68ffc10bdcf1e776679f1cd41f5d2db4d81e9d0538d9d7ce9dcde153bae8ff64be01' WHERE "ProjectID" = 2 AND "PartID" = 1 AND "FormID" = 1;
--- rtlist: the log-in form's "Remember me" is shown only when the project's RememberMeType is set; the example remembers the user name.
+-- The log-in form's "Remember me" is shown only when the project's RememberMeType is set; the example remembers the user name.
 UPDATE "Projects" SET "RememberMeType" = 2 WHERE "ProjectID" = 2;
 -- And the customers' record list lets its grid sort by a column (a header click); the grid options are read from the designer rows.
 UPDATE "Parts" SET "Grid_AllowSort" = 1 WHERE "ProjectID" = 2 AND "PartName" = 'Customers';
 UPDATE "PartTables" SET "Grid_AllowSort" = 1 WHERE "ProjectID" = 2 AND "PartTableName" = 'Customers';
 UPDATE "Tables" SET "Grid_AllowSort" = 1 WHERE "ProjectID" = 2 AND "TableName" = 'Customers';
--- rtusers: a role of the example project, for the Users part's role commands (add / remove / set / copy user roles,
+-- A role of the example project, for the Users part's role commands (add / remove / set / copy user roles,
 -- list role owners), which choose among the project's roles.
 INSERT INTO "Roles" ("ProjectID", "SeqID", "RoleID", "RoleName", "Caption") VALUES (2, 1, 1, 'SalesManager', 'Sales manager');
 -- The designer project's DemoUser part, which the log-in form's sign-up opens on the local adapter: one row of the new
@@ -509,11 +509,11 @@ INSERT INTO "AccessTreeItems" ("ProjectID", "TreeID", "SeqID", "UID", "ItemID", 
   "ObjectType", "ObjectProjectID", "ObjectProjectName", "ObjectID", "ObjectName", "PartOpenType")
 VALUES (1, 1, 197, CAST(printf('%016d', 197) AS BLOB), 197, 'DemoUser', 'Demo user', 3, 'ProjectDesigner_Local', 6, 1, 'ProjectDesigner', 97, 'DemoUser', 0);
 
--- rtmisc: the designer project's images that the object chooser of a batch copy shows (Table, shape_group, Data, Field),
+-- The designer project's images that the object chooser of a batch copy shows (Table, shape_group, Data, Field),
 -- and the customers' city offered to batch change and batch copy
 INSERT INTO "Images" ("ProjectID", "SeqID", "ImageID", "ImageName", "Image", "Width", "Height", "Size") VALUES (1, 1, 1, 'Table', X'89504e470d0a1a0a0000000d49484452000000100000001008000000003a98a0bd000000114944415418d363ac6340054c0c235a00009772009e0a8e01eb0000000049454e44ae426082', 16, 16, 74), (1, 2, 2, 'shape_group', X'89504e470d0a1a0a0000000d49484452000000100000001008000000003a98a0bd000000114944415418d363ac6340054c0c235a00009772009e0a8e01eb0000000049454e44ae426082', 16, 16, 74), (1, 3, 3, 'Data', X'89504e470d0a1a0a0000000d49484452000000100000001008000000003a98a0bd000000114944415418d363ac6340054c0c235a00009772009e0a8e01eb0000000049454e44ae426082', 16, 16, 74), (1, 4, 4, 'Field', X'89504e470d0a1a0a0000000d49484452000000100000001008000000003a98a0bd000000114944415418d363ac6340054c0c235a00009772009e0a8e01eb0000000049454e44ae426082', 16, 16, 74);
 UPDATE "Fields" SET "BatchChangeable" = 1 WHERE "ProjectID" = 2 AND "TableID" = 1 AND "FieldName" = 'City';
--- rtmsg: the customers' record list also offers a snap (ReportType 2), a dashboard (3) and a spreadsheet (4) report,
+-- The customers' record list also offers a snap (ReportType 2), a dashboard (3) and a spreadsheet (4) report,
 -- previewed from the list's report box by their reporters (the snap and dashboard designs start empty).
 INSERT INTO "DataObjectReports" ("ProjectID", "ObjectType", "ObjectID", "ObjectName", "SeqID", "ReportID", "ReportName", "Caption", "ReportType") VALUES
 (2, 7, 1, 'Customers', 3, 3, 'CustomerSnap', 'Customer snap', 2),
@@ -522,7 +522,7 @@ INSERT INTO "DataObjectReports" ("ProjectID", "ObjectType", "ObjectID", "ObjectN
 -- The spreadsheet report's design: a workbook (xlsx) with one sheet "Customers" (an empty design can't be loaded).
 UPDATE "DataObjectReports" SET "Report" = X'504b030414000000080044bd8d5d6e61b80dfe0000002d020000130000005b436f6e74656e745f54797065735d2e786d6cad91cd4ec33010845fc5f2b58a9d72400825ed819f2370280fb0d89bc48affe4754bfaf63869e1800a5c38adec99d96f6437dbc95976c04426f896af45cd197a15b4f17dcb5f778fd50d6794c16bb0c163cb8f487cbb6976c788c44ad653cb879ce3ad94a40674402244f445e9427290cb31f532821aa1477955d7d752059fd1e72acf3bf8a6b9c70ef636b387a95c9f7a24b4c4d9ddc938b35a0e315aa320175d1ebcfe46a9ce0451928b87061369550c5c5e24cccacf8073eeb93c4c321ad90ba4fc04aeb8e464e57b48e35b08a3f87dc98596a1eb8c421dd4de9588a09810340d88d959b14ce1c0f8d5dffcc54c7219eb7f2ef2b5ffb3875cbe7bf301504b030414000000080044bd8d5d98daeb8bae000000270100000b0000005f72656c732f2e72656c738dcfc10e82300c06e057597a978107630c838b31e16af001e6560601d6659b0a6fef8e623c786cfaf7fbd3b25ee6893dd18781ac8022cb81a155a4076b04dcdacbee082c4469b59cc8a2801503d45579c549c67412fac105960c1b04f431ba13e741f538cb9091439b361df959c6347ac39d54a334c8f7797ee0fed380adc91a2dc037ba00d6ae0effb1a9eb068567528f196dfc51f19548b2f406a38065e22ff2e39d68cc120abc2af9e6c1ea0d504b030414000000080044bd8d5d24e2ffa5bd0000001e0100000f000000786c2f776f726b626f6f6b2e786d6c8d8fcb6ec2400c457f65e47d99c002a128090b10127bf88069c621233276640fb4fdfbba3cf65df9a57b7d4fb3fdce93bba368626a61b9a8c021f51c135d5a389f0e1f1b705a02c53031610b3fa8b0ed9a2f96eb27f3d5999cb485b194b9f65efb1173d005cf48761958722836cac5eb2c18a28e88254f7e55556b9f4322783ad4f21f0f1e86d4e39efb5b462a4f13c129140baf639a15bae6f1415fd551c8167a77d3c2d9208de56f7d8c860a4eea648d1ce3127cd7f8b7d2bfe1ba5f504b030414000000080044bd8d5d5afd826bb1000000280100001a000000786c2f5f72656c732f776f726b626f6f6b2e786d6c2e72656c738dcfc90ac2400c06e0571972b7693d8848a75e44e855ea030cd374a19d85c9b8f4ed1d3c88050f9e42f2932fa43c3ecd2cee147874564291e520c86ad78eb697706dce9b3d088ecab66a7696242cc470acca0bcd2aa6151e46cf221996250c31fa0322eb818ce2cc79b229e95c302aa636f4e8959e544fb8cdf31d866f03d6a6a85b09a16e0b10cde2e91fdb75dda8e9e4f4cd908d3f4ee0c3858907a29850157a8a123e23c67729b2a4025625ae3eac5e504b030414000000080044bd8d5da9b00f6ab1000000ed00000018000000786c2f776f726b7368656574732f7368656574312e786d6c4d8e416e02310c45af12795f3cb04008254188aa17281c209a7199a81367149b02b7c7b0405dd8f27fd6fffa7e772b93fba326b97280e5a20347dcd721f339c0e9f8f5b101279a784853650a7027815df4d7da7e652452677e9600a3eabc45947ea49264516762fbfcd456929a6c6794b9511a5ea632e1aaebd658526688fec53e93a6e85bbdba663d8cf6cf63bf04a701324f99e95b9bf12cd16b3c5c446bb1de1e357a7c42ec6d2cc0f6bf447c578d0f504b0102140314000000080044bd8d5d6e61b80dfe0000002d0200001300000000000000000000008001000000005b436f6e74656e745f54797065735d2e786d6c504b0102140314000000080044bd8d5d98daeb8bae000000270100000b000000000000000000000080012f0100005f72656c732f2e72656c73504b0102140314000000080044bd8d5d24e2ffa5bd0000001e0100000f0000000000000000000000800106020000786c2f776f726b626f6f6b2e786d6c504b0102140314000000080044bd8d5d5afd826bb1000000280100001a00000000000000000000008001f0020000786c2f5f72656c732f776f726b626f6f6b2e786d6c2e72656c73504b0102140314000000080044bd8d5da9b00f6ab1000000ed0000001800000000000000000000008001d9030000786c2f776f726b7368656574732f7368656574312e786d6c504b0506000000000500050045010000c00400000000' WHERE "ProjectID" = 2 AND "ReportName" = 'CustomerSheet';
 
--- dsforms: a part table's form is the one its FormID names (CPartFormTableControlInfo.LoadFromRow: the table's own control
+-- A part table's form is the one its FormID names (CPartFormTableControlInfo.LoadFromRow: the table's own control
 -- reads FormID; CPartRecordListForm.CreatePartAndForm opens the main table's form): the designer's parts have form 1 over
 -- their main part table, and their main part tables name it (opening a record said "Part Main Table Form Not Assigned").
 UPDATE "PartTables" SET "FormID" = 1, "FormName" = (SELECT "PartName" FROM "Parts" P WHERE P."ProjectID" = 1 AND P."PartID" = "PartTables"."PartID")
@@ -556,14 +556,14 @@ UPDATE "PartForms" SET "Layout" = (SELECT CAST(CASE WHEN L."n" > 65535 THEN X'00
   || substr(B, L."m" / 256 + 1, 1) || substr(B, 256 - L."m" % 256, 1) || substr(B, 256 - L."m" / 256, 1) || substr(L."Text", L."n" - L."m" + 1) AS BLOB)
   FROM (SELECT "PartID", "Text", length("Text") "n", CASE WHEN length("Text") > 65535 THEN length("Text") - 65535 ELSE length("Text") END "m" FROM "FormLayouts") L,
   (SELECT X'000102030405060708090a0b0c0d0e0f101112131415161718191a1b1c1d1e1f202122232425262728292a2b2c2d2e2f303132333435363738393a3b3c3d3e3f404142434445464748494a4b4c4d4e4f505152535455565758595a5b5c5d5e5f606162636465666768696a6b6c6d6e6f707172737475767778797a7b7c7d7e7f808182838485868788898a8b8c8d8e8f909192939495969798999a9b9c9d9e9fa0a1a2a3a4a5a6a7a8a9aaabacadaeafb0b1b2b3b4b5b6b7b8b9babbbcbdbebfc0c1c2c3c4c5c6c7c8c9cacbcccdcecfd0d1d2d3d4d5d6d7d8d9dadbdcdddedfe0e1e2e3e4e5e6e7e8e9eaebecedeeeff0f1f2f3f4f5f6f7f8f9fafbfcfdfeff' B) WHERE L."PartID" = "PartForms"."PartID") WHERE "ProjectID" = 1;
--- g22: the customers' record list lets its grid group by a column (the column menu's Group By This Column; the grid options are read from the designer rows).
+-- The customers' record list lets its grid group by a column (the column menu's Group By This Column; the grid options are read from the designer rows).
 UPDATE "Parts" SET "Grid_AllowGroup" = 1, "Grid_ShowGroupPanel" = 1 WHERE "ProjectID" = 2 AND "PartName" = 'Customers';
 UPDATE "PartTables" SET "Grid_AllowGroup" = 1, "Grid_ShowGroupPanel" = 1 WHERE "ProjectID" = 2 AND "PartTableName" = 'Customers';
 UPDATE "Tables" SET "Grid_AllowGroup" = 1, "Grid_ShowGroupPanel" = 1 WHERE "ProjectID" = 2 AND "TableName" = 'Customers';
--- d26a: the designer's Logs table keeps each log row (a log-in, a part's load or save, ...): the model's natural key made
+-- The designer's Logs table keeps each log row (a log-in, a part's load or save, ...): the model's natural key made
 -- (ProjectID, UserID) unique, so a user's second log row of a project was refused; that index is a plain one.
 UPDATE "Indexes" SET "IndexType" = 0 WHERE "ProjectID" = 1 AND "IndexName" = 'UI_Logs';
--- d26b: the designer's create-absent-parameters commands work on the parameters of the record they are run on (their
+-- The designer's create-absent-parameters commands work on the parameters of the record they are run on (their
 -- DataObject gets the parameter rows): they are bound to the part's parameters table, and need no parameter record
 -- (RecordRequireType 0: the table may be empty). A SQL command of the example whose text asks for a parameter.
 UPDATE "PartCommands" SET "RecordRequireType" = 0, ("PartTableID", "PartTableName") = (SELECT T."PartTableID", T."PartTableName" FROM "PartTables" T
@@ -571,11 +571,11 @@ UPDATE "PartCommands" SET "RecordRequireType" = 0, ("PartTableID", "PartTableNam
 WHERE "ProjectID" = 1 AND "CommandName" = 'CreateAbsentParameters';
 INSERT INTO "SqlCommands" ("ProjectID", "SeqID", "CommandID", "CommandName", "Command") VALUES
 (2, 1, 1, 'CustomersOfCity', 'SELECT * FROM Customers WHERE City = $Methods.GetParameter(City)');
--- d26b: a list's user filter (its filter designer, its saved filters chosen by ChooseDataObjectUserFilter) takes the
+-- A list's user filter (its filter designer, its saved filters chosen by ChooseDataObjectUserFilter) takes the
 -- fields marked Filter (CDataObjectInfo.FilterFields); the designer's fields are, as the example's are.
 UPDATE "Fields" SET "Filter" = 1 WHERE "ProjectID" = 1;
 
--- j25a: local settings and related records.
+-- Local settings and related records.
 -- The local settings part copies CLocalSettings.Default into its row (CLocalSettingsPart.GetLocalSettings), whose texts are
 -- null until set, and a save refused the row ("Required Fields Message": a not-nullable field holds null): the texts of the
 -- designer's LocalSettings and LocalSettingDataDirectories are nullable. The part reads the file it saved back by its import,
@@ -626,19 +626,19 @@ INSERT INTO "ObjectRelationFieldRelations" ("ProjectID", "TableID", "ObjectRelat
 (2, 2, 1, 1, 1, 2, 0, 1, 'Customers', 2, 'CustomerID', 3, 1, 'CustomerID');
 UPDATE "Parts" SET "CanBeUsedForRelationedRecords" = 1 WHERE "ProjectID" = 2 AND "PartID" = 1;
 UPDATE "PartTables" SET "UseRealObjectRelations" = 1 WHERE "ProjectID" = 2 AND "PartID" = 1 AND "PartTableID" = 2;
--- lead: the related records part's item in the designer's menu, as every designer part has (under its database's folder).
+-- The related records part's item in the designer's menu, as every designer part has (under its database's folder).
 INSERT INTO "AccessTreeItems" ("ProjectID", "TreeID", "SeqID", "UID", "ItemID", "ItemName", "Caption", "ParentItemID", "ParentItemName",
   "ObjectType", "ObjectProjectID", "ObjectProjectName", "ObjectID", "ObjectName", "PartOpenType")
 VALUES (1, 1, 198, CAST(printf('%016d', 198) AS BLOB), 198, 'RelationedRecords', 'Relationed records', 2, 'ProjectDesigner_User', 6, 1, 'ProjectDesigner', 98, 'RelationedRecords', 0);
--- f25: the designer's FtpProcesses table is a queue (CProjectHelper.AddToFtpProcesses adds a row for each file to send, fetch
+-- The designer's FtpProcesses table is a queue (CProjectHelper.AddToFtpProcesses adds a row for each file to send, fetch
 -- or delete and marks earlier rows of that file cancelled; DoFtpProcesses works them off by RowID): its rows are told apart
 -- by their own ID, numbered per project (the model's natural key ProjectID, ID), so a project queues any number of rows and
 -- the user-data transfer finds each row by that key.
--- c25: the active users keep a row per session (the log-in adds one for its session ID; a session that ended without
+-- The active users keep a row per session (the log-in adds one for its session ID; a session that ended without
 -- log-out keeps its row until it times out): the model's natural key made (ProjectID, UserID) unique, so the next
 -- log-in of that user was refused; that index is a plain one.
 UPDATE "Indexes" SET "IndexType" = 0 WHERE "ProjectID" = 1 AND "IndexName" = 'UI_ActiveUsers';
--- m26: the e-mail part keeps the documents of its attachments (the send attaches them, the mail form writes a chosen
+-- The e-mail part keeps the documents of its attachments (the send attaches them, the mail form writes a chosen
 -- file into them): Documents under EMailAttachments by the attachment's document, its row made with the attachment's;
 -- its body is written in the rich editor the send reads (CWindowsEditorType.RichEditor); the send, which saves the mail
 -- it sent, runs on a new mail (its record required in memory); the designer's own e-mail settings point at the mail
@@ -659,16 +659,16 @@ UPDATE "Fields" SET "WindowsDefaultEditor" = 0, "WindowsEditorType" = 22
 WHERE "ProjectID" = 1 AND "FieldName" = 'Body' AND "TableID" = (SELECT "TableID" FROM "Tables" WHERE "ProjectID" = 1 AND "TableName" = 'EMails');
 UPDATE "PartCommands" SET "RecordRequireType" = 2
 WHERE "ProjectID" = 1 AND "CommandName" = 'Send' AND "PartID" = (SELECT "PartID" FROM "Parts" WHERE "ProjectID" = 1 AND "PartName" = 'EMails');
--- fw26: the e-mail forward (CEMailForwardCommand) starts from a copy of the mail (the form's standard copy, CPartBase.Copy),
+-- The e-mail forward (CEMailForwardCommand) starts from a copy of the mail (the form's standard copy, CPartBase.Copy),
 -- which keeps only copyable part tables (CPartTableInfo.CopyableWithParentTable): the e-mail part's tables are copyable.
 UPDATE "PartTables" SET "Copyable" = 1 WHERE "ProjectID" = 1 AND "PartID" = (SELECT "PartID" FROM "Parts" WHERE "ProjectID" = 1 AND "PartName" = 'EMails');
--- dcmd (issue 33, item 4): a part's commands are items of the toolbar of the part table they are bound to
+-- A part's commands are items of the toolbar of the part table they are bound to
 -- (CProjectHelper.CreatePartCommandsTree takes those of the list's or form's own table): the designer's commands that
 -- name no part table work on their part's main part table, so they are bound to it.
 UPDATE "PartCommands" SET ("PartTableID", "PartTableName") = (SELECT P."MainPartTableID", P."MainPartTableName" FROM "Parts" P
   WHERE P."ProjectID" = "PartCommands"."ProjectID" AND P."PartID" = "PartCommands"."PartID")
 WHERE "ProjectID" = 1 AND "PartTableID" = 0;
--- dl33: the designer's part lists (and the runtime's Users, User groups and Active users lists, the designer project's parts)
+-- The designer's part lists (and the runtime's Users, User groups and Active users lists, the designer project's parts)
 -- are made from the part's form columns (CFormInfo reads the Form_* and Item_* columns, CPartRecordListForm removes the bars
 -- they switch off, CModifiableRecordListForm enables New, Open, Delete, ... by them); the model writes the parts without
 -- them, so each list opened as a bare window at the screen's corner with nothing to open, create or delete a record. As the
@@ -683,18 +683,18 @@ UPDATE "Parts" SET "Form_DisplayType" = 2,
   1, "Item_Find" = 1, "Item_TextFind" = 1, "Item_Filter" = 1, "Item_TextFilter" = 1, "Item_Filters" = 1, "Item_Order" = 1, "Item_Group" = 1,
   "Item_Position" = 1
 WHERE "ProjectID" = 1 OR ("ProjectID" = 2 AND "PartID" = 1);
--- partdefaults: a part added on the Parts form starts with these form columns as their defaults (Fields' DefaultValue, read by
+-- A part added on the Parts form starts with these form columns as their defaults (Fields' DefaultValue, read by
 -- CFieldInfo), so its list opens in the main window with its menu, toolbar and status bar, and Esc closes it.
 UPDATE "Fields" SET "DefaultValue" = CASE "FieldName" WHEN 'Form_DisplayType' THEN '2' ELSE 'True' END
 WHERE "ProjectID" = 1 AND ("FieldName" = 'Form_DisplayType' OR "FieldName" LIKE 'Form_Create%' OR "FieldName" LIKE 'Item_%')
   AND "TableID" = (SELECT "TableID" FROM "Tables" WHERE "ProjectID" = 1 AND "TableName" = 'Parts');
--- partformdefaults: a form added on the Parts form (PartForms) starts with the example's Customers form's columns as their defaults,
+-- A form added on the Parts form (PartForms) starts with the example's Customers form's columns as their defaults,
 -- so a part table whose FormID names it opens its records in a form in the main window with its bars and its editors (a form
 -- with no stored layout keeps the editors it makes, CreateEditors).
 UPDATE "Fields" SET "DefaultValue" = CASE "FieldName" WHEN 'DisplayType' THEN '2' ELSE 'True' END
 WHERE "ProjectID" = 1 AND ("FieldName" = 'DisplayType' OR "FieldName" LIKE 'Create%' OR "FieldName" LIKE 'Item_%')
   AND "TableID" = (SELECT "TableID" FROM "Tables" WHERE "ProjectID" = 1 AND "TableName" = 'PartForms');
--- dtry33: a designer form's child table (a table's Fields, an e-mail's attachments, a part's part tables, a menu's items)
+-- A designer form's child table (a table's Fields, an e-mail's attachments, a part's part tables, a menu's items)
 -- gets its rows by the New of the toolbar above its grid (CPartFormToolbarControl shows that bar by CreateToolbar and its
 -- items by Item_*); the model writes the part tables without them, so no row could be added by hand. As the parts above:
 -- the toolbar and every item on.
@@ -702,7 +702,7 @@ UPDATE "PartTables" SET "CreateToolbar" = 1, "CreateContextMenu" = 1, "Item_Add"
   "Item_DeleteAll" = 1, "Item_Copy" = 1, "Item_Movement" = 1, "Item_Navigation" = 1, "Item_RelationedRecords" = 1, "Item_RecordInfo" = 1,
   "Item_Export" = 1, "Item_Import" = 1, "Item_Find" = 1, "Item_TextFind" = 1, "Item_Position" = 1
 WHERE "ProjectID" = 1 AND "ParentPartTableID" <> 0;
--- batch34: a list's batch change dialog (CPartRecordListForm.bbiBatchChange_ItemClick) is a record list of the part's main
+-- A list's batch change dialog (CPartRecordListForm.bbiBatchChange_ItemClick) is a record list of the part's main
 -- table, whose bars and items its table's form columns switch on (CRecordListForm shows the menu, toolbar and status bar by
 -- Form_Create*, the menus and buttons by Item_*); the dialog puts its Save and Save and close in the Edit menu and the
 -- toolbar. The model writes the example's tables without them, so the customers' dialog showed only its grid, with nothing
@@ -713,14 +713,14 @@ UPDATE "Tables" SET "Form_CreateMenu" = 1, "Form_CreateToolbar" = 1, "Form_Creat
   "Item_Find" = 1, "Item_TextFind" = 1, "Item_Filter" = 1, "Item_TextFilter" = 1, "Item_Filters" = 1, "Item_Order" = 1, "Item_Group" = 1,
   "Item_Position" = 1
 WHERE "ProjectID" = 2 AND "TableName" = 'Customers';
--- pw35: the designer's password fields (a user's Password, its confirmation and generated password, the e-mail, FTP and local
+-- The designer's password fields (a user's Password, its confirmation and generated password, the e-mail, FTP and local
 -- settings' passwords, ...) are long texts, so their editors were memo editors showing the stored hash or cipher text. As
 -- the code sets an editor up (CProjectWindowsHelper.CreateEditor: the field's editor type unless it takes its data type's
 -- default, then its editor properties, CProjectInfoHelper.SetProperties, a string giving a char property its first
 -- character): a one-line text editor whose PasswordChar masks the text, as the log-in form's password box does.
 UPDATE "Fields" SET "WindowsDefaultEditor" = 0, "WindowsEditorType" = 0, "WindowsEditorProperties" = '<ArrayOfCPropertyValue><CPropertyValue><Name>Properties.PasswordChar</Name><Value xmlns:q1="http://www.w3.org/2001/XMLSchema" p4:type="q1:string" xmlns:p4="http://www.w3.org/2001/XMLSchema-instance">●</Value></CPropertyValue></ArrayOfCPropertyValue>'
 WHERE "ProjectID" = 1 AND "DataType" = 13 AND ("FieldName" LIKE '%Password' OR "FieldName" LIKE '%PasswordConfirmation');
--- mailatt33: the mail form's file picker (044 CEMailForm) runs on the Add of the attachments grid's toolbar, which
+-- The mail form's file picker (044 CEMailForm) runs on the Add of the attachments grid's toolbar, which
 -- CPartFormToolbarControl shows only for a part table that chooses its rows (CPartFormTableControlInfo.CanAdd: a choose
 -- object relation or constant field); the e-mail part's attachments had neither, so no file could be attached by hand. They
 -- choose their document: the part's own relation of EMailAttachments to the Documents (by project and document), chosen on Add.
@@ -737,12 +737,12 @@ WHERE P."ProjectID" = 1 AND P."PartName" = 'EMails' AND C."ProjectID" = 1 AND C.
   AND F."ProjectID" = 1 AND F."TableID" = C."TableID" AND F."FieldName" = R."Name" AND G."ProjectID" = 1 AND G."TableID" = A."TableID" AND G."FieldName" = R."Name";
 UPDATE "PartTables" SET "ChooseObjectRelationID" = 1, "ChooseObjectRelationName" = 'Documents'
 WHERE "ProjectID" = 1 AND "PartTableName" = 'EMailAttachments' AND "PartID" = (SELECT "PartID" FROM "Parts" WHERE "ProjectID" = 1 AND "PartName" = 'EMails');
--- docedit33: a document's Document field holds a file's bytes beside its FileName, Extension and Size, the fields the file
+-- A document's Document field holds a file's bytes beside its FileName, Extension and Size, the fields the file
 -- editor (CWindowsEditorType.FileEditor, 059 CFileEditor: Load opens a file dialog and fills them) reads and writes by
 -- default; as an image its data type's default made a picture editor, which showed no way to choose a file.
 UPDATE "Fields" SET "WindowsDefaultEditor" = 0, "WindowsEditorType" = 23
 WHERE "ProjectID" = 1 AND "FieldName" = 'Document' AND "TableID" IN (SELECT "TableID" FROM "Tables" WHERE "ProjectID" = 1 AND "TableName" IN ('Documents', 'DocumentVersions'));
--- rec37: the record owners (the managed view RecordOwners, over the active records, which GetRecordOwnerSelect filters by
+-- The record owners (the managed view RecordOwners, over the active records, which GetRecordOwnerSelect filters by
 -- CompanyID and PeriodID and reads UserName and ComputerUserName of) take those four from the session that holds the
 -- record: an object relation of the view to the active users by SessionID selects them (they had no data source, so a
 -- held record's part could not open). A view's relation to a table goes by the fields of one of its indexes: a session

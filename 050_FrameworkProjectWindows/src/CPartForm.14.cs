@@ -577,9 +577,7 @@ namespace Framework.Project.Windows
 
 		protected override void WndProc(ref Message msg)
 		{
-			const int WM_SYSCOMMAND = 0x112;
-
-			if (msg.Msg == WM_SYSCOMMAND)
+			if (msg.Msg == CSystemMenu.WM_SYSCOMMAND)
 			{
 				// WM_SYSCOMMAND carries the menu command ID in WParam. The message still goes on
 				// to base so the standard system commands keep working.

@@ -653,9 +653,9 @@ namespace Framework.Windows.DevExpressHelper
 
         protected override void WndProc(ref Message Message)
         {
-            // 0x0112 is WM_SYSCOMMAND. The custom IDs are handled here, and then the message is
+            // The custom IDs are handled here, and then the message is
             // always passed to base.WndProc, so the standard system commands keep working.
-            if (Message.Msg == 0x0112) //WM_SYSCOMMAND
+            if (Message.Msg == CSystemMenu.WM_SYSCOMMAND)
             {
                 var aParameter = Message.WParam.ToInt32();
                 if (aParameter == CBaseXtraForm.SearchControlCommandID)

@@ -87,12 +87,12 @@ namespace Framework.Project.Data
                         // Filter is split into two copies: non-aggregate items stay in the row
                         // filter, aggregate items become the group filter, because aggregates
                         // cannot be tested before grouping.
-                        var tmp = Filter.Copy();
-                        tmp.RemoveAggregateFieldItems();
-                        var tmp2 = Filter.Copy();
-                        tmp2.RemoveNotAggregateFieldItems();
-                        Filter = tmp;
-                        GroupFilter = tmp2;
+                        var RowFilter = Filter.Copy();
+                        RowFilter.RemoveAggregateFieldItems();
+                        var AggregateFilter = Filter.Copy();
+                        AggregateFilter.RemoveNotAggregateFieldItems();
+                        Filter = RowFilter;
+                        GroupFilter = AggregateFilter;
                     }
                 }
             }

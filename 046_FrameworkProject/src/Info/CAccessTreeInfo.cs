@@ -128,8 +128,7 @@ namespace Framework.Project.Info
             get 
             {
                 // The array is a snapshot, so later changes to Items do not affect it.
-                CAccessTreeItemInfo[] Temp = Items.ToArray();
-                return Temp;
+                return Items.ToArray();
             }
         }
 

@@ -356,7 +356,7 @@ namespace DevExpress.XtraBars
 			if( m.Msg != WM_KEYDOWN && m.Msg != WM_SYSKEYDOWN || keyboardCapture?.GetValue( null ) is ToolStripDropDown ) return false;
 			Control target = Control.FromChildHandle( m.HWnd );
 			if( target == null ) return false;
-			Keys key = ( (Keys)(int)(long)m.WParam & Keys.KeyCode ) | Control.ModifierKeys;
+			Keys key = ( (Keys)(long)m.WParam & Keys.KeyCode ) | Control.ModifierKeys;
 			BarManager[] all;
 			lock( managers ) all = managers.ToArray();
 			for( Control c = target; c != null; c = c.Parent )

@@ -731,19 +731,19 @@ namespace DevExpress.XtraTreeList
 			List<TreeListColumn> sorted = new List<TreeListColumn>();
 			foreach( TreeListColumn c in Columns ) if( c.SortOrder != SortOrder.None ) sorted.Add( c );
 			sorted.Sort( ( a, b ) => a.SortIndex.CompareTo( b.SortIndex ) );
-			TreeListNode[] a2 = nodes.ToArray();
-			List<TreeListNode> l = new List<TreeListNode>( a2 );
-			l.Sort( ( x, y ) =>
+			TreeListNode[] originalOrder = nodes.ToArray();
+			List<TreeListNode> sortedNodes = new List<TreeListNode>( originalOrder );
+			sortedNodes.Sort( ( x, y ) =>
 			{
 				foreach( TreeListColumn c in sorted )
 				{
 					int r = DataHelper.Compare( x.GetValue( c ), y.GetValue( c ) );
 					if( r != 0 ) return c.SortOrder == SortOrder.Descending ? -r : r;
 				}
-				return Array.IndexOf( a2, x ).CompareTo( Array.IndexOf( a2, y ) );
+				return Array.IndexOf( originalOrder, x ).CompareTo( Array.IndexOf( originalOrder, y ) );
 			} );
 			nodes.ClearSilent();
-			foreach( TreeListNode n in l ) { nodes.Insert( int.MaxValue, n ); SortNodes( n.Nodes ); }
+			foreach( TreeListNode n in sortedNodes ) { nodes.Insert( int.MaxValue, n ); SortNodes( n.Nodes ); }
 		}
 
 		internal TreeListColumn ColumnOf( object columnID )

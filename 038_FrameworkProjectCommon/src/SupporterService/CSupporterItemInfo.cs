@@ -4,7 +4,7 @@ using System.Xml.Serialization;
 namespace Framework.Project.Common.SupporterService
 {
 	/// <summary>
-	/// The members of the supporter item that SupporterService.3.cs does not generate: change
+	/// The members of the supporter item that SupporterService.Responses.cs does not generate: change
 	/// notification for the generated subclasses (CAnnouncementInfo) and the item's text.
 	/// </summary>
 	public partial class CSupporterItemInfo : INotifyPropertyChanged

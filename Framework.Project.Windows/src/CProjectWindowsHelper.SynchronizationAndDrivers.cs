@@ -164,8 +164,8 @@ namespace Framework.Project.Windows {
 			CCompileErrorEventArgs eventArgs = args[1] as CCompileErrorEventArgs;
 			if (eventSender == null || eventArgs == null)
 				return;
-			// The compiled assembly is saved with the single byte 255 as its content.
-			CProjectHelper.SaveAssembly(ProjectAdapter, (eventArgs.Object as IProjectContainer).ProjectInfo, eventArgs.Object, new byte[] { 255 });
+			// The compiled assembly is saved with the script-error marker (a single byte) as its content.
+			CProjectHelper.SaveAssembly(ProjectAdapter, (eventArgs.Object as IProjectContainer).ProjectInfo, eventArgs.Object, new byte[] { CScriptHelper.ScriptErrorSignature });
 			// A single script conversion error is not shown in the exception dialog, and the
 			// source-code question at the end is skipped as well.
 			bool showError = eventArgs.Errors.Count == 1 && eventArgs.Errors[0] is CConvertScriptError;

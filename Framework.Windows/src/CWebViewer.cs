@@ -25,17 +25,17 @@ namespace Framework.Windows {
 		/// first use of CWebViewer throws TypeInitializationException.
 		/// </summary>
 		static CWebViewer() {
-			string d1 = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "runtimes\\win-arm64\\native\\WebView2Loader.dll");
-			string d2 = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "runtimes\\win-x64\\native\\WebView2Loader.dll");
-			string d3 = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "runtimes\\win-x86\\native\\WebView2Loader.dll");
-			if (!CIOHelper.CompareWithFile(Resources.WebView2Loader_win_arm64, d1)) {
-				File.WriteAllBytes(CIOHelper.CreateFileDirectory(d1), Resources.WebView2Loader_win_arm64);
+			string Arm64LoaderPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "runtimes\\win-arm64\\native\\WebView2Loader.dll");
+			string X64LoaderPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "runtimes\\win-x64\\native\\WebView2Loader.dll");
+			string X86LoaderPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "runtimes\\win-x86\\native\\WebView2Loader.dll");
+			if (!CIOHelper.CompareWithFile(Resources.WebView2Loader_win_arm64, Arm64LoaderPath)) {
+				File.WriteAllBytes(CIOHelper.CreateFileDirectory(Arm64LoaderPath), Resources.WebView2Loader_win_arm64);
 			}
-			if (!CIOHelper.CompareWithFile(Resources.WebView2Loader_win_x64, d2)) {
-				File.WriteAllBytes(CIOHelper.CreateFileDirectory(d2), Resources.WebView2Loader_win_x64);
+			if (!CIOHelper.CompareWithFile(Resources.WebView2Loader_win_x64, X64LoaderPath)) {
+				File.WriteAllBytes(CIOHelper.CreateFileDirectory(X64LoaderPath), Resources.WebView2Loader_win_x64);
 			}
-			if (!CIOHelper.CompareWithFile(Resources.WebView2Loader_win_x86, d3)) {
-				File.WriteAllBytes(CIOHelper.CreateFileDirectory(d3), Resources.WebView2Loader_win_x86);
+			if (!CIOHelper.CompareWithFile(Resources.WebView2Loader_win_x86, X86LoaderPath)) {
+				File.WriteAllBytes(CIOHelper.CreateFileDirectory(X86LoaderPath), Resources.WebView2Loader_win_x86);
 			}
 		}
 

@@ -25,18 +25,13 @@ namespace Framework.Tests.ProjectWindows
 		[Fact]
 		public void DesignerStartsOnTheDesignerProjectAndEndsAtTheLicenceCheck()
 		{
+			// The domain stays loaded: under Mono, once a domain was unloaded, the host's next first call into the
+			// project's generic code (CFieldRelationInfoList.RelationedFields, in a project's load) ended the test host natively.
 			AppDomain Domain = AppDomain.CreateDomain( "Designer", null, AppDomain.CurrentDomain.SetupInformation );
-			try
-			{
-				Domain.ExecuteAssembly( typeof( Framework.Project.Designer.Program ).Assembly.Location );
-				CDesignerProbe Probe = (CDesignerProbe)Domain.CreateInstanceAndUnwrap( typeof( CDesignerProbe ).Assembly.FullName, typeof( CDesignerProbe ).FullName );
+			Domain.ExecuteAssembly( typeof( Framework.Project.Designer.Program ).Assembly.Location );
+			CDesignerProbe Probe = (CDesignerProbe)Domain.CreateInstanceAndUnwrap( typeof( CDesignerProbe ).Assembly.FullName, typeof( CDesignerProbe ).FullName );
 
-				Assert.Equal( new object[] { 1, "Visual Studio 2013 Blue", true, false }, Probe.GetStartState() );
-			}
-			finally
-			{
-				AppDomain.Unload( Domain );
-			}
+			Assert.Equal( new object[] { 1, "Visual Studio 2013 Blue", true, false }, Probe.GetStartState() );
 		}
 	}
 }

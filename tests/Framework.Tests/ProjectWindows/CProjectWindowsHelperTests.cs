@@ -26,17 +26,12 @@ namespace Framework.Tests.ProjectWindows
 		[Fact]
 		public void HelperStartsWithAnImageForEveryStandardCommand()
 		{
+			// The domain stays loaded: under Mono, once a domain was unloaded, the host's next first call into the
+			// project's generic code (CFieldRelationInfoList.RelationedFields, in a project's load) ended the test host natively.
 			AppDomain Domain = AppDomain.CreateDomain( "ProjectWindowsHelper", null, AppDomain.CurrentDomain.SetupInformation );
-			try
-			{
-				CHelperProbe Probe = (CHelperProbe)Domain.CreateInstanceAndUnwrap( typeof( CHelperProbe ).Assembly.FullName, typeof( CHelperProbe ).FullName );
-				int[] Counts = Probe.CreateHelper();
-				Assert.Equal( Counts[ 1 ], Counts[ 0 ] );
-			}
-			finally
-			{
-				AppDomain.Unload( Domain );
-			}
+			CHelperProbe Probe = (CHelperProbe)Domain.CreateInstanceAndUnwrap( typeof( CHelperProbe ).Assembly.FullName, typeof( CHelperProbe ).FullName );
+			int[] Counts = Probe.CreateHelper();
+			Assert.Equal( Counts[ 1 ], Counts[ 0 ] );
 		}
 	}
 }

@@ -50,20 +50,15 @@ namespace Framework.Tests.ProjectWindows
 			// assembly, so a domain of its own names that folder as its search path.
 			AppDomainSetup Setup = AppDomain.CurrentDomain.SetupInformation;
 			Setup.PrivateBinPath = AppDomain.CurrentDomain.BaseDirectory;
+			// The domain stays loaded: under Mono, once a domain was unloaded, the host's next first call into the
+			// project's generic code (CFieldRelationInfoList.RelationedFields, in a project's load) ended the test host natively.
 			AppDomain Domain = AppDomain.CreateDomain( "Menu", null, Setup );
-			try
-			{
-				var Probe = (CMenuProbe)Domain.CreateInstanceAndUnwrap( typeof( CMenuProbe ).Assembly.FullName, typeof( CMenuProbe ).FullName );
+			var Probe = (CMenuProbe)Domain.CreateInstanceAndUnwrap( typeof( CMenuProbe ).Assembly.FullName, typeof( CMenuProbe ).FullName );
 
-				Assert.Equal( new[] { "CDoFtpProcessesCommand", "CCorrectSequenceIDsCommand",
-					"CForgotPasswordCommand CAddUserGroupsCommand CRemoveUserGroupsCommand CSetUserGroupsCommand CCopyUserGroupsCommand CAddUserRolesCommand CRemoveUserRolesCommand CSetUserRolesCommand CCopyUserRolesCommand CListRoleOwnerUsersCommand",
-					"CAddUsersCommand CRemoveUsersCommand CSetUsersCommand CCopyUsersCommand CAddUserGroupGroupsCommand CRemoveUserGroupGroupsCommand CSetUserGroupGroupsCommand CCopyUserGroupGroupsCommand CAddUserGroupRolesCommand CRemoveUserGroupRolesCommand CSetUserGroupRolesCommand CCopyUserGroupRolesCommand",
-					"CEndSessionCommand CEndAllSessionsCommand" }, Probe.CreateCommands( "DoFtpProcesses", "CorrectSequenceIDs", "Users", "UserGroups", "ActiveUsers" ) );
-			}
-			finally
-			{
-				AppDomain.Unload( Domain );
-			}
+			Assert.Equal( new[] { "CDoFtpProcessesCommand", "CCorrectSequenceIDsCommand",
+				"CForgotPasswordCommand CAddUserGroupsCommand CRemoveUserGroupsCommand CSetUserGroupsCommand CCopyUserGroupsCommand CAddUserRolesCommand CRemoveUserRolesCommand CSetUserRolesCommand CCopyUserRolesCommand CListRoleOwnerUsersCommand",
+				"CAddUsersCommand CRemoveUsersCommand CSetUsersCommand CCopyUsersCommand CAddUserGroupGroupsCommand CRemoveUserGroupGroupsCommand CSetUserGroupGroupsCommand CCopyUserGroupGroupsCommand CAddUserGroupRolesCommand CRemoveUserGroupRolesCommand CSetUserGroupRolesCommand CCopyUserGroupRolesCommand",
+				"CEndSessionCommand CEndAllSessionsCommand" }, Probe.CreateCommands( "DoFtpProcesses", "CorrectSequenceIDs", "Users", "UserGroups", "ActiveUsers" ) );
 		}
 
 		private static bool IsListening( int Port )

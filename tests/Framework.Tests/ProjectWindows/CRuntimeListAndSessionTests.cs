@@ -164,7 +164,8 @@ namespace Framework.Tests.ProjectWindows
 				Runtime.Invoke( ClickRow, new[] { "Dale Ltd", "0" } );
 				Assert.Null( Runtime.ClickItem( "Customers", true, "Delete" ) );
 				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => Application.OpenForms.OfType<CPartRecordListForm>().First() is CPartRecordListForm Form && Form.RecordList.ActiveCount == 3 && !Form.ProgressViewer.Showing ) ), string.Join( Environment.NewLine, Runtime.Messages )
-					+ Runtime.Invoke( MainForm => Application.OpenForms.OfType<CPartRecordListForm>().Select( Form => Environment.NewLine + "Rows " + Form.RecordList.ActiveCount + ", progress " + Form.ProgressViewer.Count ).FirstOrDefault() ) );
+					+ Runtime.Invoke( MainForm => Application.OpenForms.OfType<CPartRecordListForm>().Select( Form => Environment.NewLine + "Rows " + Form.RecordList.ActiveCount + ", progress " + Form.ProgressViewer.Count ).FirstOrDefault() ) + Environment.NewLine + "Open: " + string.Join( ", ", Runtime.OpenForms )
+					+ Runtime.Invoke( MainForm => string.Join( "", CRecordListForm.Forms.Select( Form => Environment.NewLine + "List " + Form.GetType().Name + ( Form.Visible ? "" : " (hidden)" ) + ( Form.IsDisposed ? " (disposed)" : "" ) + ", rows " + Form.RecordList?.ActiveCount + ", progress " + Form.ProgressViewer.Count ) ) ) );
 				Assert.Equal( "3 / 3 First Previous", Runtime.Invoke( StatusBar ) );
 
 				// A clicked row is the active record: Open opens Brook Ltd, a double-click on Cole Inc's row opens hers.

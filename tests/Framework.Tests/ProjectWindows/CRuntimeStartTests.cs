@@ -25,18 +25,13 @@ namespace Framework.Tests.ProjectWindows
 		[Fact]
 		public void ProgramEndsAtTheLicenceCheckWithoutALicence()
 		{
+			// The domain stays loaded: under Mono, once a domain was unloaded, the host's next first call into the
+			// project's generic code (CFieldRelationInfoList.RelationedFields, in a project's load) ended the test host natively.
 			AppDomain Domain = AppDomain.CreateDomain( "Runtime", null, AppDomain.CurrentDomain.SetupInformation );
-			try
-			{
-				Domain.ExecuteAssembly( typeof( Framework.Project.Runtime.Program ).Assembly.Location );
-				CContextProbe Probe = (CContextProbe)Domain.CreateInstanceAndUnwrap( typeof( CContextProbe ).Assembly.FullName, typeof( CContextProbe ).FullName );
+			Domain.ExecuteAssembly( typeof( Framework.Project.Runtime.Program ).Assembly.Location );
+			CContextProbe Probe = (CContextProbe)Domain.CreateInstanceAndUnwrap( typeof( CContextProbe ).Assembly.FullName, typeof( CContextProbe ).FullName );
 
-				Assert.Equal( new bool[] { true, false, false }, Probe.GetStartState() );
-			}
-			finally
-			{
-				AppDomain.Unload( Domain );
-			}
+			Assert.Equal( new bool[] { true, false, false }, Probe.GetStartState() );
 		}
 	}
 }

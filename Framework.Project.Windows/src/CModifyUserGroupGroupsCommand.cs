@@ -39,13 +39,13 @@ namespace Framework.Project.Windows
 			CProjectDesigner designerProjectInfo = ProjectAdapter.DesignerProjectInfo.ToObject<CProjectDesigner>( true );
 			DataStructures_ProjectDesigner_Tables_UserGroups groups = designerProjectInfo.Tables.UserGroups;
 			DataStructures_ProjectDesigner_Tables_UserGroupGroups userGroupGroups = designerProjectInfo.Tables.UserGroupGroups;
-			// Only Copy needs the active group's current sub-group IDs. They are used to leave out
-			// groups that are already linked. For every other mode the array stays null.
+			// Only Copy needs the active group's current sub-group IDs. They are the groups linked to
+			// the recipients. For every other mode the array stays null.
 			int[] currentGroupSubGroups = ( ModificationType == CBatchRightModificationType.Copy ) ? CDataHelper.GetDatas<int>( ProjectAdapter.LoadDataObject( userGroupGroups.Object, new CConditionInfo( userGroupGroups.Object.Fields, new CConditionItemInfo[] { new CConditionItemInfo( userGroupGroups.ProjectID, baseGroupData.ProjectID ), 
 				new CConditionItemInfo( userGroupGroups.GroupID, baseGroupData.GroupID ) } ) ).DefaultView, userGroupGroups.SubGroupID.Name ) : null;
 			CConditionInfo conditions = new CConditionInfo( groups.Object.Fields, new CConditionItemInfo[] { new CConditionItemInfo( groups.ProjectID, baseGroupData.ProjectID ) } );
 			if ( ModificationType == CBatchRightModificationType.Copy )
-				CConditionItemInfo.Create( conditions, groups.GroupID, CCompareOperator.NotEqual, currentGroupSubGroups );
+				CConditionItemInfo.Create( conditions, groups.GroupID, CCompareOperator.InList, currentGroupSubGroups );
 			DataRow[] existingSubGroupRows = ( ModificationType == CBatchRightModificationType.Copy ) ? ProjectAdapter.LoadDataObject( groups.Object, conditions ).Select() : Helper.ChooseRecords( ProjectAdapter, groups.Object, conditions, null, null, null, true, false, true, false, 0, null, null, null, null, 0, Owner );
 			// Only a chooser that returns nothing cancels the command. A Copy with no groups to
 			// link still goes on and clears the recipients.
@@ -54,7 +54,7 @@ namespace Framework.Project.Windows
 
 			conditions = new CConditionInfo( groups.Object.Fields, new CConditionItemInfo[] { new CConditionItemInfo( groups.ProjectID, baseGroupData.ProjectID ) } );
 			if ( ModificationType == CBatchRightModificationType.Copy )
-				CConditionItemInfo.Create( conditions, groups.GroupID, CCompareOperator.Equal, baseGroupData.GroupID );
+				CConditionItemInfo.Create( conditions, groups.GroupID, CCompareOperator.NotEqual, baseGroupData.GroupID );
 			DataRow[] recipientGroupRows = Helper.ChooseRecords( ProjectAdapter, groups.Object, conditions, null, null, null, true, false, true, false, 0, null, null, null, null, 0, Owner );
 			if ( CUtils.IsNullOrEmpty( recipientGroupRows ) )
 				return null;

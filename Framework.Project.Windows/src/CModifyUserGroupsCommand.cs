@@ -42,13 +42,13 @@ namespace Framework.Project.Windows
 			DataStructures_ProjectDesigner_Tables_UserGroups groups = designerProjectInfo.Tables.UserGroups;
 			DataStructures_ProjectDesigner_Tables_Users users = designerProjectInfo.Tables.Users;
 			DataStructures_ProjectDesigner_Tables_UserGroupUsers groupUsers = designerProjectInfo.Tables.UserGroupUsers;
-			// Only Copy reads the groups the active user already belongs to. These are left out of
-			// the groups to be linked.
+			// Only Copy reads the groups the active user already belongs to. These are the groups to
+			// be linked.
 			int[] currentUserGroups = ( ModificationType == CBatchRightModificationType.Copy ) ? CDataHelper.GetDatas<int>( ProjectAdapter.LoadDataObject( groupUsers.Object, new CConditionInfo( groupUsers.Object.Fields, new CConditionItemInfo[] { new CConditionItemInfo( groupUsers.ProjectID, baseUserData.ProjectID ), 
 				new CConditionItemInfo( groupUsers.UserID, baseUserData.UserID ) } ) ).DefaultView, groupUsers.GroupID.Name ) : null;
 			CConditionInfo conditions = new CConditionInfo( groups.Object.Fields, new CConditionItemInfo[] { new CConditionItemInfo( groups.ProjectID, baseUserData.ProjectID ) } );
 			if ( ModificationType == CBatchRightModificationType.Copy )
-				CConditionItemInfo.Create( conditions, groups.GroupID, CCompareOperator.NotEqual, currentUserGroups );
+				CConditionItemInfo.Create( conditions, groups.GroupID, CCompareOperator.InList, currentUserGroups );
 			DataRow[] existingGroupRows = ( ModificationType == CBatchRightModificationType.Copy ) ? ProjectAdapter.LoadDataObject( groups.Object, conditions ).Select() : Helper.ChooseRecords( ProjectAdapter, groups.Object, conditions, null, null, null, true, false, true, false, 0, null, null, null, null, 0, Owner );
 			// In the chooser modes, returning no groups ends the command before the user chooser
 			// opens.
@@ -56,9 +56,9 @@ namespace Framework.Project.Windows
 				return null;
 
 			conditions = new CConditionInfo( users.Object.Fields, new CConditionItemInfo[] { new CConditionItemInfo( users.ProjectID, baseUserData.ProjectID ) } );
-			// For Copy, the user chooser is narrowed to the active user only.
+			// For Copy, the active user is left out of the user chooser.
 			if ( ModificationType == CBatchRightModificationType.Copy )
-				CConditionItemInfo.Create( conditions, users.UserID, CCompareOperator.Equal, baseUserData.UserID );
+				CConditionItemInfo.Create( conditions, users.UserID, CCompareOperator.NotEqual, baseUserData.UserID );
 			DataRow[] recipientUserRows = Helper.ChooseRecords( ProjectAdapter, users.Object, conditions, null, null, null, true, false, true, false, 0, null, null, null, null, 0, Owner );
 			if ( CUtils.IsNullOrEmpty( recipientUserRows ) )
 				return null;

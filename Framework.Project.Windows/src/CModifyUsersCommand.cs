@@ -42,13 +42,12 @@ namespace Framework.Project.Windows
 			DataStructures_ProjectDesigner_Tables_Users users = designerProjectInfo.Tables.Users;
 			DataStructures_ProjectDesigner_Tables_UserGroups groups = designerProjectInfo.Tables.UserGroups;
 			DataStructures_ProjectDesigner_Tables_UserGroupUsers userGroupUsers = designerProjectInfo.Tables.UserGroupUsers;
-			// Only Copy loads the active group's current member IDs. They keep existing members
-			// out of the list of users to add.
+			// Only Copy loads the active group's current member IDs. They are the users to add.
 			int[] currentGroupUsers = ( ModificationType == CBatchRightModificationType.Copy ) ? CDataHelper.GetDatas<int>( ProjectAdapter.LoadDataObject( userGroupUsers.Object, new CConditionInfo( userGroupUsers.Object.Fields, new CConditionItemInfo[] { new CConditionItemInfo( userGroupUsers.ProjectID, baseGroupData.ProjectID ), 
 				new CConditionItemInfo( userGroupUsers.GroupID, baseGroupData.GroupID ) } ) ).DefaultView, userGroupUsers.UserID.Name ) : null;
 			CConditionInfo conditions = new CConditionInfo( users.Object.Fields, new CConditionItemInfo[] { new CConditionItemInfo( users.ProjectID, baseGroupData.ProjectID ) } );
 			if ( ModificationType == CBatchRightModificationType.Copy )
-				CConditionItemInfo.Create( conditions, users.UserID, CCompareOperator.NotEqual, currentGroupUsers );
+				CConditionItemInfo.Create( conditions, users.UserID, CCompareOperator.InList, currentGroupUsers );
 			DataRow[] existingUserRows = ( ModificationType == CBatchRightModificationType.Copy ) ? ProjectAdapter.LoadDataObject( users.Object, conditions ).Select() : Helper.ChooseRecords( ProjectAdapter, users.Object, conditions, null, null, null, true, false, true, false, 0, null, null, null, null, 0, Owner );
 			// Only the chooser path cancels on an empty result. A Copy with no users still clears
 			// the recipient group's members.
@@ -57,7 +56,7 @@ namespace Framework.Project.Windows
 
 			conditions = new CConditionInfo( groups.Object.Fields, new CConditionItemInfo[] { new CConditionItemInfo( groups.ProjectID, baseGroupData.ProjectID ) } );
 			if ( ModificationType == CBatchRightModificationType.Copy )
-				CConditionItemInfo.Create( conditions, groups.GroupID, CCompareOperator.Equal, baseGroupData.GroupID );
+				CConditionItemInfo.Create( conditions, groups.GroupID, CCompareOperator.NotEqual, baseGroupData.GroupID );
 			DataRow[] recipientGroupRows = Helper.ChooseRecords( ProjectAdapter, groups.Object, conditions, null, null, null, true, false, true, false, 0, null, null, null, null, 0, Owner );
 			if ( CUtils.IsNullOrEmpty( recipientGroupRows ) )
 				return null;

@@ -35,13 +35,14 @@ namespace Framework.Tests.ProjectWindows
 		}
 
 		/// <summary>
-		/// Chooses in the open record chooser the record whose field has this value, as a user's double click does.
+		/// Chooses in the open record chooser the record whose field has this value, as a user's double click does, once
+		/// the chooser's load has ended (while it loads, the chooser refuses to close).
 		/// </summary>
 		private static void Choose( CRuntime Runtime, string FieldName, string Value )
 		{
 			Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( ( MainForm, Names ) =>
 			{
-				CRecordListForm Chooser = Application.OpenForms.OfType<CRecordListForm>().FirstOrDefault( F => F.Modal && F.Visible && F.RecordList.ActiveCount > 0 );
+				CRecordListForm Chooser = Application.OpenForms.OfType<CRecordListForm>().FirstOrDefault( F => F.Modal && F.Visible && F.RecordList.ActiveCount > 0 && !F.ProgressViewer.Showing );
 				return Chooser != null && Chooser.RecordList.LocateRecord( Chooser.RecordList.ObjectInfo.Fields[ Names[ 0 ] ], (object)Names[ 1 ] ) && Chooser.Choose();
 			}, new[] { FieldName, Value } ) ), string.Join( Environment.NewLine, Runtime.Messages ) );
 		}
@@ -145,6 +146,96 @@ namespace Framework.Tests.ProjectWindows
 			{
 				Query( "DELETE FROM ProjectDesigner_User.UserGroupRoles WHERE ProjectID = 2" );
 				Query( "DELETE FROM ProjectDesigner_User.UserGroups WHERE ProjectID = 2 AND GroupID = 2" );
+			}
+		}
+
+		/// <summary>
+		/// Copy the users of Sales staff (admin and anna) to a second group chosen in the chooser: the second group gets
+		/// Sales staff's members.
+		/// </summary>
+		[Fact]
+		public void CopyUsersGivesTheChosenGroupTheMembersOfTheGroup()
+		{
+			Query( "INSERT INTO ProjectDesigner_User.UserGroups (ProjectID, SeqID, GroupID, GroupName, NeverExpires, Status) VALUES (2, 2, 2, 'Office', 1, 0)" );
+			try
+			{
+				using( var Runtime = new CRuntime() )
+				{
+					Assert.Null( Runtime.LogIn( "admin", "admin" ) );
+					Runtime.OpenMenuItem( "UserGroups" );
+					int Count = Runtime.Messages.Length;
+					StartPartCommand( Runtime, "UserGroups", "CopyUsers", "GroupName", "Sales staff" );
+					Choose( Runtime, "GroupName", "Office" );
+					Assert.True( Runtime.WaitUntil( () => Runtime.Messages.Length > Count ) );
+					Assert.Equal( 2L, Query( "SELECT COUNT(*) FROM ProjectDesigner_User.UserGroupUsers WHERE ProjectID = 2 AND GroupID = 2 AND UserID IN (1, 2)" ) );
+					Assert.Equal( 2L, Query( "SELECT COUNT(*) FROM ProjectDesigner_User.UserGroupUsers WHERE ProjectID = 2 AND GroupID = 2" ) );
+				}
+			}
+			finally
+			{
+				Query( "DELETE FROM ProjectDesigner_User.UserGroupUsers WHERE ProjectID = 2 AND GroupID = 2" );
+				Query( "DELETE FROM ProjectDesigner_User.UserGroups WHERE ProjectID = 2 AND GroupID = 2" );
+			}
+		}
+
+		/// <summary>
+		/// Copy anna's user groups (Sales staff) to a new user chosen in the chooser, with a second group Office in the
+		/// project: the new user gets Sales staff only.
+		/// </summary>
+		[Fact]
+		public void CopyUserGroupsGivesTheChosenUserTheGroupsOfTheUser()
+		{
+			Query( "INSERT INTO ProjectDesigner_User.UserGroups (ProjectID, SeqID, GroupID, GroupName, NeverExpires, Status) VALUES (2, 2, 2, 'Office', 1, 0)" );
+			Query( "INSERT INTO ProjectDesigner_User.Users (ProjectID, SeqID, UserID, UserName, Name, FullName, NeverExpires, PasswordNeverExpires) VALUES (2, 3, 3, 'bob', 'Bob', 'Bob', 1, 1)" );
+			try
+			{
+				using( var Runtime = new CRuntime() )
+				{
+					Assert.Null( Runtime.LogIn( "admin", "admin" ) );
+					Runtime.OpenMenuItem( "Users" );
+					int Count = Runtime.Messages.Length;
+					StartPartCommand( Runtime, "Users", "CopyUserGroups", "UserName", "anna" );
+					Choose( Runtime, "UserName", "bob" );
+					Assert.True( Runtime.WaitUntil( () => Runtime.Messages.Length > Count ) );
+					Assert.Equal( 1L, Query( "SELECT COUNT(*) FROM ProjectDesigner_User.UserGroupUsers WHERE ProjectID = 2 AND UserID = 3 AND GroupID = 1" ) );
+					Assert.Equal( 1L, Query( "SELECT COUNT(*) FROM ProjectDesigner_User.UserGroupUsers WHERE ProjectID = 2 AND UserID = 3" ) );
+				}
+			}
+			finally
+			{
+				Query( "DELETE FROM ProjectDesigner_User.UserGroupUsers WHERE ProjectID = 2 AND UserID = 3" );
+				Query( "DELETE FROM ProjectDesigner_User.Users WHERE ProjectID = 2 AND UserID = 3" );
+				Query( "DELETE FROM ProjectDesigner_User.UserGroups WHERE ProjectID = 2 AND GroupID = 2" );
+			}
+		}
+
+		/// <summary>
+		/// Copy the sub-groups of Sales staff (Office) to a third group chosen in the chooser: the third group gets
+		/// Office as its sub-group.
+		/// </summary>
+		[Fact]
+		public void CopyUserGroupGroupsGivesTheChosenGroupTheSubGroupsOfTheGroup()
+		{
+			Query( "INSERT INTO ProjectDesigner_User.UserGroups (ProjectID, SeqID, GroupID, GroupName, NeverExpires, Status) VALUES (2, 2, 2, 'Office', 1, 0), (2, 3, 3, 'Stock', 1, 0)" );
+			Query( "INSERT INTO ProjectDesigner_User.UserGroupGroups (ProjectID, GroupID, SeqID, SubGroupID) VALUES (2, 1, 1, 2)" );
+			try
+			{
+				using( var Runtime = new CRuntime() )
+				{
+					Assert.Null( Runtime.LogIn( "admin", "admin" ) );
+					Runtime.OpenMenuItem( "UserGroups" );
+					int Count = Runtime.Messages.Length;
+					StartPartCommand( Runtime, "UserGroups", "CopyUserGroupGroups", "GroupName", "Sales staff" );
+					Choose( Runtime, "GroupName", "Stock" );
+					Assert.True( Runtime.WaitUntil( () => Runtime.Messages.Length > Count ) );
+					Assert.Equal( 1L, Query( "SELECT COUNT(*) FROM ProjectDesigner_User.UserGroupGroups WHERE ProjectID = 2 AND GroupID = 3 AND SubGroupID = 2" ) );
+					Assert.Equal( 1L, Query( "SELECT COUNT(*) FROM ProjectDesigner_User.UserGroupGroups WHERE ProjectID = 2 AND GroupID = 3" ) );
+				}
+			}
+			finally
+			{
+				Query( "DELETE FROM ProjectDesigner_User.UserGroupGroups WHERE ProjectID = 2" );
+				Query( "DELETE FROM ProjectDesigner_User.UserGroups WHERE ProjectID = 2 AND GroupID IN (2, 3)" );
 			}
 		}
 

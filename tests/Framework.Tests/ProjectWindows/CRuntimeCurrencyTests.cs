@@ -16,9 +16,10 @@ namespace Framework.Tests.ProjectWindows
 	{
 		/// <summary>
 		/// A session of admin's that ended without log-out (its row stays until it times out) does not stop his next
-		/// log-in, which adds its own session's row. After the log-in the automatic job (started at once here; the exchange
-		/// settings point at a web server on this machine serving today's rates) finds no price of today, reads the
-		/// example's active currencies and saves today's prices of those the rates list.
+		/// log-in, which adds its own session's row. With currency usage and the automatic price loading switched on, after
+		/// the log-in the automatic job (started at once here; the exchange settings point at a web server on this machine
+		/// serving today's rates) finds no price of today, reads the example's active currencies and saves today's prices
+		/// of those the rates list.
 		/// </summary>
 		[Fact]
 		public void AfterTheLogInTheAutomaticJobSavesTodaysCurrencyPrices()
@@ -36,6 +37,8 @@ namespace Framework.Tests.ProjectWindows
 			string SettingsFile = null;
 			CSetupDatabases.QueryCount( "INSERT INTO ProjectDesigner_User.Currencies (ProjectID, SeqID, CurrencyID, CurrencyCode, CurrencyName, Status) VALUES (2, 1, 1, 'TL', 'LIRA', 0), (2, 2, 2, 'USD', 'US DOLLAR', 0), (2, 3, 3, 'EUR', 'EURO', 0)" );
 			CSetupDatabases.QueryCount( "INSERT INTO ProjectDesigner_User.ActiveUsers (ProjectID, UserID, SessionStartTime, LastAccessTime) VALUES (2, 1, NOW(), NOW())" );
+			CSetupDatabases.QueryCount( "UPDATE ProjectDesigner.Projects SET CurrencyUsageEnabled = 1 WHERE ProjectID = 2" );
+			CSetupDatabases.QueryCount( "UPDATE ProjectDesigner_User.Settings SET AutoLoadCurrencyPrices = 1 WHERE ProjectID = 2" );
 			try
 			{
 				using( var Runtime = new CRuntime() )
@@ -65,7 +68,23 @@ namespace Framework.Tests.ProjectWindows
 				CSetupDatabases.QueryCount( "DELETE FROM ProjectDesigner_User.Currencies WHERE ProjectID = 2" );
 				CSetupDatabases.QueryCount( "DELETE FROM ProjectDesigner_User.CurrencyPrices WHERE ProjectID = 2" );
 				CSetupDatabases.QueryCount( "DELETE FROM ProjectDesigner_User.ActiveUsers WHERE ProjectID = 2" );
+				CSetupDatabases.QueryCount( "UPDATE ProjectDesigner.Projects SET CurrencyUsageEnabled = 0 WHERE ProjectID = 2" );
+				CSetupDatabases.QueryCount( "UPDATE ProjectDesigner_User.Settings SET AutoLoadCurrencyPrices = 0 WHERE ProjectID = 2" );
 				Directory.Delete( Folder, true );
+			}
+		}
+
+		/// <summary>
+		/// The example project does not use currencies (as shipped), so the automatic job may not load currency prices for
+		/// it, though none of today is saved yet.
+		/// </summary>
+		[Fact]
+		public void WithoutCurrencyUsageTheAutomaticJobLoadsNoPrices()
+		{
+			using( var Runtime = new CRuntime() )
+			{
+				Assert.Null( Runtime.LogIn( "admin", "admin" ) );
+				Assert.False( Runtime.Invoke( MainForm => CApplicationContextBase<CWindowsNativeProjectApplication>.ProjectApplication.AutoProcessTimer.ProjectAdapter.CanAutoLoadCurrencyPrices() ) );
 			}
 		}
 	}

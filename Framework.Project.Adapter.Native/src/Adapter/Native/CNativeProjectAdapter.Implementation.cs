@@ -2479,7 +2479,7 @@ namespace Framework.Project.Adapter.Native
 
         public bool CanAutoLoadCurrencyPrices()
         {
-            if (ProjectInfo.CurrencyUsageEnabled && !CProjectAdapterBase.Settings.AutoLoadCurrencyPrices) return false;
+            if (!ProjectInfo.CurrencyUsageEnabled || !CProjectAdapterBase.Settings.AutoLoadCurrencyPrices) return false;
             var DateTime = GetLastCurrencyPriceDateTime();
             if (DateTime == System.DateTime.MinValue) return true;
             return DateTime.Date.AddDays(CProjectAdapterBase.Settings.CurrencyPriceAutoLoadInterval) <= System.DateTime.Today;

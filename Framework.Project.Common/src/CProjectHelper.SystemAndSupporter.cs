@@ -382,9 +382,9 @@ namespace Framework.Project.Common
 
         public static bool EnableVeryLargeObjects(Configuration Configuration, bool Save = true, bool Enabled = true)
         {
-            // Always false in a 64-bit process; a 64-bit process does not use this setting, so the
+            // Always false in a 32-bit process; the setting has effect only on 64-bit, so the
             // config file is left untouched.
-            if (Environment.Is64BitProcess)
+            if (!Environment.Is64BitProcess)
             {
                 return false;
             }

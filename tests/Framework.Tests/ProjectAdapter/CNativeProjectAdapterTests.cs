@@ -1,8 +1,10 @@
 namespace Framework.Tests.ProjectAdapter
 {
 	using System;
+	using System.Configuration;
 	using System.Data;
 	using System.Data.Common;
+	using System.IO;
 	using System.Linq;
 	using Framework.Cryptography;
 	using Framework.Data;
@@ -216,6 +218,29 @@ namespace Framework.Tests.ProjectAdapter
 			CProjectHelper.DeleteChildRows( Nodes, 1 );
 
 			Assert.Equal( new object[] { 1 }, Nodes.ActiveView.Cast<DataRowView>().Select( RowView => RowView[ "NodeID" ] ).ToArray() );
+		}
+
+		/// <summary>
+		/// In a 64-bit process (where the setting has effect) the runtime settings of a config file without any get the
+		/// very large objects switched on.
+		/// </summary>
+		[Fact]
+		public void VeryLargeObjectsAreEnabledInAConfigFileWithoutRuntimeSettings()
+		{
+			Assert.True( Environment.Is64BitProcess );
+			string FileName = Path.GetTempFileName();
+			File.WriteAllText( FileName, "<?xml version=\"1.0\" encoding=\"utf-8\"?><configuration></configuration>" );
+			try
+			{
+				Configuration Configuration = ConfigurationManager.OpenMappedExeConfiguration( new ExeConfigurationFileMap { ExeConfigFilename = FileName }, ConfigurationUserLevel.None );
+
+				Assert.True( CProjectHelper.EnableVeryLargeObjects( Configuration, false ) );
+				Assert.Contains( "<gcAllowVeryLargeObjects enabled = \"true\"", Configuration.GetSection( "runtime" ).SectionInformation.GetRawXml() );
+			}
+			finally
+			{
+				File.Delete( FileName );
+			}
 		}
 	}
 }

@@ -247,7 +247,7 @@ namespace Framework.Project.Info
 		{
 			Value.Clear(true);
 			foreach (T FieldRelationInfo in this)
-				Value.Add(FieldRelationInfo.Copy(RelationedObject, RelationObject) as T);
+				Value.Add(FieldRelationInfo.CopyTo(RelationedObject, RelationObject, Activator.CreateInstance(FieldRelationInfo.GetType()) as CFieldRelationInfo) as T);
 		}
 
 		/// <summary>

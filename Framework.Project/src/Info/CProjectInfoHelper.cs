@@ -3254,8 +3254,9 @@ namespace Framework.Project.Info
 		{
 			if (Value != 0)
 			{
-				// The Default… enums reserve 0 for "use the default", and every other value is one
-				// more than the matching plain enum value; for example, 2 maps to 1.
+				// Here the names run the other way round: CDataFileProtectionLevel reserves 0 for
+				// "use the default", and every other value is one more than the matching
+				// CDefaultDataFileProtectionLevel value; for example, 2 maps to 1.
 				return (CDefaultDataFileProtectionLevel)((int)Value - 1);
 			}
 			else

@@ -58,8 +58,9 @@ namespace Framework.Project.Info
             foreach (var SchItem in this)
             {
                 // On the item, a null ApplicationType, a null ApplicationInfo and UserID 0 each
-                // act as a wildcard. StartDate must not be later than Time.
-                if ((ObjectInfo == null || SchItem.ObjectInfo == ObjectInfo) && (SchItem.ApplicationType == null || SchItem.ApplicationType == ApplicationType) && (SchItem.ApplicationInfo == null || SchItem.ApplicationInfo == ApplicationInfo) && (SchItem.UserID == 0 || SchItem.UserID == UserID) && ScheduleTypes.Contains(SchItem.ScheduleType) && SchItem.StartDate <= Time && SchItem.EndType == CScheduleEndType.NoEndDate || SchItem.EndDate >= Time)
+                // act as a wildcard. StartDate must not be later than Time, nor EndDate (unless
+                // the item has no end date) earlier.
+                if ((ObjectInfo == null || SchItem.ObjectInfo == ObjectInfo) && (SchItem.ApplicationType == null || SchItem.ApplicationType == ApplicationType) && (SchItem.ApplicationInfo == null || SchItem.ApplicationInfo == ApplicationInfo) && (SchItem.UserID == 0 || SchItem.UserID == UserID) && ScheduleTypes.Contains(SchItem.ScheduleType) && SchItem.StartDate <= Time && (SchItem.EndType == CScheduleEndType.NoEndDate || SchItem.EndDate >= Time))
                 {
                     // Start and LogIn items are added with no further time check. A OneTime item
                     // is added only if it has never run and its ScheduleTime lies in [Time, Time +

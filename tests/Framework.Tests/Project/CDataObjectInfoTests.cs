@@ -6,7 +6,8 @@ namespace Framework.Tests.Project
 
 	/// <summary>
 	/// A table of a project may lack the row-time and row-user fields that the designer's own tables carry;
-	/// the record list form asks for them to offer ordering by creation and update time.
+	/// the record list form asks for them to offer ordering by creation and update time. Also the lists
+	/// that hang off the data objects and the project: field relations and scheduled objects.
 	/// </summary>
 	public class CDataObjectInfoTests
 	{
@@ -22,6 +23,40 @@ namespace Framework.Tests.Project
 			Assert.Null( Customers.RowUpdateTimeField );
 			Assert.Null( Customers.RowCreateUserIDField );
 			Assert.Null( Customers.RowUpdateUserIDField );
+		}
+
+		[Fact]
+		public void RelationListOfAGenericRelationTypeCopiesItsRelations()
+		{
+			var ProjectInfo = new CProjectInfo( new CProjectInfoList( CProjectInfoState.Normal ), 2, "Sales" );
+			var DatabaseInfo = new CDatabaseInfo( ProjectInfo, 1, "Sales" );
+			var Customers = new CTableInfo( ProjectInfo, DatabaseInfo, "Customers", "Customers",
+				new CFieldInfo( 1, "CustomerID", "CustomerID", CDataType.Int, 0, false, true, false ) );
+			var Orders = new CTableInfo( ProjectInfo, DatabaseInfo, "Orders", "Orders",
+				new CFieldInfo( 1, "OrderID", "OrderID", CDataType.Int, 0, false, true, false ),
+				new CFieldInfo( 2, "CustomerID", "CustomerID", CDataType.Int, 0, false, true, false ) );
+			var Relations = new CFieldRelationInfoList<CFieldRelationInfo<CTableInfo>>();
+			Relations.Add( new CFieldRelationInfo<CTableInfo>( Orders, Customers["CustomerID"], Orders["CustomerID"] ) );
+
+			var Copy = new CFieldRelationInfoList<CFieldRelationInfo<CTableInfo>>();
+			Relations.CopyTo( Customers, Orders, Copy );
+
+			Assert.Single( Copy );
+			Assert.NotNull( Copy[0] );
+			Assert.Same( Orders["CustomerID"], Copy[0].RelationFieldInfo );
+		}
+
+		[Fact]
+		public void ScheduledObjectsOfAnotherUserOrKindAreNotDue()
+		{
+			var Time = new System.DateTime( 2024, 5, 6, 10, 0, 0 );
+			var Schedules = new CScheduledObjectInfoList();
+			Schedules.Add( new CScheduledObjectInfo { UserID = 7, ScheduleType = CScheduleType.Start, StartDate = Time.AddDays( -1 ),
+				EndType = CScheduleEndType.SpecificEndDate, EndDate = Time.AddDays( 1 ) } );
+
+			Assert.Empty( Schedules.GetOneTimeObjects( Framework.Utils.CApplicationType.Windows, null, 7, Time ) );
+			Assert.Empty( Schedules.GetStartAndLogInObjects( Framework.Utils.CApplicationType.Windows, null, 1, Time ) );
+			Assert.Single( Schedules.GetStartAndLogInObjects( Framework.Utils.CApplicationType.Windows, null, 7, Time ) );
 		}
 	}
 }

@@ -16,7 +16,8 @@ namespace Framework.Project.Info.Security
             {
                 if (FButtonRights == null)
                 {
-                    // Created without a load handler, so rows are only present when added by code.
+                    // Created with no load handler; the owning part right's LoadPartFormRights
+                    // wires it to LoadPartFormButtonRights, as with the table rights.
                     FButtonRights = new CAutoLoadList<CPartFormButtonRightInfo>();
                 }
                 return FButtonRights;

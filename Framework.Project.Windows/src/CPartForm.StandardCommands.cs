@@ -180,19 +180,22 @@ namespace Framework.Project.Windows
       var detailAndAggregateConfirmationShown = false;
       while (true)
       {
-        // The search resumes at Index + 1. Deleting a row at Index may shift later rows down, so
-        // the next search can skip one of them unless the view still keeps deleted rows in place.
+        // The search restarts from the top, as deleted rows leave the view and the rows after
+        // them shift down.
         Index = CDataSearch.Search(Table.ActiveView, new CConditionInfo(Table.ObjectInfo.Fields,
           new CConditionItemInfo(Table.ObjectInfo.ParentKeyFieldInfo, KeyValue)), Index + 1, CSearchDirection.Forward);
         if (Index == -1)
           break;
+        var RowView = Table.ActiveView[Index];
         // When the used-row check fails, deletion stops here and rows already deleted stay
         // deleted. The confirmation flag is passed by ref so the question is asked only once for
         // the whole tree.
-        if (!CheckUsedDataRows(Table, Table.ActiveView[Index].Row, ref detailAndAggregateConfirmationShown))
+        if (!CheckUsedDataRows(Table, RowView.Row, ref detailAndAggregateConfirmationShown))
           return;
-        DeleteChildNodes(Table, Table.GetKeyValue(Table.ActiveView[Index]));
-        Table.ActiveView[Index].Delete();
+        // The row is held before its descendants go, as deleting them may move it to another index.
+        DeleteChildNodes(Table, Table.GetKeyValue(RowView));
+        RowView.Delete();
+        Index = -1;
       }
     }
 

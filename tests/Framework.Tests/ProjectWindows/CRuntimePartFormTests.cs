@@ -207,6 +207,43 @@
 			}
 		}
 
+		[Fact]
+		public void DeletedTreeNodeTakesEveryChildWithIt()
+		{
+			// The customers' orders made a tree table whose rows hang under their customer's number, as the designer sets a parent key
+			// (numbered apart from it, so that no order is its own parent).
+			const string Switch = "UPDATE ProjectDesigner.Tables SET ParentKeyFieldID = {0}, ParentKeyFieldName = '{1}' WHERE ProjectID = 2 AND TableID = 2";
+			CSetupDatabases.QueryCount( "INSERT INTO Sales.Customers (CustomerName, City) VALUES ('Tree Ltd', 'Bursa')" );
+			long Customer = CSetupDatabases.QueryCount( "SELECT CustomerID FROM Sales.Customers WHERE CustomerName = 'Tree Ltd'" );
+			CSetupDatabases.QueryCount( string.Format( "INSERT INTO Sales.Orders (OrderID, CustomerID, OrderDate, Amount) VALUES ({0} + 1001, {0}, '2026-01-02', 1), ({0} + 1002, {0}, '2026-01-03', 2), ({0} + 1003, {0}, '2026-01-04', 3)", Customer ) );
+			CSetupDatabases.QueryCount( string.Format( Switch, 2, "CustomerID" ) );
+			try
+			{
+				using( var Runtime = new CRuntime() )
+				{
+					Assert.Null( Runtime.LogIn( "admin", "admin" ) );
+					Runtime.OpenMenuItem( "Customers" );
+					Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CRecordListForm.Forms.OfType<CModifiableRecordListForm>().Single().RecordList.ActiveCount == 1 ) ) );
+					Runtime.Invoke( CRuntimeListAndSessionTests.ClickRow, new[] { "Tree Ltd", "2" } );
+					Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Count == 1 && !CPartForm.Forms.Single().ProgressViewer.Showing && CPartForm.Forms.Single().Part.Tables[ CPartForm.Forms.Single().Part.PartInfo.Tables[ "Orders" ], false ].ActiveView.Count == 3 ) ), string.Join( "; ", Runtime.Messages ) );
+					// The customer's node deleted with its children: none of its three orders is left.
+					Assert.Equal( 0, Runtime.Invoke( ( MainForm, Key ) =>
+					{
+						CPartForm Form = CPartForm.Forms.Single();
+						var Orders = Form.Part.Tables[ Form.Part.PartInfo.Tables[ "Orders" ], false ];
+						Form.DeleteChildNodes( Orders, Key );
+						return Orders.ActiveView.Count;
+					}, (int)Customer ) );
+				}
+			}
+			finally
+			{
+				CSetupDatabases.QueryCount( string.Format( Switch, 0, "" ) );
+				CSetupDatabases.QueryCount( "DELETE FROM Sales.Orders WHERE CustomerID = " + Customer );
+				CSetupDatabases.QueryCount( "DELETE FROM Sales.Customers WHERE CustomerID = " + Customer );
+			}
+		}
+
 		/// <summary>In the program's domain: the text of the first question answered by Answer.</summary>
 		private static string Question;
 

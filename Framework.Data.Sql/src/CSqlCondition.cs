@@ -39,11 +39,12 @@ namespace Framework.Data.Sql
 
     public override string ToSql(IList Parameters, CDatabaseType DatabaseType)
     {
+      string Condition = this.Condition;
       if (!CUtils.IsNullOrEmpty(this.Parameters) && (Parameters != null))
       {
-        // Placeholders are renumbered to follow the parameters already collected. This goes from
-        // the highest index down so that a renamed one is not renamed again. For example, with 2
-        // existing parameters, 3 becomes 5 first, then 1 becomes 3.
+        // Placeholders are renumbered, in a copy of the text, to follow the parameters already
+        // collected. This goes from the highest index down so that a renamed one is not renamed
+        // again. For example, with 2 existing parameters, 3 becomes 5 first, then 1 becomes 3.
         if (Parameters.Count != 0)
           for (int i = this.Parameters.Count - 1; i >= 0; i--)
             Condition = CUtils.Replace(Condition, GetParameterName(i + 1, DatabaseType), GetParameterName(i + 1 + Parameters.Count, DatabaseType), true);

@@ -58,5 +58,19 @@ namespace Framework.Tests.Data
 			Assert.Equal( "UPDATE [t] SET t.[A]=1 FROM [T] AS [t] WHERE t.[B]=2", Update.ToSql( CDatabaseType.MSSqlServer ) );
 			Assert.Equal( "UPDATE `T` AS `t` SET t.`A`=1 WHERE t.`B`=2", Update.ToSql( CDatabaseType.MySql ) );
 		}
+
+		[Fact]
+		public void UnmanagedConditionBehindAnotherParameterIsRenderedTheSameEachTime()
+		{
+			var Conditions = new CSqlConditionList( new CSqlCompareCondition( new CSqlDataField( "a" ), 1 ),
+				new CSqlUnManagedCondition( "[b]=@p1 AND [c]=@p2", new object[] { 2, 3 } ) );
+
+			foreach( int Time in new[] { 1, 2 } )
+			{
+				var Parameters = new System.Collections.ArrayList();
+				Assert.Equal( "[a]=@p1 AND ([b]=@p2 AND [c]=@p3)", Conditions.ToSql( Parameters, CDatabaseType.MSSqlServer ) );
+				Assert.Equal( new object[] { 1, 2, 3 }, Parameters.ToArray() );
+			}
+		}
 	}
 }

@@ -91,7 +91,7 @@ namespace Framework.Tests.ProjectWindows
 			if( !Driver.WaitFor( typeof( CLogInForm ) ) )
 				throw new InvalidOperationException( "No log-in form: " + EndException + string.Join( Environment.NewLine, Messages ) );
 			// The start's questions (a run's first start creates the local database beside the program) are no job's.
-			Driver.Messages.Clear();
+			Driver.ClearMessages();
 		}
 
 		/// <summary>The texts of the message boxes and error windows answered so far.</summary>
@@ -288,6 +288,12 @@ namespace Framework.Tests.ProjectWindows
 			public override object InitializeLifetimeService()
 			{
 				return null;
+			}
+
+			/// <summary>Clears the list here, in the program's domain (read through the proxy, Messages is a copy).</summary>
+			public void ClearMessages()
+			{
+				Messages.Clear();
 			}
 
 			/// <summary>

@@ -164,8 +164,7 @@ namespace Framework.Tests.ProjectWindows
 				Runtime.Invoke( ClickRow, new[] { "Dale Ltd", "0" } );
 				Assert.Null( Runtime.ClickItem( "Customers", true, "Delete" ) );
 				Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => Application.OpenForms.OfType<CPartRecordListForm>().First() is CPartRecordListForm Form && Form.RecordList.ActiveCount == 3 && !Form.ProgressViewer.Showing ) ), string.Join( Environment.NewLine, Runtime.Messages )
-					+ Runtime.Invoke( MainForm => Application.OpenForms.OfType<CPartRecordListForm>().Select( Form => Environment.NewLine + "Rows " + Form.RecordList.ActiveCount + ", progress " + Form.ProgressViewer.Count ).FirstOrDefault() ) + Environment.NewLine + "Open: " + string.Join( ", ", Runtime.OpenForms )
-					+ Runtime.Invoke( MainForm => string.Join( "", CRecordListForm.Forms.Select( Form => Environment.NewLine + "List " + Form.GetType().Name + ( Form.Visible ? "" : " (hidden)" ) + ( Form.IsDisposed ? " (disposed)" : "" ) + ", rows " + Form.RecordList?.ActiveCount + ", progress " + Form.ProgressViewer.Count ) ) ) );
+					+ Runtime.Invoke( MainForm => Application.OpenForms.OfType<CPartRecordListForm>().Select( Form => Environment.NewLine + "Rows " + Form.RecordList.ActiveCount + ", progress " + Form.ProgressViewer.Count ).FirstOrDefault() ) );
 				Assert.Equal( "3 / 3 First Previous", Runtime.Invoke( StatusBar ) );
 
 				// A clicked row is the active record: Open opens Brook Ltd, a double-click on Cole Inc's row opens hers.
@@ -173,8 +172,8 @@ namespace Framework.Tests.ProjectWindows
 				{
 					Runtime.Invoke( ClickRow, Click );
 					Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( ( MainForm, Name ) => CPartForm.Forms.Count == 1 && CPartForm.Forms[ 0 ].Part.MainTable.Table.DefaultView.Count == 1 && Equals( CPartForm.Forms[ 0 ].Part.MainTable.Table.DefaultView[ 0 ][ "CustomerName" ], Name )
-						&& Equals( ( (DevExpress.XtraEditors.BaseEdit)CPartForm.Forms[ 0 ].LayoutControl.Controls.Find( "cntrlCustomerName", true ).Single() ).EditValue, Name ), Click[ 0 ] ) ), Click[ 0 ] + ": " + string.Join( ", ", Runtime.OpenForms ) );
-					// Closed once the user sees the record (its name in the editor).
+						&& Equals( ( (DevExpress.XtraEditors.BaseEdit)CPartForm.Forms[ 0 ].LayoutControl.Controls.Find( "cntrlCustomerName", true ).Single() ).EditValue, Name ) && !CPartForm.Forms[ 0 ].ProgressViewer.Showing, Click[ 0 ] ) ), Click[ 0 ] + ": " + string.Join( ", ", Runtime.OpenForms ) );
+					// Closed once the user sees the record (its name in the editor) and its load has ended (the form refuses to close while it loads).
 					Runtime.Invoke( MainForm => { CPartForm.Forms[ 0 ].Close(); return true; } );
 					Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Count ) == 0 ), string.Join( Environment.NewLine, Runtime.Messages ) );
 					// The list marks the row it opened, its focused one (the run's first form closed left the mark on the first row).

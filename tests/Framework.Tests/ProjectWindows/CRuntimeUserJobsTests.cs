@@ -140,7 +140,7 @@ namespace Framework.Tests.ProjectWindows
 							Runtime.Invoke( MainForm => { CRuntime.CDriver.PostKeys( "\t", 0x100 ); return true; } );
 						}
 						Assert.Null( Runtime.ClickItem( "Users", false, "Save" ) );
-						Assert.True( Runtime.WaitUntil( () => Query( Anna + Typed[ 4 ] ) == 1 ), string.Join( Environment.NewLine, Runtime.Messages ) );
+						Assert.True( Runtime.WaitUntil( () => Query( Anna + Typed[ 4 ] ) == 1 && Runtime.Invoke( MainForm => !CPartForm.Forms[ 0 ].ProgressViewer.Showing ) ), string.Join( Environment.NewLine, Runtime.Messages ) );
 					}
 					Assert.Equal( "12/31/2027 10:30:00", Runtime.Invoke( MainForm => CPartForm.Forms[ 0 ].LayoutControl.Controls.Find( "cntrlExpireTime", true ).Single().Text ) );
 					Runtime.Invoke( MainForm => { CPartForm.Forms[ 0 ].Close(); return true; } );
@@ -193,7 +193,7 @@ namespace Framework.Tests.ProjectWindows
 					Runtime.OpenMenuItem( "Users" );
 					Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CRecordListForm.Forms.OfType<CPartRecordListForm>().Any( F => F.RecordList.PartInfo.Name == "Users" && F.RecordList.ActiveCount > 0 ) ) ) );
 					Runtime.Invoke( CRuntimeListAndSessionTests.ClickRow, new[] { "anna", "1" } );
-					Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Any( F => F.Part?.PartInfo.Name == "Users" && F.Part.MainTable.Table.DefaultView.Count == 1 && Equals( F.Part.MainTable.Table.DefaultView[ 0 ][ "UserName" ], "anna" ) ) ) ), string.Join( Environment.NewLine, Runtime.Messages ) );
+					Assert.True( Runtime.WaitUntil( () => Runtime.Invoke( MainForm => CPartForm.Forms.Any( F => F.Part?.PartInfo.Name == "Users" && F.Part.MainTable.Table.DefaultView.Count == 1 && Equals( F.Part.MainTable.Table.DefaultView[ 0 ][ "UserName" ], "anna" ) && !F.ProgressViewer.Showing ) ) ), string.Join( Environment.NewLine, Runtime.Messages ) );
 					// The form, open at its top, wheeled down until the editor shows, its drop-down button clicked, the 20th clicked
 					// where the calendar draws its number (a dark dot of it), then Save.
 					string Day = Runtime.Invoke( MainForm =>

@@ -284,7 +284,7 @@ namespace Framework.Tests.ProjectWindows
 					const string Sessions = "SELECT COUNT(*) FROM ProjectDesigner_User.ActiveUsers WHERE ProjectID = 2 AND UserID = 1";
 					long Before = CSetupDatabases.QueryCount( Sessions );
 					Runtime.Invoke( MainForm => { MainForm.bbiExit.PerformClick(); return true; } );
-					Assert.True( WaitUntil( () => Runtime.Ended ), string.Join( ", ", Runtime.OpenForms ) );
+					Assert.True( Runtime.WaitUntil( () => Runtime.Ended ), string.Join( ", ", Runtime.OpenForms ) );
 					Assert.Equal( Before - 1, CSetupDatabases.QueryCount( Sessions ) );
 				}
 				using( var Runtime = new CRuntime() )

@@ -35,13 +35,13 @@ namespace Framework.Project.Info
         /// </summary>
         public static TimeSpan TwoMinutes = TimeSpan.FromMinutes(2);
         /// <summary>
-        /// Week number is Day / 7 with integer division: days 1–6 give 0, 7–13 give 1, 21–27 give
-        /// 3, 28–31 give 4. The result is compared with the underlying value of WeekOfMonth, and
-        /// Last also matches week number 3.
+        /// Week number is (Day - 1) / 7 with integer division: days 1–7 give 0, 8–14 give 1, 22–28
+        /// give 3, 29–31 give 4. The result is compared with the underlying value of WeekOfMonth,
+        /// and Last also matches week number 3.
         /// </summary>
         public static bool IsWeekOfMonth(CWeekOfMonth WeekOfMonth, DateTime Time)
         {
-            var WeekNumber = Time.Day / 7;
+            var WeekNumber = (Time.Day - 1) / 7;
             if (WeekOfMonth == CWeekOfMonth.Last && WeekNumber == 3)
                 return true;
             return WeekNumber == (int)WeekOfMonth;
@@ -72,27 +72,29 @@ namespace Framework.Project.Info
                     else if (SchItem.ScheduleType == CScheduleType.Recurring)
                     {
                         // Interval counts days for Day, weeks for Weekly (Interval * 7 days) and
-                        // months for Monthly. AddMonths clamps to the month end, so a last run on
+                        // months for Monthly; a day is due once the interval has passed since the
+                        // day of the last run, and the day of the last run stays due for the
+                        // runs within it. AddMonths clamps to the month end, so a last run on
                         // Jan 31 plus one month gives Feb 28 or 29. For Weekly, the flag for
                         // Time's weekday must be set. For Monthly, either DayOfMonth equals
                         // Time.Day, or the week of month matches and the day kind fits: Day
                         // matches any day, WeekDay Monday to Friday, WeekendDay Saturday and
                         // Sunday. Every match also needs Time.TimeOfDay within DailyStartingTime
                         // to DailyEndingTime, both inclusive.
-                        if ((SchItem.Frequency == CScheduleFrequency.Daily && (!SchItem.LastRunTime.HasValue || SchItem.LastRunTime.Value.Date.AddDays(SchItem.Interval) >= Time.Date) || SchItem.Frequency == CScheduleFrequency.Weekly && (!SchItem.LastRunTime.HasValue || SchItem.LastRunTime.Value.Date.AddDays(SchItem.Interval * 7) >= Time.Date) && (SchItem.Monday && Time.DayOfWeek == DayOfWeek.Monday || SchItem.Tuesday && Time.DayOfWeek == DayOfWeek.Tuesday || SchItem.Wednesday && Time.DayOfWeek == DayOfWeek.Wednesday || SchItem.Thursday && Time.DayOfWeek == DayOfWeek.Thursday || SchItem.Friday && Time.DayOfWeek == DayOfWeek.Friday || SchItem.Saturday && Time.DayOfWeek == DayOfWeek.Saturday || SchItem.Sunday && Time.DayOfWeek == DayOfWeek.Sunday) || SchItem.Frequency == CScheduleFrequency.Monthly && (!SchItem.LastRunTime.HasValue || SchItem.LastRunTime.Value.Date.AddMonths(SchItem.Interval) >= Time.Date) && (SchItem.MonthDayType == CMonthDayType.DayOfMonth && SchItem.DayOfMonth == Time.Day || SchItem.MonthDayType == CMonthDayType.WeekOfMonth && IsWeekOfMonth(SchItem.WeekOfMonth, Time) && ((SchItem.DayOfWeek == CDayOfWeek.Day || SchItem.DayOfWeek == CDayOfWeek.WeekDay || SchItem.DayOfWeek == CDayOfWeek.Monday) && Time.DayOfWeek == DayOfWeek.Monday || (SchItem.DayOfWeek == CDayOfWeek.Day || SchItem.DayOfWeek == CDayOfWeek.WeekDay || SchItem.DayOfWeek == CDayOfWeek.Tuesday) && Time.DayOfWeek == DayOfWeek.Tuesday || (SchItem.DayOfWeek == CDayOfWeek.Day || SchItem.DayOfWeek == CDayOfWeek.WeekDay || SchItem.DayOfWeek == CDayOfWeek.Wednesday) && Time.DayOfWeek == DayOfWeek.Wednesday || (SchItem.DayOfWeek == CDayOfWeek.Day || SchItem.DayOfWeek == CDayOfWeek.WeekDay || SchItem.DayOfWeek == CDayOfWeek.Thursday) && Time.DayOfWeek == DayOfWeek.Thursday || (SchItem.DayOfWeek == CDayOfWeek.Day || SchItem.DayOfWeek == CDayOfWeek.WeekDay || SchItem.DayOfWeek == CDayOfWeek.Friday) && Time.DayOfWeek == DayOfWeek.Friday || (SchItem.DayOfWeek == CDayOfWeek.Day || SchItem.DayOfWeek == CDayOfWeek.WeekendDay || SchItem.DayOfWeek == CDayOfWeek.Saturday) && Time.DayOfWeek == DayOfWeek.Saturday || (SchItem.DayOfWeek == CDayOfWeek.Day || SchItem.DayOfWeek == CDayOfWeek.WeekendDay || SchItem.DayOfWeek == CDayOfWeek.Sunday) && Time.DayOfWeek == DayOfWeek.Sunday))) && Time.TimeOfDay >= SchItem.DailyStartingTime && Time.TimeOfDay <= SchItem.DailyEndingTime)
+                        if ((SchItem.Frequency == CScheduleFrequency.Daily && (!SchItem.LastRunTime.HasValue || SchItem.LastRunTime.Value.Date == Time.Date || SchItem.LastRunTime.Value.Date.AddDays(SchItem.Interval) <= Time.Date) || SchItem.Frequency == CScheduleFrequency.Weekly && (!SchItem.LastRunTime.HasValue || SchItem.LastRunTime.Value.Date == Time.Date || SchItem.LastRunTime.Value.Date.AddDays(SchItem.Interval * 7) <= Time.Date) && (SchItem.Monday && Time.DayOfWeek == DayOfWeek.Monday || SchItem.Tuesday && Time.DayOfWeek == DayOfWeek.Tuesday || SchItem.Wednesday && Time.DayOfWeek == DayOfWeek.Wednesday || SchItem.Thursday && Time.DayOfWeek == DayOfWeek.Thursday || SchItem.Friday && Time.DayOfWeek == DayOfWeek.Friday || SchItem.Saturday && Time.DayOfWeek == DayOfWeek.Saturday || SchItem.Sunday && Time.DayOfWeek == DayOfWeek.Sunday) || SchItem.Frequency == CScheduleFrequency.Monthly && (!SchItem.LastRunTime.HasValue || SchItem.LastRunTime.Value.Date == Time.Date || SchItem.LastRunTime.Value.Date.AddMonths(SchItem.Interval) <= Time.Date) && (SchItem.MonthDayType == CMonthDayType.DayOfMonth && SchItem.DayOfMonth == Time.Day || SchItem.MonthDayType == CMonthDayType.WeekOfMonth && IsWeekOfMonth(SchItem.WeekOfMonth, Time) && ((SchItem.DayOfWeek == CDayOfWeek.Day || SchItem.DayOfWeek == CDayOfWeek.WeekDay || SchItem.DayOfWeek == CDayOfWeek.Monday) && Time.DayOfWeek == DayOfWeek.Monday || (SchItem.DayOfWeek == CDayOfWeek.Day || SchItem.DayOfWeek == CDayOfWeek.WeekDay || SchItem.DayOfWeek == CDayOfWeek.Tuesday) && Time.DayOfWeek == DayOfWeek.Tuesday || (SchItem.DayOfWeek == CDayOfWeek.Day || SchItem.DayOfWeek == CDayOfWeek.WeekDay || SchItem.DayOfWeek == CDayOfWeek.Wednesday) && Time.DayOfWeek == DayOfWeek.Wednesday || (SchItem.DayOfWeek == CDayOfWeek.Day || SchItem.DayOfWeek == CDayOfWeek.WeekDay || SchItem.DayOfWeek == CDayOfWeek.Thursday) && Time.DayOfWeek == DayOfWeek.Thursday || (SchItem.DayOfWeek == CDayOfWeek.Day || SchItem.DayOfWeek == CDayOfWeek.WeekDay || SchItem.DayOfWeek == CDayOfWeek.Friday) && Time.DayOfWeek == DayOfWeek.Friday || (SchItem.DayOfWeek == CDayOfWeek.Day || SchItem.DayOfWeek == CDayOfWeek.WeekendDay || SchItem.DayOfWeek == CDayOfWeek.Saturday) && Time.DayOfWeek == DayOfWeek.Saturday || (SchItem.DayOfWeek == CDayOfWeek.Day || SchItem.DayOfWeek == CDayOfWeek.WeekendDay || SchItem.DayOfWeek == CDayOfWeek.Sunday) && Time.DayOfWeek == DayOfWeek.Sunday))) && Time.TimeOfDay >= SchItem.DailyStartingTime && Time.TimeOfDay <= SchItem.DailyEndingTime)
                         {
-                            // DailyScheduleTime is a full DateTime compared with Time, so it needs
-                            // the date as well as the time of day to fall in the two-minute
-                            // window.
-                            if (SchItem.DailyScheduleType == CDailyScheduleType.OneTime && !SchItem.LastRunTime.HasValue && SchItem.DailyScheduleTime >= Time && SchItem.DailyScheduleTime <= Time + TwoMinutes)
+                            // Only the time of day of DailyScheduleTime is compared with Time's,
+                            // once on each day the item has not run yet.
+                            if (SchItem.DailyScheduleType == CDailyScheduleType.OneTime && (!SchItem.LastRunTime.HasValue || SchItem.LastRunTime.Value.Date < Time.Date) && SchItem.DailyScheduleTime.TimeOfDay >= Time.TimeOfDay && SchItem.DailyScheduleTime.TimeOfDay <= Time.TimeOfDay + TwoMinutes)
                             {
                                 List.Add(SchItem);
                             }
                             else if (SchItem.DailyScheduleType == CDailyScheduleType.Recurring)
                             {
                                 // DailyInterval counts hours, minutes or seconds according to
-                                // DailyFrequency. An item that has never run is always due here.
-                                if (SchItem.DailyFrequency == CDailyScheduleFrequency.Hour && (!SchItem.LastRunTime.HasValue || SchItem.LastRunTime.Value.Date.AddHours(SchItem.DailyInterval) >= Time) || SchItem.DailyFrequency == CDailyScheduleFrequency.Minute && (!SchItem.LastRunTime.HasValue || SchItem.LastRunTime.Value.Date.AddMinutes(SchItem.DailyInterval) >= Time) || SchItem.DailyFrequency == CDailyScheduleFrequency.Second && (!SchItem.LastRunTime.HasValue || SchItem.LastRunTime.Value.Date.AddSeconds(SchItem.DailyInterval) >= Time))
+                                // DailyFrequency from the last run. An item that has never run is
+                                // always due here.
+                                if (SchItem.DailyFrequency == CDailyScheduleFrequency.Hour && (!SchItem.LastRunTime.HasValue || SchItem.LastRunTime.Value.AddHours(SchItem.DailyInterval) <= Time) || SchItem.DailyFrequency == CDailyScheduleFrequency.Minute && (!SchItem.LastRunTime.HasValue || SchItem.LastRunTime.Value.AddMinutes(SchItem.DailyInterval) <= Time) || SchItem.DailyFrequency == CDailyScheduleFrequency.Second && (!SchItem.LastRunTime.HasValue || SchItem.LastRunTime.Value.AddSeconds(SchItem.DailyInterval) <= Time))
                                 {
                                     List.Add(SchItem);
                                 }

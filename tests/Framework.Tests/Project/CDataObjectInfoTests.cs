@@ -58,5 +58,28 @@ namespace Framework.Tests.Project
 			Assert.Empty( Schedules.GetStartAndLogInObjects( Framework.Utils.CApplicationType.Windows, null, 1, Time ) );
 			Assert.Single( Schedules.GetStartAndLogInObjects( Framework.Utils.CApplicationType.Windows, null, 7, Time ) );
 		}
+
+		/// <summary>
+		/// A recurring item is due once its interval has passed since its last run: on a later day, later within the
+		/// day of its last run, at its daily time on each day, and in the first week of a month that ends on the 7th.
+		/// </summary>
+		[Fact]
+		public void RecurringObjectsAreDueOnceTheirIntervalHasPassed()
+		{
+			var Time = new System.DateTime( 2024, 10, 7, 10, 0, 0 );
+			var Schedules = new CScheduledObjectInfoList();
+			void Add( int ID, CScheduleFrequency Frequency, CDailyScheduleType DailyScheduleType, System.DateTime? LastRunTime ) =>
+				Schedules.Add( new CScheduledObjectInfo { ObjectID = ID, ScheduleType = CScheduleType.Recurring, StartDate = Time.AddYears( -1 ), EndType = CScheduleEndType.NoEndDate,
+					Frequency = Frequency, Interval = 1, MonthDayType = CMonthDayType.WeekOfMonth, WeekOfMonth = CWeekOfMonth.First, DayOfWeek = CDayOfWeek.Monday,
+					DailyScheduleType = DailyScheduleType, DailyScheduleTime = new System.DateTime( 2024, 5, 1, 10, 1, 0 ), DailyFrequency = CDailyScheduleFrequency.Hour,
+					DailyInterval = 1, DailyEndingTime = System.TimeSpan.FromHours( 24 ), LastRunTime = LastRunTime } );
+			Add( 1, CScheduleFrequency.Daily, CDailyScheduleType.Recurring, Time.AddDays( -3 ) );
+			Add( 2, CScheduleFrequency.Daily, CDailyScheduleType.Recurring, Time.AddHours( -2 ) );
+			Add( 3, CScheduleFrequency.Daily, CDailyScheduleType.Recurring, Time.AddMinutes( -30 ) );
+			Add( 4, CScheduleFrequency.Daily, CDailyScheduleType.OneTime, Time.AddDays( -1 ).AddMinutes( 1 ) );
+			Add( 5, CScheduleFrequency.Monthly, CDailyScheduleType.Recurring, null );
+
+			Assert.Equal( new[] { 1, 2, 4, 5 }, System.Linq.Enumerable.Select( Schedules.GetRecurringObjects( Framework.Utils.CApplicationType.Windows, null, 7, Time ), Item => Item.ObjectID ) );
+		}
 	}
 }

@@ -137,10 +137,13 @@ namespace Framework.Data.Sql
                     if (CanUseBetween)
                     return Field.ToPrefixSql(Parameters, DatabaseType) + CompareOperators[(int)Operator] + ValueList[0].ToSql(Parameters, DatabaseType) + " " + AndOperator + " " + ValueList[1].ToSql(Parameters, DatabaseType);
                   else
-                    return Field.ToPrefixSql(Parameters, DatabaseType) + (Operator == CSqlCompareOperator.Between ? "" : " " + NotOperator) + CompareOperators[(int)CSqlCompareOperator.GreatEqual] + ValueList[0].ToSql(Parameters, DatabaseType) + " " + AndOperator + " " + Field.ToPrefixSql(Parameters, DatabaseType) + (Operator == CSqlCompareOperator.Between ? "" : " " + NotOperator) + CompareOperators[(int)CSqlCompareOperator.LessEqual] + ValueList[1].ToSql(Parameters, DatabaseType);
+                    return (Operator == CSqlCompareOperator.Between ? "" : NotOperator + " (") + Field.ToPrefixSql(Parameters, DatabaseType) + CompareOperators[(int)CSqlCompareOperator.GreatEqual] + ValueList[0].ToSql(Parameters, DatabaseType) + " " + AndOperator + " " + Field.ToPrefixSql(Parameters, DatabaseType) + CompareOperators[(int)CSqlCompareOperator.LessEqual] + ValueList[1].ToSql(Parameters, DatabaseType) + (Operator == CSqlCompareOperator.Between ? "" : ")");
                 default:
                   // An empty list would give invalid "IN ()", so a null placeholder is used
-                  // instead, and the test then matches no row.
+                  // instead, and the test then matches no row; NOT IN an empty list matches
+                  // every row.
+                  if ((ValueList.Count == 0) && (Operator == CSqlCompareOperator.NotInList))
+                    return "1=1";
                   return Field.ToPrefixSql(Parameters, DatabaseType) + CompareOperators[(int)Operator] + "(" + (ValueList.Count == 0 ? GetNullableSql(DatabaseType, true) : ValueList.ToSql(Parameters, DatabaseType)) + ")";
               }
             }

@@ -72,5 +72,23 @@ namespace Framework.Tests.Data
 				Assert.Equal( new object[] { 1, 2, 3 }, Parameters.ToArray() );
 			}
 		}
+
+		/// <summary>
+		/// As a data table's row filter (no BETWEEN there), a negated range keeps the values outside it, and NOT IN an
+		/// empty list keeps every row.
+		/// </summary>
+		[Fact]
+		public void NegatedRangeAndEmptyListFilterRowsAsNegated()
+		{
+			var Table = new System.Data.DataTable();
+			Table.Columns.Add( "a", typeof( int ) );
+			foreach( int Value in new[] { 1, 2, 3, 4, 5 } )
+				Table.Rows.Add( Value );
+			int[] Select( CSqlCompareCondition Condition ) =>
+				System.Linq.Enumerable.ToArray( System.Linq.Enumerable.Select( Table.Select( new CSqlConditionList( Condition ).ToSql( CDatabaseType.MSAccess ) ), Row => (int)Row[ "a" ] ) );
+
+			Assert.Equal( new[] { 1, 5 }, Select( new CSqlCompareCondition( new CSqlDataField( "a" ), CSqlCompareOperator.NotBetween, new CSqlValueList( 2, 4 ), false ) ) );
+			Assert.Equal( new[] { 1, 2, 3, 4, 5 }, Select( new CSqlInListCondition( new CSqlDataField( "a" ), false, new CSqlValueList() ) ) );
+		}
 	}
 }

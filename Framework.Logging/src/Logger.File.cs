@@ -216,10 +216,10 @@ namespace Framework.Logging
 				{
 					try
 					{
-						// Cleanup counts files with FileExtension in the log's directory, so
-						// unrelated files with that extension in the same folder count toward the
-						// limit.
-						CIOHelper.DeleteExcessFiles(Path.GetDirectoryName(FileName), FileExtension, MaximumFileCount - 1);
+						// Cleanup counts files with FileExtension in the default log directory
+						// only; a log in another folder leaves that folder's files alone.
+						if (Path.GetDirectoryName(FileName) == GetDefaultDirectory())
+							CIOHelper.DeleteExcessFiles(Path.GetDirectoryName(FileName), FileExtension, MaximumFileCount - 1);
 						CIOHelper.CreateFileDirectory(FileName);
 
 						// Append keeps earlier entries when the same name is reopened;

@@ -31,22 +31,46 @@ namespace Framework.Tests.Logging
 			Assert.EndsWith( Environment.NewLine + "second", Text );
 		}
 
+		private static string[] CreateOldLogFiles( string Directory, string Prefix )
+		{
+			var Files = new string[ CFileLogger.MaximumFileCount + 5 ];
+			for( int i = 0; i < Files.Length; i++ )
+			{
+				Files[ i ] = Path.Combine( Directory, Prefix + i + ".log" );
+				File.WriteAllText( Files[ i ], "x" );
+				File.SetLastWriteTime( Files[ i ], DateTime.Now.AddHours( -100 + i ) );
+			}
+			return Files;
+		}
+
+		/// <summary>
+		/// Opening a log in the log directory deletes its oldest log files beyond the limit; a log in another folder
+		/// leaves that folder's files alone.
+		/// </summary>
 		[Fact]
-		public void OpeningKeepsAtMostMaximumFileCountLogFiles()
+		public void OpeningKeepsAtMostMaximumFileCountLogFilesInTheLogDirectoryOnly()
 		{
 			var Directory = CreateDirectory();
-			for( int i = 0; i < CFileLogger.MaximumFileCount + 5; i++ )
-			{
-				var OldFile = Path.Combine( Directory, "old" + i + ".log" );
-				File.WriteAllText( OldFile, "x" );
-				File.SetLastWriteTime( OldFile, DateTime.Now.AddHours( -100 + i ) );
-			}
-
+			CreateOldLogFiles( Directory, "old" );
 			CFileLogger.Log( Path.Combine( Directory, "new.log" ), "value" );
+			Assert.Equal( CFileLogger.MaximumFileCount + 6, System.IO.Directory.GetFiles( Directory, "*.log" ).Length );
 
-			Assert.Equal( CFileLogger.MaximumFileCount, System.IO.Directory.GetFiles( Directory, "*.log" ).Length );
-			Assert.False( File.Exists( Path.Combine( Directory, "old0.log" ) ) );
-			Assert.True( File.Exists( Path.Combine( Directory, "old" + ( CFileLogger.MaximumFileCount + 4 ) + ".log" ) ) );
+			System.IO.Directory.CreateDirectory( CFileLogger.GetDefaultDirectory() );
+			var Prefix = "old" + Guid.NewGuid().ToString( "N" );
+			var Files = CreateOldLogFiles( CFileLogger.GetDefaultDirectory(), Prefix );
+			var NewFile = Path.Combine( CFileLogger.GetDefaultDirectory(), Prefix + ".log" );
+			try
+			{
+				CFileLogger.Log( NewFile, "value" );
+				Assert.False( File.Exists( Files[ 0 ] ) );
+				Assert.True( File.Exists( Files[ Files.Length - 1 ] ) );
+			}
+			finally
+			{
+				foreach( var OldFile in Files )
+					File.Delete( OldFile );
+				File.Delete( NewFile );
+			}
 		}
 	}
 }

@@ -146,6 +146,16 @@ namespace Framework.Tests.ProjectAdapter
 			Assert.Equal( new object[] { CAuthenticationResult.Successfull, 7 }, new object[] { Right.Result, Right.UserID } );
 		}
 
+		[Fact]
+		public void ReaderQueryReturnsEveryRow()
+		{
+			CreateAdapter( "INSERT INTO Users (ProjectID, UserName, UserID, UserType, Password, Status) VALUES (1, 'bob', 8, 0, '', 0)" );
+
+			object[][] Rows = Adapter.ExecuteReader( new CSqlSelectCommand( new CSqlTable( "Users" ), new CSqlFieldList( "UserName" ), new CSqlOrderList( new CSqlOrder( new CSqlDataField( "UserName" ) ) ) ) );
+
+			Assert.Equal( new[] { "anna", "bob" }, Rows.Select( Row => Row[ 0 ] ) );
+		}
+
 		/// <summary>
 		/// Designs the part CustomerList (main table Customers, key CustomerID) and logs in as "anna".
 		/// </summary>

@@ -56,6 +56,14 @@ namespace Framework.Tests.ProjectWindows
 						return Settings.GetDefaultFileName();
 					}, "http://127.0.0.1:" + Port + "/today.xml" );
 					Assert.True( Runtime.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner_User.CurrencyPrices WHERE ProjectID = 2 AND DATE(PriceTime) = CURDATE()" ) == 2 ), string.Join( Environment.NewLine, Runtime.Messages ) );
+					// Told to do nothing where prices exist, the adapter still saves today's prices when none are saved.
+					CSetupDatabases.QueryCount( "DELETE FROM ProjectDesigner_User.CurrencyPrices WHERE ProjectID = 2" );
+					Assert.True( Runtime.Invoke( MainForm =>
+					{
+						string Message = null;
+						return CApplicationContextBase<CWindowsNativeProjectApplication>.ProjectApplication.AutoProcessTimer.ProjectAdapter.GetAndSaveTodaysCurrencyPrices( ref Message, true );
+					} ) );
+					Assert.Equal( 2L, CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner_User.CurrencyPrices WHERE ProjectID = 2 AND DATE(PriceTime) = CURDATE()" ) );
 				}
 				Assert.Equal( new[] { "USD|30.5|30.6|30.4|30.7", "EUR|33.5|33.6|33.4|33.7" }, CProjectDesignerJobsTests.Query( "SELECT CurrencyCode, BuyPrice, SellPrice, CashBuyPrice, CashSellPrice FROM ProjectDesigner_User.CurrencyPrices WHERE ProjectID = 2 ORDER BY CurrencyID" ) );
 			}

@@ -528,7 +528,7 @@ namespace Framework.Project.Adapter.Native
                 {
                     var Result = new List<object[]>();
                     using (var Reader = CommonCommand.ExecuteReader())
-                        if (Reader.Read())
+                        while (Reader.Read())
                         {
                             var Values = new object[Reader.FieldCount];
                             if (Reader.GetValues(Values) > 0) Result.Add(Values);
@@ -2505,7 +2505,7 @@ namespace Framework.Project.Adapter.Native
                             new CConditionInfo(CurrencyTableInfo.Fields,
                                 new CConditionItemInfo(CurrencyTableInfo["ProjectID"], Configuration.ProjectID),
                                 new CConditionItemInfo(CurrencyTableInfo["Status"], CCompareOperator.Equal, (byte)CItemStatus.Active)));
-                        if (IfExistsDoNothing && Data.DefaultView.Count > 0) return true;
+                        if (IfExistsDoNothing && Part.MainTable.DefaultView.Count > 0) return true;
                         foreach (DataRowView RowView in Data.DefaultView)
                         {
                             DataRowView PriceRowView = null;

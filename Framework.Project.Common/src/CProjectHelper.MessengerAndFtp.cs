@@ -281,9 +281,9 @@ namespace Framework.Project.Common
                                     Log(Resources.strFileDownloadCancelled);
                                 return false;
                             }
-                            // A download counts as successful only if the local file exists and
-                            // its size equals the size recorded for the job.
-                            if (!File.Exists(drFtpProcesses.FileName) || CIOHelper.GetFileSize(drFtpProcesses.FileName) != drFtpProcesses.FileSize)
+                            // A download counts as successful only if the local file exists and,
+                            // when a size was recorded for the job, its size equals that size.
+                            if (!File.Exists(drFtpProcesses.FileName) || drFtpProcesses.FileSize > 0 && CIOHelper.GetFileSize(drFtpProcesses.FileName) != drFtpProcesses.FileSize)
                                 return false;
                         }
                     }

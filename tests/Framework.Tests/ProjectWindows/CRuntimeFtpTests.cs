@@ -48,6 +48,9 @@ FTPServer(('127.0.0.1', int(sys.argv[1])), Handler).serve_forever()
 			// The example's queued rows (Sales_User.db, brought by the fixture's Import User Data): a download over the local
 			// Download.txt, then an upload of the local Upload.txt into the server's directory Sales, both of the recorded sizes.
 			Assert.Equal( 2L, CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner_User.FtpProcesses WHERE ProjectID = 2 AND Status = 0" ) );
+			// A download of a file not here yet, queued without a size.
+			Execute( "INSERT INTO ProjectDesigner_User.FtpProcesses (RowCreateUserID, RowUpdateTime, RowUpdateUserID, ProjectID, ID, RowCreateTime, ProcessType, FileName, FileSize, FileHash, TargetDirectory, Status, Message) " +
+				"SELECT RowCreateUserID, RowUpdateTime, RowUpdateUserID, ProjectID, 3, RowCreateTime, ProcessType, '/tmp/framework-ftp-local/New.txt', 0, FileHash, TargetDirectory, Status, Message FROM ProjectDesigner_User.FtpProcesses WHERE ProjectID = 2 AND ID = 1" );
 			string Remote = Path.Combine( Path.GetTempPath(), "framework_ftp_" + Guid.NewGuid().ToString( "N" ).Substring( 0, 12 ) );
 			string Local = "/tmp/framework-ftp-local";
 			Directory.CreateDirectory( Remote );
@@ -56,6 +59,7 @@ FTPServer(('127.0.0.1', int(sys.argv[1])), Handler).serve_forever()
 			// A download's recorded size is checked before (the local file) and after (the file received).
 			File.WriteAllText( Path.Combine( Local, "Download.txt" ), "Version 1" );
 			File.WriteAllText( Path.Combine( Remote, "Download.txt" ), "Version 2" );
+			File.WriteAllText( Path.Combine( Remote, "New.txt" ), "New" );
 			TcpListener Free = new TcpListener( IPAddress.Loopback, 0 );
 			Free.Start();
 			int Port = ( (IPEndPoint)Free.LocalEndpoint ).Port;
@@ -70,10 +74,11 @@ FTPServer(('127.0.0.1', int(sys.argv[1])), Handler).serve_forever()
 				{
 					Assert.Null( Runtime.LogIn( "admin", "admin" ) );
 					Runtime.OpenMenuItem( "DoFtpProcesses" );
-					// Both rows completed (Status 2).
-					Assert.True( Runtime.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner_User.FtpProcesses WHERE ProjectID = 2 AND Status = 2" ) == 2 ), string.Join( Environment.NewLine, Runtime.Messages ) );
+					// Every row completed (Status 2).
+					Assert.True( Runtime.WaitUntil( () => CSetupDatabases.QueryCount( "SELECT COUNT(*) FROM ProjectDesigner_User.FtpProcesses WHERE ProjectID = 2 AND Status = 2" ) == 3 ), string.Join( Environment.NewLine, Runtime.Messages ) );
 					Assert.Contains( "The FTP processes will be processed.", string.Join( Environment.NewLine, Runtime.Messages ) );
 					Assert.Equal( "Version 2", File.ReadAllText( Path.Combine( Local, "Download.txt" ) ) );
+					Assert.Equal( "New", File.ReadAllText( Path.Combine( Local, "New.txt" ) ) );
 					Assert.Equal( "Uploaded", File.ReadAllText( Path.Combine( Remote, "Sales", "Upload.txt" ) ) );
 					// Exit (answered yes) cancels the FTP work, whose failed jobs would go on being tried in the loaded domain.
 					Runtime.Invoke( MainForm => { MainForm.bbiExit.PerformClick(); return true; } );
@@ -83,11 +88,13 @@ FTPServer(('127.0.0.1', int(sys.argv[1])), Handler).serve_forever()
 			finally
 			{
 				Execute( "UPDATE ProjectDesigner_User.FtpSettings SET Port = 2121 WHERE ProjectID = 2" );
+				Execute( "DELETE FROM ProjectDesigner_User.FtpProcesses WHERE ProjectID = 2 AND ID = 3" );
 				Server.Kill();
 				Server.WaitForExit();
 				Directory.Delete( Remote, true );
 				File.Delete( Path.Combine( Local, "Upload.txt" ) );
 				File.Delete( Path.Combine( Local, "Download.txt" ) );
+				File.Delete( Path.Combine( Local, "New.txt" ) );
 				File.Delete( Remote + ".py" );
 			}
 		}

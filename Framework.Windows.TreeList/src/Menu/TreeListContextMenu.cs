@@ -313,7 +313,7 @@ namespace Framework.Windows.TreeList.Menu
       CallBeforeExport();
       try
       {
-        CTreeListHelper.ExportToXlsx(TreeList, null, DevExpress.Export.ExportType.DataAware, "", true);
+        CTreeListHelper.ExportToCsv(TreeList, null, DevExpress.Export.ExportType.DataAware, "", true);
       }
       finally
       {
@@ -349,7 +349,7 @@ namespace Framework.Windows.TreeList.Menu
       CallBeforeExport();
       try
       {
-        CTreeListHelper.ExportToXlsx(TreeList, null, DevExpress.Export.ExportType.WYSIWYG, "", true);
+        CTreeListHelper.ExportToCsv(TreeList, null, DevExpress.Export.ExportType.WYSIWYG, "", true);
       }
       finally
       {

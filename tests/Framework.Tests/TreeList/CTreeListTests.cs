@@ -3,6 +3,7 @@ namespace Framework.Tests.TreeList
 	using System;
 	using System.Collections.Generic;
 	using System.Data;
+	using System.IO;
 	using System.Linq;
 	using System.Reflection;
 	using System.Windows.Forms;
@@ -14,6 +15,7 @@ namespace Framework.Tests.TreeList
 	using Xunit;
 	using CTreeList = Framework.Windows.TreeList.CTreeList;
 	using DxResources = Framework.Windows.DevExpressHelper.Properties.Resources;
+	using IOResources = Framework.IO.Properties.Resources;
 
 	[Collection( "Windows" )]
 	public class CTreeListTests
@@ -125,6 +127,45 @@ namespace Framework.Tests.TreeList
 
 				Assert.Equal( 25, Form.Table.Rows[ 1 ][ "Size" ] );
 				Assert.Equal( new[] { "focus Docs", "CellValue 25" }, Events );
+			}
+		}
+
+		[Fact]
+		public void CsvExportMenuItemsWriteTheRowsAsCsv()
+		{
+			string FileName = Path.Combine( Path.GetTempPath(), "CTreeListTests-" + Guid.NewGuid().ToString( "N" ) + ".csv" );
+			using ( var Form = new CTreeListForm( NewLayoutFolder() ) )
+			{
+				try
+				{
+					Form.Tree.Handler.LayoutHandler.Auto = false;
+					Form.Show();
+					Application.DoEvents();
+					RightClick( Form.Tree );
+					foreach ( string Caption in new[] { IOResources.strCsv, IOResources.strWYSIWYGCsv } )
+					{
+						File.Delete( FileName );
+						// Saves as FileName, answers "open the file?" with No; an error form is closed so a failure cannot hang.
+						using ( WhenShown( "DialogForm", Dialog =>
+						{
+							Dialog.Controls.OfType<ComboBox>().Single( C => C.GetType() == typeof( ComboBox ) && C.DropDownStyle == ComboBoxStyle.DropDown ).Text = FileName;
+							Dialog.Controls.OfType<Button>().Single( B => B.Text == "Save" ).PerformClick();
+						} ) )
+						using ( WhenShown( "MessageBoxForm", Box => Box.Controls.OfType<Button>().Single( B => B.Text.Replace( "&", "" ) == "No" ).PerformClick() ) )
+						using ( WhenShown( "CExceptionForm", Error => Error.Close() ) )
+							( (DXPopupMenu)Item( Form.Tree, DxResources.strExport ) ).Items.Single( I => I.Caption == Caption ).GenerateClickEvent();
+
+						Assert.True( File.Exists( FileName ), Caption );
+						string Text = File.ReadAllText( FileName );
+						Assert.False( Text.StartsWith( "PK" ), Caption );
+						Assert.Contains( "Root", Text );
+						Assert.Contains( "Docs", Text );
+					}
+				}
+				finally
+				{
+					File.Delete( FileName );
+				}
 			}
 		}
 	}

@@ -148,15 +148,14 @@ namespace Framework.Project.XtraReports {
 		/// Loads and wires a sub-report's layout from the project's report list. With
 		/// OnlyCheckReport true it only checks that the report exists and its data objects match,
 		/// and builds nothing. It returns early when there is no name, no root report, no attached
-		/// context, or the source is already loaded.
+		/// context, or, for a check, the source is already loaded.
 		/// </summary>
 		private static void CreateSubReportReportSource(Object sender, Boolean OnlyCheckReport) {
 			Framework.XtraReports.XRSubReport XtraSubReport = (sender as Framework.XtraReports.XRSubReport);
 			if (String.IsNullOrEmpty(XtraSubReport.ReportName)) { return; }
 			if (XtraSubReport.RootReport == null) { return; }
-			// An existing source is never replaced, so a layout is loaded at most once per
-			// sub-report control.
-			if (XtraSubReport.ReportSource != null) { return; }
+			// A check needs no new layout once a source is loaded; a print pass builds it again.
+			if (OnlyCheckReport && XtraSubReport.ReportSource != null) { return; }
 			CProjectAdapterBase ProjectAdapter = GetProjectAdapter(XtraSubReport.RootReport);
 			if (ProjectAdapter == null) { return; }
 			CBaseReportInfo ReportInfo = GetReportInfo(XtraSubReport.RootReport);

@@ -439,9 +439,11 @@ namespace Framework.Project.Info
       
         // The loop runs backwards so that RemoveAt does not shift entries that have not been
         // checked yet. Entries with a null ScriptClass are kept.
-        for( var i = CDefaultInstanceObject< CScriptHelper >.Default.EvaluatableObjects.Count - 1; i >= 0; i-- )
-          if( CDefaultInstanceObject< CScriptHelper >.Default.EvaluatableObjects[ i ].ScriptClass != null && !CUtils.Contains( CurrentAssemblies, CDefaultInstanceObject< CScriptHelper >.Default.EvaluatableObjects[ i ].ScriptClass.Assembly ) )
-            CDefaultInstanceObject< CScriptHelper >.Default.EvaluatableObjects.RemoveAt( i );
+        // The shared list is held for the whole loop, as a finalizer may run this beside other code.
+        lock( CDefaultInstanceObject< CScriptHelper >.Default.EvaluatableObjects.SyncRoot )
+          for( var i = CDefaultInstanceObject< CScriptHelper >.Default.EvaluatableObjects.Count - 1; i >= 0; i-- )
+            if( CDefaultInstanceObject< CScriptHelper >.Default.EvaluatableObjects[ i ].ScriptClass != null && !CUtils.Contains( CurrentAssemblies, CDefaultInstanceObject< CScriptHelper >.Default.EvaluatableObjects[ i ].ScriptClass.Assembly ) )
+              CDefaultInstanceObject< CScriptHelper >.Default.EvaluatableObjects.RemoveAt( i );
       }
     }
 

@@ -61,9 +61,9 @@ namespace Framework.Tests.Logging
 			var NewFile = Path.Combine( CFileLogger.GetDefaultDirectory(), Prefix + ".log" );
 			try
 			{
+				// The directory also holds the logs of the programs the other tests start, so only the oldest is sure to go.
 				CFileLogger.Log( NewFile, "value" );
 				Assert.False( File.Exists( Files[ 0 ] ) );
-				Assert.True( File.Exists( Files[ Files.Length - 1 ] ) );
 			}
 			finally
 			{
